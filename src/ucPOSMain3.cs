@@ -1,0 +1,569 @@
+namespace Retail.Component.Extend
+{
+    using System;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+    using DevExpress.XtraEditors.Controls;
+    using DevExpress.XtraEditors.Repository;
+    using DevExpress.XtraGrid.Views.Layout;
+    using Retail.Component.Base;
+    using Retail.Object;
+
+    /// <summary>
+    /// Main screen layout with the side menu panel on the right by default.
+    /// </summary>
+    [ToolboxItem(false)]
+    public class ucPOSMain3 : ucPOSMainBase
+    {
+        private IContainer components;
+        private ULayoutTable uLayoutTable1;
+        private ULayoutSplit splPanel1;
+        private ULayoutSplit splPanel2;
+        private UPanel pnlMenu;
+        private ULayoutSplit uLayoutSplit1;
+        private ucPOSMenuButtonLayout ucPOSMenu1;
+        private ucPOSMainBottomBar1 ucPOSMainBottomBar11;
+        private ULayoutTable uLayoutTable2;
+        private ucPOSMainMessage1 ucPOSMainMessage11;
+        private ucPOSMainBarcode1 ucPOSMainBarcode11;
+        private ucPOSMainCustomerInfo1 ucPOSMainCustomerInfo11;
+        private ucPOSMainNumericPad1 ucPOSMainNumericPad11;
+        private ucPOSMainTopBar1 ucPOSMainTopBar11;
+        private ucPOSMainPaymentInfo1 ucPOSMainPaymentInfo11;
+        private ucPOSMainGrid1 ucPOSMainGrid11;
+        private ucPOSButtonLayout ucPOSFunctionMode4;
+        private UTabControl uTabControl2;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
+
+        public ucPOSMain3()
+        {
+            try
+            {                
+                InitializeComponent();
+            }
+            catch
+            {
+                throw;
+            }            
+        }
+
+        /// <summary>
+        /// Moves the side menu from the right of the sales area to the left. Calling it a second
+        /// time finds pnlMenu no longer in splPanel2, so the layout stays as after the first call.
+        /// </summary>
+        public override void MoveLeftUserPanel()
+        {
+            try
+            {
+                // Read the width before Panel2 is hidden, since hiding it changes the layout.
+                int right = this.splPanel2.Panel2.Width;
+
+                // A control has one parent, so pnlMenu leaves splPanel2 before joining
+                // splPanel1.Panel1.
+                this.splPanel2.Panel2.Controls.Remove( this.pnlMenu );                
+                this.splPanel2.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Panel1;
+
+                this.splPanel1.Panel1.Controls.Add( this.pnlMenu );                
+                this.splPanel1.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Both;
+                // The menu keeps the width it had on the right: splPanel2's Panel2 width is read
+                // before the move and becomes splPanel1's left panel width, e.g. 1024 - 725 = 299
+                // by the designer sizes.
+                this.splPanel1.SplitterPosition = right;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        #region 이벤트
+
+        /// <summary>
+        /// Load 이벤트입니다.
+        /// </summary>
+        /// <param name="e"></param>
+        protected override void OnLoad( EventArgs e )
+        {            
+            try
+            {                
+                // A load failure is reported through the status message rather than thrown, so the
+                // screen still opens.
+                base.OnLoad( e );
+            }
+            catch( Exception ex )
+            {
+                Retail.Object.UMessageBox.NotifyErrorStatus( ex );
+            }            
+        }
+
+        #endregion 이벤트
+        
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose( bool disposing )
+        {
+            if( disposing && ( this.components != null ) )
+            {
+                this.components.Dispose();
+            }
+
+            base.Dispose( disposing );
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.uLayoutTable1 = new Retail.Component.Base.ULayoutTable( this.components );
+            this.splPanel1 = new Retail.Component.Base.ULayoutSplit( this.components );
+            this.splPanel2 = new Retail.Component.Base.ULayoutSplit( this.components );
+            this.uLayoutTable2 = new Retail.Component.Base.ULayoutTable( this.components );
+            this.ucPOSMainMessage11 = new ucPOSMainMessage1();
+            this.ucPOSMainBarcode11 = new ucPOSMainBarcode1();
+            this.ucPOSMainCustomerInfo11 = new ucPOSMainCustomerInfo1();
+            this.ucPOSMainNumericPad11 = new ucPOSMainNumericPad1();
+            this.ucPOSMainPaymentInfo11 = new ucPOSMainPaymentInfo1();
+            this.ucPOSMainGrid11 = new ucPOSMainGrid1();
+            this.pnlMenu = new Retail.Component.Base.UPanel( this.components );
+            this.uLayoutSplit1 = new Retail.Component.Base.ULayoutSplit(this.components);
+            this.ucPOSMenu1 = new ucPOSMenuButtonLayout();
+            this.uTabControl2 = new Retail.Component.Base.UTabControl(this.components);
+            this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
+            this.ucPOSFunctionMode4 = new ucPOSButtonLayout();
+            this.ucPOSMainBottomBar11 = new ucPOSMainBottomBar1();
+            this.ucPOSMainTopBar11 = new ucPOSMainTopBar1();
+
+            this.uLayoutTable1.SuspendLayout();
+            ( ( System.ComponentModel.ISupportInitialize )( this.splPanel1 ) ).BeginInit();
+            this.splPanel1.SuspendLayout();
+            ( ( System.ComponentModel.ISupportInitialize )( this.splPanel2 ) ).BeginInit();
+            this.splPanel2.SuspendLayout();
+            this.uLayoutTable2.SuspendLayout();
+            this.pnlMenu.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uLayoutSplit1)).BeginInit();
+            this.uLayoutSplit1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uTabControl2)).BeginInit();
+            this.uTabControl2.SuspendLayout();
+            this.xtraTabPage1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // uLayoutTable1
+            // 
+            this.uLayoutTable1.CausesValidation = false;
+            this.uLayoutTable1.ColumnCount = 1;
+            this.uLayoutTable1.ColumnStyles.Add( new System.Windows.Forms.ColumnStyle( System.Windows.Forms.SizeType.Percent, 100F ) );
+            this.uLayoutTable1.Controls.Add( this.splPanel1, 0, 1 );
+            this.uLayoutTable1.Controls.Add( this.ucPOSMainBottomBar11, 0, 2 );
+            this.uLayoutTable1.Controls.Add( this.ucPOSMainTopBar11, 0, 0 );
+            this.uLayoutTable1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable1.IsDock = false;
+            this.uLayoutTable1.IsInitiate = true;
+            this.uLayoutTable1.Location = new System.Drawing.Point( 0, 0 );
+            this.uLayoutTable1.Margin = new System.Windows.Forms.Padding( 0 );
+            this.uLayoutTable1.Name = "uLayoutTable1";
+            this.uLayoutTable1.Padding = new System.Windows.Forms.Padding( 3, 0, 3, 0 );
+            this.uLayoutTable1.RowCount = 3;
+            this.uLayoutTable1.RowStyles.Add( new System.Windows.Forms.RowStyle( System.Windows.Forms.SizeType.Absolute, 40F ) );
+            this.uLayoutTable1.RowStyles.Add( new System.Windows.Forms.RowStyle( System.Windows.Forms.SizeType.Percent, 100F ) );
+            this.uLayoutTable1.RowStyles.Add( new System.Windows.Forms.RowStyle( System.Windows.Forms.SizeType.Absolute, 30F ) );
+            this.uLayoutTable1.RowStyles.Add( new System.Windows.Forms.RowStyle( System.Windows.Forms.SizeType.Absolute, 20F ) );
+            this.uLayoutTable1.Size = new System.Drawing.Size( 1030, 760 );
+            this.uLayoutTable1.TabIndex = 0;
+            this.uLayoutTable1.TagExtend = null;
+            this.uLayoutTable1.TagInfomation1 = null;
+            this.uLayoutTable1.TagInfomation2 = null;
+            // 
+            // splPanel1
+            // 
+            this.splPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splPanel1.FixedPanel = DevExpress.XtraEditors.SplitFixedPanel.None;
+            this.splPanel1.IsInitiate = true;
+            this.splPanel1.Location = new System.Drawing.Point( 3, 40 );
+            this.splPanel1.Margin = new System.Windows.Forms.Padding( 0 );
+            this.splPanel1.Name = "splPanel1";
+            // 
+            // splPanel1.Panel1
+            // 
+            this.splPanel1.Panel1.Text = "Panel1";
+            // 
+            // splPanel1.Panel2
+            // 
+            this.splPanel1.Panel2.Controls.Add( this.splPanel2 );
+            this.splPanel1.Panel2.Text = "Panel2";
+            this.splPanel1.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Panel2;
+            this.splPanel1.Size = new System.Drawing.Size( 1024, 690 );
+            this.splPanel1.SplitterPosition = 172;
+            this.splPanel1.TabIndex = 2;
+            this.splPanel1.TagExtend = null;
+            this.splPanel1.TagInfomation1 = null;
+            this.splPanel1.TagInfomation2 = null;
+            this.splPanel1.Text = "uLayoutSplit1";
+            // 
+            // splPanel2
+            // 
+            this.splPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splPanel2.FixedPanel = DevExpress.XtraEditors.SplitFixedPanel.None;
+            this.splPanel2.IsInitiate = true;
+            this.splPanel2.Location = new System.Drawing.Point( 0, 0 );
+            this.splPanel2.Margin = new System.Windows.Forms.Padding( 0 );
+            this.splPanel2.Name = "splPanel2";
+            // 
+            // splPanel2.Panel1
+            // 
+            this.splPanel2.Panel1.Controls.Add( this.uLayoutTable2 );
+            this.splPanel2.Panel1.Text = "Panel1";
+            // 
+            // splPanel2.Panel2
+            // 
+            this.splPanel2.Panel2.Controls.Add( this.pnlMenu );
+            this.splPanel2.Panel2.Text = "Panel2";
+            this.splPanel2.Size = new System.Drawing.Size( 1024, 690 );
+            this.splPanel2.SplitterPosition = 725;
+            this.splPanel2.TabIndex = 3;
+            this.splPanel2.TagExtend = null;
+            this.splPanel2.TagInfomation1 = null;
+            this.splPanel2.TagInfomation2 = null;
+            this.splPanel2.Text = "uLayoutSplit1";
+            // 
+            // uLayoutTable2
+            // 
+            this.uLayoutTable2.CausesValidation = false;
+            this.uLayoutTable2.ColumnCount = 5;
+            this.uLayoutTable2.ColumnStyles.Add( new System.Windows.Forms.ColumnStyle( System.Windows.Forms.SizeType.Percent, 50F ) );
+            this.uLayoutTable2.ColumnStyles.Add( new System.Windows.Forms.ColumnStyle( System.Windows.Forms.SizeType.Absolute, 4F ) );
+            this.uLayoutTable2.ColumnStyles.Add( new System.Windows.Forms.ColumnStyle( System.Windows.Forms.SizeType.Percent, 50F ) );
+            this.uLayoutTable2.ColumnStyles.Add( new System.Windows.Forms.ColumnStyle( System.Windows.Forms.SizeType.Absolute, 4F ) );
+            this.uLayoutTable2.ColumnStyles.Add( new System.Windows.Forms.ColumnStyle( System.Windows.Forms.SizeType.Absolute, 251F ) );
+            this.uLayoutTable2.Controls.Add( this.ucPOSMainMessage11, 0, 2 );
+            this.uLayoutTable2.Controls.Add( this.ucPOSMainBarcode11, 4, 2 );
+            this.uLayoutTable2.Controls.Add( this.ucPOSMainCustomerInfo11, 0, 4 );
+            this.uLayoutTable2.Controls.Add( this.ucPOSMainNumericPad11, 4, 4 );
+            this.uLayoutTable2.Controls.Add( this.ucPOSMainPaymentInfo11, 2, 4 );
+            this.uLayoutTable2.Controls.Add( this.ucPOSMainGrid11, 0, 0 );
+            this.uLayoutTable2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable2.IsDock = false;
+            this.uLayoutTable2.IsInitiate = true;
+            this.uLayoutTable2.Location = new System.Drawing.Point( 0, 0 );
+            this.uLayoutTable2.Name = "uLayoutTable2";
+            this.uLayoutTable2.RowCount = 6;
+            this.uLayoutTable2.RowStyles.Add( new System.Windows.Forms.RowStyle( System.Windows.Forms.SizeType.Percent, 100F ) );
+            this.uLayoutTable2.RowStyles.Add( new System.Windows.Forms.RowStyle( System.Windows.Forms.SizeType.Absolute, 3F ) );
+            this.uLayoutTable2.RowStyles.Add( new System.Windows.Forms.RowStyle( System.Windows.Forms.SizeType.Absolute, 38F ) );
+            this.uLayoutTable2.RowStyles.Add( new System.Windows.Forms.RowStyle( System.Windows.Forms.SizeType.Absolute, 3F ) );
+            this.uLayoutTable2.RowStyles.Add( new System.Windows.Forms.RowStyle( System.Windows.Forms.SizeType.Absolute, 206F ) );
+            this.uLayoutTable2.RowStyles.Add( new System.Windows.Forms.RowStyle( System.Windows.Forms.SizeType.Absolute, 2F ) );
+            this.uLayoutTable2.RowStyles.Add( new System.Windows.Forms.RowStyle( System.Windows.Forms.SizeType.Absolute, 20F ) );
+            this.uLayoutTable2.Size = new System.Drawing.Size( 725, 690 );
+            this.uLayoutTable2.TabIndex = 0;
+            this.uLayoutTable2.TagExtend = null;
+            this.uLayoutTable2.TagInfomation1 = null;
+            this.uLayoutTable2.TagInfomation2 = null;
+            // 
+            // ucPOSMainMessage11
+            // 
+            this.ucPOSMainMessage11.Appearance.Font = new System.Drawing.Font( "Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 129 ) ) );
+            this.ucPOSMainMessage11.Appearance.Options.UseFont = true;
+            this.uLayoutTable2.SetColumnSpan( this.ucPOSMainMessage11, 3 );
+            this.ucPOSMainMessage11.ControlMode = Retail.Object.E_ControlMode.None;
+            this.ucPOSMainMessage11.ControlType = Retail.Object.E_ControlType.MainMessage;
+            this.ucPOSMainMessage11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainMessage11.IAccessLayer = null;
+            this.ucPOSMainMessage11.IPOSMainBiz = null;
+            this.ucPOSMainMessage11.IsInitiate = true;
+            this.ucPOSMainMessage11.IsSelected = false;
+            this.ucPOSMainMessage11.LanguageCode = null;
+            this.ucPOSMainMessage11.Location = new System.Drawing.Point( 0, 441 );
+            this.ucPOSMainMessage11.Margin = new System.Windows.Forms.Padding( 0 );
+            this.ucPOSMainMessage11.Name = "ucPOSMainMessage11";
+            this.ucPOSMainMessage11.Size = new System.Drawing.Size( 470, 38 );
+            this.ucPOSMainMessage11.TabIndex = 13;
+            // 
+            // ucPOSMainBarcode11
+            // 
+            this.ucPOSMainBarcode11.Appearance.Font = new System.Drawing.Font( "Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 129 ) ) );
+            this.ucPOSMainBarcode11.Appearance.Options.UseFont = true;
+            this.ucPOSMainBarcode11.ControlMode = Retail.Object.E_ControlMode.None;
+            this.ucPOSMainBarcode11.ControlType = Retail.Object.E_ControlType.MainBarcode;
+            this.ucPOSMainBarcode11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainBarcode11.IAccessLayer = null;
+            this.ucPOSMainBarcode11.IPOSMainBiz = null;
+            this.ucPOSMainBarcode11.IsInitiate = true;
+            this.ucPOSMainBarcode11.IsSelected = false;
+            this.ucPOSMainBarcode11.LanguageCode = null;
+            this.ucPOSMainBarcode11.Location = new System.Drawing.Point( 474, 441 );
+            this.ucPOSMainBarcode11.Margin = new System.Windows.Forms.Padding( 0 );
+            this.ucPOSMainBarcode11.Name = "ucPOSMainBarcode11";
+            this.ucPOSMainBarcode11.Size = new System.Drawing.Size( 251, 38 );
+            this.ucPOSMainBarcode11.TabIndex = 14;
+            // 
+            // ucPOSMainCustomerInfo11
+            // 
+            this.ucPOSMainCustomerInfo11.Appearance.Font = new System.Drawing.Font( "Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 129 ) ) );
+            this.ucPOSMainCustomerInfo11.Appearance.Options.UseFont = true;
+            this.ucPOSMainCustomerInfo11.ControlMode = Retail.Object.E_ControlMode.None;
+            this.ucPOSMainCustomerInfo11.ControlType = Retail.Object.E_ControlType.MainCustomerInfo;
+            this.ucPOSMainCustomerInfo11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainCustomerInfo11.IAccessLayer = null;
+            this.ucPOSMainCustomerInfo11.IPOSMainBiz = null;
+            this.ucPOSMainCustomerInfo11.IsInitiate = true;
+            this.ucPOSMainCustomerInfo11.IsSelected = false;
+            this.ucPOSMainCustomerInfo11.LanguageCode = null;
+            this.ucPOSMainCustomerInfo11.Location = new System.Drawing.Point( 0, 482 );
+            this.ucPOSMainCustomerInfo11.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Flat;
+            this.ucPOSMainCustomerInfo11.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.ucPOSMainCustomerInfo11.Margin = new System.Windows.Forms.Padding( 0 );
+            this.ucPOSMainCustomerInfo11.Name = "ucPOSMainCustomerInfo11";
+            this.ucPOSMainCustomerInfo11.Size = new System.Drawing.Size( 233, 206 );
+            this.ucPOSMainCustomerInfo11.TabIndex = 15;
+            // 
+            // ucPOSMainNumericPad11
+            // 
+            this.ucPOSMainNumericPad11.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.ucPOSMainNumericPad11.Appearance.Font = new System.Drawing.Font( "Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 129 ) ) );
+            this.ucPOSMainNumericPad11.Appearance.Options.UseBackColor = true;
+            this.ucPOSMainNumericPad11.Appearance.Options.UseFont = true;
+            this.ucPOSMainNumericPad11.ButtonBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(235)))), ((int)(((byte)(255)))));
+            this.ucPOSMainNumericPad11.ButtonBackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(200)))), ((int)(((byte)(240)))));
+            this.ucPOSMainNumericPad11.ButtonBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(125)))), ((int)(((byte)(155)))), ((int)(((byte)(210)))));
+            this.ucPOSMainNumericPad11.ButtonForeColor = System.Drawing.Color.Empty;
+            this.ucPOSMainNumericPad11.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
+            this.ucPOSMainNumericPad11.ControlMode = Retail.Object.E_ControlMode.None;
+            this.ucPOSMainNumericPad11.ControlType = Retail.Object.E_ControlType.MainNumericPad;
+            this.ucPOSMainNumericPad11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainNumericPad11.IAccessLayer = null;
+            this.ucPOSMainNumericPad11.IPOSMainBiz = null;
+            this.ucPOSMainNumericPad11.IsInitiate = true;
+            this.ucPOSMainNumericPad11.IsSelected = false;
+            this.ucPOSMainNumericPad11.LanguageCode = null;
+            this.ucPOSMainNumericPad11.Location = new System.Drawing.Point( 474, 482 );
+            this.ucPOSMainNumericPad11.Margin = new System.Windows.Forms.Padding( 0 );
+            this.ucPOSMainNumericPad11.Name = "ucPOSMainNumericPad11";
+            this.ucPOSMainNumericPad11.Size = new System.Drawing.Size( 251, 206 );
+            this.ucPOSMainNumericPad11.SkinName = null;
+            this.ucPOSMainNumericPad11.TabIndex = 17;
+            this.ucPOSMainNumericPad11.UseDefaultSkin = false;
+            // 
+            // ucPOSMainPaymentInfo11
+            // 
+            this.ucPOSMainPaymentInfo11.Appearance.Font = new System.Drawing.Font( "Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 129 ) ) );
+            this.ucPOSMainPaymentInfo11.Appearance.Options.UseFont = true;
+            this.ucPOSMainPaymentInfo11.ControlMode = Retail.Object.E_ControlMode.None;
+            this.ucPOSMainPaymentInfo11.ControlType = Retail.Object.E_ControlType.MainPaymentInfo;
+            this.ucPOSMainPaymentInfo11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainPaymentInfo11.IAccessLayer = null;
+            this.ucPOSMainPaymentInfo11.IPOSMainBiz = null;
+            this.ucPOSMainPaymentInfo11.IsInitiate = true;
+            this.ucPOSMainPaymentInfo11.IsSelected = false;
+            this.ucPOSMainPaymentInfo11.LanguageCode = null;
+            this.ucPOSMainPaymentInfo11.Location = new System.Drawing.Point( 237, 482 );
+            this.ucPOSMainPaymentInfo11.Margin = new System.Windows.Forms.Padding( 0 );
+            this.ucPOSMainPaymentInfo11.Name = "ucPOSMainPaymentInfo11";
+            this.ucPOSMainPaymentInfo11.Size = new System.Drawing.Size( 233, 206 );
+            this.ucPOSMainPaymentInfo11.TabIndex = 19;
+            // 
+            // ucPOSMainGrid11
+            // 
+            this.ucPOSMainGrid11.Appearance.Font = new System.Drawing.Font( "Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 129 ) ) );
+            this.ucPOSMainGrid11.Appearance.Options.UseFont = true;
+            this.uLayoutTable2.SetColumnSpan( this.ucPOSMainGrid11, 5 );
+            this.ucPOSMainGrid11.ControlMode = Retail.Object.E_ControlMode.None;
+            this.ucPOSMainGrid11.ControlType = Retail.Object.E_ControlType.MainGrid;
+            this.ucPOSMainGrid11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainGrid11.IAccessLayer = null;
+            this.ucPOSMainGrid11.IPOSMainBiz = null;
+            this.ucPOSMainGrid11.IsInitiate = true;
+            this.ucPOSMainGrid11.IsSelected = false;
+            this.ucPOSMainGrid11.LanguageCode = null;
+            this.ucPOSMainGrid11.Location = new System.Drawing.Point( 0, 0 );
+            this.ucPOSMainGrid11.Margin = new System.Windows.Forms.Padding( 0 );
+            this.ucPOSMainGrid11.Name = "ucPOSMainGrid11";
+            this.ucPOSMainGrid11.Size = new System.Drawing.Size( 725, 438 );
+            this.ucPOSMainGrid11.TabIndex = 20;
+            // 
+            // pnlMenu
+            // 
+            this.pnlMenu.Controls.Add( this.uLayoutSplit1 );
+            this.pnlMenu.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlMenu.IsInitiate = true;
+            this.pnlMenu.Location = new System.Drawing.Point( 0, 0 );
+            this.pnlMenu.Margin = new System.Windows.Forms.Padding( 0 );
+            this.pnlMenu.Name = "pnlMenu";
+            this.pnlMenu.Size = new System.Drawing.Size( 293, 690 );
+            this.pnlMenu.TabIndex = 0;
+            this.pnlMenu.TagExtend = null;
+            this.pnlMenu.TagInfomation1 = null;
+            this.pnlMenu.TagInfomation2 = null;
+            // 
+            // uLayoutSplit1
+            // 
+            this.uLayoutSplit1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutSplit1.FixedPanel = DevExpress.XtraEditors.SplitFixedPanel.None;
+            this.uLayoutSplit1.Horizontal = false;
+            this.uLayoutSplit1.IsInitiate = true;
+            this.uLayoutSplit1.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutSplit1.Margin = new System.Windows.Forms.Padding(0);
+            this.uLayoutSplit1.Name = "uLayoutSplit1";
+            // 
+            // uLayoutSplit1.Panel1
+            // 
+            this.uLayoutSplit1.Panel1.Controls.Add(this.ucPOSMenu1);
+            this.uLayoutSplit1.Panel1.Text = "Panel1";
+            // 
+            // uLayoutSplit1.Panel2
+            // 
+            this.uLayoutSplit1.Panel2.Controls.Add(this.uTabControl2);
+            this.uLayoutSplit1.Panel2.Text = "Panel2";
+            this.uLayoutSplit1.Size = new System.Drawing.Size(293, 690);
+            this.uLayoutSplit1.SplitterPosition = 450;
+            this.uLayoutSplit1.TabIndex = 0;
+            this.uLayoutSplit1.TagExtend = null;
+            this.uLayoutSplit1.TagInfomation1 = null;
+            this.uLayoutSplit1.TagInfomation2 = null;
+            this.uLayoutSplit1.Text = "uLayoutSplit1";
+            // 
+            // ucPOSMenu1
+            // 
+            this.ucPOSMenu1.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSMenu1.Appearance.Options.UseFont = true;
+            this.ucPOSMenu1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMenu1.IAccessLayer = null;
+            this.ucPOSMenu1.IsInitiate = true;
+            this.ucPOSMenu1.LanguageCode = null;
+            this.ucPOSMenu1.Location = new System.Drawing.Point(0, 0);
+            this.ucPOSMenu1.Margin = new System.Windows.Forms.Padding(0);
+            this.ucPOSMenu1.Name = "ucPOSMenu1";
+            this.ucPOSMenu1.Size = new System.Drawing.Size(293, 450);
+            this.ucPOSMenu1.TabIndex = 0;
+            // 
+            // uTabControl2
+            // 
+            this.uTabControl2.AppearancePage.Header.Options.UseTextOptions = true;
+            this.uTabControl2.AppearancePage.Header.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.uTabControl2.AppearancePage.HeaderActive.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.uTabControl2.AppearancePage.HeaderActive.ForeColor = System.Drawing.Color.Red;
+            this.uTabControl2.AppearancePage.HeaderActive.Options.UseFont = true;
+            this.uTabControl2.AppearancePage.HeaderActive.Options.UseForeColor = true;
+            this.uTabControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uTabControl2.HeaderAutoFill = DevExpress.Utils.DefaultBoolean.True;
+            this.uTabControl2.HeaderButtonsShowMode = DevExpress.XtraTab.TabButtonShowMode.WhenNeeded;
+            this.uTabControl2.HeaderLocation = DevExpress.XtraTab.TabHeaderLocation.Bottom;
+            this.uTabControl2.IsHideTabButton = false;
+            this.uTabControl2.IsInitiate = true;
+            this.uTabControl2.LanguageCode = null;
+            this.uTabControl2.Location = new System.Drawing.Point(0, 0);
+            this.uTabControl2.Margin = new System.Windows.Forms.Padding(0);
+            this.uTabControl2.Name = "uTabControl2";
+            this.uTabControl2.SelectedTabPage = this.xtraTabPage1;
+            this.uTabControl2.ShowTabHeader = DevExpress.Utils.DefaultBoolean.False;
+            this.uTabControl2.Size = new System.Drawing.Size(293, 234);
+            this.uTabControl2.TabIndex = 21;
+            this.uTabControl2.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.xtraTabPage1});
+            this.uTabControl2.TagExtend = null;
+            this.uTabControl2.TagInfomation1 = null;
+            this.uTabControl2.TagInfomation2 = null;
+            // 
+            // xtraTabPage1
+            // 
+            this.xtraTabPage1.Controls.Add(this.ucPOSFunctionMode4);
+            this.xtraTabPage1.ImageIndex = 5500;
+            this.xtraTabPage1.Name = "xtraTabPage1";
+            this.xtraTabPage1.Size = new System.Drawing.Size(286, 227);
+            this.xtraTabPage1.Text = "결제";
+            // 
+            // ucPOSFunctionMode4
+            // 
+            this.ucPOSFunctionMode4.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSFunctionMode4.Appearance.Options.UseFont = true;
+            this.ucPOSFunctionMode4.ControlType = Retail.Object.E_ControlType.FunctionLayout;
+            this.ucPOSFunctionMode4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSFunctionMode4.IAccessLayer = null;
+            this.ucPOSFunctionMode4.IsInitiate = true;
+            this.ucPOSFunctionMode4.LanguageCode = null;
+            this.ucPOSFunctionMode4.Location = new System.Drawing.Point(0, 0);
+            this.ucPOSFunctionMode4.Name = "ucPOSFunctionMode4";
+            this.ucPOSFunctionMode4.Size = new System.Drawing.Size(286, 227);
+            this.ucPOSFunctionMode4.TabIndex = 0;
+            // 
+            // ucPOSMainBottomBar11
+            // 
+            this.ucPOSMainBottomBar11.Appearance.BackColor = System.Drawing.Color.White;
+            this.ucPOSMainBottomBar11.Appearance.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
+            this.ucPOSMainBottomBar11.Appearance.Font = new System.Drawing.Font( "Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 129 ) ) );
+            this.ucPOSMainBottomBar11.Appearance.Options.UseBackColor = true;
+            this.ucPOSMainBottomBar11.Appearance.Options.UseFont = true;
+            this.ucPOSMainBottomBar11.ControlMode = Retail.Object.E_ControlMode.None;
+            this.ucPOSMainBottomBar11.ControlType = Retail.Object.E_ControlType.MainBottomBar;
+            this.ucPOSMainBottomBar11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainBottomBar11.IAccessLayer = null;
+            this.ucPOSMainBottomBar11.IPOSMainBiz = null;
+            this.ucPOSMainBottomBar11.IsInitiate = true;
+            this.ucPOSMainBottomBar11.IsSelected = false;
+            this.ucPOSMainBottomBar11.LanguageCode = null;
+            this.ucPOSMainBottomBar11.Location = new System.Drawing.Point(3, 730);
+            this.ucPOSMainBottomBar11.Margin = new System.Windows.Forms.Padding( 0 );
+            this.ucPOSMainBottomBar11.Name = "ucPOSMainBottomBar11";
+            this.ucPOSMainBottomBar11.Size = new System.Drawing.Size(1024, 30);
+            this.ucPOSMainBottomBar11.TabIndex = 6;
+            // 
+            // ucPOSMainTopBar11
+            // 
+            this.ucPOSMainTopBar11.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(235)))), ((int)(((byte)(255)))));
+            this.ucPOSMainTopBar11.Appearance.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(242)))), ((int)(((byte)(255)))));
+            this.ucPOSMainTopBar11.Appearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(228)))), ((int)(((byte)(241)))));
+            this.ucPOSMainTopBar11.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSMainTopBar11.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.ucPOSMainTopBar11.Appearance.Options.UseBackColor = true;
+            this.ucPOSMainTopBar11.Appearance.Options.UseBorderColor = true;
+            this.ucPOSMainTopBar11.Appearance.Options.UseFont = true;
+            this.ucPOSMainTopBar11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.ucPOSMainTopBar11.ControlMode = Retail.Object.E_ControlMode.None;
+            this.ucPOSMainTopBar11.ControlType = Retail.Object.E_ControlType.MainTopBar;
+            this.ucPOSMainTopBar11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainTopBar11.IAccessLayer = null;
+            this.ucPOSMainTopBar11.IPOSMainBiz = null;
+            this.ucPOSMainTopBar11.IsInitiate = true;
+            this.ucPOSMainTopBar11.IsSelected = false;
+            this.ucPOSMainTopBar11.LanguageCode = null;
+            this.ucPOSMainTopBar11.Location = new System.Drawing.Point(3, 0);
+            this.ucPOSMainTopBar11.Margin = new System.Windows.Forms.Padding(0);
+            this.ucPOSMainTopBar11.Name = "ucPOSMainTopBar11";
+            this.ucPOSMainTopBar11.Size = new System.Drawing.Size(1024, 40);
+            this.ucPOSMainTopBar11.TabIndex = 7;
+            // 
+            // ucPOSMain3
+            // 
+            this.Appearance.Font = new System.Drawing.Font( "Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 129 ) ) );
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Controls.Add( this.uLayoutTable1 );
+            this.Margin = new System.Windows.Forms.Padding( 0 );
+            this.Name = "ucPOSMain3";
+            this.Size = new System.Drawing.Size( 1030, 760 );
+
+            this.uLayoutTable1.ResumeLayout( false );
+            ( ( System.ComponentModel.ISupportInitialize )( this.splPanel1 ) ).EndInit();
+            this.splPanel1.ResumeLayout( false );
+            ( ( System.ComponentModel.ISupportInitialize )( this.splPanel2 ) ).EndInit();
+            this.splPanel2.ResumeLayout( false );
+            this.uLayoutTable2.ResumeLayout( false );
+            this.pnlMenu.ResumeLayout( false );
+            ((System.ComponentModel.ISupportInitialize)(this.uLayoutSplit1)).EndInit();
+            this.uLayoutSplit1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uTabControl2)).EndInit();
+            this.uTabControl2.ResumeLayout(false);
+            this.xtraTabPage1.ResumeLayout(false);
+            this.ResumeLayout( false );
+        }
+
+        #endregion
+    }
+
+}

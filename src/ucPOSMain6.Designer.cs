@@ -1,0 +1,648 @@
+namespace Retail.Component.Extend
+{
+    partial class ucPOSMain6
+    {
+        /// <summary> 
+        /// 필수 디자이너 변수입니다.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        /// <summary> 
+        /// 사용 중인 모든 리소스를 정리합니다.
+        /// </summary>
+        /// <param name="disposing">관리되는 리소스를 삭제해야 하면 true이고, 그렇지 않으면 false입니다.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 구성 요소 디자이너에서 생성한 코드
+        /// <summary> 
+        /// 디자이너 지원에 필요한 메서드입니다. 
+        /// 이 메서드의 내용을 코드 편집기로 수정하지 마십시오.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.uLayoutTable1 = new Retail.Component.Base.ULayoutTable();
+            this.splPanel1 = new Retail.Component.Base.ULayoutSplit();
+            this.splPanel2 = new Retail.Component.Base.ULayoutSplit();
+            this.uLayoutTable2 = new Retail.Component.Base.ULayoutTable();
+            this.ucPOSFunction2 = new Retail.Component.Extend.ucPOSButtonLayout();
+            this.ucPOSMainMessage11 = new Retail.Component.Extend.ucPOSMainMessage1();
+            this.ucPOSMainBarcode11 = new Retail.Component.Extend.ucPOSMainBarcode1();
+            this.ucPOSMainNumericPad11 = new Retail.Component.Extend.ucPOSMainNumericPad1();
+            this.ucPOSMainPaymentInfo11 = new Retail.Component.Extend.ucPOSMainPaymentInfo1();
+            this.ucPOSMainGrid11 = new Retail.Component.Extend.ucPOSMainGrid1();
+            this.uLayoutTable3 = new Retail.Component.Base.ULayoutTable();
+            this.picItemImage = new Retail.Component.Base.UPictureBox();
+            this.btnCustomer = new Retail.Component.Base.UButton();
+            this.pnlMenu = new Retail.Component.Base.UPanel();
+            this.uLayoutSplit1 = new Retail.Component.Base.ULayoutSplit();
+            this.uGroupBox1 = new Retail.Component.Base.UGroupBox();
+            this.ucPOSButtonLayout1 = new Retail.Component.Extend.ucPOSButtonLayout();
+            this.uTabControl2 = new Retail.Component.Base.UTabControl();
+            this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
+            this.ucPOSFunctionMode4 = new Retail.Component.Extend.ucPOSButtonLayout();
+            this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
+            this.ucPOSFunctionMode2 = new Retail.Component.Extend.ucPOSButtonLayout();
+            this.ucPOSMainBottomBar11 = new Retail.Component.Extend.ucPOSMainBottomBar1();
+            this.ucPOSMainTopBar11 = new Retail.Component.Extend.ucPOSMainTopBar1();
+            this.uLayoutTable1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splPanel1)).BeginInit();
+            this.splPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splPanel2)).BeginInit();
+            this.splPanel2.SuspendLayout();
+            this.uLayoutTable2.SuspendLayout();
+            this.uLayoutTable3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picItemImage.Properties)).BeginInit();
+            this.pnlMenu.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uLayoutSplit1)).BeginInit();
+            this.uLayoutSplit1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uGroupBox1)).BeginInit();
+            this.uGroupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uTabControl2)).BeginInit();
+            this.uTabControl2.SuspendLayout();
+            this.xtraTabPage1.SuspendLayout();
+            this.xtraTabPage2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // uLayoutTable1
+            // 
+            this.uLayoutTable1.CausesValidation = false;
+            this.uLayoutTable1.ColumnCount = 1;
+            this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable1.Controls.Add(this.splPanel1, 0, 1);
+            this.uLayoutTable1.Controls.Add(this.ucPOSMainBottomBar11, 0, 2);
+            this.uLayoutTable1.Controls.Add(this.ucPOSMainTopBar11, 0, 0);
+            this.uLayoutTable1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable1.IsDock = false;
+            this.uLayoutTable1.IsInitiate = true;
+            this.uLayoutTable1.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutTable1.Margin = new System.Windows.Forms.Padding(0);
+            this.uLayoutTable1.Name = "uLayoutTable1";
+            this.uLayoutTable1.Padding = new System.Windows.Forms.Padding(3, 0, 3, 0);
+            this.uLayoutTable1.RowCount = 3;
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.uLayoutTable1.Size = new System.Drawing.Size(1030, 760);
+            this.uLayoutTable1.TabIndex = 0;
+            this.uLayoutTable1.TagExtend = null;
+            this.uLayoutTable1.TagInfomation1 = null;
+            this.uLayoutTable1.TagInfomation2 = null;
+            // 
+            // splPanel1
+            // 
+            this.splPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splPanel1.FixedPanel = DevExpress.XtraEditors.SplitFixedPanel.None;
+            this.splPanel1.IsInitiate = true;
+            this.splPanel1.Location = new System.Drawing.Point(3, 40);
+            this.splPanel1.Margin = new System.Windows.Forms.Padding(0);
+            this.splPanel1.Name = "splPanel1";
+            // 
+            // splPanel1.Panel1
+            // 
+            this.splPanel1.Panel1.Text = "Panel1";
+            // 
+            // splPanel1.Panel2
+            // 
+            this.splPanel1.Panel2.Controls.Add(this.splPanel2);
+            this.splPanel1.Panel2.Text = "Panel2";
+            this.splPanel1.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Panel2;
+            this.splPanel1.Size = new System.Drawing.Size(1024, 690);
+            this.splPanel1.SplitterPosition = 172;
+            this.splPanel1.TabIndex = 2;
+            this.splPanel1.TagExtend = null;
+            this.splPanel1.TagInfomation1 = null;
+            this.splPanel1.TagInfomation2 = null;
+            this.splPanel1.Text = "uLayoutSplit1";
+            // 
+            // splPanel2
+            // 
+            this.splPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splPanel2.FixedPanel = DevExpress.XtraEditors.SplitFixedPanel.None;
+            this.splPanel2.IsInitiate = true;
+            this.splPanel2.Location = new System.Drawing.Point(0, 0);
+            this.splPanel2.Margin = new System.Windows.Forms.Padding(0);
+            this.splPanel2.Name = "splPanel2";
+            // 
+            // splPanel2.Panel1
+            // 
+            this.splPanel2.Panel1.Controls.Add(this.uLayoutTable2);
+            this.splPanel2.Panel1.Text = "Panel1";
+            // 
+            // splPanel2.Panel2
+            // 
+            this.splPanel2.Panel2.Controls.Add(this.pnlMenu);
+            this.splPanel2.Panel2.Text = "Panel2";
+            this.splPanel2.Size = new System.Drawing.Size(1024, 690);
+            this.splPanel2.SplitterPosition = 725;
+            this.splPanel2.TabIndex = 3;
+            this.splPanel2.TagExtend = null;
+            this.splPanel2.TagInfomation1 = null;
+            this.splPanel2.TagInfomation2 = null;
+            this.splPanel2.Text = "uLayoutSplit1";
+            // 
+            // uLayoutTable2
+            // 
+            this.uLayoutTable2.CausesValidation = false;
+            this.uLayoutTable2.ColumnCount = 5;
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 4F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 4F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 251F));
+            this.uLayoutTable2.Controls.Add(this.ucPOSFunction2, 0, 6);
+            this.uLayoutTable2.Controls.Add(this.ucPOSMainMessage11, 0, 2);
+            this.uLayoutTable2.Controls.Add(this.ucPOSMainBarcode11, 4, 2);
+            this.uLayoutTable2.Controls.Add(this.ucPOSMainNumericPad11, 4, 4);
+            this.uLayoutTable2.Controls.Add(this.ucPOSMainPaymentInfo11, 2, 4);
+            this.uLayoutTable2.Controls.Add(this.ucPOSMainGrid11, 0, 0);
+            this.uLayoutTable2.Controls.Add(this.uLayoutTable3, 0, 4);
+            this.uLayoutTable2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable2.IsDock = false;
+            this.uLayoutTable2.IsInitiate = true;
+            this.uLayoutTable2.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutTable2.Name = "uLayoutTable2";
+            this.uLayoutTable2.RowCount = 7;
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 3F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 38F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 3F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 206F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 2F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 70F));
+            this.uLayoutTable2.Size = new System.Drawing.Size(725, 690);
+            this.uLayoutTable2.TabIndex = 0;
+            this.uLayoutTable2.TagExtend = null;
+            this.uLayoutTable2.TagInfomation1 = null;
+            this.uLayoutTable2.TagInfomation2 = null;
+            // 
+            // ucPOSFunction2
+            // 
+            this.ucPOSFunction2.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.ucPOSFunction2.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSFunction2.Appearance.Options.UseBackColor = true;
+            this.ucPOSFunction2.Appearance.Options.UseFont = true;
+            this.uLayoutTable2.SetColumnSpan(this.ucPOSFunction2, 5);
+            this.ucPOSFunction2.ControlType = Retail.Object.E_ControlType.Function;
+            this.ucPOSFunction2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSFunction2.IAccessLayer = null;
+            this.ucPOSFunction2.IsInitiate = true;
+            this.ucPOSFunction2.LanguageCode = null;
+            this.ucPOSFunction2.Location = new System.Drawing.Point(0, 620);
+            this.ucPOSFunction2.Margin = new System.Windows.Forms.Padding(0);
+            this.ucPOSFunction2.Name = "ucPOSFunction2";
+            this.ucPOSFunction2.Size = new System.Drawing.Size(725, 70);
+            this.ucPOSFunction2.TabIndex = 18;
+            this.ucPOSFunction2.UseDefaultSkin = false;
+            // 
+            // ucPOSMainMessage11
+            // 
+            this.ucPOSMainMessage11.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSMainMessage11.Appearance.Options.UseFont = true;
+            this.ucPOSMainMessage11.BorderColor = System.Drawing.Color.Empty;
+            this.uLayoutTable2.SetColumnSpan(this.ucPOSMainMessage11, 3);
+            this.ucPOSMainMessage11.ControlMode = Retail.Object.E_ControlMode.Design;
+            this.ucPOSMainMessage11.ControlType = Retail.Object.E_ControlType.Message;
+            this.ucPOSMainMessage11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainMessage11.IAccessLayer = null;
+            this.ucPOSMainMessage11.IPOSMainBiz = null;
+            this.ucPOSMainMessage11.IsInitiate = true;
+            this.ucPOSMainMessage11.IsSelected = false;
+            this.ucPOSMainMessage11.LanguageCode = null;
+            this.ucPOSMainMessage11.Location = new System.Drawing.Point(0, 371);
+            this.ucPOSMainMessage11.Margin = new System.Windows.Forms.Padding(0);
+            this.ucPOSMainMessage11.Name = "ucPOSMainMessage11";
+            this.ucPOSMainMessage11.Size = new System.Drawing.Size(470, 38);
+            this.ucPOSMainMessage11.TabIndex = 13;
+            this.ucPOSMainMessage11.UseDefaultSkin = false;
+            // 
+            // ucPOSMainBarcode11
+            // 
+            this.ucPOSMainBarcode11.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSMainBarcode11.Appearance.Options.UseFont = true;
+            this.ucPOSMainBarcode11.ControlMode = Retail.Object.E_ControlMode.Design;
+            this.ucPOSMainBarcode11.ControlType = Retail.Object.E_ControlType.Barcode;
+            this.ucPOSMainBarcode11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainBarcode11.IAccessLayer = null;
+            this.ucPOSMainBarcode11.IPOSMainBiz = null;
+            this.ucPOSMainBarcode11.IsFocusNoUse = false;
+            this.ucPOSMainBarcode11.IsInitiate = true;
+            this.ucPOSMainBarcode11.IsSelected = false;
+            this.ucPOSMainBarcode11.LanguageCode = null;
+            this.ucPOSMainBarcode11.Location = new System.Drawing.Point(474, 371);
+            this.ucPOSMainBarcode11.Margin = new System.Windows.Forms.Padding(0);
+            this.ucPOSMainBarcode11.Name = "ucPOSMainBarcode11";
+            this.ucPOSMainBarcode11.Size = new System.Drawing.Size(251, 38);
+            this.ucPOSMainBarcode11.TabIndex = 14;
+            this.ucPOSMainBarcode11.TextBackColor = System.Drawing.Color.Empty;
+            this.ucPOSMainBarcode11.TextBorderColor = System.Drawing.Color.Empty;
+            this.ucPOSMainBarcode11.UseDefaultSkin = false;
+            // 
+            // ucPOSMainNumericPad11
+            // 
+            this.ucPOSMainNumericPad11.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.ucPOSMainNumericPad11.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSMainNumericPad11.Appearance.Options.UseBackColor = true;
+            this.ucPOSMainNumericPad11.Appearance.Options.UseFont = true;
+            this.ucPOSMainNumericPad11.ButtonBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(235)))), ((int)(((byte)(255)))));
+            this.ucPOSMainNumericPad11.ButtonBackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(200)))), ((int)(((byte)(240)))));
+            this.ucPOSMainNumericPad11.ButtonBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(125)))), ((int)(((byte)(155)))), ((int)(((byte)(210)))));
+            this.ucPOSMainNumericPad11.ButtonForeColor = System.Drawing.Color.Empty;
+            this.ucPOSMainNumericPad11.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
+            this.ucPOSMainNumericPad11.ControlMode = Retail.Object.E_ControlMode.Design;
+            this.ucPOSMainNumericPad11.ControlType = Retail.Object.E_ControlType.NumericPad_Function;
+            this.ucPOSMainNumericPad11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainNumericPad11.IAccessLayer = null;
+            this.ucPOSMainNumericPad11.IPOSMainBiz = null;
+            this.ucPOSMainNumericPad11.IsInitiate = true;
+            this.ucPOSMainNumericPad11.IsSelected = false;
+            this.ucPOSMainNumericPad11.LanguageCode = null;
+            this.ucPOSMainNumericPad11.Location = new System.Drawing.Point(474, 412);
+            this.ucPOSMainNumericPad11.Margin = new System.Windows.Forms.Padding(0);
+            this.ucPOSMainNumericPad11.Name = "ucPOSMainNumericPad11";
+            this.ucPOSMainNumericPad11.Size = new System.Drawing.Size(251, 206);
+            this.ucPOSMainNumericPad11.SkinName = null;
+            this.ucPOSMainNumericPad11.TabIndex = 17;
+            this.ucPOSMainNumericPad11.UseDefaultSkin = false;
+            // 
+            // ucPOSMainPaymentInfo11
+            // 
+            this.ucPOSMainPaymentInfo11.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSMainPaymentInfo11.Appearance.Options.UseFont = true;
+            this.ucPOSMainPaymentInfo11.ControlMode = Retail.Object.E_ControlMode.Design;
+            this.ucPOSMainPaymentInfo11.ControlType = Retail.Object.E_ControlType.PaymentInfo;
+            this.ucPOSMainPaymentInfo11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainPaymentInfo11.IAccessLayer = null;
+            this.ucPOSMainPaymentInfo11.ImageLeft = null;
+            this.ucPOSMainPaymentInfo11.ImageRight = null;
+            this.ucPOSMainPaymentInfo11.InfoBorderColor = System.Drawing.Color.Empty;
+            this.ucPOSMainPaymentInfo11.IPOSMainBiz = null;
+            this.ucPOSMainPaymentInfo11.IsInitiate = true;
+            this.ucPOSMainPaymentInfo11.IsSelected = false;
+            this.ucPOSMainPaymentInfo11.LanguageCode = null;
+            this.ucPOSMainPaymentInfo11.Location = new System.Drawing.Point(237, 412);
+            this.ucPOSMainPaymentInfo11.Margin = new System.Windows.Forms.Padding(0);
+            this.ucPOSMainPaymentInfo11.Name = "ucPOSMainPaymentInfo11";
+            this.ucPOSMainPaymentInfo11.Size = new System.Drawing.Size(233, 206);
+            this.ucPOSMainPaymentInfo11.TabIndex = 19;
+            this.ucPOSMainPaymentInfo11.UseDefaultSkin = false;
+            // 
+            // ucPOSMainGrid11
+            // 
+            this.ucPOSMainGrid11.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSMainGrid11.Appearance.Options.UseFont = true;
+            this.uLayoutTable2.SetColumnSpan(this.ucPOSMainGrid11, 5);
+            this.ucPOSMainGrid11.ControlMode = Retail.Object.E_ControlMode.Design;
+            this.ucPOSMainGrid11.ControlType = Retail.Object.E_ControlType.Grid;
+            this.ucPOSMainGrid11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainGrid11.GroupBorderColor = System.Drawing.Color.Empty;
+            this.ucPOSMainGrid11.IAccessLayer = null;
+            this.ucPOSMainGrid11.IPOSMainBiz = null;
+            this.ucPOSMainGrid11.IsInitiate = true;
+            this.ucPOSMainGrid11.IsSelected = false;
+            this.ucPOSMainGrid11.LanguageCode = null;
+            this.ucPOSMainGrid11.Location = new System.Drawing.Point(0, 0);
+            this.ucPOSMainGrid11.Margin = new System.Windows.Forms.Padding(0);
+            this.ucPOSMainGrid11.Name = "ucPOSMainGrid11";
+            this.ucPOSMainGrid11.Size = new System.Drawing.Size(725, 368);
+            this.ucPOSMainGrid11.TabIndex = 20;
+            this.ucPOSMainGrid11.UseDefaultSkin = false;
+            // 
+            // uLayoutTable3
+            // 
+            this.uLayoutTable3.CausesValidation = false;
+            this.uLayoutTable3.ColumnCount = 1;
+            this.uLayoutTable3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable3.Controls.Add(this.picItemImage, 0, 0);
+            this.uLayoutTable3.Controls.Add(this.btnCustomer, 0, 1);
+            this.uLayoutTable3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable3.IsDock = false;
+            this.uLayoutTable3.IsInitiate = true;
+            this.uLayoutTable3.Location = new System.Drawing.Point(0, 412);
+            this.uLayoutTable3.Margin = new System.Windows.Forms.Padding(0);
+            this.uLayoutTable3.Name = "uLayoutTable3";
+            this.uLayoutTable3.RowCount = 2;
+            this.uLayoutTable3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 41F));
+            this.uLayoutTable3.Size = new System.Drawing.Size(233, 206);
+            this.uLayoutTable3.TabIndex = 21;
+            this.uLayoutTable3.TagExtend = null;
+            this.uLayoutTable3.TagInfomation1 = null;
+            this.uLayoutTable3.TagInfomation2 = null;
+            // 
+            // picItemImage
+            // 
+            this.picItemImage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.picItemImage.EditValue = "";
+            this.picItemImage.IsInitiate = true;
+            this.picItemImage.Location = new System.Drawing.Point(0, 0);
+            this.picItemImage.Margin = new System.Windows.Forms.Padding(0);
+            this.picItemImage.Name = "picItemImage";
+            this.picItemImage.Properties.AllowFocused = false;
+            this.picItemImage.Properties.Appearance.BackColor = System.Drawing.Color.White;
+            this.picItemImage.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
+            this.picItemImage.Properties.Appearance.Options.UseBackColor = true;
+            this.picItemImage.Properties.Appearance.Options.UseForeColor = true;
+            this.picItemImage.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.picItemImage.Properties.ShowMenu = false;
+            this.picItemImage.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Stretch;
+            this.picItemImage.Size = new System.Drawing.Size(233, 165);
+            this.picItemImage.TabIndex = 21;
+            this.picItemImage.TagExtend = null;
+            this.picItemImage.TagInfomation1 = null;
+            this.picItemImage.TagInfomation2 = null;
+            // 
+            // btnCustomer
+            // 
+            this.btnCustomer.AllowFocus = false;
+            this.btnCustomer.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.btnCustomer.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.btnCustomer.Appearance.Options.UseFont = true;
+            this.btnCustomer.Appearance.Options.UseForeColor = true;
+            this.btnCustomer.CurrentColor = System.Drawing.Color.Empty;
+            this.btnCustomer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnCustomer.ImageDefault = null;
+            this.btnCustomer.ImageDisable = null;
+            this.btnCustomer.ImageMouseDown = null;
+            this.btnCustomer.ImageMouseOver = null;
+            this.btnCustomer.IsInitiate = false;
+            this.btnCustomer.LanguageCode = "3045";
+            this.btnCustomer.Location = new System.Drawing.Point(0, 165);
+            this.btnCustomer.Margin = new System.Windows.Forms.Padding(0);
+            this.btnCustomer.MinSize = new System.Drawing.Size(0, 0);
+            this.btnCustomer.Name = "btnCustomer";
+            this.btnCustomer.NoUseUserDefineChange = false;
+            this.btnCustomer.Size = new System.Drawing.Size(233, 41);
+            this.btnCustomer.TabIndex = 0;
+            this.btnCustomer.TagExtend = null;
+            this.btnCustomer.TagInfomation1 = null;
+            this.btnCustomer.TagInfomation2 = null;
+            this.btnCustomer.Text = "회원검색";
+            this.btnCustomer.UserDefineChangeable = false;
+            // 
+            // pnlMenu
+            // 
+            this.pnlMenu.Controls.Add(this.uLayoutSplit1);
+            this.pnlMenu.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlMenu.IsInitiate = true;
+            this.pnlMenu.Location = new System.Drawing.Point(0, 0);
+            this.pnlMenu.Margin = new System.Windows.Forms.Padding(0);
+            this.pnlMenu.Name = "pnlMenu";
+            this.pnlMenu.Size = new System.Drawing.Size(294, 690);
+            this.pnlMenu.TabIndex = 0;
+            this.pnlMenu.TagExtend = null;
+            this.pnlMenu.TagInfomation1 = null;
+            this.pnlMenu.TagInfomation2 = null;
+            // 
+            // uLayoutSplit1
+            // 
+            this.uLayoutSplit1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutSplit1.FixedPanel = DevExpress.XtraEditors.SplitFixedPanel.None;
+            this.uLayoutSplit1.Horizontal = false;
+            this.uLayoutSplit1.IsInitiate = true;
+            this.uLayoutSplit1.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutSplit1.Margin = new System.Windows.Forms.Padding(0);
+            this.uLayoutSplit1.Name = "uLayoutSplit1";
+            // 
+            // uLayoutSplit1.Panel1
+            // 
+            this.uLayoutSplit1.Panel1.Controls.Add(this.uGroupBox1);
+            this.uLayoutSplit1.Panel1.Text = "Panel1";
+            // 
+            // uLayoutSplit1.Panel2
+            // 
+            this.uLayoutSplit1.Panel2.Controls.Add(this.uTabControl2);
+            this.uLayoutSplit1.Panel2.Text = "Panel2";
+            this.uLayoutSplit1.Size = new System.Drawing.Size(294, 690);
+            this.uLayoutSplit1.SplitterPosition = 367;
+            this.uLayoutSplit1.TabIndex = 0;
+            this.uLayoutSplit1.TagExtend = null;
+            this.uLayoutSplit1.TagInfomation1 = null;
+            this.uLayoutSplit1.TagInfomation2 = null;
+            this.uLayoutSplit1.Text = "uLayoutSplit1";
+            // 
+            // uGroupBox1
+            // 
+            this.uGroupBox1.Controls.Add(this.ucPOSButtonLayout1);
+            this.uGroupBox1.CurrentColor = System.Drawing.Color.Empty;
+            this.uGroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uGroupBox1.IsInitiate = true;
+            this.uGroupBox1.LanguageCode = null;
+            this.uGroupBox1.Location = new System.Drawing.Point(0, 0);
+            this.uGroupBox1.Name = "uGroupBox1";
+            this.uGroupBox1.NoUseUserDefineChange = false;
+            this.uGroupBox1.ShowCaption = false;
+            this.uGroupBox1.Size = new System.Drawing.Size(294, 367);
+            this.uGroupBox1.TabIndex = 0;
+            this.uGroupBox1.TagExtend = null;
+            this.uGroupBox1.TagInfomation1 = null;
+            this.uGroupBox1.TagInfomation2 = null;
+            this.uGroupBox1.UserDefineChangeable = false;
+            // 
+            // ucPOSButtonLayout1
+            // 
+            this.ucPOSButtonLayout1.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSButtonLayout1.Appearance.Options.UseFont = true;
+            this.ucPOSButtonLayout1.ControlType = Retail.Object.E_ControlType.Function;
+            this.ucPOSButtonLayout1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSButtonLayout1.IAccessLayer = null;
+            this.ucPOSButtonLayout1.IsInitiate = true;
+            this.ucPOSButtonLayout1.LanguageCode = null;
+            this.ucPOSButtonLayout1.Location = new System.Drawing.Point(2, 2);
+            this.ucPOSButtonLayout1.Name = "ucPOSButtonLayout1";
+            this.ucPOSButtonLayout1.Size = new System.Drawing.Size(290, 363);
+            this.ucPOSButtonLayout1.TabIndex = 0;
+            this.ucPOSButtonLayout1.UseDefaultSkin = false;
+            // 
+            // uTabControl2
+            // 
+            this.uTabControl2.AppearancePage.Header.Options.UseTextOptions = true;
+            this.uTabControl2.AppearancePage.Header.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.uTabControl2.AppearancePage.HeaderActive.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.uTabControl2.AppearancePage.HeaderActive.ForeColor = System.Drawing.Color.Red;
+            this.uTabControl2.AppearancePage.HeaderActive.Options.UseFont = true;
+            this.uTabControl2.AppearancePage.HeaderActive.Options.UseForeColor = true;
+            this.uTabControl2.CurrentColor = System.Drawing.Color.Empty;
+            this.uTabControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uTabControl2.HeaderAutoFill = DevExpress.Utils.DefaultBoolean.True;
+            this.uTabControl2.HeaderButtonsShowMode = DevExpress.XtraTab.TabButtonShowMode.Never;
+            this.uTabControl2.HeaderLocation = DevExpress.XtraTab.TabHeaderLocation.Bottom;
+            this.uTabControl2.IsHideTabButton = false;
+            this.uTabControl2.IsInitiate = true;
+            this.uTabControl2.LanguageCode = null;
+            this.uTabControl2.Location = new System.Drawing.Point(0, 0);
+            this.uTabControl2.Margin = new System.Windows.Forms.Padding(0);
+            this.uTabControl2.Name = "uTabControl2";
+            this.uTabControl2.NoUseUserDefineChange = false;
+            this.uTabControl2.SelectedTabPage = this.xtraTabPage1;
+            this.uTabControl2.Size = new System.Drawing.Size(294, 318);
+            this.uTabControl2.TabIndex = 21;
+            this.uTabControl2.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.xtraTabPage1,
+            this.xtraTabPage2});
+            this.uTabControl2.TagExtend = null;
+            this.uTabControl2.TagInfomation1 = null;
+            this.uTabControl2.TagInfomation2 = null;
+            this.uTabControl2.UserDefineChangeable = false;
+            // 
+            // xtraTabPage1
+            // 
+            this.xtraTabPage1.Controls.Add(this.ucPOSFunctionMode4);
+            this.xtraTabPage1.ImageIndex = 6378;
+            this.xtraTabPage1.Name = "xtraTabPage1";
+            this.xtraTabPage1.Size = new System.Drawing.Size(288, 289);
+            this.xtraTabPage1.Text = "Item/Customer";
+            // 
+            // ucPOSFunctionMode4
+            // 
+            this.ucPOSFunctionMode4.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSFunctionMode4.Appearance.Options.UseFont = true;
+            this.ucPOSFunctionMode4.ControlType = Retail.Object.E_ControlType.Function;
+            this.ucPOSFunctionMode4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSFunctionMode4.IAccessLayer = null;
+            this.ucPOSFunctionMode4.IsInitiate = true;
+            this.ucPOSFunctionMode4.LanguageCode = null;
+            this.ucPOSFunctionMode4.Location = new System.Drawing.Point(0, 0);
+            this.ucPOSFunctionMode4.Name = "ucPOSFunctionMode4";
+            this.ucPOSFunctionMode4.Size = new System.Drawing.Size(288, 289);
+            this.ucPOSFunctionMode4.TabIndex = 0;
+            this.ucPOSFunctionMode4.UseDefaultSkin = false;
+            // 
+            // xtraTabPage2
+            // 
+            this.xtraTabPage2.Controls.Add(this.ucPOSFunctionMode2);
+            this.xtraTabPage2.ImageIndex = 6379;
+            this.xtraTabPage2.Name = "xtraTabPage2";
+            this.xtraTabPage2.Size = new System.Drawing.Size(288, 289);
+            this.xtraTabPage2.Text = "System";
+            // 
+            // ucPOSFunctionMode2
+            // 
+            this.ucPOSFunctionMode2.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSFunctionMode2.Appearance.Options.UseFont = true;
+            this.ucPOSFunctionMode2.ControlType = Retail.Object.E_ControlType.Function;
+            this.ucPOSFunctionMode2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSFunctionMode2.IAccessLayer = null;
+            this.ucPOSFunctionMode2.IsInitiate = true;
+            this.ucPOSFunctionMode2.LanguageCode = null;
+            this.ucPOSFunctionMode2.Location = new System.Drawing.Point(0, 0);
+            this.ucPOSFunctionMode2.Name = "ucPOSFunctionMode2";
+            this.ucPOSFunctionMode2.Size = new System.Drawing.Size(288, 289);
+            this.ucPOSFunctionMode2.TabIndex = 0;
+            this.ucPOSFunctionMode2.UseDefaultSkin = false;
+            // 
+            // ucPOSMainBottomBar11
+            // 
+            this.ucPOSMainBottomBar11.Appearance.BackColor = System.Drawing.Color.White;
+            this.ucPOSMainBottomBar11.Appearance.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
+            this.ucPOSMainBottomBar11.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSMainBottomBar11.Appearance.Options.UseBackColor = true;
+            this.ucPOSMainBottomBar11.Appearance.Options.UseFont = true;
+            this.ucPOSMainBottomBar11.BottomImage = null;
+            this.ucPOSMainBottomBar11.ControlMode = Retail.Object.E_ControlMode.Design;
+            this.ucPOSMainBottomBar11.ControlType = Retail.Object.E_ControlType.MainBottom;
+            this.ucPOSMainBottomBar11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainBottomBar11.IAccessLayer = null;
+            this.ucPOSMainBottomBar11.IPOSMainBiz = null;
+            this.ucPOSMainBottomBar11.IsInitiate = true;
+            this.ucPOSMainBottomBar11.IsSelected = false;
+            this.ucPOSMainBottomBar11.LanguageCode = null;
+            this.ucPOSMainBottomBar11.Location = new System.Drawing.Point(3, 730);
+            this.ucPOSMainBottomBar11.Margin = new System.Windows.Forms.Padding(0);
+            this.ucPOSMainBottomBar11.Name = "ucPOSMainBottomBar11";
+            this.ucPOSMainBottomBar11.Size = new System.Drawing.Size(1024, 30);
+            this.ucPOSMainBottomBar11.TabIndex = 6;
+            this.ucPOSMainBottomBar11.UseDefaultSkin = false;
+            // 
+            // ucPOSMainTopBar11
+            // 
+            this.ucPOSMainTopBar11.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(235)))), ((int)(((byte)(255)))));
+            this.ucPOSMainTopBar11.Appearance.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(242)))), ((int)(((byte)(255)))));
+            this.ucPOSMainTopBar11.Appearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(228)))), ((int)(((byte)(241)))));
+            this.ucPOSMainTopBar11.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucPOSMainTopBar11.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.ucPOSMainTopBar11.Appearance.Options.UseBackColor = true;
+            this.ucPOSMainTopBar11.Appearance.Options.UseBorderColor = true;
+            this.ucPOSMainTopBar11.Appearance.Options.UseFont = true;
+            this.ucPOSMainTopBar11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.ucPOSMainTopBar11.ControlMode = Retail.Object.E_ControlMode.Design;
+            this.ucPOSMainTopBar11.ControlType = Retail.Object.E_ControlType.MainTop;
+            this.ucPOSMainTopBar11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucPOSMainTopBar11.IAccessLayer = null;
+            this.ucPOSMainTopBar11.IPOSMainBiz = null;
+            this.ucPOSMainTopBar11.IsInitiate = true;
+            this.ucPOSMainTopBar11.IsSelected = false;
+            this.ucPOSMainTopBar11.LanguageCode = null;
+            this.ucPOSMainTopBar11.Location = new System.Drawing.Point(3, 0);
+            this.ucPOSMainTopBar11.Margin = new System.Windows.Forms.Padding(0);
+            this.ucPOSMainTopBar11.Name = "ucPOSMainTopBar11";
+            this.ucPOSMainTopBar11.Size = new System.Drawing.Size(1024, 40);
+            this.ucPOSMainTopBar11.TabIndex = 7;
+            this.ucPOSMainTopBar11.TopLeftImage = null;
+            this.ucPOSMainTopBar11.TopRightImage = null;
+            this.ucPOSMainTopBar11.UseDefaultSkin = false;
+            // 
+            // ucPOSMain6
+            // 
+            this.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Controls.Add(this.uLayoutTable1);
+            this.Margin = new System.Windows.Forms.Padding(0);
+            this.Name = "ucPOSMain6";
+            this.Size = new System.Drawing.Size(1030, 760);
+            this.uLayoutTable1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splPanel1)).EndInit();
+            this.splPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splPanel2)).EndInit();
+            this.splPanel2.ResumeLayout(false);
+            this.uLayoutTable2.ResumeLayout(false);
+            this.uLayoutTable3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.picItemImage.Properties)).EndInit();
+            this.pnlMenu.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uLayoutSplit1)).EndInit();
+            this.uLayoutSplit1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uGroupBox1)).EndInit();
+            this.uGroupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uTabControl2)).EndInit();
+            this.uTabControl2.ResumeLayout(false);
+            this.xtraTabPage1.ResumeLayout(false);
+            this.xtraTabPage2.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Retail.Component.Base.ULayoutTable uLayoutTable1;
+        private Retail.Component.Base.ULayoutSplit splPanel1;
+        private Retail.Component.Base.ULayoutSplit splPanel2;
+        private Retail.Component.Base.UPanel pnlMenu;
+        private Retail.Component.Base.ULayoutSplit uLayoutSplit1;
+        private ucPOSMainBottomBar1 ucPOSMainBottomBar11;
+        private Retail.Component.Base.ULayoutTable uLayoutTable2;
+        private ucPOSMainMessage1 ucPOSMainMessage11;
+        private ucPOSMainBarcode1 ucPOSMainBarcode11;
+        private ucPOSMainNumericPad1 ucPOSMainNumericPad11;
+        private ucPOSButtonLayout ucPOSFunction2;
+        private ucPOSMainTopBar1 ucPOSMainTopBar11;
+        private ucPOSMainPaymentInfo1 ucPOSMainPaymentInfo11;
+        private ucPOSMainGrid1 ucPOSMainGrid11;
+        private ucPOSButtonLayout ucPOSFunctionMode2;
+        private ucPOSButtonLayout ucPOSFunctionMode4;
+        private Retail.Component.Base.UTabControl uTabControl2;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
+        private Retail.Component.Base.ULayoutTable uLayoutTable3;
+        private Retail.Component.Base.UButton btnCustomer;
+        private Retail.Component.Base.UPictureBox picItemImage;
+        private Retail.Component.Base.UGroupBox uGroupBox1;
+        private ucPOSButtonLayout ucPOSButtonLayout1;
+    }
+}

@@ -1,0 +1,43 @@
+namespace Retail.Component.Extend
+{
+    partial class ucPOSMainCustomerInfoBase
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlMain
+            // 
+            this.pnlMain.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Flat;
+            this.pnlMain.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.pnlMain.Size = new System.Drawing.Size(270, 332);
+            // 
+            // ucPOSMainCustomerInfoBase
+            // 
+            this.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ControlType = Retail.Object.E_ControlType.CustomerInfo;
+            this.Name = "ucPOSMainCustomerInfoBase";
+            this.Size = new System.Drawing.Size(270, 332);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
