@@ -25,7 +25,8 @@ namespace Retail.Component.Extend
         None = 0,
         AddToTransaction = 1,
         OrderAsLayaway = 2,
-        SaveWithNoReceipt = 3
+        SaveWithNoReceipt = 3,
+        SaveBill = 4
     }
 
     public interface IUserControl

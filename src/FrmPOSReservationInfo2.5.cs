@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using Retail.Component.Extend.DAO;
 using Retail.BusinessLayer;
 using Retail.Component.Base;
 using Retail.Object;

@@ -41,7 +41,6 @@ namespace Retail.Component.Extend
         #endregion
 
         #region Controls
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraBars.BarManager barManager1;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;
         private DevExpress.XtraBars.BarDockControl barDockControlBottom;

@@ -1,6 +1,4 @@
 using Retail.Component.Base;
-using Retail.Component.Extend.Print;
-using Retail.Component.Extend.Util;
 using Retail.DataLayer;
 using Retail.DataLayer.ConvertManager;
 using Retail.DataLayer.GeneralManager;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using Retail.Util.Dialogs;
 using Retail.DataLayer;
 using Retail.DataAccess;
-using Retail.Component.Extend.Forms;
 using System.Xml.Serialization;
 using Retail.Component.Base;
 using System.Linq;

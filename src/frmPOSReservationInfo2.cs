@@ -29,6 +29,7 @@ namespace Retail.Component.Extend
         Customer m_Customer;
         IPOSMainBiz m_IPOSMainBiz;
         E_AppointmntViewType m_ViewMode;
+        bool m_IsNew { get { return m_ViewMode == E_AppointmntViewType.New; } }
         DevExpress.XtraScheduler.Appointment m_SchedUlerAppointment;
         DataRow m_SchedUlerAppointment_DataRow;
         string m_Link_ID;

@@ -9,6 +9,7 @@ using Retail.Object;
 using Retail.Util;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.UI;
+using Appointment = DevExpress.XtraScheduler.Appointment;
 
 namespace Retail.Component.Extend
 {

@@ -236,7 +236,7 @@ namespace Retail.Component.Extend
         /// Each setting is written through reflection only if the view has a writable property of
         /// that name. Views without it are skipped silently, so one method serves every view type.
         /// </summary>
-        private void ApplyOnViews(Object view)
+        private void ApplyOnViews(object view)
         {
             try
             {

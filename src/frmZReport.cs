@@ -140,7 +140,7 @@ namespace Retail.Component.Extend
 
                 // 해당 조건에 맞는 마감 출력.
 
-                this.ucReceipt.MakeReceipt(this.m_WorkChange, UnitCodeReceiptType.ZReport.Value);
+                this.ucReceipt.MakeReceipt(this.m_WorkChange, UnitCodeReceiptType.ZReport.Value, false, false);
 
                 this.ucReceipt.Focus();                               
             }

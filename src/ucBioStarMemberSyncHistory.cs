@@ -204,7 +204,7 @@ namespace Retail.Component.Extend
             }
             catch (Exception ex) { UMessageBox.NotifyErrorStatus(ex); }
         }
-        private void BtnRefresh_Click(Object sender, EventArgs e)
+        private void BtnRefresh_Click(object sender, EventArgs e)
         {
             try
             {
@@ -212,7 +212,7 @@ namespace Retail.Component.Extend
             }
             catch (Exception ex) { UMessageBox.NotifyErrorStatus(ex); }
         }
-        private void BtnDelete_Click(Object sender, EventArgs e)
+        private void BtnDelete_Click(object sender, EventArgs e)
         {
             try
             {
@@ -220,7 +220,7 @@ namespace Retail.Component.Extend
             }
             catch (Exception ex) { UMessageBox.NotifyErrorStatus(ex); }
         }
-        private void BtnResetFaileCounter_Click(Object sender, EventArgs e)
+        private void BtnResetFaileCounter_Click(object sender, EventArgs e)
         {
             try
             {

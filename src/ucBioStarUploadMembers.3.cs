@@ -9,7 +9,6 @@ using System.Windows.Forms;
 
 namespace Retail.Component.Extend
 {
-    [ToolboxItem(true)]
     public partial class ucBioStarUploadMembers : UUserControl
     {
         #region ---- Methods ----

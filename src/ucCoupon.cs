@@ -841,7 +841,7 @@ namespace Retail.Component.Extend
         #endregion
 
         #region IUserControl 구현
-        public void SetBizLayer(Object objbizlayer)
+        public void SetBizLayer(object objbizlayer)
         {
         }
 
@@ -857,7 +857,7 @@ namespace Retail.Component.Extend
             }
         }
 
-        public Object GetData()
+        public object GetData()
         {
             try
             {
@@ -886,7 +886,7 @@ namespace Retail.Component.Extend
             }
         }
 
-        public void SetData(Object obj)
+        public void SetData(object obj)
         {
             try
             {
@@ -917,6 +917,28 @@ namespace Retail.Component.Extend
             {
                 throw;
             }
+        }
+
+        /// <summary>
+        /// Validates the screen and writes the coupon and the items it applies to.
+        /// </summary>
+        public void SaveData()
+        {
+            Voucher voucher = (Voucher)GetData();
+            (IAccessLayer == null ? new DLVoucher() : new DLVoucher(IAccessLayer)).SaveData(voucher);
+            (IAccessLayer == null ? new DLCouponApplyItem() : new DLCouponApplyItem(IAccessLayer)).SaveData(voucher.CouponApplyItemList);
+        }
+
+        /// <summary>Shows an empty coupon.</summary>
+        public void NewItem()
+        {
+            SetData(new Voucher());
+        }
+
+        /// <summary>Coupons are not hidden from this screen; their status closes them.</summary>
+        public bool HideData()
+        {
+            return false;
         }
 
         public Size ControlSize { get; set; }

@@ -912,7 +912,7 @@ namespace Retail.Component.Extend
         /// <para> Class Name  : ucItemExtend</para>
         /// </summary>
         /// <param name="obj"></param>
-        public void SetData(Object obj)
+        public void SetData(object obj)
         {
             try
             {

@@ -1,6 +1,5 @@
 namespace Retail.Component.Extend
 {
-    [global::System.ComponentModel.ToolboxItem(false)]
     public partial class ucItemInventory : Retail.Component.Base.UUserControl
     {
         #region 구성 요소 디자이너에서 생성한 코드

@@ -171,19 +171,19 @@ namespace Retail.Component.Extend
             {
                 cboOptValue.ClearItems();
                 cboOptValue.Enabled = true;
-                // The option is matched by list position, not by value. This only works while
-                // AddItems lists UnitCodeOpt members in their enum order, so reordering or
-                // renumbering the enum silently changes which value list appears.
-                int itemType = cboOpt.SelectedIndex;
+                // The option is matched by its stored value (the same value that WriteValueObject
+                // saves as Opt), so the order in which AddItems lists the UnitCodeOpt members does
+                // not matter.
+                string itemType = ConvertUtil.Instance.ToString(cboOpt.EditValue);
                 switch (itemType)
                 {
-                    case (int)ItemMessage.UnitCodeOpt.All:
-                    case (int)ItemMessage.UnitCodeOpt.Default:
+                    case var _ when itemType == ItemMessage.UnitCodeOpt.All.Value:
+                    case var _ when itemType == ItemMessage.UnitCodeOpt.Default.Value:
                         cboOptValue.Enabled = false;
                         // Returns early so the SelectedIndex = 0 below is never applied to the
                         // empty, disabled value list.
                         return;
-                    case (int)ItemMessage.UnitCodeOpt.Day:
+                    case var _ when itemType == ItemMessage.UnitCodeOpt.Day.Value:
                         for (int i = 1; i < 32; i++)
                         {
                             // Shows the day as "1".."31" but stores it as two digits, e.g. day 5
@@ -191,7 +191,7 @@ namespace Retail.Component.Extend
                             cboOptValue.AddItem(i.ToString(), (object)i.ToString().PadLeft(2,'0'));
                         }
                         break;
-                    case (int)ItemMessage.UnitCodeOpt.Week:
+                    case var _ when itemType == ItemMessage.UnitCodeOpt.Week.Value:
                         string[] names = System.Enum.GetNames(typeof(DayOfWeek));
                         foreach (var name in names)
                         {
@@ -200,7 +200,7 @@ namespace Retail.Component.Extend
                             cboOptValue.AddItem(name, ObjectUtil.Instance.GetEnumValue(typeof(DayOfWeek), name));
                         }
                         break;
-                    case (int)ItemMessage.UnitCodeOpt.Time:
+                    case var _ when itemType == ItemMessage.UnitCodeOpt.Time.Value:
                         for (int i = 0; i < 24; i++)
                         {
                             // Hours are 0..23, shown and stored as two digits, e.g. "07".

@@ -13,7 +13,6 @@ using Retail.Object.LocalObject;
 using Retail.Resource;
 namespace Retail.Component.Extend
 {
-    [ToolboxItem(true)]
     public partial class ucLockersMembers : UUserControl, IUserControl
     {
         /// <summary> 

@@ -11,7 +11,6 @@ using Retail.DataLayer;
 
 namespace Retail.Component.Extend
 {
-    [ToolboxItem(false)]
     public partial class ucOptionBase : UUserControl, IUserControl
     {
         #region Event
@@ -273,12 +272,6 @@ namespace Retail.Component.Extend
             {
                 throw;
             }
-        }
-
-        public Size ControlSize
-        {
-            get;
-            set;
         }
 
         public string Title

@@ -414,7 +414,7 @@ namespace Retail.Component.Extend
         /// 비즈니스로직에서 보내온 오브젝를 바인딩한다.
         /// </summary>
         /// <param name="obj"></param>
-        public void SetData(Object obj)
+        public void SetData(object obj)
         {
             try
             {

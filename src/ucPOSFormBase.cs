@@ -15,7 +15,7 @@ namespace Retail.Component.Extend
     /// <summary>
     /// 배경 타이틀 기본폼을 정의합니다.
     /// </summary>
-	[ToolboxItem(true), Designer(typeof(ControlDesigner))]
+	[ToolboxItem(true), Designer(typeof(System.Windows.Forms.Design.ControlDesigner))]
     public partial class ucPOSFormBase : UUserControl
 	{
         #region ◆ 객체변수 선언... ◆

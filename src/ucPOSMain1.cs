@@ -86,7 +86,7 @@ namespace Retail.Component.Extend
         /// InitializeComponent subscribes this handler, so removing it means removing that
         /// subscription too.
         /// </summary>
-        private void ucPOSMainBarcode11_Load(Object sender, EventArgs e)
+        private void ucPOSMainBarcode11_Load(object sender, EventArgs e)
         {
 
         }

@@ -1,6 +1,6 @@
 namespace Retail.Component.Extend
 {
-    public partial class ucPOSMain8 : Retail.Component.Extend.Base.ucPOSMainBase
+    public partial class ucPOSMain8 : ucPOSMainBase
     {
         /// <summary> 
         /// Clean up any resources being used.
@@ -26,7 +26,7 @@ namespace Retail.Component.Extend
             this.uLayoutTable1 = new Retail.Component.Base.ULayoutTable(this.components);
             this.splPanel1 = new Retail.Component.Base.ULayoutSplit(this.components);
             this.uLayoutTable2 = new Retail.Component.Base.ULayoutTable(this.components);
-            this.ucPOSMainGrid11 = new Retail.Component.Extend.Base.ucPOSMainGrid5();
+            this.ucPOSMainGrid11 = new ucPOSMainGrid5();
             this.splPanel2 = new Retail.Component.Base.ULayoutSplit(this.components);
             this.pnlMenu1 = new Retail.Component.Base.UPanel(this.components);
             this.uLayoutTable3 = new Retail.Component.Base.ULayoutTable(this.components);
@@ -34,8 +34,8 @@ namespace Retail.Component.Extend
             this.uTabControl2 = new Retail.Component.Base.UTabControl(this.components);
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.ucPOSFunctionMode4 = new Retail.Component.Extend.ucPOSButtonLayout();
-            this.ucPOSMainBottomBar11 = new Retail.Component.Extend.Base.ucPOSMainBottomBar1();
-            this.ucPOSMainTopBar11 = new Retail.Component.Extend.Base.ucPOSMainTopBar1();
+            this.ucPOSMainBottomBar11 = new ucPOSMainBottomBar1();
+            this.ucPOSMainTopBar11 = new ucPOSMainTopBar1();
             ((System.Windows.Forms.Control)(this.uLayoutTable1)).SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splPanel1)).BeginInit();
             this.splPanel1.SuspendLayout();
@@ -367,10 +367,10 @@ namespace Retail.Component.Extend
 
 		private Retail.Component.Base.ULayoutTable uLayoutTable1;
 		private Retail.Component.Base.ULayoutSplit splPanel1;
-        private Retail.Component.Extend.Base.ucPOSMainBottomBar1 ucPOSMainBottomBar11;
-        private Retail.Component.Extend.Base.ucPOSMainTopBar1 ucPOSMainTopBar11;
+        private ucPOSMainBottomBar1 ucPOSMainBottomBar11;
+        private ucPOSMainTopBar1 ucPOSMainTopBar11;
         private Retail.Component.Base.ULayoutTable uLayoutTable2;
-        private Retail.Component.Extend.Base.ucPOSMainGrid5 ucPOSMainGrid11;
+        private ucPOSMainGrid5 ucPOSMainGrid11;
         private Retail.Component.Base.ULayoutSplit splPanel2;
         private Retail.Component.Base.UPanel pnlMenu;
         private Retail.Component.Base.UTabControl uTabControl2;

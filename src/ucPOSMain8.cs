@@ -11,7 +11,6 @@ using Retail.DataLayer;
 using DevExpress.XtraTreeList;
 using System.Windows.Forms;
 using Retail.Component.Base;
-using Retail.Component.Extend.Base;
 
 #endregion
 

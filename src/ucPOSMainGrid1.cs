@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Object;
-using Retail.Component.Extend.Resource;
-using Retail.Component.Extend.Class;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.Drawing;

@@ -26,7 +26,6 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Retail.POSEventArgs;
 using IPOSMainBiz;
-using Retail.Component.Extend.POS_Dialog;
 using DevExpress.XtraPrinting;
 
 /// <summary> 

@@ -1,6 +1,5 @@
 namespace Retail.Component.Extend
 {
-    [System.ComponentModel.ToolboxItem(false)]
     partial class ucPOSMainGrid4
     {
         private System.ComponentModel.IContainer components;

@@ -55,6 +55,23 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
+        /// Follows the bill: the grid is bound again when the bill changes, emptied when it is
+        /// cleared, moved by the row keys and numbered in its row indicator.
+        /// </summary>
+        private void Create_Events()
+        {
+            try
+            {
+                IPOSMainBiz.IPOSMainHBiz.OnChangePOSH += new EventHandler(IPOSMainH_OnChangePOSH);
+                IPOSMainBiz.OnClearAll += new EventHandler(IPOSMainBiz_OnClearAll);
+                IPOSMainBiz.IPOSGridViewBiz.OnGridViewRowChangePress += new EventHandler(IPOSGridView_OnGridViewRowChangePress);
+                m_UGridView.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(m_UGridView_CustomDrawRowIndicator);
+                m_UGridView.RowCountChanged += new EventHandler(m_UGridView_RowCountChanged);
+            }
+            catch { throw; }
+        }
+
+        /// <summary>
         /// This is a depth-first search of the child controls. The return only ends the current
         /// branch, and sibling branches are still searched. If several UGridControls exist, the
         /// last one visited is kept.

@@ -10,7 +10,7 @@ using Retail.Util;
 namespace Retail.Component.Extend
 {
     [ToolboxItem(false)]
-    public partial class ucPOSMainPaymentInfo4 : Retail.Component.Base.ucPOSMainPaymentInfoBase
+    public partial class ucPOSMainPaymentInfo4 : ucPOSMainPaymentInfoBase
     {
         public ucPOSMainPaymentInfo4()
         {

@@ -10,7 +10,6 @@ using Retail.Object;
 using Retail.Object.Report;
 using Retail.Resource.Languages;
 using Retail.Component.Extend;
-using Retail.Component.Extend.Util;
 using Retail.Util;
 using Retail.Util.Converter;
 using Retail.BusinessLayer;

@@ -6,7 +6,6 @@ using Retail.Component.Base;
 
 namespace Retail.Component.Extend
 {
-    [ToolboxItem(false)]
     public partial class ucPOSUnitDevices : UUserControl
     {
         /// <summary>

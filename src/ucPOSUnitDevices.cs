@@ -71,6 +71,8 @@ namespace Retail.Component.Extend
         private ULayoutTable uLayoutTable28;
         private ucPOSDevicePort ucPOSDevicePort2;
         private ULayoutTable uLayoutTablePort2;
+        private ULayoutTable ucPOSDevicePort1Display { get { return uLayoutTablePort1; } }
+        private ULayoutTable ucPOSDevicePort2Display { get { return uLayoutTablePort2; } }
         private DevExpress.XtraTab.XtraTabPage tabList;
         private DevExpress.XtraTab.XtraTabPage tabReceipt;
         private UGroupBox uGroupBox1;
@@ -136,7 +138,7 @@ namespace Retail.Component.Extend
         private UGroupBox uGroupBox13;
         private ULayoutTable uLayoutTable14;
         private ucPOSDevicePort ucPOSDevicePortCashDraw;
-        private ULayoutTable uLayoutTableCashDrawPort;
+        private ULayoutTable uLayoutTableCashDraw;
         private DevExpress.XtraTab.XtraTabPage tabLabelPrint;
         private UGroupBox uGroupBox7;
         private ULayoutTable uLayoutTable8;
@@ -161,7 +163,7 @@ namespace Retail.Component.Extend
         private ULayoutTable uLayoutTable29;
         private ULayoutTable uLayoutTable30;
         private ucPOSCATPort ucPOSCATPort;
-        private ULayoutTable uLayoutTableCATPort;
+        private ULayoutTable uLayoutTableCAT;
         private UGridControl gridPOSDeviceList;
         private UGridView gvPOSDeviceList;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;

@@ -337,7 +337,7 @@ namespace Retail.Component.Extend
         /// Setting e.Cancel keeps focus in txtAccountNo until the number passes or the field is
         /// emptied.
         /// </summary>
-        private void txtAccountNo_Validating(Object sender, CancelEventArgs e)
+        private void txtAccountNo_Validating(object sender, CancelEventArgs e)
         {
             try
             {
@@ -358,7 +358,7 @@ namespace Retail.Component.Extend
 
         public Size ControlSize { get; set; }
 
-        public void SetBizLayer(Object objbizlayer)
+        public void SetBizLayer(object objbizlayer)
         {
             try
             {

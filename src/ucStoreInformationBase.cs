@@ -337,6 +337,8 @@ namespace Retail.Component.Extend
             catch { throw; }
         }
 
+        public void NewItem() { NewStore(); }
+
         public void NewStore()
         {
             try

@@ -191,6 +191,15 @@ namespace Retail.Component.Extend.Backoffice_Control.Customer
             CustomerList.AddRange((List<Retail.Object.Customer_Simple>)new DLCustomer_Simple().FillDataTempFix(dt));
         }
 
+        /// <summary>
+        /// The list is read again as the popup opens, so customers added elsewhere can be found.
+        /// </summary>
+        private void repositoryItemsearchLookUpEdit1_Popup(object sender, EventArgs e)
+        {
+            try { Refresh_Data(); }
+            catch (Exception ex) { UMessageBox.NotifyErrorStatus(ex); }
+        }
+
         private void SelectLastRecord()
         {
             // On an empty list nothing changes. Otherwise the last loaded row becomes the current

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Retail.Component.Extend.ProcessCommand;
 using Retail.Object;
 using Retail.Util;
 using Retail.Component.Base;

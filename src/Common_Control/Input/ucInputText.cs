@@ -92,7 +92,7 @@ namespace Retail.Component.Extend.Common_Control.Input
             // Enter confirms the whole input dialog without validating here first.
             if (e.KeyCode == Keys.Enter)
             {
-                Retail.Component.Extend.Common_Control.frmInputData.RaiseDoconfirmEvent();
+                frmInputData.RaiseDoconfirmEvent();
             }
         }
     }

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using Retail.Object;
+
+namespace Retail.Main.POS
+{
+    /// <summary>
+    /// What the sale screen's business object asks of the window that hosts it: the dialogs and the
+    /// window-level functions (close, back office, lock, change employee). frmPOS implements it.
+    /// </summary>
+    public interface IPOSHost
+    {
+        /// <summary>Asks a yes/no question.</summary>
+        bool Confirm(string text, string caption);
+
+        /// <summary>Asks for a text; null when cancelled.</summary>
+        string AskText(string caption, string text);
+
+        /// <summary>Opens the customer / member search; null when nothing was chosen.</summary>
+        Customer SearchCustomer(string searchtext, string store, string customer, string member, string employee, bool canadd);
+
+        /// <summary>Shows the item's information window.</summary>
+        void ShowItemInfo(Item item);
+
+        /// <summary>Shows the member's information window.</summary>
+        void ShowMemberInformation(string customercode);
+
+        /// <summary>Lets the user pick the style item of a style master; null when cancelled.</summary>
+        Item SelectStyleItem(Item item);
+
+        /// <summary>Asks a manager to approve the function (frmLoginPopup); false when refused.</summary>
+        bool ApproveFunction(string functioncode, List<Employee> employees, string authorizationtype);
+
+        /// <summary>Closes the sale screen.</summary>
+        void ClosePOS();
+
+        /// <summary>Opens the back office.</summary>
+        void OpenBackOffice();
+
+        /// <summary>Locks the screen until the employee logs in again.</summary>
+        void LockScreen();
+
+        /// <summary>Logs another employee in; false when cancelled.</summary>
+        bool ChangeEmployee();
+
+        /// <summary>Opens the internet page of the POS.</summary>
+        void Explore();
+
+        /// <summary>Prints the receipt of a saved bill.</summary>
+        void PrintReceipt(POSH posh);
+    }
+}

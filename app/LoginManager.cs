@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Retail.BusinessLayer;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Object;
+
+namespace Retail.Main.POS
+{
+    /// <summary>
+    /// Login: the employee code (or login id) and password are checked against the employee table,
+    /// the password encoded as the employee editor (ucEmployeeBaseExtends) stores it; then the Login*
+    /// and VarObject globals are filled from the database.
+    /// </summary>
+    public static class LoginManager
+    {
+        /// <summary>The password as the employee table holds it.</summary>
+        public static string EncodePassword(string password)
+        {
+            return new Encrypt.cEncrypt().Encoding((password ?? string.Empty).Trim());
+        }
+
+        /// <summary>
+        /// The employee of the code (employee code or login id) whose password matches; throws
+        /// JalvaNiaException when there is none, the password is wrong or the employee is hidden.
+        /// </summary>
+        public static Employee CheckLogin(string code, string password)
+        {
+            return CheckLogin(code, password, new BLEmployee().GetData() as List<Employee>);
+        }
+
+        public static Employee CheckLogin(string code, string password, List<Employee> employees)
+        {
+            code = (code ?? string.Empty).Trim();
+            if (code.Length == 0)
+                throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1002", "Enter the employee code."));
+
+            Employee employee = (employees ?? new List<Employee>()).FirstOrDefault(p =>
+                string.Equals(p.Employee_CODE, code, StringComparison.OrdinalIgnoreCase)
+                || (p.Login != null && !string.IsNullOrEmpty(p.Login.LoginID) && string.Equals(p.Login.LoginID, code, StringComparison.OrdinalIgnoreCase)));
+
+            // The same message for an unknown code and a wrong password.
+            if (employee == null || employee.Login == null || employee.HIDE == "1"
+                || !string.Equals(employee.Login.LoginPassword ?? string.Empty, EncodePassword(password), StringComparison.Ordinal))
+                throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1003", "The employee code or the password is wrong."));
+            return employee;
+        }
+
+        /// <summary>Fills the Login* and VarObject globals for the employee.</summary>
+        public static void SetLogin(Employee employee, LoginSystem.E_ProgramType programtype)
+        {
+            IAccessLayer layer = VarDataLayer.Default;
+            BLEmployee blemployee = new BLEmployee();
+            List<Employee> employees = (blemployee.GetData() as List<Employee>) ?? new List<Employee>();
+            List<RolePolicy> rolepolicylist = new List<RolePolicy>();
+            List<POSWorkDisplay> posworkdisplaylist = new List<POSWorkDisplay>();
+            blemployee.GetComboData(ref rolepolicylist, ref posworkdisplaylist);
+
+            if (employee.RolePolicy == null || employee.RolePolicy.RoleMenuControlList.Count == 0)
+                employee.RolePolicy = FindRolePolicy(employee.RoleID) ?? employee.RolePolicy ?? new RolePolicy();
+            POSWorkDisplay display = posworkdisplaylist.FirstOrDefault(p => p.DisplayCode == employee.DisplayCode);
+            if (display != null) employee.POSWorkDisplay = display;
+
+            // Settings first: the texts and formats below read them.
+            LoginSystem.Instance.ProgramType = programtype;
+            LoadSettings(layer);
+
+            LoginEmployee login = new LoginEmployee();
+            ObjectCopy(employee, login);
+            Store store = LoadStore(employee.Store_CODE);
+            login.StoreName = store == null ? string.Empty : store.Name;
+            LoginEmployee.Instance = login;
+
+            LoginStore loginstore = new LoginStore();
+            if (store != null) ObjectCopy(store, loginstore);
+            else loginstore.Store_CODE = employee.Store_CODE;
+            LoginStore.Instance = loginstore;
+
+            LoginPOS.Instance.StoreCode = loginstore.Store_CODE;
+            LoginPOS.Instance.StoreName = loginstore.Name;
+            LoginPOS.Instance.POSCode = SystemSetting.Get("POSCode", "01");
+            LoginPOS.Instance.POSName = SystemSetting.Get("POSName", "POS " + LoginPOS.Instance.POSCode);
+            LoginPOS.Instance.IsBackOffice = programtype == LoginSystem.E_ProgramType.BackOffice;
+
+            VarObject.g_EmployeeInfo.m_EmployeeList = employees;
+            VarObject.g_EmployeeInfo.m_LoginEmployee = employee;
+            VarObject.g_EmployeeInfo.m_RoleMenuControlList = employee.RolePolicy == null ? new List<RoleMenuControl>() : employee.RolePolicy.RoleMenuControlList;
+            VarObject.g_StoreInfo.m_LoginStore = loginstore;
+
+            LoadLanguage(layer, employee.UseLanguage, employee.UseLanguageField);
+        }
+
+        /// <summary>The role policy (with its menu rights) of the role id; null when there is none.</summary>
+        public static RolePolicy FindRolePolicy(string roleid)
+        {
+            List<RolePolicy> rolepolicylist = new BLRolePolicy().GetData() as List<RolePolicy>;
+            return rolepolicylist == null ? null : rolepolicylist.FirstOrDefault(p => p.RoleID == roleid);
+        }
+
+        /// <summary>Setting groups and rows (BASH/BASD) into VarObject.g_BasInfo.</summary>
+        private static void LoadSettings(IAccessLayer layer)
+        {
+            try
+            {
+                VarObject.g_BasInfo.m_BASHList = new TableStore(layer, "PB_BASH", "BASH_CODE").SelectList<BASH>(null, null);
+                VarObject.g_BasInfo.m_BASDList = new TableStore(layer, "PB_BASD", "BAS_CODE").SelectList<BASD>(null, null);
+            }
+            catch (InvalidOperationException)
+            {
+                // no settings tables: the defaults stay
+            }
+        }
+
+        private static Store LoadStore(string storecode)
+        {
+            try
+            {
+                return new TableStore(VarDataLayer.Default, "PB_Store", "Store_CODE")
+                    .SelectList<Store>("`Store_CODE` = @store", null, "@store", storecode).FirstOrDefault();
+            }
+            catch (InvalidOperationException)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>The texts of the employee's language (PB_LanguagePack rows of that language) into LoginLanguage.</summary>
+        private static void LoadLanguage(IAccessLayer layer, string language, string languagefield)
+        {
+            try
+            {
+                List<LanguagePack> texts = new TableStore(layer, "PB_LanguagePack", "ID", "TYPE")
+                    .SelectList<LanguagePack>("`TYPE` IN (@lang, @field)", "`ID`", "@lang", language ?? string.Empty, "@field", languagefield ?? string.Empty);
+                LoginLanguage.Instance.Clear();
+                foreach (LanguagePack text in texts)
+                {
+                    if (!string.IsNullOrEmpty(text.UserDefine)) LoginLanguage.Instance.SetValue(text.ID, text.UserDefine);
+                }
+            }
+            catch (InvalidOperationException)
+            {
+                // no language table: the designers' texts stay
+            }
+        }
+
+        /// <summary>Copies the public properties of source onto target (target derives from source's type).</summary>
+        internal static void ObjectCopy(object source, object target)
+        {
+            Dictionary<string, System.Reflection.PropertyInfo> to = DataMapper.GetProperties(target.GetType());
+            foreach (System.Reflection.PropertyInfo property in DataMapper.GetProperties(source.GetType()).Values)
+            {
+                System.Reflection.PropertyInfo into;
+                if (!property.CanRead || property.GetGetMethod() == null) continue;
+                if (!to.TryGetValue(property.Name, out into) || !into.CanWrite || into.GetSetMethod() == null) continue;
+                if (!into.PropertyType.IsAssignableFrom(property.PropertyType)) continue;
+                into.SetValue(target, property.GetValue(source, null), null);
+            }
+        }
+    }
+}

@@ -1,0 +1,169 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Retail.Component.Extend;
+using Retail.Object;
+
+namespace Retail.Main.POS
+{
+    /// <summary>Vendor window (menu 100045): base and extended tabs. ucVendorCreateBasicInfo opens it with (code, group).</summary>
+    public class frmVendor : frmEditorHost
+    {
+        private readonly string m_VendorCode;
+        private readonly string m_UserGroup;
+
+        public frmVendor()
+            : base("Vendor", typeof(ucVendorBase), typeof(ucVendorExtends))
+        {
+            this.Name = "frmVendor";
+        }
+
+        public frmVendor(string vendorcode, string usergroup)
+            : this()
+        {
+            m_VendorCode = vendorcode;
+            m_UserGroup = usergroup;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!string.IsNullOrEmpty(m_VendorCode)) OpenOrPrefill(this, "Vendor_CODE", m_VendorCode, "UserGroup", m_UserGroup);
+        }
+
+        /// <summary>
+        /// Shows the stored record whose key is the value; where there is none, the new record takes the
+        /// values given (name, value pairs).
+        /// </summary>
+        internal static void OpenOrPrefill(frmEditorHost host, params string[] namesandvalues)
+        {
+            try
+            {
+                object found = FindStored(host, namesandvalues[0], namesandvalues[1]);
+                if (found != null)
+                {
+                    host.SetRecord(found);
+                    return;
+                }
+                object record = host.Record;
+                if (record == null) return;
+                for (int i = 0; i + 1 < namesandvalues.Length; i += 2)
+                {
+                    PropertyInfo property = record.GetType().GetProperty(namesandvalues[i]);
+                    if (property != null && property.CanWrite && property.PropertyType == typeof(string) && namesandvalues[i + 1] != null)
+                        property.SetValue(record, namesandvalues[i + 1], null);
+                }
+                host.SetRecord(record);
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        private static object FindStored(frmEditorHost host, string name, string value)
+        {
+            MethodInfo getdata = host.BizLayer.GetType().GetMethod("GetData", Type.EmptyTypes);
+            System.Collections.IEnumerable list = getdata == null ? null : getdata.Invoke(host.BizLayer, null) as System.Collections.IEnumerable;
+            if (list == null) return null;
+            foreach (object record in list)
+            {
+                PropertyInfo property = record == null ? null : record.GetType().GetProperty(name);
+                if (property != null && string.Equals(Convert.ToString(property.GetValue(record, null)), value, StringComparison.OrdinalIgnoreCase))
+                    return record;
+            }
+            return null;
+        }
+    }
+
+    /// <summary>Member window (menu 100197): base, extended and extra tabs.</summary>
+    public class frmMember : frmEditorHost
+    {
+        public frmMember()
+            : base("Member", typeof(ucMemberBase), typeof(ucMemberBaseExtends), typeof(ucMemberExtend))
+        {
+            this.Name = "frmMember";
+        }
+    }
+
+    /// <summary>
+    /// Item window (menu 100035): base, extra, kit, set and commission tabs. ucItemCreateBasicInfo opens it
+    /// with (name, barcode, cost, price, category) for the item it began.
+    /// </summary>
+    public class frmItem : frmEditorHost
+    {
+        private readonly object[] m_Start;
+
+        public frmItem()
+            : base("Item", typeof(ucItemBase), typeof(ucItemExtend), typeof(ucItemKit), typeof(ucItemSet), typeof(ucItemCommission))
+        {
+            this.Name = "frmItem";
+        }
+
+        public frmItem(string itemname, string barcode, decimal inprice, decimal outprice, string category)
+            : this()
+        {
+            m_Start = new object[] { itemname, barcode, inprice, outprice, category };
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (m_Start == null || this.Record == null) return;
+            frmVendor.OpenOrPrefill(this, "ItemName", (string)m_Start[0], "Barcode", (string)m_Start[1],
+                "InPrice", Convert.ToString(m_Start[2], System.Globalization.CultureInfo.InvariantCulture),
+                "OutPrice", Convert.ToString(m_Start[3], System.Globalization.CultureInfo.InvariantCulture),
+                "CategoryCode", (string)m_Start[4]);
+        }
+    }
+
+    /// <summary>Employee window: base, login/role/POS screen, extra and discount-limit tabs.</summary>
+    public class frmEmployee : frmEditorHost
+    {
+        public frmEmployee()
+            : base("Employee", typeof(ucEmployeeBase), typeof(ucEmployeeBaseExtends), typeof(ucEmployeeExtends))
+        {
+            this.Name = "frmEmployee";
+        }
+    }
+
+    /// <summary>Store window: base, extended, information, MRA and closing-file tabs.</summary>
+    public class frmStore : frmEditorHost
+    {
+        public frmStore()
+            : base("Store", typeof(ucStoreBase), typeof(ucStoreExtends), typeof(ucStoreInformationBase), typeof(ucStoreMRA), typeof(ucStoreCloseFileInfo))
+        {
+            this.Name = "frmStore";
+        }
+    }
+
+    /// <summary>Locker type window: base, lockers, price levels and employees.</summary>
+    public class frmLockerH : frmEditorHost
+    {
+        public frmLockerH()
+            : base("Locker", typeof(ucLockerHBase), typeof(ucLockerHLockerDs), typeof(ucLockerHPriceLevel), typeof(ucLockerHEmployees))
+        {
+            this.Name = "frmLockerH";
+        }
+    }
+
+    /// <summary>Subscription type window: base, price levels and employees.</summary>
+    public class frmSubscription : frmEditorHost
+    {
+        public frmSubscription()
+            : base("Subscription", typeof(ucSubscriptionBase), typeof(ucSubscriptionPriceLevel), typeof(ucSubscriptionEmployees))
+        {
+            this.Name = "frmSubscription";
+        }
+    }
+
+    /// <summary>Reservation item window: base and extended tabs.</summary>
+    public class frmReservationItem : frmEditorHost
+    {
+        public frmReservationItem()
+            : base("Reservation Item", typeof(ucReservationItemBase), typeof(ucReservationItemExtend))
+        {
+            this.Name = "frmReservationItem";
+        }
+    }
+}

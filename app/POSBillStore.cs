@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Object;
+
+namespace Retail.Main.POS
+{
+    /// <summary>
+    /// The sale screen's reads and writes: items and customers by code, and the bill (header POSH,
+    /// lines POSD, payments POSAC) written in one transaction.
+    /// </summary>
+    public class POSBillStore
+    {
+        public const string TableItem = "PB_Item";
+        public const string TableCustomer = "PB_Customer";
+        public const string TablePOSH = "PB_POSH";
+        public const string TablePOSD = "PB_POSD";
+        public const string TablePOSAC = "PB_POSAC";
+
+        private readonly IAccessLayer m_AccessLayer;
+
+        public POSBillStore(IAccessLayer accesslayer)
+        {
+            m_AccessLayer = accesslayer;
+        }
+
+        public IAccessLayer AccessLayer
+        {
+            get { return m_AccessLayer ?? VarDataLayer.Default; }
+        }
+
+        #region Read
+
+        /// <summary>The item whose item code or barcode is the code; null when there is none.</summary>
+        public virtual Item FindItem(string code)
+        {
+            if (string.IsNullOrWhiteSpace(code)) return null;
+            TableStore table = new TableStore(AccessLayer, TableItem, "Item_CODE");
+            string where = "(`Item_CODE` = @code" + (table.HasColumn("Barcode") ? " OR `Barcode` = @code)" : ")");
+            if (table.HasColumn("HIDE")) where += " AND IFNULL(`HIDE`, '0') <> '1'";
+            List<Item> items = table.SelectList<Item>(where, "`Item_CODE`", "@code", code.Trim());
+            // An exact item code wins over a barcode of another item.
+            return items.FirstOrDefault(p => string.Equals(p.Item_CODE, code.Trim(), StringComparison.OrdinalIgnoreCase))
+                ?? items.FirstOrDefault();
+        }
+
+        /// <summary>The customer of the code; null when there is none.</summary>
+        public virtual Customer FindCustomer(string customercode)
+        {
+            if (string.IsNullOrWhiteSpace(customercode)) return null;
+            TableStore table = new TableStore(AccessLayer, TableCustomer, "Customer_CODE");
+            return table.SelectList<Customer>("`Customer_CODE` = @code", null, "@code", customercode.Trim()).FirstOrDefault();
+        }
+
+        private readonly Dictionary<string, Tuple<decimal, bool>> m_TaxRates = new Dictionary<string, Tuple<decimal, bool>>();
+
+        /// <summary>The rate (percent) of a sales tax code and whether prices include it; 0 for none.</summary>
+        public virtual void TaxRate(string taxcode, out decimal rate, out bool inclusive)
+        {
+            rate = 0;
+            inclusive = true;
+            if (string.IsNullOrWhiteSpace(taxcode)) return;
+            Tuple<decimal, bool> found;
+            if (!m_TaxRates.TryGetValue(taxcode, out found))
+            {
+                DataTable table = new TableStore(AccessLayer, "PB_TaxSalesH", "TaxSalesH_CODE").Select("`TaxSalesH_CODE` = @code", null, "@code", taxcode);
+                found = table.Rows.Count == 0
+                    ? Tuple.Create(0m, true)
+                    : Tuple.Create(POSMainBiz.Dec(table.Rows[0]["TaxRate"]), Convert.ToString(table.Rows[0]["VatInclude"]) != "0");
+                m_TaxRates[taxcode] = found;
+            }
+            rate = found.Item1;
+            inclusive = found.Item2;
+        }
+
+        /// <summary>The rows of a box item: the piece item it holds (MemberItem) and how many (MemberQty).</summary>
+        public virtual List<SetItem> FindBoxMembers(string boxitemcode)
+        {
+            return new TableStore(AccessLayer, "PB_SetItem", "Item_CODE", "MemberItem")
+                .SelectList<SetItem>("`Item_CODE` = @code AND IFNULL(`HIDE`, '0') <> '1'", null, "@code", boxitemcode ?? string.Empty);
+        }
+
+        /// <summary>The box items that hold the piece item.</summary>
+        public virtual List<SetItem> FindBoxOf(string pieceitemcode)
+        {
+            return new TableStore(AccessLayer, "PB_SetItem", "Item_CODE", "MemberItem")
+                .SelectList<SetItem>("`MemberItem` = @code AND IFNULL(`HIDE`, '0') <> '1'", null, "@code", pieceitemcode ?? string.Empty);
+        }
+
+        /// <summary>A saved bill with its lines and payments; null when there is none.</summary>
+        public virtual POSH LoadBill(string billnumber)
+        {
+            TableStore table = new TableStore(AccessLayer, TablePOSH, "BillNumber");
+            POSH posh = table.SelectList<POSH>("`BillNumber` = @bill", null, "@bill", billnumber).FirstOrDefault();
+            if (posh == null) return null;
+            posh.POSDList = new TableStore(AccessLayer, TablePOSD, "BillNumber", "SNO")
+                .SelectList<POSD>("`BillNumber` = @bill", "CAST(`SNO` AS UNSIGNED)", "@bill", billnumber);
+            foreach (POSD posd in posh.POSDList)
+            {
+                posd.Item = FindItem(posd.Item_CODE) ?? new Item { Item_CODE = posd.Item_CODE };
+            }
+            posh.POSACList = new TableStore(AccessLayer, TablePOSAC, "BillNumber", "SNO")
+                .SelectList<POSAC>("`BillNumber` = @bill", "CAST(`SNO` AS UNSIGNED)", "@bill", billnumber);
+            posh.Customer = FindCustomer(posh.Customer_CODE);
+            return posh;
+        }
+
+        #endregion
+
+        #region Write
+
+        /// <summary>
+        /// Writes the bill: gives it its number (HNO, the next of the store, POS and day; BillNumber)
+        /// when it has none, then the header, lines and payments in one transaction, replacing any lines
+        /// and payments stored before under the same number.
+        /// </summary>
+        public virtual void SaveBill(POSH posh)
+        {
+            if (posh == null) throw new ArgumentNullException("posh");
+
+            TableStore header = new TableStore(AccessLayer, TablePOSH, "BillNumber");
+            if (string.IsNullOrWhiteSpace(posh.BillNumber))
+            {
+                posh.HNO = header.NextCode("HNO", 4, "`Store_CODE` = @store AND `POS_CODE` = @pos AND `HDATE` = @date",
+                    "@store", posh.Store_CODE, "@pos", posh.POS_CODE, "@date", posh.HDATE);
+                posh.BillNumber = posh.HDATE + posh.Store_CODE + posh.POS_CODE + posh.HNO;
+            }
+
+            List<CommandParameter> commands = new List<CommandParameter>();
+            commands.Add(Delete(TablePOSD, posh.BillNumber));
+            commands.Add(Delete(TablePOSAC, posh.BillNumber));
+            commands.Add(Delete(TablePOSH, posh.BillNumber));
+            commands.Add(Insert(header, posh, null));
+
+            TableStore lines = new TableStore(AccessLayer, TablePOSD, "BillNumber", "SNO");
+            foreach (POSD posd in posh.POSDList)
+            {
+                commands.Add(Insert(lines, posd, posh));
+            }
+            TableStore payments = new TableStore(AccessLayer, TablePOSAC, "BillNumber", "SNO");
+            int sno = 0;
+            foreach (POSAC posac in posh.POSACList)
+            {
+                sno++;
+                commands.Add(Insert(payments, posac, posh, "SNO", sno.ToString()));
+            }
+            AccessLayer.ExecProc(ref commands);
+        }
+
+        private static CommandParameter Delete(string table, string billnumber)
+        {
+            CommandParameter p = new CommandParameter("DELETE FROM `" + table + "` WHERE `BillNumber` = @bill", CommandType.Text);
+            p.AddParameter("@bill", billnumber);
+            return p;
+        }
+
+        /// <summary>
+        /// INSERT of one row: each column of the table takes the row object's property of that name,
+        /// else the bill header's (the keys Store_CODE, POS_CODE, HDATE, HNO, BillNumber, BillType),
+        /// else the extra value given; columns none of them have are left to their default.
+        /// </summary>
+        private static CommandParameter Insert(TableStore table, object row, POSH header, params string[] extra)
+        {
+            Dictionary<string, PropertyInfo> rowprops = DataMapper.GetProperties(row.GetType());
+            Dictionary<string, PropertyInfo> headprops = header == null ? null : DataMapper.GetProperties(header.GetType());
+            List<string> columns = new List<string>();
+            CommandParameter p = new CommandParameter(string.Empty, CommandType.Text);
+            foreach (string column in table.Columns)
+            {
+                object value;
+                if (!TryValue(rowprops, row, column, out value) && !(headprops != null && TryValue(headprops, header, column, out value)))
+                {
+                    int at = Array.FindIndex(extra, e => string.Equals(e, column, StringComparison.OrdinalIgnoreCase));
+                    if (at < 0 || at % 2 != 0 || at + 1 >= extra.Length) continue;
+                    value = extra[at + 1];
+                }
+                p.AddParameter("@c" + columns.Count.ToString(), DataMapper.ToDbValue(value));
+                columns.Add(column);
+            }
+            p.CommandText = "INSERT INTO `" + table.Table + "` (" + string.Join(", ", columns.Select(c => "`" + c + "`"))
+                + ") VALUES (" + string.Join(", ", Enumerable.Range(0, columns.Count).Select(n => "@c" + n.ToString())) + ")";
+            return p;
+        }
+
+        private static bool TryValue(Dictionary<string, PropertyInfo> props, object obj, string column, out object value)
+        {
+            value = null;
+            PropertyInfo property;
+            if (!props.TryGetValue(column, out property) || property.GetGetMethod() == null) return false;
+            Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            if (!(type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)))
+                return false;
+            value = property.GetValue(obj, null);
+            if (type.IsEnum && value != null) value = Convert.ToInt32(value).ToString();
+            // An empty value of a line does not hide the header's value of the same name.
+            if (value is string && ((string)value).Length == 0 && obj is POSH == false) return false;
+            return true;
+        }
+
+        #endregion
+    }
+}

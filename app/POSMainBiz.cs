@@ -1,0 +1,863 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using IPOSMainBiz;
+using Retail.Component.Base;
+using Retail.Object;
+
+namespace Retail.Main.POS
+{
+    /// <summary>
+    /// The sale screen's business object: the bill in progress (POSH with its POSD lines and POSAC
+    /// payments) and the function codes of the screen's buttons. One object serves every part of the
+    /// screen, under each of the part interfaces.
+    /// </summary>
+    public class POSMainBiz : IPOSFunctionBiz, Retail.IPOSMainBiz, Retail.IPOSMainHBiz, IPOSItemBiz, IPOSGridViewBiz,
+        IPOSCustomerBiz, IPOSInputBoxBiz, IPOSPaymentBiz, IPOSMainFormBiz
+    {
+        #region Field
+
+        private readonly IPOSHost m_Host;
+        private readonly POSBillStore m_Store;
+        private POSH m_POSH;
+        private POSH m_POSHOriginal;
+        private POSD m_SelectPOSD;
+        private UGridControl m_GridControl;
+        private UGridView m_ViewControl;
+        private string m_InputString = string.Empty;
+        private readonly List<POSH> m_HoldBills = new List<POSH>();
+
+        #endregion
+
+        #region Constructor
+
+        public POSMainBiz(IPOSHost host, POSBillStore store)
+        {
+            m_Host = host;
+            m_Store = store;
+            m_POSH = NewPOSH();
+        }
+
+        #endregion
+
+        #region Events
+
+        public event EventHandler OnClearAll;
+        public event EventHandler OnSaveComplete;
+        public event EventHandler OnChangePOSH;
+        public event EventHandler OnGridViewRowChangePress;
+        public event EventHandler OnCustomerChange;
+        public event EventHandler OnPaymentChange;
+
+        #endregion
+
+        #region IPOSMainBiz
+
+        public IPOSFunctionBiz IPOSFunctionBiz { get { return this; } }
+        public Retail.IPOSMainHBiz IPOSMainHBiz { get { return this; } }
+        public IPOSItemBiz IPOSItemBiz { get { return this; } }
+        public IPOSGridViewBiz IPOSGridViewBiz { get { return this; } }
+        public IPOSCustomerBiz IPOSCustomerBiz { get { return this; } }
+        public IPOSInputBoxBiz IPOSInputBoxBiz { get { return this; } }
+        public IPOSPaymentBiz IPOSPaymentBiz { get { return this; } }
+        public IPOSMainFormBiz IPOSMainFormBiz { get { return this; } }
+
+        public void RaiseClearAll()
+        {
+            m_POSH = NewPOSH();
+            m_POSHOriginal = null;
+            m_SelectPOSD = null;
+            InputString = string.Empty;
+            Raise(OnClearAll, EventArgs.Empty);
+            Raise(OnChangePOSH, EventArgs.Empty);
+            Raise(OnCustomerChange, EventArgs.Empty);
+            Raise(OnPaymentChange, EventArgs.Empty);
+        }
+
+        #endregion
+
+        #region IPOSMainHBiz
+
+        public POSH POSH { get { return m_POSH; } }
+
+        public POSH POSHOriginal { get { return m_POSHOriginal; } }
+
+        public void SearchBill(LoginPOS.E_POSMode posMode, POSH posh)
+        {
+            if (posh == null) throw new ArgumentNullException("posh");
+            LoginPOS.Instance.POSMode = posMode;
+            POSH stored = string.IsNullOrEmpty(posh.BillNumber) ? null : m_Store.LoadBill(posh.BillNumber);
+            POSH bill = stored ?? posh;
+            m_POSHOriginal = stored == null ? posh : m_Store.LoadBill(posh.BillNumber);
+            m_POSH = bill;
+            m_POSH.IsStartMake = true;
+            m_SelectPOSD = m_POSH.POSDList.LastOrDefault();
+            Recalculate();
+            RaiseAll();
+        }
+
+        public void ModifyPOSH()
+        {
+            Recalculate();
+            Raise(OnChangePOSH, EventArgs.Empty);
+        }
+
+        public void SaveLayawayBill()
+        {
+            if (m_POSH.POSDList.Count == 0) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5674", "The bill has no lines."));
+            m_POSH.BillType = POSH.UnitCodeBillType.LayAway.Value;
+            SaveBill();
+        }
+
+        /// <summary>
+        /// 100524 refund: the saved bill's lines come back as a return bill (negative quantities) linked
+        /// to it. 100415 delivery: the saved bill's lines not yet returned become the bill in progress,
+        /// to be delivered under the customer of the bill.
+        /// </summary>
+        public void ReceiptAction(string functionCode, POSH posh)
+        {
+            if (posh == null) throw new ArgumentNullException("posh");
+            CheckFunctionRole(functionCode);
+            POSH bill = NewPOSH();
+            bill.Customer = posh.Customer;
+            bill.Customer_CODE = posh.Customer_CODE;
+            bill.MemberName = posh.MemberName;
+            bill.PhoneNumber = posh.PhoneNumber;
+            bill.Mobile = posh.Mobile;
+            bill.Mail = posh.Mail;
+            bill.MailChk = posh.MailChk;
+            bill.LINK_ID = posh.BillNumber;
+
+            switch (functionCode)
+            {
+                case FunctionCode.Refund:
+                    bill.ReturnCHK = "1";
+                    foreach (POSD source in posh.POSDList)
+                    {
+                        decimal left = Dec(source.Quantity) - Dec(source.ReturnQuantity);
+                        if (left == 0) continue;
+                        POSD line = CopyLine(bill, source, -left);
+                        bill.POSDList.Add(line);
+                    }
+                    break;
+                case FunctionCode.Delivery:
+                    foreach (POSD source in posh.POSDList)
+                    {
+                        decimal left = Dec(source.Quantity) - Dec(source.ReturnQuantity);
+                        if (left == 0) continue;
+                        bill.POSDList.Add(CopyLine(bill, source, left));
+                    }
+                    break;
+                default:
+                    throw new JalvaNiaException("Unknown receipt function: " + functionCode);
+            }
+            if (bill.POSDList.Count == 0) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5674", "The bill has no lines."));
+            m_POSH = bill;
+            m_POSHOriginal = posh;
+            m_POSH.IsStartMake = true;
+            m_SelectPOSD = m_POSH.POSDList.LastOrDefault();
+            Recalculate();
+            RaiseAll();
+        }
+
+        #endregion
+
+        #region IPOSItemBiz
+
+        public POSD SelectPOSD
+        {
+            get { return m_SelectPOSD; }
+        }
+
+        public void SearchCode(string code, decimal quantity, Reservation reservation)
+        {
+            Item item = m_Store.FindItem(code);
+            if (item == null)
+                throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1045", "Item not found: ") + code);
+            AddItem(item, quantity == 0 ? 1 : quantity, reservation);
+        }
+
+        /// <summary>Adds a line of the item to the bill in progress and selects it.</summary>
+        public POSD AddItem(Item item, decimal quantity, Reservation reservation)
+        {
+            if (item == null) throw new ArgumentNullException("item");
+            POSD posd = new POSD();
+            posd.SNO = NextSNO();
+            posd.Item_CODE = item.Item_CODE;
+            posd.Item = item;
+            posd.ItemKind = POSD.E_ItemKind.Main;
+            posd.BillType = m_POSH.BillType;
+            decimal price = reservation != null && Dec(reservation.OutPrice) != 0 ? Dec(reservation.OutPrice) : Dec(item.OutPrice);
+            posd.DefaultPrice = price;
+            posd.SalesFullPrice = price;
+            posd.SalesPrice = price;
+            posd.Quantity = Str(quantity);
+            posd.DiscountAmount = Str(0);
+            m_POSH.POSDList.Add(posd);
+            m_POSH.IsStartMake = true;
+            m_SelectPOSD = posd;
+            Recalculate();
+            Raise(OnChangePOSH, EventArgs.Empty);
+            Raise(OnGridViewRowChangePress, EventArgs.Empty);
+            return posd;
+        }
+
+        #endregion
+
+        #region IPOSGridViewBiz
+
+        public UGridControl GridControl
+        {
+            get { return m_GridControl; }
+            set { m_GridControl = value; }
+        }
+
+        public UGridView ViewControl
+        {
+            get { return m_ViewControl; }
+            set
+            {
+                if (m_ViewControl != null) m_ViewControl.FocusedRowChanged -= ViewControl_FocusedRowChanged;
+                m_ViewControl = value;
+                if (m_ViewControl != null) m_ViewControl.FocusedRowChanged += ViewControl_FocusedRowChanged;
+            }
+        }
+
+        public bool SortOrderDesc
+        {
+            get { return false; }
+        }
+
+        private void ViewControl_FocusedRowChanged(object sender, EventArgs e)
+        {
+            POSD posd = m_ViewControl.GetFocusedRow() as POSD;
+            if (posd == null || ReferenceEquals(posd, m_SelectPOSD)) return;
+            m_SelectPOSD = posd;
+            Raise(OnGridViewRowChangePress, EventArgs.Empty);
+        }
+
+        /// <summary>Selects the line (by the bill's own list when no grid is attached) and tells the parts.</summary>
+        public void SelectLine(POSD posd)
+        {
+            m_SelectPOSD = posd;
+            Raise(OnGridViewRowChangePress, EventArgs.Empty);
+        }
+
+        /// <summary>Moves the grid's focused line (previous / next line or page).</summary>
+        public void MoveLine(E_GridViewRowChangeKey key)
+        {
+            int index = m_POSH.POSDList.IndexOf(m_SelectPOSD);
+            if (key == E_GridViewRowChangeKey.Prev && index > 0) m_SelectPOSD = m_POSH.POSDList[index - 1];
+            if (key == E_GridViewRowChangeKey.Next && index + 1 < m_POSH.POSDList.Count) m_SelectPOSD = m_POSH.POSDList[index + 1];
+            Raise(OnGridViewRowChangePress, new POSGridViewRowChangeEventArgs(key));
+            Raise(OnGridViewRowChangePress, EventArgs.Empty);
+        }
+
+        #endregion
+
+        #region IPOSCustomerBiz
+
+        public void RaiseCustomerChange()
+        {
+            Raise(OnCustomerChange, EventArgs.Empty);
+            Raise(OnChangePOSH, EventArgs.Empty);
+        }
+
+        public void Action(POSButton button)
+        {
+            if (button == null) return;
+            this.Action(button.ButtonValue, new object[] { button.ButtonValueExtend });
+        }
+
+        /// <summary>Sets the bill's customer (null removes it).</summary>
+        public void SetCustomer(Customer customer)
+        {
+            m_POSH.Customer = customer;
+            m_POSH.Customer_CODE = customer == null ? string.Empty : customer.Customer_CODE;
+            m_POSH.MemberName = customer == null ? string.Empty : customer.Name;
+            m_POSH.PhoneNumber = customer == null ? string.Empty : customer.Phone;
+            m_POSH.Mobile = customer == null ? string.Empty : customer.Mobile;
+            m_POSH.Mail = customer == null ? string.Empty : customer.Mail;
+            m_POSH.MailChk = customer == null ? string.Empty : customer.MAILCHK;
+            RaiseCustomerChange();
+        }
+
+        #endregion
+
+        #region IPOSInputBoxBiz
+
+        public string InputString
+        {
+            get { return m_InputString; }
+            set
+            {
+                string text = value ?? string.Empty;
+                if (text == m_InputString) return;
+                m_InputString = text;
+                Raise(OnInputStringChange, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>Raised when the input changed (also when a function used it up).</summary>
+        public event EventHandler OnInputStringChange;
+
+        #endregion
+
+        #region IPOSMainFormBiz
+
+        public Customer SearchCustomer(string searchText, string store, string customer, string member, string employee, bool canAdd)
+        {
+            if (m_Host == null) return null;
+            return m_Host.SearchCustomer(searchText, store, customer, member, employee, canAdd);
+        }
+
+        public void RoleAction(string functionCode, List<Employee> employees, string authorizationType)
+        {
+            if (LoginEmployee.Instance.HasFunctionRole(functionCode)) return;
+            if (m_Host == null || !m_Host.ApproveFunction(functionCode, employees, authorizationType))
+                throw new JalvaNiaException(LoginLanguage.Instance.GetValue("4012", "You are not allowed to use this function."));
+        }
+
+        public void RunCodeInDiffrentMode(LoginPOS.E_POSMode posMode, ref Retail.IPOSMainBiz copy, System.Action code)
+        {
+            LoginPOS.E_POSMode oldMode = LoginPOS.Instance.POSMode;
+            POSMainBiz other = new POSMainBiz(m_Host, m_Store);
+            other.m_POSH = m_POSH;
+            other.m_POSHOriginal = m_POSHOriginal;
+            copy = other;
+            try
+            {
+                LoginPOS.Instance.POSMode = posMode;
+                code();
+            }
+            finally
+            {
+                LoginPOS.Instance.POSMode = oldMode;
+            }
+            // The copy saved the bill in progress (its bill is a new one now), so this screen starts anew.
+            if (!ReferenceEquals(other.m_POSH, m_POSH)) RaiseClearAll();
+        }
+
+        #endregion
+
+        #region IPOSFunctionBiz
+
+        public override void CheckFunctionRole(string functionCode)
+        {
+            LoginEmployee.Instance.CheckFunctionRole(functionCode);
+        }
+
+        public override void Action(string functionCode, params object[] values)
+        {
+            values = values ?? new object[0];
+            switch (functionCode)
+            {
+                case FunctionCode.Exit:
+                    if (m_POSH.POSDList.Count > 0 && !Ask("The bill in progress will be dropped. Exit?", "Exit")) return;
+                    if (m_Host != null) m_Host.ClosePOS();
+                    break;
+                case FunctionCode.BackOffice:
+                    CheckFunctionRole(functionCode);
+                    if (m_Host != null) m_Host.OpenBackOffice();
+                    break;
+                case FunctionCode.ModeSale:
+                case FunctionCode.ModeLayaway:
+                case FunctionCode.ModeRental:
+                case FunctionCode.ModePurchase:
+                case FunctionCode.ModeOrder:
+                    ChangeMode(functionCode, values);
+                    break;
+                case FunctionCode.CustomerSearch:
+                case FunctionCode.GeneralMember:
+                    {
+                        Customer customer = SearchCustomer(InputString, "S", "C", "M", "E", false);
+                        if (customer != null) SetCustomer(customer);
+                        InputString = string.Empty;
+                    }
+                    break;
+                case FunctionCode.MemberInfo:
+                    if (string.IsNullOrEmpty(m_POSH.Customer_CODE)) throw new JalvaNiaException("No member on the bill.");
+                    if (m_Host != null) m_Host.ShowMemberInformation(m_POSH.Customer_CODE);
+                    if (m_Store != null) SetCustomer(m_Store.FindCustomer(m_POSH.Customer_CODE) ?? m_POSH.Customer);
+                    break;
+                case FunctionCode.RemoveCustomer:
+                    SetCustomer(null);
+                    break;
+                case FunctionCode.ItemInfo:
+                    if (RequireLine() && m_Host != null) m_Host.ShowItemInfo(m_SelectPOSD.Item);
+                    break;
+                case FunctionCode.ChangeQuantity:
+                    ChangeQuantity(ValueText(values, 1, "Quantity"));
+                    break;
+                case FunctionCode.CancelLine:
+                    CancelLine();
+                    break;
+                case FunctionCode.LineDiscount:
+                    LineDiscount(ValueText(values, 1, "Discount (amount, or percent with %)"));
+                    break;
+                case FunctionCode.ChangePrice:
+                    ChangePrice(ValueText(values, 1, "Price"));
+                    break;
+                case FunctionCode.BillDiscount:
+                    BillDiscount(ValueText(values, 1, "Bill discount (amount, or percent with %)"));
+                    break;
+                case FunctionCode.ChangeStyle:
+                    ChangeStyle();
+                    break;
+                case FunctionCode.ChangeBox:
+                    ChangeBox();
+                    break;
+                case FunctionCode.HoldBill:
+                    HoldBill();
+                    break;
+                case FunctionCode.RecallBill:
+                    RecallBill();
+                    break;
+                case FunctionCode.BillMemo:
+                    {
+                        string note = m_Host == null ? null : m_Host.AskText("Memo", m_POSH.Note);
+                        if (note == null) return;
+                        m_POSH.Note = note;
+                        Raise(OnChangePOSH, EventArgs.Empty);
+                    }
+                    break;
+                case FunctionCode.PayCash:
+                    Pay(PaymentTypeOf("Cash", POSAC.UnitCodePaymentType.Cash.Value), "Cash", ValueText(values, 1, null), true);
+                    break;
+                case FunctionCode.PayCard:
+                    Pay(PaymentTypeOf("Card", "PF002"), "Card", ValueText(values, 1, null), false);
+                    break;
+                case FunctionCode.ChangeEmployee:
+                    if (m_Host != null && m_Host.ChangeEmployee())
+                    {
+                        m_POSH.Reg_Employee = LoginEmployee.Instance.Employee_CODE;
+                        Raise(OnChangePOSH, EventArgs.Empty);
+                    }
+                    break;
+                case FunctionCode.Lock:
+                    if (m_Host != null) m_Host.LockScreen();
+                    break;
+                case FunctionCode.Explore:
+                    if (m_Host != null) m_Host.Explore();
+                    break;
+                case FunctionCode.LinePrev:
+                    MoveLine(E_GridViewRowChangeKey.Prev);
+                    break;
+                case FunctionCode.LineNext:
+                    MoveLine(E_GridViewRowChangeKey.Next);
+                    break;
+                case FunctionCode.Refund:
+                case FunctionCode.Delivery:
+                    {
+                        POSH posh = values.Length > 0 ? values[0] as POSH : null;
+                        if (posh == null) throw new JalvaNiaException("No bill given.");
+                        ReceiptAction(functionCode, posh);
+                    }
+                    break;
+                case FunctionCode.ReservationRole:
+                    RoleAction(functionCode, values.Length > 0 ? values[0] as List<Employee> : null, values.Length > 1 ? Convert.ToString(values[1]) : string.Empty);
+                    break;
+                default:
+                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("4012", "This function is not available: ") + functionCode);
+            }
+        }
+
+        #endregion
+
+        #region Functions
+
+        private void ChangeMode(string functionCode, object[] values)
+        {
+            LoginPOS.E_POSMode mode;
+            if (values.Length > 1 && values[1] is LoginPOS.E_POSMode) mode = (LoginPOS.E_POSMode)values[1];
+            else
+            {
+                switch (functionCode)
+                {
+                    case FunctionCode.ModeLayaway: mode = LoginPOS.E_POSMode.Layaway; break;
+                    case FunctionCode.ModeRental: mode = LoginPOS.E_POSMode.Rental; break;
+                    case FunctionCode.ModePurchase: mode = LoginPOS.E_POSMode.Purchase; break;
+                    case FunctionCode.ModeOrder: mode = LoginPOS.E_POSMode.Order; break;
+                    default: mode = LoginPOS.E_POSMode.Sale; break;
+                }
+            }
+            if (m_POSH.POSDList.Count > 0 && !Ask("The bill in progress will be dropped. Change the sale type?", "Sale type")) return;
+            LoginPOS.Instance.POSMode = mode;
+            RaiseClearAll();
+        }
+
+        private void ChangeQuantity(string text)
+        {
+            if (!RequireLine() || text == null) return;
+            decimal quantity = ParseNumber(text);
+            if (quantity == 0) throw new JalvaNiaException("The quantity can't be 0.");
+            m_SelectPOSD.Quantity = Str(quantity);
+            InputString = string.Empty;
+            ModifyPOSH();
+        }
+
+        private void CancelLine()
+        {
+            if (!RequireLine()) return;
+            int index = m_POSH.POSDList.IndexOf(m_SelectPOSD);
+            m_POSH.POSDList.Remove(m_SelectPOSD);
+            int sno = 0;
+            foreach (POSD posd in m_POSH.POSDList) posd.SNO = (++sno).ToString();
+            m_SelectPOSD = m_POSH.POSDList.Count == 0 ? null : m_POSH.POSDList[Math.Min(Math.Max(index, 0), m_POSH.POSDList.Count - 1)];
+            ModifyPOSH();
+            Raise(OnGridViewRowChangePress, EventArgs.Empty);
+        }
+
+        private void LineDiscount(string text)
+        {
+            if (!RequireLine() || text == null) return;
+            decimal amount = Dec(m_SelectPOSD.Quantity) * m_SelectPOSD.SalesPrice;
+            decimal discount = DiscountOf(text, amount);
+            m_SelectPOSD.DiscountAmount = Str(discount);
+            InputString = string.Empty;
+            ModifyPOSH();
+        }
+
+        private void BillDiscount(string text)
+        {
+            if (m_POSH.POSDList.Count == 0 || text == null) return;
+            decimal gross = m_POSH.POSDList.Sum(p => Dec(p.Quantity) * p.SalesPrice);
+            decimal discount = DiscountOf(text, gross);
+            // The discount is spread over the lines by their amounts; the last line takes the rest.
+            decimal left = discount;
+            for (int i = 0; i < m_POSH.POSDList.Count; i++)
+            {
+                POSD posd = m_POSH.POSDList[i];
+                decimal amount = Dec(posd.Quantity) * posd.SalesPrice;
+                decimal part = i == m_POSH.POSDList.Count - 1 ? left : (gross == 0 ? 0 : Math.Round(discount * amount / gross, 2));
+                posd.DiscountAmount = Str(part);
+                left -= part;
+            }
+            InputString = string.Empty;
+            ModifyPOSH();
+        }
+
+        private void ChangePrice(string text)
+        {
+            if (!RequireLine() || text == null) return;
+            decimal price = ParseNumber(text);
+            if (price < 0) throw new JalvaNiaException("The price can't be negative.");
+            m_SelectPOSD.SalesPrice = price;
+            InputString = string.Empty;
+            ModifyPOSH();
+        }
+
+        private void ChangeStyle()
+        {
+            if (!RequireLine() || m_Host == null) return;
+            Item item = m_Host.SelectStyleItem(m_SelectPOSD.Item);
+            if (item == null) return;
+            m_SelectPOSD.Item = item;
+            m_SelectPOSD.Item_CODE = item.Item_CODE;
+            m_SelectPOSD.DefaultPrice = Dec(item.OutPrice);
+            m_SelectPOSD.SalesFullPrice = Dec(item.OutPrice);
+            m_SelectPOSD.SalesPrice = Dec(item.OutPrice);
+            ModifyPOSH();
+            Raise(OnGridViewRowChangePress, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Swaps the line between a box item and the piece item it holds (box items list their piece
+        /// item and how many pieces a box holds): a box line becomes its pieces; a piece line becomes
+        /// boxes where its quantity fills whole boxes.
+        /// </summary>
+        private void ChangeBox()
+        {
+            if (!RequireLine()) return;
+            decimal quantity = Dec(m_SelectPOSD.Quantity);
+            string code = m_SelectPOSD.Item_CODE;
+            SetItem piece = m_Store.FindBoxMembers(code).FirstOrDefault();
+            Item item;
+            if (piece != null)
+            {
+                item = m_Store.FindItem(piece.MemberItem);
+                quantity = quantity * Dec(piece.MemberQty);
+            }
+            else
+            {
+                SetItem box = m_Store.FindBoxOf(code).FirstOrDefault();
+                if (box == null) throw new JalvaNiaException("The item has no box unit.");
+                decimal perbox = Dec(box.MemberQty);
+                if (perbox == 0 || quantity % perbox != 0) throw new JalvaNiaException("The quantity does not fill whole boxes.");
+                item = m_Store.FindItem(box.Item_CODE);
+                quantity = quantity / perbox;
+            }
+            if (item == null) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1045", "Item not found: ") + code);
+            m_SelectPOSD.Item = item;
+            m_SelectPOSD.Item_CODE = item.Item_CODE;
+            m_SelectPOSD.Quantity = Str(quantity);
+            m_SelectPOSD.DefaultPrice = Dec(item.OutPrice);
+            m_SelectPOSD.SalesFullPrice = Dec(item.OutPrice);
+            m_SelectPOSD.SalesPrice = Dec(item.OutPrice);
+            ModifyPOSH();
+            Raise(OnGridViewRowChangePress, EventArgs.Empty);
+        }
+
+        /// <summary>Puts the bill in progress aside (RecallBill brings it back) and starts a new one.</summary>
+        private void HoldBill()
+        {
+            if (m_POSH.POSDList.Count == 0) return;
+            m_HoldBills.Add(m_POSH);
+            RaiseClearAll();
+        }
+
+        private void RecallBill()
+        {
+            if (m_HoldBills.Count == 0) throw new JalvaNiaException("No bill is on hold.");
+            if (m_POSH.POSDList.Count > 0) HoldBill();
+            POSH posh = m_HoldBills[0];
+            m_HoldBills.RemoveAt(0);
+            m_POSH = posh;
+            m_SelectPOSD = m_POSH.POSDList.LastOrDefault();
+            Recalculate();
+            RaiseAll();
+        }
+
+        /// <summary>The bills put aside by HoldBill.</summary>
+        public IList<POSH> HoldBills
+        {
+            get { return m_HoldBills.AsReadOnly(); }
+        }
+
+        /// <summary>
+        /// Adds a payment of the amount given (empty: what is left to pay). Cash may be more than is
+        /// left: the rest is change. A bill paid in full is saved and a new one starts.
+        /// </summary>
+        public void Pay(string paymenttype, string paymenttypename, string amounttext, bool allowchange)
+        {
+            if (m_POSH.POSDList.Count == 0) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5674", "The bill has no lines."));
+            decimal total = Dec(m_POSH.Total);
+            decimal paid = m_POSH.POSACList.Sum(p => Dec(p.PayAmount));
+            decimal left = total - paid;
+            decimal tendered = string.IsNullOrWhiteSpace(amounttext) ? left : ParseNumber(amounttext);
+            if (tendered == 0) return;
+            if (Math.Sign(tendered) != Math.Sign(left) && left != 0) throw new JalvaNiaException("The amount does not match the balance.");
+            decimal applied = Math.Abs(tendered) > Math.Abs(left) ? left : tendered;
+            decimal change = tendered - applied;
+            if (change != 0 && !allowchange) throw new JalvaNiaException("The amount is more than the balance.");
+
+            POSAC posac = new POSAC();
+            posac.PaymentType = paymenttype;
+            posac.PaymentTypeName = paymenttypename;
+            posac.PayAmount = Str(applied);
+            posac.CurrencyBAS = LoginSystem.Instance.DefaultCurrencyBAS;
+            m_POSH.POSACList.Add(posac);
+            m_POSH.ChangeAmount = Str(Dec(m_POSH.ChangeAmount) + change);
+            InputString = string.Empty;
+            Recalculate();
+            Raise(OnPaymentChange, EventArgs.Empty);
+            Raise(OnChangePOSH, EventArgs.Empty);
+
+            if (m_POSH.POSACList.Sum(p => Dec(p.PayAmount)) == total)
+            {
+                SaveBill();
+            }
+        }
+
+        /// <summary>Saves the bill in progress, prints it where printing is on, and starts a new one.</summary>
+        public void SaveBill()
+        {
+            Recalculate();
+            m_POSH.Reg_Employee = LoginEmployee.Instance.Employee_CODE;
+            m_POSH.Reg_Date = DateTime.Now.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture);
+            m_POSH.SaleDate = DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+            m_Store.SaveBill(m_POSH);
+            POSH saved = m_POSH;
+            Raise(OnSaveComplete, EventArgs.Empty);
+            if (m_Host != null && LoginDevice.Instance.CheckPrintState())
+            {
+                try { m_Host.PrintReceipt(saved); }
+                catch (Exception ex) { UMessageBox.NotifyErrorStatus(ex); }
+            }
+            LastSavedBill = saved;
+            RaiseClearAll();
+        }
+
+        /// <summary>The bill saved last.</summary>
+        public POSH LastSavedBill { get; private set; }
+
+        /// <summary>
+        /// Sums the lines and payments into the header. A line's tax comes from its item's sales tax
+        /// code (OutRateBracket): where the price includes it, the tax part of the net amount; else
+        /// added on top.
+        /// </summary>
+        public void Recalculate()
+        {
+            decimal total = 0, discount = 0, tax = 0;
+            foreach (POSD posd in m_POSH.POSDList)
+            {
+                decimal amount = Dec(posd.Quantity) * posd.SalesPrice;
+                decimal linediscount = Dec(posd.DiscountAmount);
+                decimal net = amount - linediscount;
+                decimal rate = 0;
+                bool inclusive = true;
+                if (m_Store != null && posd.Item != null) m_Store.TaxRate(posd.Item.OutRateBracket, out rate, out inclusive);
+                decimal linetax = 0;
+                if (rate != 0)
+                {
+                    linetax = inclusive
+                        ? Math.Round(net * rate / (100 + rate), LoginSystem.Instance.TaxPointCount)
+                        : Math.Round(net * rate / 100, LoginSystem.Instance.TaxPointCount);
+                }
+                posd.Amount = Str(amount);
+                posd.Tax = Str(linetax);
+                posd.IsVATCheck = rate != 0;
+                total += inclusive ? net : net + linetax;
+                discount += linediscount;
+                tax += linetax;
+            }
+            m_POSH.Total = Str(total);
+            m_POSH.Amount = Str(total - tax);
+            m_POSH.Tax = Str(tax);
+            m_POSH.DiscountAmount = Str(discount);
+            m_POSH.TenderAmount = Str(m_POSH.POSACList.Sum(p => Dec(p.PayAmount)) + Dec(m_POSH.ChangeAmount));
+        }
+
+        private POSH NewPOSH()
+        {
+            POSH posh = new POSH();
+            posh.Store_CODE = LoginPOS.Instance.StoreCode;
+            posh.POS_CODE = LoginPOS.Instance.POSCode;
+            posh.HDATE = DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+            posh.BillType = BillTypeOf(LoginPOS.Instance.POSMode);
+            posh.Reg_Employee = LoginEmployee.Instance.Employee_CODE;
+            posh.Customer_CODE = string.Empty;
+            posh.Total = Str(0);
+            posh.DiscountAmount = Str(0);
+            posh.ChangeAmount = Str(0);
+            posh.Deposit = Str(0);
+            posh.Note = string.Empty;
+            posh.IsStartMake = false;
+            posh.POSDList = new List<POSD>();
+            posh.POSACList = new List<POSAC>();
+            return posh;
+        }
+
+        /// <summary>The payment type code (BAS_CODE of the payment types, group "PF") of the name.</summary>
+        private static string PaymentTypeOf(string name, string fallback)
+        {
+            BASD basd = VarObject.g_BasInfo.GetBASDList("PF").FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
+            return basd == null ? fallback : basd.BAS_CODE;
+        }
+
+        private static string BillTypeOf(LoginPOS.E_POSMode mode)
+        {
+            switch (mode)
+            {
+                case LoginPOS.E_POSMode.Layaway: return POSH.UnitCodeBillType.LayAway.Value;
+                case LoginPOS.E_POSMode.Order:
+                case LoginPOS.E_POSMode.ORDER:
+                case LoginPOS.E_POSMode.PrepareOrder: return POSH.UnitCodeBillType.Order.Value;
+                case LoginPOS.E_POSMode.Rental:
+                case LoginPOS.E_POSMode.RENTAL: return POSH.UnitCodeBillType.Rental.Value;
+                default: return POSH.UnitCodeBillType.SaleBasic.Value;
+            }
+        }
+
+        private POSD CopyLine(POSH bill, POSD source, decimal quantity)
+        {
+            POSD line = new POSD();
+            line.SNO = (bill.POSDList.Count + 1).ToString();
+            line.Item_CODE = source.Item_CODE;
+            line.Item = source.Item ?? (m_Store == null ? null : m_Store.FindItem(source.Item_CODE)) ?? new Item { Item_CODE = source.Item_CODE };
+            line.ItemKind = POSD.E_ItemKind.Main;
+            line.BillType = bill.BillType;
+            line.DefaultPrice = source.DefaultPrice;
+            line.SalesFullPrice = source.SalesFullPrice;
+            line.SalesPrice = source.SalesPrice;
+            line.Quantity = Str(quantity);
+            decimal sourceQty = Dec(source.Quantity);
+            line.DiscountAmount = Str(sourceQty == 0 ? 0 : Math.Round(Dec(source.DiscountAmount) * quantity / sourceQty, 2));
+            line.Memo = source.Memo;
+            return line;
+        }
+
+        private string NextSNO()
+        {
+            int max = 0;
+            foreach (POSD posd in m_POSH.POSDList)
+            {
+                int sno;
+                if (int.TryParse(posd.SNO, out sno) && sno > max) max = sno;
+            }
+            return (max + 1).ToString();
+        }
+
+        private bool RequireLine()
+        {
+            if (m_SelectPOSD == null || !m_POSH.POSDList.Contains(m_SelectPOSD))
+                throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5674", "Select a line first."));
+            return true;
+        }
+
+        /// <summary>values[index] when given, else the input box, else asks (null when cancelled or nothing asked).</summary>
+        private string ValueText(object[] values, int index, string question)
+        {
+            string text = values.Length > index ? Convert.ToString(values[index], CultureInfo.InvariantCulture) : null;
+            if (string.IsNullOrWhiteSpace(text)) text = InputString;
+            if (string.IsNullOrWhiteSpace(text) && question != null)
+                text = m_Host == null ? null : m_Host.AskText(question, string.Empty);
+            return text;
+        }
+
+        private bool Ask(string text, string caption)
+        {
+            return m_Host == null || m_Host.Confirm(text, caption);
+        }
+
+        private void RaiseAll()
+        {
+            Raise(OnChangePOSH, EventArgs.Empty);
+            Raise(OnCustomerChange, EventArgs.Empty);
+            Raise(OnPaymentChange, EventArgs.Empty);
+            Raise(OnGridViewRowChangePress, EventArgs.Empty);
+        }
+
+        private void Raise(EventHandler handler, EventArgs e)
+        {
+            if (handler != null) handler(this, e);
+        }
+
+        /// <summary>An amount, or a percent of the base amount where the text ends with %.</summary>
+        private static decimal DiscountOf(string text, decimal baseamount)
+        {
+            text = text.Trim();
+            decimal discount = text.EndsWith("%")
+                ? Math.Round(baseamount * ParseNumber(text.TrimEnd('%')) / 100, 2)
+                : ParseNumber(text);
+            if (Math.Abs(discount) > Math.Abs(baseamount)) throw new JalvaNiaException("The discount is more than the amount.");
+            return discount;
+        }
+
+        private static decimal ParseNumber(string text)
+        {
+            decimal value;
+            string clean = (text ?? string.Empty).Trim().Replace(",", string.Empty);
+            if (!decimal.TryParse(clean, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
+                throw new JalvaNiaException("Not a number: " + text);
+            return value;
+        }
+
+        internal static decimal Dec(object value)
+        {
+            if (value == null) return 0;
+            if (value is decimal) return (decimal)value;
+            decimal result;
+            string text = Convert.ToString(value, CultureInfo.InvariantCulture).Trim().Replace(",", string.Empty);
+            return decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out result) ? result : 0;
+        }
+
+        internal static string Str(decimal value)
+        {
+            return value.ToString("0.############", CultureInfo.InvariantCulture);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Retail.Object;
+
+namespace Retail.Main.POS
+{
+    /// <summary>
+    /// The start: login, then the back-office main window (the menu); "/pos" on the command line opens
+    /// the sale screen at once.
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
+
+            bool startpos = args.Any(a => string.Equals(a, "/pos", StringComparison.OrdinalIgnoreCase) || string.Equals(a, "--pos", StringComparison.OrdinalIgnoreCase));
+
+            using (frmLogin login = new frmLogin())
+            {
+                login.ProgramType = startpos ? LoginSystem.E_ProgramType.POS : LoginSystem.E_ProgramType.BackOffice;
+                if (login.ShowDialog() != DialogResult.OK) return;
+            }
+
+            frmMain main = new frmMain();
+            main.StartPOS = startpos;
+            Application.Run(main);
+        }
+
+        private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
+        {
+            UMessageBox.NotifyErrorStatus(e.Exception);
+        }
+    }
+}

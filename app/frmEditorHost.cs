@@ -1,0 +1,283 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraTab;
+using Retail.Component.Base;
+using Retail.Object;
+using IUserControl = Retail.Component.Extend.IUserControl;
+
+namespace Retail.Main.POS
+{
+    /// <summary>
+    /// A master-data window: the record's editors (IUserControl), one tab each, all on one business
+    /// object and one record. New starts a record (the first editor's NewItem; the others take the same
+    /// record), Save writes what every editor holds (each editor's GetData fills its part of the shared
+    /// record, the first one's SaveData writes it), the list on the left (where the business object can
+    /// list its records) opens a stored one.
+    /// </summary>
+    public class frmEditorHost : UForm
+    {
+        #region Field
+
+        private readonly List<IUserControl> m_Editors = new List<IUserControl>();
+        private readonly List<Control> m_Controls = new List<Control>();
+        private object m_BizLayer;
+        private object m_Record;
+        private IContainer components = new Container();
+        private UPanel pnlCommand;
+        private UButton btnNew;
+        private UButton btnSave;
+        private UButton btnClose;
+        private XtraTabControl tabEditors;
+        private ListBox lstRecords;
+        private ULabel lblMessage;
+
+        #endregion
+
+        #region Constructor
+
+        public frmEditorHost(string title, params Type[] editortypes)
+        {
+            InitializeComponent();
+            this.Text = title;
+            foreach (Type type in editortypes) AddEditor(type);
+            this.btnNew.Click += (s, e) => Run(NewRecord);
+            this.btnSave.Click += (s, e) => Run(SaveRecord);
+            this.btnClose.Click += (s, e) => this.Close();
+            this.lstRecords.DoubleClick += (s, e) => Run(() => OpenRecord(this.lstRecords.SelectedItem as RecordItem));
+        }
+
+        #endregion
+
+        #region Property
+
+        public IList<IUserControl> Editors { get { return m_Editors.AsReadOnly(); } }
+
+        public object BizLayer { get { return m_BizLayer; } }
+
+        /// <summary>The record on screen.</summary>
+        public object Record { get { return m_Record; } }
+
+        #endregion
+
+        #region Function
+
+        private void AddEditor(Type type)
+        {
+            UserControl control = (UserControl)Activator.CreateInstance(type);
+            IUserControl editor = control as IUserControl ?? new EditorAdapter(control);
+            if (m_BizLayer == null) m_BizLayer = MenuOpener.SetBizLayer(editor, type);
+            else
+            {
+                try { editor.SetBizLayer(m_BizLayer); }
+                catch (InvalidCastException) { MenuOpener.SetBizLayer(editor, type); }
+            }
+            XtraTabPage page = new XtraTabPage();
+            page.Text = string.IsNullOrEmpty(editor.Title) ? type.Name : editor.Title;
+            control.Dock = DockStyle.Fill;
+            page.Controls.Add(control);
+            this.tabEditors.TabPages.Add(page);
+            m_Editors.Add(editor);
+            m_Controls.Add(control);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            Run(() =>
+            {
+                RefreshList();
+                if (m_Record == null) NewRecord();
+            });
+        }
+
+        /// <summary>Starts a new record in every editor.</summary>
+        public void NewRecord()
+        {
+            m_Editors[0].NewItem();
+            m_Record = SafeGetRecord(m_Controls[0]);
+            for (int i = 1; i < m_Editors.Count; i++)
+            {
+                if (m_Record != null) m_Editors[i].SetData(m_Record);
+                else m_Editors[i].NewItem();
+            }
+            this.lblMessage.Text = string.Empty;
+            m_Editors[0].SetFocus();
+        }
+
+        /// <summary>Shows a stored record in every editor.</summary>
+        public void SetRecord(object record)
+        {
+            m_Record = record;
+            foreach (IUserControl editor in m_Editors) editor.SetData(record);
+        }
+
+        /// <summary>Writes the record: every editor puts its part into it, the first one saves it.</summary>
+        public void SaveRecord()
+        {
+            for (int i = m_Editors.Count - 1; i >= 1; i--) m_Editors[i].GetData();
+            m_Editors[0].SaveData();
+            this.lblMessage.Text = LoginLanguage.Instance.GetValue("1851", "Saved.");
+            RefreshList();
+        }
+
+        /// <summary>The record the editor works on (GetData validates and returns it).</summary>
+        private static object SafeGetRecord(Control editor)
+        {
+            FieldInfo field = editor.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .FirstOrDefault(f => f.Name.StartsWith("m_") && !f.FieldType.Name.StartsWith("BL") && f.FieldType.Namespace == typeof(Employee).Namespace
+                    && f.FieldType.IsClass && !typeof(IEnumerable).IsAssignableFrom(f.FieldType));
+            return field == null ? null : field.GetValue(editor);
+        }
+
+        /// <summary>The stored records, where the business object lists them (GetData() or GetData(string)).</summary>
+        private void RefreshList()
+        {
+            this.lstRecords.Items.Clear();
+            IEnumerable list = null;
+            MethodInfo getdata = m_BizLayer.GetType().GetMethod("GetData", Type.EmptyTypes);
+            if (getdata != null) list = getdata.Invoke(m_BizLayer, null) as IEnumerable;
+            else
+            {
+                getdata = m_BizLayer.GetType().GetMethod("GetData", new Type[] { typeof(string) });
+                if (getdata != null) list = getdata.Invoke(m_BizLayer, new object[] { "%" }) as IEnumerable;
+            }
+            this.lstRecords.Visible = list != null;
+            if (list == null) return;
+            foreach (object record in list)
+            {
+                if (record != null) this.lstRecords.Items.Add(new RecordItem(record));
+            }
+        }
+
+        private void OpenRecord(RecordItem item)
+        {
+            if (item == null) return;
+            SetRecord(item.Record);
+        }
+
+        private void Run(Action action)
+        {
+            try
+            {
+                action();
+            }
+            catch (TargetInvocationException ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex.InnerException ?? ex);
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        /// <summary>
+        /// An editor that has the editor members (SetBizLayer, GetData, SetData, SaveData, NewItem, Title,
+        /// SetFocus) without the IUserControl of this library, called by name.
+        /// </summary>
+        private class EditorAdapter : IUserControl
+        {
+            private readonly Control m_Control;
+
+            public EditorAdapter(Control control) { m_Control = control; }
+
+            private object Call(string name, params object[] args)
+            {
+                MethodInfo method = m_Control.GetType().GetMethods().FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
+                if (method == null) return null;
+                try { return method.Invoke(m_Control, args); }
+                catch (TargetInvocationException ex) { throw ex.InnerException ?? ex; }
+            }
+
+            public void SetBizLayer(object objbizlayer) { Call("SetBizLayer", objbizlayer); }
+            public void ClearData() { Call("ClearData"); }
+            public object GetData() { return Call("GetData"); }
+            public void SetData(object obj) { Call("SetData", obj); }
+            public void SaveData() { Call("SaveData"); }
+            public bool HideData() { object r = Call("HideData"); return r is bool && (bool)r; }
+            public void NewItem() { Call("NewItem"); }
+            public Size ControlSize { get { return m_Control.Size; } set { m_Control.Size = value; } }
+            public string Title { get { PropertyInfo p = m_Control.GetType().GetProperty("Title"); return p == null ? m_Control.Name : Convert.ToString(p.GetValue(m_Control, null)); } }
+            public void SetFocus() { Call("SetFocus"); }
+        }
+
+        /// <summary>A record in the list, shown by its code and name.</summary>
+        private class RecordItem
+        {
+            public RecordItem(object record) { Record = record; }
+
+            public object Record { get; private set; }
+
+            public override string ToString()
+            {
+                PropertyInfo code = Record.GetType().GetProperties().FirstOrDefault(p => p.Name.EndsWith("_CODE", StringComparison.OrdinalIgnoreCase) && p.PropertyType == typeof(string));
+                PropertyInfo name = Record.GetType().GetProperty("Name") ?? Record.GetType().GetProperties().FirstOrDefault(p => p.Name.EndsWith("Name") && p.PropertyType == typeof(string));
+                return (code == null ? string.Empty : Convert.ToString(code.GetValue(Record, null))) + "  "
+                    + (name == null ? string.Empty : Convert.ToString(name.GetValue(Record, null)));
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        #endregion
+
+        #region Designer
+
+        private void InitializeComponent()
+        {
+            this.pnlCommand = new UPanel(this.components);
+            this.btnNew = new UButton(this.components);
+            this.btnSave = new UButton(this.components);
+            this.btnClose = new UButton(this.components);
+            this.tabEditors = new XtraTabControl();
+            this.lstRecords = new ListBox();
+            this.lblMessage = new ULabel(this.components);
+            this.SuspendLayout();
+
+            this.btnNew.Text = "New";
+            this.btnNew.Name = "btnNew";
+            this.btnNew.Bounds = new Rectangle(6, 6, 90, 30);
+            this.btnSave.Text = "Save";
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Bounds = new Rectangle(102, 6, 90, 30);
+            this.btnClose.Text = "Close";
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Bounds = new Rectangle(198, 6, 90, 30);
+            this.lblMessage.Name = "lblMessage";
+            this.lblMessage.Bounds = new Rectangle(300, 12, 400, 20);
+            this.pnlCommand.Name = "pnlCommand";
+            this.pnlCommand.Dock = DockStyle.Top;
+            this.pnlCommand.Height = 42;
+            this.pnlCommand.Controls.Add(this.btnNew);
+            this.pnlCommand.Controls.Add(this.btnSave);
+            this.pnlCommand.Controls.Add(this.btnClose);
+            this.pnlCommand.Controls.Add(this.lblMessage);
+
+            this.lstRecords.Name = "lstRecords";
+            this.lstRecords.Dock = DockStyle.Left;
+            this.lstRecords.Width = 220;
+            this.tabEditors.Name = "tabEditors";
+            this.tabEditors.Dock = DockStyle.Fill;
+
+            this.Controls.Add(this.tabEditors);
+            this.Controls.Add(this.lstRecords);
+            this.Controls.Add(this.pnlCommand);
+            this.ClientSize = new Size(1100, 720);
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Name = "frmEditorHost";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,351 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.BusinessLayer;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.DataLayer;
+using Retail.Object;
+using Retail.Util;
+
+namespace Retail.Main.POS
+{
+    /// <summary>
+    /// The sale-screen window: the sale screen (a ucPOSMain*) named by the employee's POS work display
+    /// (Employee.DisplayCode -> POSWorkDisplay.DisplayClass, the POSMainControlLayout XML ->
+    /// MainAssembly), run on a POSMainBiz; it answers the dialogs the functions ask for.
+    /// </summary>
+    public class frmPOS : UForm, IPOSHost
+    {
+        #region Field
+
+        private readonly POSMainBiz m_Biz;
+        private readonly ucPOSMainBase m_Screen;
+
+        #endregion
+
+        #region Constructor
+
+        public frmPOS(ucPOSMainBase screen, POSMainControlLayout layout, List<POSWorkDisplay> displays)
+        {
+            this.Name = "frmPOS";
+            this.Text = "POS";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.ClientSize = new Size(1024, 768);
+            this.WindowState = FormWindowState.Maximized;
+
+            m_Biz = new POSMainBiz(this, new POSBillStore(VarDataLayer.AccessPOS));
+            m_Screen = screen;
+            StartScreen(m_Screen, m_Biz, layout, displays);
+            m_Screen.Dock = DockStyle.Fill;
+            this.Controls.Add(m_Screen);
+            this.Controls.Add(CreateTenderBar());
+            BindInputBox();
+            global::IPOSMainBiz.IPOSFunctionBiz.Current = m_Biz;
+        }
+
+        /// <summary>The sale-screen window of the employee's work display.</summary>
+        public static frmPOS Create(Employee employee)
+        {
+            List<RolePolicy> rolepolicylist = new List<RolePolicy>();
+            List<POSWorkDisplay> displays = new List<POSWorkDisplay>();
+            new BLEmployee().GetComboData(ref rolepolicylist, ref displays);
+
+            POSWorkDisplay display = displays.FirstOrDefault(p => p.DisplayCode == employee.DisplayCode) ?? employee.POSWorkDisplay;
+            if (display == null || string.IsNullOrWhiteSpace(display.DisplayClass))
+                throw new JalvaNiaException(LoginLanguage.Instance.GetValue("7001", "No sale screen is set for the employee (POS screen).") + " " + employee.DisplayCode);
+
+            POSMainControlLayout layout = ReadLayout(display.DisplayClass);
+            Type type = layout == null ? null : MenuOpener.FindType(TypeNameOf(layout.MainAssembly));
+            if (type == null || !typeof(ucPOSMainBase).IsAssignableFrom(type))
+                throw new JalvaNiaException("Not Registered Form! " + (layout == null ? display.DisplayCode : layout.MainAssembly));
+
+            LoginSystem.Instance.ProgramType = LoginSystem.E_ProgramType.POS;
+            LoginPOS.Instance.IsBackOffice = false;
+            return new frmPOS((ucPOSMainBase)Activator.CreateInstance(type), layout, displays);
+        }
+
+        /// <summary>
+        /// The layout a work display holds: its DisplayClass is the POSMainControlLayout as XML, or
+        /// only the sale screen's class name (a layout of that screen as designed).
+        /// </summary>
+        public static POSMainControlLayout ReadLayout(string displayclass)
+        {
+            if (string.IsNullOrWhiteSpace(displayclass)) return null;
+            if (displayclass.TrimStart().StartsWith("<"))
+                return (POSMainControlLayout)ObjectUtil.Instance.ConvertXmlString(typeof(POSMainControlLayout), displayclass);
+            POSMainControlLayout layout = new POSMainControlLayout();
+            layout.MainAssembly = displayclass.Trim();
+            return layout;
+        }
+
+        /// <summary>The class name of a recorded control name ("Type, Text: ..." as Control.ToString gives it).</summary>
+        public static string TypeNameOf(string name)
+        {
+            if (name == null) return null;
+            int comma = name.IndexOf(',');
+            return (comma < 0 ? name : name.Substring(0, comma)).Trim();
+        }
+
+        /// <summary>
+        /// Sets the screen going: run mode, the business object, the layout (which hands both to every
+        /// part), the parts the layout replaces, the button pages and the splitters.
+        /// </summary>
+        public static void StartScreen(ucPOSMainBase screen, Retail.IPOSMainBiz biz, POSMainControlLayout layout, List<POSWorkDisplay> displays)
+        {
+            screen.ControlMode = E_ControlMode.Run;
+            screen.IPOSMainBiz = biz;
+            screen.POSMainControlLayout = layout;
+            foreach (POSMainControl control in layout.MainControlList)
+            {
+                if (!string.IsNullOrWhiteSpace(control.ControlAssembly)) screen.ReplaceControl(control);
+                if (!string.IsNullOrWhiteSpace(control.ControlValue)
+                    && (control.ControlType == E_ControlType.BasicButton || control.ControlType == E_ControlType.MenuButton))
+                {
+                    POSWorkDisplay page = displays.FirstOrDefault(p => p.DisplayCode == control.ControlValue);
+                    if (page != null) screen.SetFunctionMenuLayout(control, page);
+                }
+            }
+            if (layout.SplitList != null && layout.SplitList.Count > 0) screen.SetSpliterPositions(layout.SplitList);
+        }
+
+        #endregion
+
+        #region Property
+
+        /// <summary>The sale screen's business object.</summary>
+        public POSMainBiz Biz { get { return m_Biz; } }
+
+        /// <summary>The back-office window to show for the back-office function.</summary>
+        public Form BackOfficeWindow { get; set; }
+
+        #endregion
+
+        #region Function
+
+        /// <summary>The host's own function bar: tenders and bill hold/recall, under the sale screen.</summary>
+        private Control CreateTenderBar()
+        {
+            FlowLayoutPanel bar = new FlowLayoutPanel();
+            bar.Name = "pnlTender";
+            bar.Dock = DockStyle.Bottom;
+            bar.Height = 48;
+            bar.FlowDirection = FlowDirection.RightToLeft;
+            AddTender(bar, "btnCash", LoginLanguage.Instance.GetValue("Cash"), FunctionCode.PayCash);
+            AddTender(bar, "btnCard", LoginLanguage.Instance.GetValue("Card"), FunctionCode.PayCard);
+            AddTender(bar, "btnHold", LoginLanguage.Instance.GetValue("Hold"), FunctionCode.HoldBill);
+            AddTender(bar, "btnRecall", LoginLanguage.Instance.GetValue("Recall"), FunctionCode.RecallBill);
+            return bar;
+        }
+
+        private void AddTender(FlowLayoutPanel bar, string name, string text, string functioncode)
+        {
+            UButton button = new UButton();
+            button.Name = name;
+            button.Text = text;
+            button.Size = new Size(110, 40);
+            button.Click += (s, e) =>
+            {
+                try { m_Biz.Action(functioncode, new object[0]); }
+                catch (Exception ex) { UMessageBox.NotifyErrorStatus(ex); }
+            };
+            bar.Controls.Add(button);
+        }
+
+        /// <summary>
+        /// The text keyed in the sale screen's barcode box (the number pad types into it) is the input
+        /// the functions read (IPOSInputBoxBiz.InputString); a function that used it empties the box.
+        /// </summary>
+        private void BindInputBox()
+        {
+            foreach (Control box in m_Screen.Controls.Find("txtBarcode", true))
+            {
+                Control input = box;
+                input.TextChanged += (s, e) => { if (m_Biz.InputString != input.Text) m_Biz.InputString = input.Text; };
+                m_Biz.OnInputStringChange += (s, e) => { if (input.Text != m_Biz.InputString) input.Text = m_Biz.InputString; };
+            }
+        }
+
+        #endregion
+
+        #region Event
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (ReferenceEquals(global::IPOSMainBiz.IPOSFunctionBiz.Current, m_Biz)) global::IPOSMainBiz.IPOSFunctionBiz.Current = null;
+            base.OnFormClosed(e);
+        }
+
+        #endregion
+
+        #region IPOSHost
+
+        public bool Confirm(string text, string caption)
+        {
+            return UMessageBox.QuestionMessageFree(text, caption);
+        }
+
+        public string AskText(string caption, string text)
+        {
+            using (frmInputText form = new frmInputText(caption, text))
+            {
+                return form.ShowDialog(this) == DialogResult.OK ? form.InputText : null;
+            }
+        }
+
+        public Customer SearchCustomer(string searchtext, string store, string customer, string member, string employee, bool canadd)
+        {
+            using (frmPOSCustomerSearch form = new frmPOSCustomerSearch("M"))
+            {
+                return form.SearchCustomer(searchtext ?? string.Empty, store, customer, member, employee, canadd);
+            }
+        }
+
+        public void ShowItemInfo(Item item)
+        {
+            if (item == null) return;
+            using (frmItemInfo form = new frmItemInfo(item.Item_CODE))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public void ShowMemberInformation(string customercode)
+        {
+            using (frmMemberInformation form = new frmMemberInformation("update", customercode))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public Item SelectStyleItem(Item item)
+        {
+            using (frmStyleItemSelect form = new frmStyleItemSelect(item))
+            {
+                if (form.ShowDialog(this) != DialogResult.OK || string.IsNullOrEmpty(form.ItemCode)) return null;
+                return new POSBillStore(VarDataLayer.AccessPOS).FindItem(form.ItemCode);
+            }
+        }
+
+        public bool ApproveFunction(string functioncode, List<Employee> employees, string authorizationtype)
+        {
+            using (frmLoginPopup form = new frmLoginPopup(functioncode))
+            {
+                if (form.ShowDialog(this) != DialogResult.OK) return false;
+                Employee approver = form.LoginEmployeeObject;
+                if (employees != null && employees.Count > 0)
+                {
+                    bool listed = employees.Any(p => p.Employee_CODE == approver.Employee_CODE);
+                    // "1": only the listed employees may approve; "0": all but the listed.
+                    if (authorizationtype == "1" && !listed) return false;
+                    if (authorizationtype == "0" && listed) return false;
+                }
+                return form.FunctionLevel == "1" || form.FunctionCode == "999999" || (employees != null && employees.Count > 0);
+            }
+        }
+
+        public void ClosePOS()
+        {
+            this.Close();
+        }
+
+        public void OpenBackOffice()
+        {
+            Form backoffice = BackOfficeWindow;
+            if (backoffice == null || backoffice.IsDisposed)
+            {
+                backoffice = new frmMain();
+                BackOfficeWindow = backoffice;
+            }
+            backoffice.Show();
+            backoffice.Activate();
+        }
+
+        public void LockScreen()
+        {
+            string code = LoginEmployee.Instance.Employee_CODE;
+            this.m_Screen.Visible = false;
+            try
+            {
+                while (true)
+                {
+                    using (frmLogin form = new frmLogin(LoginLanguage.Instance.GetValue("4014", "Locked"), code))
+                    {
+                        form.FillGlobals = false;
+                        form.ControlBox = false;
+                        if (form.ShowDialog(this) == DialogResult.OK) return;
+                    }
+                }
+            }
+            finally
+            {
+                this.m_Screen.Visible = true;
+            }
+        }
+
+        public bool ChangeEmployee()
+        {
+            using (frmLogin form = new frmLogin(LoginLanguage.Instance.GetValue("4015", "Change employee"), null))
+            {
+                form.ProgramType = LoginSystem.E_ProgramType.POS;
+                return form.ShowDialog(this) == DialogResult.OK;
+            }
+        }
+
+        public void Explore()
+        {
+            string url = SystemSetting.Get("ExploreUrl", string.Empty);
+            if (string.IsNullOrWhiteSpace(url)) throw new JalvaNiaException("No internet page is set (ExploreUrl).");
+            Process.Start(url);
+        }
+
+        public void PrintReceipt(POSH posh)
+        {
+            using (frmPOSReceipt form = new frmPOSReceipt(posh.BillNumber))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        #endregion
+    }
+
+    /// <summary>Asks for one line of text.</summary>
+    public class frmInputText : UForm
+    {
+        private readonly UTextBox txtInput;
+
+        public frmInputText(string caption, string text)
+        {
+            this.Name = "frmInputText";
+            this.Text = caption;
+            this.ESCKeyClose = true;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.ClientSize = new Size(360, 90);
+            txtInput = new UTextBox();
+            txtInput.Name = "txtInput";
+            txtInput.Bounds = new Rectangle(10, 12, 340, 24);
+            txtInput.Text = text ?? string.Empty;
+            UButton btnOK = new UButton();
+            btnOK.Name = "btnOK";
+            btnOK.Text = "OK";
+            btnOK.Bounds = new Rectangle(170, 50, 85, 30);
+            btnOK.Click += (s, e) => { this.DialogResult = DialogResult.OK; this.Close(); };
+            UButton btnCancel = new UButton();
+            btnCancel.Name = "btnCancel";
+            btnCancel.Text = "Cancel";
+            btnCancel.Bounds = new Rectangle(265, 50, 85, 30);
+            btnCancel.Click += (s, e) => { this.DialogResult = DialogResult.Cancel; this.Close(); };
+            txtInput.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { this.DialogResult = DialogResult.OK; this.Close(); } };
+            this.Controls.Add(txtInput);
+            this.Controls.Add(btnOK);
+            this.Controls.Add(btnCancel);
+        }
+
+        public string InputText { get { return txtInput.Text; } }
+    }
+}

@@ -1,0 +1,651 @@
+-- Stored procedures the code calls (sp_PB_*, spView_PB_*), and the dbo function of the given SQL.
+-- Parameters are named as the callers name them (without @); columns are always qualified by a
+-- table alias, since a bare name means the parameter. "%" means "any" for codes. WHERE / ORDER BY
+-- fragments handed in by the screens are appended to the procedure's own SELECT as given
+-- (aliases: A member, B customer, D contract / line, H bill, I item, P contract, DLOCK locker
+-- rental, DSUB subscription). Loaded by db/setup.sh after schema.sql.
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------- dbo function (ucItemBox)
+DROP FUNCTION IF EXISTS dbo.fn_GetSumOfQTY_OF_Transaction_ON_Chiled_OF_BoxItem $$
+CREATE FUNCTION dbo.fn_GetSumOfQTY_OF_Transaction_ON_Chiled_OF_BoxItem(
+    p_Store_CODE VARCHAR(50), p_POS_CODE VARCHAR(50), p_Item_CODE VARCHAR(50), p_Absolute INT, p_BillType VARCHAR(10))
+RETURNS INT
+READS SQL DATA
+BEGIN
+    -- the quantity sold or returned of an item (the member of a box/set item) on the bills of a
+    -- store, POS and bill type ("%" = any); p_Absolute = 1 adds returns as positive quantities
+    DECLARE v_Sum DECIMAL(18,4);
+    SELECT IFNULL(SUM(CASE WHEN p_Absolute = 1 THEN ABS(D.Quantity) ELSE D.Quantity END), 0) INTO v_Sum
+      FROM retail.PB_POSD D
+     WHERE D.Item_CODE = p_Item_CODE
+       AND IFNULL(D.Store_CODE, '') LIKE p_Store_CODE
+       AND IFNULL(D.POS_CODE, '') LIKE p_POS_CODE
+       AND IFNULL(D.BillType, '') LIKE p_BillType
+       AND IFNULL(D.HIDE, '0') <> '1';
+    RETURN CAST(v_Sum AS SIGNED);
+END $$
+
+-- ---------------------------------------------------------------- items
+DROP PROCEDURE IF EXISTS sp_PB_Item_GetList $$
+CREATE PROCEDURE sp_PB_Item_GetList(
+    Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), Barcode VARCHAR(100), LargeCategoryCode VARCHAR(50), MiddleCategoryCode VARCHAR(50),
+    SmallCategoryCode VARCHAR(50), Vendor_CODE VARCHAR(50), SearchOption VARCHAR(10), SearchText VARCHAR(200), ItemType VARCHAR(50),
+    ParentsItemCode VARCHAR(50), HIDE VARCHAR(10), ActiveOnly CHAR(1))
+BEGIN
+    SELECT I.*, IFNULL(V.Quantity, 0) AS InventoryQty
+      FROM PB_Item I
+      LEFT JOIN (SELECT N.Item_CODE, SUM(N.Quantity) AS Quantity FROM PB_Inventory N
+                  WHERE N.Store_CODE LIKE Store_CODE GROUP BY N.Item_CODE) V ON V.Item_CODE = I.Item_CODE
+     WHERE I.Item_CODE LIKE Item_CODE
+       AND IFNULL(I.Barcode, '') LIKE Barcode
+       AND IFNULL(I.LargeCategoryCode, '') LIKE LargeCategoryCode
+       AND IFNULL(I.MiddleCategoryCode, '') LIKE MiddleCategoryCode
+       AND IFNULL(I.SmallCategoryCode, '') LIKE SmallCategoryCode
+       AND IFNULL(I.Vendor_CODE, '') LIKE Vendor_CODE
+       AND IFNULL(I.ItemType, '') LIKE ItemType
+       AND IFNULL(I.ParentsItemCode, '') LIKE ParentsItemCode
+       AND IFNULL(I.HIDE, '0') LIKE HIDE
+       AND (ActiveOnly <> '1' OR IFNULL(I.HIDE, '0') = '0')
+       AND (SearchText = ''
+            OR (SearchOption = '0' AND (I.Item_CODE LIKE CONCAT('%', SearchText, '%') OR I.Barcode LIKE CONCAT('%', SearchText, '%')))
+            OR (SearchOption = '1' AND I.ItemName LIKE CONCAT('%', SearchText, '%'))
+            OR (SearchOption NOT IN ('0', '1') AND (I.Item_CODE LIKE CONCAT('%', SearchText, '%') OR I.Barcode LIKE CONCAT('%', SearchText, '%')
+                                                    OR I.ItemName LIKE CONCAT('%', SearchText, '%'))))
+     ORDER BY I.Item_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_Item_Get $$
+CREATE PROCEDURE sp_PB_Item_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50))
+BEGIN
+    SELECT I.*, IFNULL((SELECT SUM(N.Quantity) FROM PB_Inventory N WHERE N.Store_CODE LIKE Store_CODE AND N.Item_CODE = I.Item_CODE), 0) AS InventoryQty
+      FROM PB_Item I
+     WHERE I.Item_CODE = Item_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_Item_GetDataByItem $$
+CREATE PROCEDURE sp_PB_Item_GetDataByItem(Code VARCHAR(100), SearchType VARCHAR(10), Store_CODE VARCHAR(50))
+BEGIN
+    -- table 0: how many items have the code ("0") or barcode ("1"); table 1: their item codes
+    SELECT COUNT(*) AS Cnt FROM PB_Item I
+     WHERE (SearchType = '0' AND I.Item_CODE = Code) OR (SearchType = '1' AND I.Barcode = Code);
+    SELECT I.Item_CODE FROM PB_Item I
+     WHERE (SearchType = '0' AND I.Item_CODE = Code) OR (SearchType = '1' AND I.Barcode = Code)
+     ORDER BY I.Item_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_ItemUnit_Get $$
+CREATE PROCEDURE sp_PB_ItemUnit_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50))
+BEGIN
+    SELECT I.*, IFNULL((SELECT SUM(N.Quantity) FROM PB_Inventory N WHERE N.Store_CODE = Store_CODE AND N.Item_CODE = I.Item_CODE), 0) AS InventoryQty,
+           U.UnitName
+      FROM PB_Item I
+      LEFT JOIN PB_ItemUnit U ON U.Store_CODE = Store_CODE AND U.Item_CODE = I.Item_CODE
+     WHERE I.Item_CODE = Item_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_SetItem_Get $$
+CREATE PROCEDURE sp_PB_SetItem_Get(Item_CODE VARCHAR(50), MemberItem VARCHAR(50), Store_CODE VARCHAR(50), SNO VARCHAR(10))
+BEGIN
+    SELECT S.*, I.ItemName AS MemberItemName, I.UnitCodeName AS MemberUnitCodeName
+      FROM PB_SetItem S
+      LEFT JOIN PB_Item I ON I.Item_CODE = S.MemberItem
+     WHERE S.Item_CODE LIKE Item_CODE AND S.MemberItem LIKE MemberItem AND IFNULL(S.SNO, '') LIKE SNO
+     ORDER BY S.Item_CODE, S.SNO;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_ItemImage_Get $$
+CREATE PROCEDURE sp_PB_ItemImage_Get(Item_CODE VARCHAR(50))
+BEGIN
+    SELECT G.* FROM PB_ItemImage G WHERE G.Item_CODE LIKE Item_CODE ORDER BY G.Item_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_StyleItem_Search $$
+CREATE PROCEDURE sp_PB_StyleItem_Search(SearchText VARCHAR(200), Store_CODE VARCHAR(50))
+BEGIN
+    -- style parents (items that are the parent of others) whose code or name holds the text
+    SELECT I.Item_CODE AS StyleCode, I.ItemName AS StyleName, I.*
+      FROM PB_Item I
+     WHERE EXISTS (SELECT 1 FROM PB_Item C WHERE C.ParentsItemCode = I.Item_CODE AND C.Item_CODE <> I.Item_CODE)
+       AND (SearchText = '' OR I.Item_CODE LIKE CONCAT('%', SearchText, '%') OR I.ItemName LIKE CONCAT('%', SearchText, '%'))
+     ORDER BY I.Item_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_DimensionGroup_Get $$
+CREATE PROCEDURE sp_PB_DimensionGroup_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), StyleCode VARCHAR(50), StyleCode2 VARCHAR(50), StyleCode3 VARCHAR(50))
+BEGIN
+    -- table 0: the next style level still open under the chosen ones, each value with its stock;
+    -- table 1: the member item matching every chosen style
+    SELECT CASE WHEN StyleCode = '' THEN C.StyleCode WHEN StyleCode2 = '' THEN C.StyleCode2 ELSE C.StyleCode3 END AS DimensionCode,
+           CASE WHEN StyleCode = '' THEN MAX(C.StyleCodeName) WHEN StyleCode2 = '' THEN MAX(C.StyleCodeName2) ELSE MAX(C.StyleCodeName3) END AS DimensionName,
+           IFNULL(SUM(N.Quantity), 0) AS InventoryQty
+      FROM PB_Item C
+      LEFT JOIN PB_Inventory N ON N.Item_CODE = C.Item_CODE AND N.Store_CODE LIKE Store_CODE
+     WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE AND IFNULL(C.HIDE, '0') = '0'
+       AND (StyleCode = '' OR C.StyleCode = StyleCode)
+       AND (StyleCode2 = '' OR C.StyleCode2 = StyleCode2)
+     GROUP BY 1
+     ORDER BY 1;
+    SELECT C.Item_CODE AS MemberItem, C.ItemName
+      FROM PB_Item C
+     WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE
+       AND IFNULL(C.StyleCode, '') = StyleCode AND IFNULL(C.StyleCode2, '') = StyleCode2 AND IFNULL(C.StyleCode3, '') = StyleCode3;
+END $$
+
+DROP PROCEDURE IF EXISTS spView_PB_StyleInventory_Base $$
+CREATE PROCEDURE spView_PB_StyleInventory_Base(StoreCode VARCHAR(50), Item_CODE VARCHAR(50))
+BEGIN
+    -- a style parent: (0) its members with stock, (1) stock by Style (rows) and Style2 (columns),
+    -- (2) stock per Style/Style2 pair; a box (set) item: (0) its members only
+    IF EXISTS (SELECT 1 FROM PB_Item C WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE) THEN
+        SELECT C.*, IFNULL(N.Quantity, 0) AS InventoryQty, IFNULL(N.Quantity, 0) AS TotalInventoryQty
+          FROM PB_Item C
+          LEFT JOIN (SELECT V.Item_CODE, SUM(V.Quantity) AS Quantity FROM PB_Inventory V WHERE V.Store_CODE LIKE StoreCode GROUP BY V.Item_CODE) N ON N.Item_CODE = C.Item_CODE
+         WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE
+         ORDER BY C.StyleCode, C.StyleCode2;
+        SELECT C.StyleCode AS Style, MAX(C.StyleCodeName) AS StyleName, IFNULL(SUM(N.Quantity), 0) AS Sum
+          FROM PB_Item C
+          LEFT JOIN PB_Inventory N ON N.Item_CODE = C.Item_CODE AND N.Store_CODE LIKE StoreCode
+         WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE
+         GROUP BY C.StyleCode ORDER BY C.StyleCode;
+        SELECT C.StyleCode AS Style, C.StyleCode2 AS Style2, MAX(C.StyleCodeName2) AS Style2Name, MAX(C.Item_CODE) AS Item_CODE,
+               MAX(C.ItemName) AS ItemName, IFNULL(SUM(N.Quantity), 0) AS InventoryQty
+          FROM PB_Item C
+          LEFT JOIN PB_Inventory N ON N.Item_CODE = C.Item_CODE AND N.Store_CODE LIKE StoreCode
+         WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE
+         GROUP BY C.StyleCode, C.StyleCode2 ORDER BY C.StyleCode, C.StyleCode2;
+    ELSE
+        SELECT I.Item_CODE, I.ItemName, I.Barcode, I.Standard, I.DESC1, I.DESC2, I.DESC3, I.ItemType, I.ItemTypeName, I.UnitCodeName AS UnitName,
+               S.MemberQty, IFNULL(N.Quantity, 0) AS InventoryQty,
+               IFNULL(N.Quantity, 0) * IFNULL(S.MemberQty, 1) AS TotalInventoryQty
+          FROM PB_SetItem S
+          JOIN PB_Item I ON I.Item_CODE = S.MemberItem
+          LEFT JOIN (SELECT V.Item_CODE, SUM(V.Quantity) AS Quantity FROM PB_Inventory V WHERE V.Store_CODE LIKE StoreCode GROUP BY V.Item_CODE) N ON N.Item_CODE = I.Item_CODE
+         WHERE S.Item_CODE = Item_CODE
+         ORDER BY S.SNO;
+    END IF;
+END $$
+
+DROP PROCEDURE IF EXISTS spView_PB_Inventory_GetByStoreItem $$
+CREATE PROCEDURE spView_PB_Inventory_GetByStoreItem(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50))
+BEGIN
+    SELECT N.*, W.WareHouseName
+      FROM PB_Inventory N
+      LEFT JOIN PB_WareHouse W ON W.Store_CODE = N.Store_CODE AND W.Warehouse_CODE = N.Warehouse_CODE
+     WHERE N.Store_CODE LIKE Store_CODE AND N.Item_CODE = Item_CODE
+     ORDER BY N.Warehouse_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS spView_PB_StoreItemChangeLog_Get $$
+CREATE PROCEDURE spView_PB_StoreItemChangeLog_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50))
+BEGIN
+    -- the latest change of each type (order, sale, ...) with the employee who made it
+    SELECT L.Type, L.Reg_Date, L.Reg_Employee, E.Name AS Reg_EmployeeName
+      FROM PB_StoreItemChangeLog L
+      LEFT JOIN PB_Employee E ON E.Employee_CODE = L.Reg_Employee
+     WHERE L.Store_CODE LIKE Store_CODE AND L.Item_CODE = Item_CODE
+       AND L.SNO = (SELECT MAX(X.SNO) FROM PB_StoreItemChangeLog X WHERE X.Store_CODE = L.Store_CODE AND X.Item_CODE = L.Item_CODE AND X.Type = L.Type)
+     ORDER BY L.Type;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_InventoryMonthStock_Get $$
+CREATE PROCEDURE sp_PB_InventoryMonthStock_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), LanguageField VARCHAR(50))
+BEGIN
+    SELECT M.* FROM PB_InventoryMonthStock M
+     WHERE M.Store_CODE LIKE Store_CODE AND M.Item_CODE = Item_CODE
+     ORDER BY M.Store_CODE, M.InventoryMonth;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_CustomerPrice_Get $$
+CREATE PROCEDURE sp_PB_CustomerPrice_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), Customer_CODE VARCHAR(50), LanguageField VARCHAR(50))
+BEGIN
+    SELECT P.*, C.Name AS CustomerName, I.ItemName, I.Barcode, I.Standard, I.ItemType, I.ItemTypeName, I.LargeCategoryName,
+           I.UnitCodeName AS UnitName, S.Name AS StoreName
+      FROM PB_CustomerPrice P
+      LEFT JOIN PB_Customer C ON C.Customer_CODE = P.Customer_CODE
+      LEFT JOIN PB_Item I ON I.Item_CODE = P.Item_CODE
+      LEFT JOIN PB_Store S ON S.Store_CODE = P.Store_CODE
+     WHERE P.Store_CODE LIKE IFNULL(Store_CODE, '%') AND P.Item_CODE LIKE IFNULL(Item_CODE, '%') AND P.Customer_CODE LIKE IFNULL(Customer_CODE, '%')
+       AND IFNULL(P.HIDE, '0') <> '1'
+     ORDER BY P.Customer_CODE, P.Item_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_CustomerPrice_Search $$
+CREATE PROCEDURE sp_PB_CustomerPrice_Search(Store_CODE VARCHAR(50), Customer_CODE VARCHAR(50), item_Code VARCHAR(50), LanguageField VARCHAR(50))
+BEGIN
+    SELECT P.*, C.Name AS CustomerName, I.ItemName
+      FROM PB_CustomerPrice P
+      LEFT JOIN PB_Customer C ON C.Customer_CODE = P.Customer_CODE
+      LEFT JOIN PB_Item I ON I.Item_CODE = P.Item_CODE
+     WHERE P.Store_CODE LIKE Store_CODE AND P.Item_CODE = item_Code
+       AND (Customer_CODE = '' OR P.Customer_CODE = Customer_CODE)
+     ORDER BY P.Customer_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_ItemCommision_Get $$
+CREATE PROCEDURE sp_PB_ItemCommision_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), ManageSection VARCHAR(10))
+BEGIN
+    SELECT C.* FROM PB_ItemCommision C
+     WHERE C.Store_CODE LIKE Store_CODE AND C.Item_CODE = Item_CODE AND IFNULL(C.ManageSection, '') LIKE ManageSection;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_CommissionManager_Get $$
+CREATE PROCEDURE sp_PB_CommissionManager_Get(Store_CODE VARCHAR(50), Target_CODE VARCHAR(50), Section VARCHAR(10))
+BEGIN
+    SELECT M.* FROM PB_CommissionManager M
+     WHERE M.Store_CODE LIKE Store_CODE AND M.Target_CODE = Target_CODE AND M.Section LIKE Section;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_TaxSalesH_GetAll $$
+CREATE PROCEDURE sp_PB_TaxSalesH_GetAll(HIDE VARCHAR(10))
+BEGIN
+    SELECT T.* FROM PB_TaxSalesH T WHERE IFNULL(T.HIDE, '0') LIKE HIDE ORDER BY T.TaxSalesH_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_SerialItemtransaction_Get $$
+CREATE PROCEDURE sp_PB_SerialItemtransaction_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), SerialNo1 VARCHAR(100), SerialNo2 VARCHAR(100), SerialNo3 VARCHAR(100))
+BEGIN
+    SELECT T.* FROM PB_SerialItemTransaction T
+     WHERE T.Store_CODE = Store_CODE AND T.Item_CODE = Item_CODE
+       AND T.SerialNo1 = IFNULL(SerialNo1, '') AND T.SerialNo2 = IFNULL(SerialNo2, '') AND T.SerialNo3 = IFNULL(SerialNo3, '')
+     ORDER BY T.HDATE, T.BillNumber;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_SerialItemtransaction_Search $$
+CREATE PROCEDURE sp_PB_SerialItemtransaction_Search(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), SerialNo1 VARCHAR(100), SerialNo2 VARCHAR(100),
+    SerialNo3 VARCHAR(100), BillSection VARCHAR(50), BillNumber VARCHAR(50))
+BEGIN
+    SELECT T.* FROM PB_SerialItemTransaction T
+     WHERE T.Store_CODE LIKE Store_CODE AND T.Item_CODE LIKE Item_CODE
+       AND T.SerialNo1 LIKE SerialNo1 AND T.SerialNo2 LIKE SerialNo2 AND T.SerialNo3 LIKE SerialNo3
+       AND IFNULL(T.BillSection, '') LIKE BillSection AND T.BillNumber LIKE BillNumber
+     ORDER BY T.HDATE, T.BillNumber;
+END $$
+
+-- ---------------------------------------------------------------- customers and members
+DROP PROCEDURE IF EXISTS sp_PB_Customer_Search $$
+CREATE PROCEDURE sp_PB_Customer_Search(Store_CODE VARCHAR(50), SearchText VARCHAR(200), StoreType VARCHAR(5), VendorType VARCHAR(5),
+    MemberType VARCHAR(5), EmployeeType VARCHAR(5))
+BEGIN
+    SELECT B.*, B.CustomerType AS Type
+      FROM PB_Customer B
+     WHERE IFNULL(B.HIDE, '0') = '0'
+       AND ((StoreType = 'S' AND B.CustomerType = 'S') OR (VendorType = 'C' AND B.CustomerType = 'C')
+            OR (MemberType = 'M' AND B.CustomerType = 'M') OR (EmployeeType = 'E' AND B.CustomerType = 'E'))
+       AND (SearchText = '' OR B.Customer_CODE LIKE CONCAT('%', SearchText, '%') OR B.Name LIKE CONCAT('%', SearchText, '%')
+            OR B.Phone LIKE CONCAT('%', SearchText, '%') OR B.Mobile LIKE CONCAT('%', SearchText, '%'))
+     ORDER BY B.Name, B.Customer_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_Customer_Get $$
+CREATE PROCEDURE sp_PB_Customer_Get(Store_CODE VARCHAR(50), Customer_CODE VARCHAR(50))
+BEGIN
+    SELECT B.*, B.CustomerType AS Type FROM PB_Customer B WHERE B.Customer_CODE = Customer_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_Customer_SearchPOS $$
+CREATE PROCEDURE sp_PB_Customer_SearchPOS(Store_CODE VARCHAR(50), ShortKey VARCHAR(200), SearchText VARCHAR(200), StoreType VARCHAR(5), VendorType VARCHAR(5),
+    MemberType VARCHAR(5), EmployeeType VARCHAR(5), ChkName CHAR(1), ChkIDNO CHAR(1), ChkPhone CHAR(1), ChkMobile CHAR(1), ChkZIP CHAR(1),
+    ExactMatch CHAR(1), TopRow INT)
+BEGIN
+    -- customers of the chosen types (all types when none is chosen) matching the text in the
+    -- chosen fields (all fields when none is chosen); ExactMatch asks for equal values
+    DECLARE v_AllTypes INT DEFAULT (StoreType IN ('', '0') AND VendorType IN ('', '0') AND MemberType IN ('', '0') AND EmployeeType IN ('', '0'));
+    DECLARE v_AllFields INT DEFAULT (ChkName <> '1' AND ChkIDNO <> '1' AND ChkPhone <> '1' AND ChkMobile <> '1' AND ChkZIP <> '1');
+    DECLARE v_Like VARCHAR(210) DEFAULT IF(ExactMatch = '1', SearchText, CONCAT('%', SearchText, '%'));
+    SELECT B.*, B.CustomerType AS Type, B.Store_CODE_Dummy AS StoreCode
+      FROM (SELECT C.*, C.AdminStore AS Store_CODE_Dummy FROM PB_Customer C) B
+     WHERE IFNULL(B.HIDE, '0') = '0'
+       AND (v_AllTypes = 1 OR (StoreType = 'S' AND B.CustomerType = 'S') OR (VendorType = 'C' AND B.CustomerType = 'C')
+            OR (MemberType = 'M' AND B.CustomerType = 'M') OR (EmployeeType = 'E' AND B.CustomerType = 'E'))
+       AND (SearchText = '' OR B.Customer_CODE LIKE v_Like
+            OR ((v_AllFields = 1 OR ChkName = '1') AND B.Name LIKE v_Like)
+            OR ((v_AllFields = 1 OR ChkIDNO = '1') AND B.IDNO LIKE v_Like)
+            OR ((v_AllFields = 1 OR ChkPhone = '1') AND B.Phone LIKE v_Like)
+            OR ((v_AllFields = 1 OR ChkMobile = '1') AND B.Mobile LIKE v_Like)
+            OR ((v_AllFields = 1 OR ChkZIP = '1') AND B.ZIP LIKE v_Like))
+     ORDER BY B.Name, B.Customer_CODE
+     LIMIT TopRow;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_Member_GetList $$
+CREATE PROCEDURE sp_PB_Member_GetList(Store_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
+BEGIN
+    -- members: A = PB_Member, B = their customer row, D = their contract; SQLWhere ("AND ...")
+    -- and SQLOrderBy are the caller's fragments, run as given
+    SET @p_Store = IFNULL(Store_CODE, '%');
+    SET @sql = CONCAT(
+        'SELECT B.*, A.*, A.Member_CODE AS Customer_CODE, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, ',
+        'IFNULL(PT.RemainPoint, 0) AS RemainPoint, IFNULL(PT.RemainPoint, 0) AS RemainPointDecimal, 0 AS RemainStoreCredit, T.LastVisitDate ',
+        'FROM PB_Member A JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
+        'JOIN PB_Member D ON D.Member_CODE = A.Member_CODE ',
+        'LEFT JOIN (SELECT H.Customer_CODE, SUM(H.Total) AS TotalAmount, COUNT(*) AS VisitCount, MAX(H.HDATE) AS LastVisitDate FROM PB_POSH H GROUP BY H.Customer_CODE) T ON T.Customer_CODE = A.Member_CODE ',
+        'LEFT JOIN (SELECT O.Customer_CODE, SUM(IFNULL(O.UpPoint, 0) - IFNULL(O.DownPoint, 0)) AS RemainPoint FROM PB_POINT O GROUP BY O.Customer_CODE) PT ON PT.Customer_CODE = A.Member_CODE ',
+        'WHERE (IFNULL(B.AdminStore, '''') = '''' OR B.AdminStore LIKE ? OR ? = ''%'' OR IFNULL(B.PublicCHK, ''0'') = ''1'') ',
+        IFNULL(SQLWhere, ''), ' ',
+        IF(IFNULL(SQLOrderBy, '') = '', 'ORDER BY B.Name, A.Member_CODE', SQLOrderBy));
+    PREPARE stmt FROM @sql;
+    EXECUTE stmt USING @p_Store, @p_Store;
+    DEALLOCATE PREPARE stmt;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_Member_GetNew $$
+CREATE PROCEDURE sp_PB_Member_GetNew(Store_CODE VARCHAR(50), Member_CODE VARCHAR(50))
+BEGIN
+    SELECT B.*, A.*, A.Member_CODE AS Customer_CODE,
+           IFNULL((SELECT SUM(H.Total) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), 0) AS TotalAmount,
+           IFNULL((SELECT COUNT(*) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), 0) AS VisitCount,
+           IFNULL((SELECT MAX(H.HDATE) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), '') AS LastVisitDate,
+           IFNULL((SELECT SUM(IFNULL(O.UpPoint, 0) - IFNULL(O.DownPoint, 0)) FROM PB_POINT O WHERE O.Customer_CODE = A.Member_CODE), 0) AS RemainPoint,
+           0 AS RemainStoreCredit
+      FROM PB_Member A
+      JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE
+     WHERE A.Member_CODE = Member_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_Member_GetDataByMember $$
+CREATE PROCEDURE sp_PB_Member_GetDataByMember(Value VARCHAR(200), SearchType VARCHAR(10))
+BEGIN
+    -- how many members have the value: "3" member code, "4" ID number, "5" phone or mobile
+    SELECT COUNT(*) AS Cnt
+      FROM PB_Member A JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE
+     WHERE (SearchType = '3' AND A.Member_CODE = Value)
+        OR (SearchType = '4' AND B.IDNO = Value)
+        OR (SearchType = '5' AND (B.Phone = Value OR B.Mobile = Value));
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_ShippingAddress_Select $$
+CREATE PROCEDURE sp_PB_ShippingAddress_Select(Customer_CODE VARCHAR(50))
+BEGIN
+    SELECT S.* FROM PB_ShippingAddress S WHERE S.Customer_CODE = Customer_CODE AND IFNULL(S.HIDE, '0') <> '1' ORDER BY S.SNO;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_POINT_Get $$
+CREATE PROCEDURE sp_PB_POINT_Get(Customer_CODE VARCHAR(50), BillSection VARCHAR(10), StartDate VARCHAR(8), EndDate VARCHAR(8))
+BEGIN
+    SELECT P.* FROM PB_POINT P
+     WHERE P.Customer_CODE LIKE Customer_CODE AND IFNULL(P.BillSection, '') LIKE BillSection
+       AND (StartDate = '' OR P.HDATE >= StartDate) AND (EndDate = '' OR P.HDATE <= EndDate)
+     ORDER BY P.HDATE, P.SNO;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_PointSetting_Get $$
+CREATE PROCEDURE sp_PB_PointSetting_Get(MemberLevel VARCHAR(50), PaymentType VARCHAR(50), LanguageField VARCHAR(50))
+BEGIN
+    SELECT S.*, L.Name AS MemberLevelName, T.Name AS PaymentTypeName
+      FROM PB_PointSetting S
+      LEFT JOIN PB_BASD L ON L.BAS_CODE = S.MemberLevel
+      LEFT JOIN PB_BASD T ON T.BAS_CODE = S.PaymentType
+     WHERE S.MemberLevel LIKE MemberLevel AND S.PaymentType LIKE PaymentType
+     ORDER BY S.MemberLevel, S.PaymentType;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_FingerPrint_GetWithNoImages $$
+CREATE PROCEDURE sp_PB_FingerPrint_GetWithNoImages(Customer_CODE VARCHAR(50), HIDE VARCHAR(10))
+BEGIN
+    SELECT F.Customer_CODE, F.F_Index, F.Quality0, F.Quality1, F.template0, F.template1, F.HIDE
+      FROM PB_FingerPrint F
+     WHERE F.Customer_CODE LIKE Customer_CODE AND IFNULL(F.HIDE, '0') LIKE HIDE
+     ORDER BY F.Customer_CODE, F.F_Index;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_FingerPrintUsers_Get $$
+CREATE PROCEDURE sp_PB_FingerPrintUsers_Get(Customer_CODE VARCHAR(50), CustomerHIDE VARCHAR(10), FingerHIDE VARCHAR(10))
+BEGIN
+    SELECT F.Customer_CODE, B.Name, F.F_Index, F.template0, F.template1
+      FROM PB_FingerPrint F
+      JOIN PB_Customer B ON B.Customer_CODE = F.Customer_CODE
+     WHERE F.Customer_CODE LIKE Customer_CODE AND IFNULL(B.HIDE, '0') LIKE CustomerHIDE AND IFNULL(F.HIDE, '0') LIKE FingerHIDE
+     ORDER BY F.Customer_CODE, F.F_Index;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_ReceiptMember_Update $$
+CREATE PROCEDURE sp_PB_ReceiptMember_Update(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), HDATE VARCHAR(8), Billtype VARCHAR(10), HNO VARCHAR(50),
+    Customer_CODE VARCHAR(50), CustomerName VARCHAR(200), PhoneNumber VARCHAR(200), Mobile VARCHAR(200), Mail VARCHAR(200), MailCHK VARCHAR(5),
+    Amount DECIMAL(18,4), VoucherAmount DECIMAL(18,4), ShipAmountTax DECIMAL(18,4), Tax DECIMAL(18,4), CreatePoint DECIMAL(18,4),
+    StoreCreditPayment DECIMAL(18,4), LINK_ID VARCHAR(50), Reg_Employee VARCHAR(50))
+BEGIN
+    -- the customer given to a finished bill afterwards: the receipt's member row, and the bill's customer
+    INSERT INTO PB_ReceiptMember (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, CustomerName, PhoneNumber, Mobile, Mail, MailCHK,
+                                  Amount, VoucherAmount, ShipAmountTax, Tax, CreatePoint, StoreCreditPayment, LINK_ID, Reg_Employee)
+    VALUES (Store_CODE, POS_CODE, HDATE, Billtype, HNO, Customer_CODE, CustomerName, PhoneNumber, Mobile, Mail, MailCHK,
+            Amount, VoucherAmount, ShipAmountTax, Tax, CreatePoint, StoreCreditPayment, LINK_ID, Reg_Employee)
+    ON DUPLICATE KEY UPDATE Customer_CODE = VALUES(Customer_CODE), CustomerName = VALUES(CustomerName), PhoneNumber = VALUES(PhoneNumber),
+        Mobile = VALUES(Mobile), Mail = VALUES(Mail), MailCHK = VALUES(MailCHK), Amount = VALUES(Amount), VoucherAmount = VALUES(VoucherAmount),
+        ShipAmountTax = VALUES(ShipAmountTax), Tax = VALUES(Tax), CreatePoint = VALUES(CreatePoint), StoreCreditPayment = VALUES(StoreCreditPayment),
+        LINK_ID = VALUES(LINK_ID), Reg_Employee = VALUES(Reg_Employee), Reg_Date = CURRENT_TIMESTAMP;
+    UPDATE PB_POSH H
+       SET H.Customer_CODE = Customer_CODE, H.MemberName = CustomerName, H.PhoneNumber = PhoneNumber, H.Mobile = Mobile, H.Mail = Mail, H.MailChk = MailCHK
+     WHERE H.Store_CODE = Store_CODE AND H.POS_CODE = POS_CODE AND H.HDATE = HDATE AND H.BillType = Billtype AND H.HNO = HNO;
+    IF CreatePoint <> 0 AND IFNULL(Customer_CODE, '') <> '' THEN
+        INSERT INTO PB_POINT (Customer_CODE, SNO, HDATE, BillSection, UpPoint, DownPoint, BillNumber, Note, CreateCHK)
+        SELECT Customer_CODE, IFNULL(MAX(O.SNO), 0) + 1, HDATE, Billtype, CreatePoint, 0, CONCAT(Store_CODE, POS_CODE, HDATE, Billtype, HNO), '', '1'
+          FROM PB_POINT O WHERE O.Customer_CODE = Customer_CODE;
+    END IF;
+END $$
+
+-- ---------------------------------------------------------------- bills
+DROP PROCEDURE IF EXISTS spView_PB_POSH_Get $$
+CREATE PROCEDURE spView_PB_POSH_Get(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), HDATE VARCHAR(8), BillType VARCHAR(10), HNO VARCHAR(50), BillNumber VARCHAR(50))
+BEGIN
+    -- one bill in three result sets: header, lines (with their item), payments
+    DECLARE v_Bill VARCHAR(50);
+    SELECT H.BillNumber INTO v_Bill FROM PB_POSH H
+     WHERE (BillNumber <> '' AND H.BillNumber = BillNumber)
+        OR (BillNumber = '' AND H.Store_CODE LIKE Store_CODE AND H.POS_CODE LIKE POS_CODE AND H.HDATE LIKE HDATE AND H.BillType LIKE BillType AND H.HNO LIKE HNO)
+     ORDER BY H.HDATE DESC, H.HNO DESC LIMIT 1;
+    SELECT H.*, C.Name AS CustomerName, E.Name AS Reg_EmployeeName
+      FROM PB_POSH H
+      LEFT JOIN PB_Customer C ON C.Customer_CODE = H.Customer_CODE
+      LEFT JOIN PB_Employee E ON E.Employee_CODE = H.Reg_Employee
+     WHERE H.BillNumber = v_Bill;
+    SELECT D.*, I.ItemName, I.Barcode, I.ItemType, I.UnitCodeName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName
+      FROM PB_POSD D LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE
+     WHERE D.BillNumber = v_Bill ORDER BY D.SNO;
+    SELECT A.*, B.Name AS PaymentTypeName
+      FROM PB_POSAC A LEFT JOIN PB_BASD B ON B.BAS_CODE = A.PaymentType
+     WHERE A.BillNumber = v_Bill ORDER BY A.SNO;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_POSH_GetList $$
+CREATE PROCEDURE sp_PB_POSH_GetList(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8), BillNumber VARCHAR(50),
+    Customer_CODE VARCHAR(50), Reg_Employee VARCHAR(50), TopRow VARCHAR(20), OrderBy LONGTEXT, UserSQL LONGTEXT, ReturnCHK VARCHAR(10), HIDE VARCHAR(10))
+BEGIN
+    -- bill headers; UserSQL ("AND ...") and OrderBy are the caller's fragments, run as given
+    SET @p_Store = Store_CODE, @p_POS = POS_CODE, @p_Start = IFNULL(StartDate, ''), @p_End = IFNULL(EndDate, ''), @p_Bill = BillNumber,
+        @p_Customer = Customer_CODE, @p_Employee = Reg_Employee, @p_Hide = HIDE;
+    SET @sql = CONCAT(
+        'SELECT H.*, C.Name AS CustomerName, E.Name AS Reg_EmployeeName, B.Name AS BillTypeName ',
+        'FROM PB_POSH H LEFT JOIN PB_Customer C ON C.Customer_CODE = H.Customer_CODE ',
+        'LEFT JOIN PB_Employee E ON E.Employee_CODE = H.Reg_Employee ',
+        'LEFT JOIN PB_BASD B ON B.BAS_CODE = CONCAT(''B1'', H.BillType) ',
+        'WHERE H.Store_CODE LIKE ? AND H.POS_CODE LIKE ? AND (? = '''' OR H.HDATE >= ?) AND (? = '''' OR H.HDATE <= ?) ',
+        'AND H.BillNumber LIKE ? AND IFNULL(H.Customer_CODE, '''') LIKE ? AND IFNULL(H.Reg_Employee, '''') LIKE ? AND IFNULL(H.HIDE, ''0'') LIKE ? ',
+        IFNULL(UserSQL, ''), ' ',
+        CASE WHEN IFNULL(OrderBy, '') = '' THEN 'ORDER BY H.HDATE DESC, H.HNO DESC'
+             WHEN UPPER(TRIM(OrderBy)) LIKE 'ORDER BY%' THEN OrderBy ELSE CONCAT('ORDER BY ', OrderBy) END,
+        IF(IFNULL(TopRow, '') REGEXP '^[0-9]+$' AND CAST(TopRow AS UNSIGNED) > 0, CONCAT(' LIMIT ', TopRow), ''));
+    PREPARE stmt FROM @sql;
+    EXECUTE stmt USING @p_Store, @p_POS, @p_Start, @p_Start, @p_End, @p_End, @p_Bill, @p_Customer, @p_Employee, @p_Hide;
+    DEALLOCATE PREPARE stmt;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_POSD_Get $$
+CREATE PROCEDURE sp_PB_POSD_Get(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8), BillType VARCHAR(10),
+    HNO VARCHAR(50), Customer_CODE VARCHAR(50), LINK_ID VARCHAR(50))
+BEGIN
+    SELECT D.*, I.ItemName, I.Barcode, I.ItemType, I.UnitCodeName, H.Customer_CODE, H.LINK_ID
+      FROM PB_POSD D
+      JOIN PB_POSH H ON H.BillNumber = D.BillNumber
+      LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE
+     WHERE H.Store_CODE LIKE Store_CODE AND H.POS_CODE LIKE POS_CODE
+       AND (StartDate = '' OR H.HDATE >= StartDate) AND (EndDate = '' OR H.HDATE <= EndDate)
+       AND H.BillType LIKE BillType AND H.HNO LIKE HNO AND IFNULL(H.Customer_CODE, '') LIKE Customer_CODE AND IFNULL(H.LINK_ID, '') LIKE LINK_ID
+     ORDER BY H.HDATE, H.HNO, D.SNO;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_POSAC_Get $$
+CREATE PROCEDURE sp_PB_POSAC_Get(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), BillType VARCHAR(10), HNO VARCHAR(50), Customer_CODE VARCHAR(50),
+    PaymentType VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8), LINK_ID VARCHAR(50))
+BEGIN
+    SELECT A.*, B.Name AS PaymentTypeName
+      FROM PB_POSAC A
+      LEFT JOIN PB_BASD B ON B.BAS_CODE = A.PaymentType
+     WHERE A.Store_CODE LIKE Store_CODE AND A.POS_CODE LIKE POS_CODE AND A.BillType LIKE BillType AND A.HNO LIKE HNO
+       AND IFNULL(A.Customer_CODE, '') LIKE Customer_CODE AND A.PaymentType LIKE PaymentType
+       AND (StartDate = '' OR A.HDATE >= StartDate) AND (EndDate = '' OR A.HDATE <= EndDate) AND IFNULL(A.LINK_ID, '') LIKE LINK_ID
+     ORDER BY A.HDATE, A.HNO, A.SNO;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_POSH_GetOrderList_FOR_ReservatinInfo $$
+CREATE PROCEDURE sp_PB_POSH_GetOrderList_FOR_ReservatinInfo(Store_CODE VARCHAR(50), Link_ID VARCHAR(50))
+BEGIN
+    SELECT H.*, C.Name AS CustomerName, B.Name AS BillTypeName
+      FROM PB_POSH H
+      LEFT JOIN PB_Customer C ON C.Customer_CODE = H.Customer_CODE
+      LEFT JOIN PB_BASD B ON B.BAS_CODE = CONCAT('B1', H.BillType)
+     WHERE H.Store_CODE LIKE Store_CODE AND H.LINK_ID = Link_ID
+     ORDER BY H.HDATE, H.HNO;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_POSD_GetOrderItemList $$
+CREATE PROCEDURE sp_PB_POSD_GetOrderItemList(LINK_ID VARCHAR(50), BillType VARCHAR(10))
+BEGIN
+    SELECT D.*, I.ItemName, I.Barcode, I.ItemType, I.UnitCodeName
+      FROM PB_POSD D
+      JOIN PB_POSH H ON H.BillNumber = D.BillNumber
+      LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE
+     WHERE H.LINK_ID = LINK_ID AND H.BillType LIKE BillType
+     ORDER BY H.HDATE, H.HNO, D.SNO;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_POSD_Lock_GetList $$
+CREATE PROCEDURE sp_PB_POSD_Lock_GetList(Store_CODE VARCHAR(50), LockerD_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
+BEGIN
+    -- locker rentals: D line, H bill, I item, DLOCK rental, A/B member and customer, P contract
+    SET @p_Store = Store_CODE, @p_Locker = LockerD_CODE;
+    SET @sql = CONCAT(
+        'SELECT B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
+        'DLOCK.LockerH_Code, DLOCK.LockerD_CODE, DLOCK.LockerH_Name, LD.ItemName AS LockerName, DLOCK.LockerH_StartDate AS StartDate, DLOCK.LockerH_EndDate AS EndDate, DLOCK.Period_ByDay ',
+        'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',
+        'JOIN PB_POSD_LOCK DLOCK ON DLOCK.BillNumber = D.BillNumber AND DLOCK.SNO = D.SNO ',
+        'LEFT JOIN PB_LockerD LD ON LD.Item_CODE = DLOCK.LockerD_CODE ',
+        'LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE ',
+        'JOIN PB_Member A ON A.Member_CODE = IFNULL(NULLIF(DLOCK.Member_CODE, ''''), H.Customer_CODE) ',
+        'JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
+        'JOIN PB_Member P ON P.Member_CODE = A.Member_CODE ',
+        'WHERE H.Store_CODE LIKE ? AND IFNULL(DLOCK.LockerD_CODE, '''') LIKE ? ',
+        IFNULL(SQLWhere, ''), ' ', IFNULL(SQLOrderBy, ''));
+    PREPARE stmt FROM @sql;
+    EXECUTE stmt USING @p_Store, @p_Locker;
+    DEALLOCATE PREPARE stmt;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_POSD_SUB_GetList $$
+CREATE PROCEDURE sp_PB_POSD_SUB_GetList(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
+BEGIN
+    -- subscriptions sold: D line, H bill, I item, DSUB subscription period, A/B member and customer, P contract
+    SET @p_Store = Store_CODE, @p_Item = Item_CODE;
+    SET @sql = CONCAT(
+        'SELECT B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
+        'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, DSUB.PauseCount ',
+        'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',
+        'JOIN PB_POSD_SUB DSUB ON DSUB.BillNumber = D.BillNumber AND DSUB.SNO = D.SNO ',
+        'LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE ',
+        'JOIN PB_Member A ON A.Member_CODE = IFNULL(NULLIF(DSUB.Member_CODE, ''''), H.Customer_CODE) ',
+        'JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
+        'JOIN PB_Member P ON P.Member_CODE = A.Member_CODE ',
+        'WHERE H.Store_CODE LIKE ? AND D.Item_CODE LIKE ? ',
+        IFNULL(SQLWhere, ''), ' ', IFNULL(SQLOrderBy, ''));
+    PREPARE stmt FROM @sql;
+    EXECUTE stmt USING @p_Store, @p_Item;
+    DEALLOCATE PREPARE stmt;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_CouponApplyItem_Get $$
+CREATE PROCEDURE sp_PB_CouponApplyItem_Get(Voucher_CODE VARCHAR(50))
+BEGIN
+    SELECT C.*, E.Name AS EmployeeName FROM PB_CouponApplyItem C
+      LEFT JOIN PB_Employee E ON E.Employee_CODE = C.Reg_Employee
+     WHERE C.Voucher_CODE = Voucher_CODE ORDER BY C.TargetCode;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_PromotionPrice_GetList $$
+CREATE PROCEDURE sp_PB_PromotionPrice_GetList(Promotion_CODE VARCHAR(50))
+BEGIN
+    SELECT P.*, I.ItemName, I.Barcode, I.OutPrice FROM PB_PromotionPrice P
+      LEFT JOIN PB_Item I ON I.Item_CODE = P.Item_CODE
+     WHERE P.Promotion_CODE = Promotion_CODE ORDER BY P.Item_CODE;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_PurchaseBill_Search $$
+CREATE PROCEDURE sp_PB_PurchaseBill_Search(Store_CODE VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8), Customer_CODE VARCHAR(50), Status VARCHAR(10), HIDE VARCHAR(10))
+BEGIN
+    SELECT P.*, C.Name AS CustomerName FROM PB_PurchaseBill P
+      LEFT JOIN PB_Customer C ON C.Customer_CODE = P.Customer_CODE
+     WHERE P.Store_CODE LIKE Store_CODE AND (StartDate = '' OR P.HDATE >= StartDate) AND (EndDate = '' OR P.HDATE <= EndDate)
+       AND IFNULL(P.Customer_CODE, '') LIKE Customer_CODE AND IFNULL(P.Status, '') LIKE Status AND IFNULL(P.HIDE, '0') LIKE HIDE
+     ORDER BY P.HDATE, P.BillNumber;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_Appointment_GetSchedule $$
+CREATE PROCEDURE sp_PB_Appointment_GetSchedule(Store_CODE VARCHAR(50), StartDate DATETIME, EndDate DATETIME)
+BEGIN
+    SELECT R.* FROM PB_Appointment R
+     WHERE IFNULL(R.Store_Code, '') LIKE Store_CODE AND R.StartTime < EndDate AND R.EndTime > StartDate
+     ORDER BY R.StartTime;
+END $$
+
+-- ---------------------------------------------------------------- shift and day closes
+DROP PROCEDURE IF EXISTS spView_PB_BatchNumber_GetByDate $$
+CREATE PROCEDURE spView_PB_BatchNumber_GetByDate(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8))
+BEGIN
+    SELECT W.BatchNumber, W.HDATE, W.Employee_CODE, E.Name AS EmployeeName, W.StartDateTime, W.EndDateTime
+      FROM PB_WorkChange W LEFT JOIN PB_Employee E ON E.Employee_CODE = W.Employee_CODE
+     WHERE W.Store_CODE LIKE Store_CODE AND W.POS_CODE LIKE POS_CODE AND W.HDATE BETWEEN StartDate AND EndDate
+     ORDER BY W.HDATE, W.BatchNumber;
+END $$
+
+DROP PROCEDURE IF EXISTS spView_PB_WorkChange_GetZ $$
+CREATE PROCEDURE spView_PB_WorkChange_GetZ(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), HDATE VARCHAR(8), BatchNumber VARCHAR(50))
+BEGIN
+    SELECT W.*, E.Name AS EmployeeName
+      FROM PB_WorkChange W LEFT JOIN PB_Employee E ON E.Employee_CODE = W.Employee_CODE
+     WHERE W.Store_CODE LIKE Store_CODE AND W.POS_CODE LIKE POS_CODE AND W.HDATE = HDATE AND W.BatchNumber = BatchNumber;
+END $$
+
+DROP PROCEDURE IF EXISTS spView_PB_WorkChangeList_GetZZByDate $$
+CREATE PROCEDURE spView_PB_WorkChangeList_GetZZByDate(Store_CODE VARCHAR(50), HDATE VARCHAR(8))
+BEGIN
+    SELECT T.Confirm_Date, T.Confirm_Employee, MAX(E.Name) AS Confirm_EmployeeName
+      FROM PB_EmployeeChangeTotal T LEFT JOIN PB_Employee E ON E.Employee_CODE = T.Confirm_Employee
+     WHERE T.Store_CODE LIKE Store_CODE AND T.HDATE = HDATE AND IFNULL(T.Confirm_Date, '') <> ''
+     GROUP BY T.Confirm_Date, T.Confirm_Employee
+     ORDER BY T.Confirm_Date;
+END $$
+
+DROP PROCEDURE IF EXISTS spView_PB_WorkChangeList_GetZZ $$
+CREATE PROCEDURE spView_PB_WorkChangeList_GetZZ(Store_CODE VARCHAR(50), Confirm_Employee VARCHAR(50), Confirm_Date VARCHAR(50))
+BEGIN
+    SELECT T.*, E.Name AS EmployeeName
+      FROM PB_EmployeeChangeTotal T LEFT JOIN PB_Employee E ON E.Employee_CODE = T.Employee_CODE
+     WHERE T.Store_CODE LIKE Store_CODE AND T.Confirm_Employee = Confirm_Employee AND T.Confirm_Date = Confirm_Date
+     ORDER BY T.Employee_CODE, T.POS_CODE, T.BatchNumber;
+END $$
+
+DROP PROCEDURE IF EXISTS spView_PB_WorkChange_GetZZ $$
+CREATE PROCEDURE spView_PB_WorkChange_GetZZ(Store_CODE VARCHAR(50), Confirm_Employee VARCHAR(50), Confirm_Date VARCHAR(50), EmployeeChangeTotalXml LONGTEXT)
+BEGIN
+    -- the totals of the shift closes confirmed together (one day close)
+    SELECT MAX(W.Store_CODE) AS Store_CODE, MIN(W.HDATE) AS HDATE, MIN(W.StartDateTime) AS StartDateTime, MAX(W.EndDateTime) AS EndDateTime,
+           SUM(W.CashAmount) AS CashAmount, SUM(W.CardAmount) AS CardAmount, SUM(W.SaleAmount) AS SaleAmount, SUM(W.ReturnAmount) AS ReturnAmount,
+           SUM(W.BillCount) AS BillCount, Confirm_Date AS Confirm_Date, Confirm_Employee AS Confirm_Employee,
+           (SELECT SUM(T.CashAmount) FROM PB_EmployeeChangeTotal T
+             WHERE T.Store_CODE LIKE Store_CODE AND T.Confirm_Employee = Confirm_Employee AND T.Confirm_Date = Confirm_Date) AS CountedCashAmount
+      FROM PB_WorkChange W
+     WHERE W.Store_CODE LIKE Store_CODE AND W.Confirm_Employee = Confirm_Employee AND W.Confirm_Date = Confirm_Date
+    HAVING COUNT(*) > 0;
+END $$
+
+DELIMITER ;

@@ -1,0 +1,274 @@
+-- The rows the program needs to start: one store with its warehouse, one POS unit, one employee
+-- who can log in (code 0001, password 1234), the role and sale-screen layout that employee uses,
+-- the settings groups (PB_BASH) and their rows (PB_BASD) the screens read, and the menu groups.
+-- Loaded by db/setup.sh after schema.sql (which empties every table first).
+
+-- ---------------------------------------------------------------- store, POS unit, warehouse
+INSERT INTO PB_Store (Store_CODE, Name, Name2, Phone, Address1, TaxID, HIDE)
+VALUES ('0001', 'Main Store', 'Main Store', '', '', '', '0');
+INSERT INTO PB_POSUnit (Store_CODE, POS_CODE, POSName, HIDE) VALUES ('0001', '01', 'POS 01', '0');
+INSERT INTO PB_WareHouse (Store_CODE, Warehouse_CODE, WareHouseName, BasicWareHouse, HIDE) VALUES ('0001', '01', 'Main Warehouse', '1', '0');
+INSERT INTO PB_Company (CompanyID, BusinessName, HIDE) VALUES ('1', 'Main Store', '0');
+
+-- ---------------------------------------------------------------- role, sale screen layout, employee
+INSERT INTO PB_RolePolicy (RoleID, RoleName, Memo, HIDE) VALUES ('001', 'Administrator', '', '0');
+-- DisplayClass holds the function-button layout as XML (empty: the default pages); MainAssembly the
+-- sale screen class, MainLayout its saved POSMainControlLayout as XML (empty: the class's own layout).
+INSERT INTO PB_POSWorkDisplay (DisplayCode, DisplayName, DisplayClass, MainAssembly, MainLayout, IsScrollableMenu, HIDE)
+VALUES ('01', 'Sale screen 1', '', 'Retail.Component.Extend.ucPOSMain1', '', '0', '0');
+
+-- LoginPassword is stored as Encrypt.cEncrypt.Encoding encodes it (SHA-256 of the UTF-8 text, 64
+-- lower-case hex digits), the way the employee screen saves it; SHA2(..., 256) gives the same text.
+INSERT INTO PB_Employee (Employee_CODE, Name, Store_CODE, RoleID, RoleName, DisplayCode, EmployeeLevel, Status, UseLanguage, UseLanguageField,
+                         LoginID, LoginPassword, LoginUseSection, PasswordChanageDate, DiscountLimit, DiscountType, HIDE)
+VALUES ('0001', 'Manager', '0001', '001', 'Administrator', '01', 'A7001', '0', 'LG001', 'English',
+        '0001', SHA2('1234', 256), '1', '', '100', '0', '0');
+
+INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
+('0001', 'S', 'Main Store', '0001', '0');
+INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
+('E0001', 'E', 'Manager', '0001', '0');
+
+-- ---------------------------------------------------------------- tax, categories, payment defaults
+INSERT INTO PB_TaxSalesH (TaxSalesH_CODE, TaxSalesHName, TaxRate, VatInclude, HIDE) VALUES
+('T01', 'Tax free', 0, '0', '0'),
+('T02', 'VAT 10%', 10, '1', '0');
+INSERT INTO PB_CategoryItem (CategoryItemCode, CategoryItemName, HIDE) VALUES ('10000', '', '0');
+
+-- ---------------------------------------------------------------- settings groups and rows
+INSERT INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES
+('A0', 'System options', 'Program settings (one row per option, value in Field1)', '0'),
+('A1', 'Customer groups', '', '0'),
+('A2', 'Vendor groups', '', '0'),
+('A3', 'Member levels', '', '0'),
+('A4', 'Delivery codes', '', '0'),
+('A5', 'Contract types', '', '0'),
+('A6', 'Contract levels', '', '0'),
+('A7', 'Employee levels', '', '0'),
+('A9', 'Employee groups', '', '0'),
+('AD', 'Pay types', '', '0'),
+('AE', 'Holiday pay types', '', '0'),
+('AG', 'Subscription groups', '', '0'),
+('B1', 'Bill types', '', '0'),
+('BD', 'Fingerprint device models', '', '0'),
+('C5', 'Jobs', '', '0'),
+('CA', 'Currencies', '', '0'),
+('CB', 'Cash denominations', 'Field1 currency code, Field3 face value', '0'),
+('I2', 'Style groups', '', '0'),
+('LA', 'Nation / state forms', '', '0'),
+('LG', 'Languages', 'Field1 language field', '0'),
+('PD', 'Card VAN companies', '', '0'),
+('PF', 'Payment types', 'Field7 0 = no points', '0'),
+('PH', 'Communication types', '', '0'),
+('PK', 'Log levels', '', '0'),
+('PL', 'Log switch', '', '0'),
+('PN', 'Signature capture', '', '0');
+
+-- option rows read through GetBASD("A0xxx"): Field1 holds the value ("0" off / default)
+INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, HIDE)
+SELECT CONCAT('A0', c.code), 'A0', c.code, CONCAT('Option ', c.code), CONCAT('Option ', c.code), c.val, '0'
+  FROM (SELECT '110' AS code, '0' AS val UNION ALL SELECT '111', '0' UNION ALL SELECT '112', '0' UNION ALL SELECT '113', '0'
+        UNION ALL SELECT '114', '0' UNION ALL SELECT '115', '0' UNION ALL SELECT '116', '0' UNION ALL SELECT '117', '0'
+        UNION ALL SELECT '120', '0' UNION ALL SELECT '121', '0' UNION ALL SELECT '122', '0' UNION ALL SELECT '123', '0'
+        UNION ALL SELECT '127', '0' UNION ALL SELECT '128', '0' UNION ALL SELECT '129', '0' UNION ALL SELECT '130', '0'
+        UNION ALL SELECT '132', 'LG001' UNION ALL SELECT '135', '0' UNION ALL SELECT '139', '0' UNION ALL SELECT '140', '0'
+        UNION ALL SELECT '142', '0' UNION ALL SELECT '147', '0' UNION ALL SELECT '148', '0' UNION ALL SELECT '158', '0'
+        UNION ALL SELECT '169', '0' UNION ALL SELECT '175', '0' UNION ALL SELECT '178', '0' UNION ALL SELECT '183', '0'
+        UNION ALL SELECT '184', '0' UNION ALL SELECT '185', '0' UNION ALL SELECT '186', '0' UNION ALL SELECT '187', '0'
+        UNION ALL SELECT '188', '0' UNION ALL SELECT '189', '0' UNION ALL SELECT '190', '0' UNION ALL SELECT '191', '0'
+        UNION ALL SELECT '192', '0' UNION ALL SELECT '193', '0' UNION ALL SELECT '194', '0' UNION ALL SELECT '195', '0'
+        UNION ALL SELECT '196', '0' UNION ALL SELECT '197', '0' UNION ALL SELECT '199', '0' UNION ALL SELECT '203', '0'
+        UNION ALL SELECT '204', '0' UNION ALL SELECT '205', '0' UNION ALL SELECT '207', '0' UNION ALL SELECT '223', '0'
+        UNION ALL SELECT '224', '0') c;
+
+-- code lists read through GetBASDList("xx")
+INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Field2, Field3, Field7, HIDE) VALUES
+('A1001', 'A1', '001', 'General', 'General', '', '', '', '', '0'),
+('A1002', 'A1', '002', 'Business', 'Business', '', '', '', '', '0'),
+('A2001', 'A2', '001', 'General', 'General', '', '', '', '', '0'),
+('A3001', 'A3', '001', 'Basic', 'Basic', '', '', '', '', '0'),
+('A3002', 'A3', '002', 'Silver', 'Silver', '', '', '', '', '0'),
+('A3003', 'A3', '003', 'Gold', 'Gold', '', '', '', '', '0'),
+('A4001', 'A4', '001', 'Pick up', 'Pick up', '', '', '', '', '0'),
+('A4002', 'A4', '002', 'Delivery', 'Delivery', '', '', '', '', '0'),
+('A5001', 'A5', '001', 'Monthly', 'Monthly', '', '', '', '', '0'),
+('A5002', 'A5', '002', 'Yearly', 'Yearly', '', '', '', '', '0'),
+('A6001', 'A6', '001', 'Standard', 'Standard', '', '', '', '', '0'),
+('A6002', 'A6', '002', 'Premium', 'Premium', '', '', '', '', '0'),
+('A7001', 'A7', '001', 'Manager', 'Manager', '', '', '', '', '0'),
+('A7002', 'A7', '002', 'Staff', 'Staff', '', '', '', '', '0'),
+('A9001', 'A9', '001', 'Store', 'Store', '', '', '', '', '0'),
+('AD001', 'AD', '001', 'Monthly', 'Monthly', '', '', '', '', '0'),
+('AD002', 'AD', '002', 'Hourly', 'Hourly', '', '', '', '', '0'),
+('AE001', 'AE', '001', 'Paid', 'Paid', '', '', '', '', '0'),
+('AE002', 'AE', '002', 'Unpaid', 'Unpaid', '', '', '', '', '0'),
+('AG001', 'AG', '001', 'General', 'General', '', '', '', '', '0'),
+('B110', 'B1', '10', 'Sale', 'Sale', '', '', '', '', '0'),
+('B111', 'B1', '11', 'Collect', 'Collect', '', '', '', '', '0'),
+('B112', 'B1', '12', 'Reserve', 'Reserve', '', '', '', '', '0'),
+('B114', 'B1', '14', 'Layaway', 'Layaway', '', '', '', '', '0'),
+('B116', 'B1', '16', 'Rental', 'Rental', '', '', '', '', '0'),
+('B117', 'B1', '17', 'Quote', 'Quote', '', '', '', '', '0'),
+('B118', 'B1', '18', 'Work order', 'Work order', '', '', '', '', '0'),
+('BD001', 'BD', '001', 'BioStation 2', 'BioStation 2', '', 'BD100', '', '', '0'),
+('C5001', 'C5', '001', 'Office worker', 'Office worker', '', '', '', '', '0'),
+('C5002', 'C5', '002', 'Student', 'Student', '', '', '', '', '0'),
+('CA001', 'CA', '001', 'Local currency', 'Local currency', '', '', '1', '', '0'),
+('CB001', 'CB', '001', '1', '1', 'CA001', '', '1', '', '0'),
+('CB002', 'CB', '002', '5', '5', 'CA001', '', '5', '', '0'),
+('CB003', 'CB', '003', '10', '10', 'CA001', '', '10', '', '0'),
+('CB004', 'CB', '004', '50', '50', 'CA001', '', '50', '', '0'),
+('CB005', 'CB', '005', '100', '100', 'CA001', '', '100', '', '0'),
+('I2001', 'I2', '001', 'Color', 'Color', '', '', '', '', '0'),
+('I2002', 'I2', '002', 'Size', 'Size', '', '', '', '', '0'),
+('LA001', 'LA', '001', 'USA', 'USA', '', '', '', '', '0'),
+('LA002', 'LA', '002', 'Korea', 'Korea', '', '', '', '', '0'),
+('LG001', 'LG', '001', 'English', 'English', 'English', '', '', '', '0'),
+('LG002', 'LG', '002', 'Korean', 'Korean', 'Korean', '', '', '', '0'),
+('PD001', 'PD', '001', 'None', 'None', '', '', '', '', '0'),
+('PF001', 'PF', '001', 'Cash', 'Cash', '', '', '', '1', '0'),
+('PF002', 'PF', '002', 'Card', 'Card', '', '', '', '1', '0'),
+('PF003', 'PF', '003', 'Point', 'Point', '', '', '', '0', '0'),
+('PF004', 'PF', '004', 'Gift card', 'Gift card', '', '', '', '1', '0'),
+('PH001', 'PH', '001', 'Serial', 'Serial', '', '', '', '', '0'),
+('PH002', 'PH', '002', 'TCP', 'TCP', '', '', '', '', '0'),
+('PK001', 'PK', '001', 'Error', 'Error', '', '', '', '', '0'),
+('PK002', 'PK', '002', 'Debug', 'Debug', '', '', '', '', '0'),
+('PL001', 'PL', '001', 'Off', 'Off', '', '', '', '', '0'),
+('PL002', 'PL', '002', 'On', 'On', '', '', '', '', '0'),
+('PN001', 'PN', '001', 'No', 'No', '', '', '', '', '0'),
+('PN002', 'PN', '002', 'Yes', 'Yes', '', '', '', '', '0');
+
+INSERT INTO PB_PointSetting (MemberLevel, PaymentType, PointRate, Reg_Employee) VALUES ('%', '%', 0, '0001');
+
+-- ---------------------------------------------------------------- sale receipt
+-- ReceiptClass is the layout the receipt designer edits (ReceiptLabelLayout as XML): data labels name
+-- TableName.FieldName of the bill (POSH), its lines (POSD) and payments (POSAC); type "0" = sale.
+INSERT INTO PB_ReceiptFormat (ReceiptCode, ReceiptName, ReceiptType, ReceiptClass, HIDE) VALUES
+('0001', 'Sale receipt', '0', '<?xml version="1.0" encoding="utf-16"?><ReceiptLabelLayout xmlns:xsd="http://www.w3.org/2001/XMLSchema" xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance"><ColumnLayout>42</ColumnLayout><HeightLayout>200</HeightLayout><LeftLayout>0</LeftLayout><PixelOfOneColumn>8</PixelOfOneColumn><ReceiptLabelList><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>0</GroupIndex><HAlign>Center</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>RECEIPT</Text><Top>20</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>BillNumber</FieldName><FontSize>9</FontSize><GroupIndex>1</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>8</Left><TableName>POSH</TableName><Text>BillNumber</Text><Top>40</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>HDATE</FieldName><FontSize>9</FontSize><GroupIndex>1</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSH</TableName><Text>HDATE</Text><Top>40</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>2</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Line</LabelType><Left>8</Left><TableName /><Text /><Top>60</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Item_CODE</FieldName><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>8</Left><TableName>POSD</TableName><Text>Item</Text><Top>80</Top><Width>160</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Quantity</FieldName><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>168</Left><TableName>POSD</TableName><Text>Qty</Text><Top>80</Top><Width>64</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Amount</FieldName><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSD</TableName><Text>Amount</Text><Top>80</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>4</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Line</LabelType><Left>8</Left><TableName /><Text /><Top>100</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>5</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>TOTAL</Text><Top>120</Top><Width>160</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Total</FieldName><FontSize>9</FontSize><GroupIndex>5</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSH</TableName><Text>Total</Text><Top>120</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>PaymentType</FieldName><FontSize>9</FontSize><GroupIndex>6</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>8</Left><TableName>POSAC</TableName><Text>Payment</Text><Top>140</Top><Width>160</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>PayAmount</FieldName><FontSize>9</FontSize><GroupIndex>6</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSAC</TableName><Text>Paid</Text><Top>140</Top><Width>112</Width></ReceiptLabel></ReceiptLabelList><RowLayout>8</RowLayout><WidthLayout>352</WidthLayout></ReceiptLabelLayout>', '0');
+INSERT INTO PB_ReceiptPrintSetting (Store_CODE, POS_CODE, BillType, ReceiptCode, PrintCount) VALUES ('0001', '01', '10', '0001', 1);
+
+-- ---------------------------------------------------------------- menu groups (section "M": back office)
+INSERT INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent) VALUES
+('100001', '', 'M', '', 'Master data', '', 1, '1', '1'),
+('100002', '', 'M', '', 'Members', '', 2, '1', '1'),
+('100003', '', 'M', '', 'Sales', '', 3, '1', '1'),
+('100004', '', 'M', '', 'Settings', '', 4, '1', '1'),
+('100005', '', 'M', '', 'Reports', '', 5, '1', '1');
+
+-- menu rows (app)
+-- Back-office menu (section "M") as ucSearchMainMenu shows it: a root has MenuID = ParentsID, rows in
+-- use have UseManage '0', the title is looked up by LanguageID (the text itself where the language
+-- table has no row). UIClass is the screen: an IUserControl editor opens inside frmUserControl, a form
+-- as itself; Retail.Main.POS.* are the start program's own master windows (100035 item, 100045 vendor
+-- and 100197 member are opened by menu id from the screens too).
+INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
+('190100', '190100', 'M', 'Items', 'Items', '', 0, '0', '1', ''),
+('100035', '190100', 'M', 'Item', 'Item', 'Retail.Main.POS.frmItem', 1, '0', '0', ''),
+('190101', '190100', 'M', 'Quick item', 'Quick item', 'Retail.Component.Extend.ucItemCreateBasicInfo', 2, '0', '0', ''),
+('190102', '190100', 'M', 'Item inventory', 'Item inventory', 'Retail.Component.Extend.ucItemInventory', 3, '0', '0', ''),
+('190103', '190100', 'M', 'Serial items', 'Serial items', 'Retail.Component.Extend.ucSerialItem', 4, '0', '0', ''),
+('190104', '190100', 'M', 'Style item inventory', 'Style item inventory', 'Retail.Component.Extend.ucStyleItemInventoryList', 5, '0', '0', ''),
+('190105', '190100', 'M', 'Item import / export', 'Item import / export', 'Retail.Component.Extend.ucMasterItem', 6, '0', '0', ''),
+('190106', '190100', 'M', 'Style item import / export', 'Style item import / export', 'Retail.Component.Extend.ucMasterStyleItem', 7, '0', '0', ''),
+('190107', '190100', 'M', 'Weight scale sync', 'Weight scale sync', 'Retail.Component.Extend.WeightScales.ucWeightSync', 8, '0', '0', ''),
+('190108', '190100', 'M', 'Supplier cost prices', 'Supplier cost prices', 'Retail.Component.Extend.ucCustomerPrice', 9, '0', '0', ''),
+('190109', '190100', 'M', 'Promotion detail', 'Promotion detail', 'Retail.Component.Extend.ucPromotionDetailPolicy', 10, '0', '0', ''),
+('190110', '190100', 'M', 'Coupons', 'Coupons', 'Retail.Component.Extend.ucCoupon', 11, '0', '0', ''),
+('190111', '190100', 'M', 'User discounts', 'User discounts', 'Retail.Component.Extend.ucUserSpecifyDiscount', 12, '0', '0', ''),
+('190112', '190100', 'M', 'Reservation items', 'Reservation items', 'Retail.Main.POS.frmReservationItem', 13, '0', '0', ''),
+('190113', '190100', 'M', 'Tax codes', 'Tax codes', 'Retail.Component.Extend.ucTax', 14, '0', '0', ''),
+('190200', '190200', 'M', 'Customers', 'Customers', '', 0, '0', '1', ''),
+('100197', '190200', 'M', 'Member', 'Member', 'Retail.Main.POS.frmMember', 1, '0', '0', ''),
+('100045', '190200', 'M', 'Vendor', 'Vendor', 'Retail.Main.POS.frmVendor', 2, '0', '0', ''),
+('190201', '190200', 'M', 'Member help', 'Member help', 'Retail.Component.Extend.frmHelpMember', 3, '0', '0', ''),
+('190202', '190200', 'M', 'Member points', 'Member points', 'Retail.Component.Extend.ucMemberPoint', 4, '0', '0', ''),
+('190203', '190200', 'M', 'Member point list', 'Member point list', 'Retail.Component.Extend.ucMemberPointList', 5, '0', '0', ''),
+('190204', '190200', 'M', 'Use member points', 'Use member points', 'Retail.Component.Extend.ucMemberUsePoint', 6, '0', '0', ''),
+('190205', '190200', 'M', 'Member store credit', 'Member store credit', 'Retail.Component.Extend.ucMemberStoreCredit', 7, '0', '0', ''),
+('190206', '190200', 'M', 'Member shipping addresses', 'Member shipping addresses', 'Retail.Component.Extend.ucMemberShppingAddress', 8, '0', '0', ''),
+('190207', '190200', 'M', 'Member import / export', 'Member import / export', 'Retail.Component.Extend.ucMasterMember', 9, '0', '0', ''),
+('190208', '190200', 'M', 'Voucher import / export', 'Voucher import / export', 'Retail.Component.Extend.ucMasterVoucher', 10, '0', '0', ''),
+('190209', '190200', 'M', 'Commission settings', 'Commission settings', 'Retail.Component.Extend.ucCustomerCommissionManager', 11, '0', '0', ''),
+('190210', '190200', 'M', 'Locker types', 'Locker types', 'Retail.Main.POS.frmLockerH', 12, '0', '0', ''),
+('190211', '190200', 'M', 'Locker rentals', 'Locker rentals', 'Retail.Component.Extend.ucLockersMembers', 13, '0', '0', ''),
+('190212', '190200', 'M', 'Subscription types', 'Subscription types', 'Retail.Main.POS.frmSubscription', 14, '0', '0', ''),
+('190213', '190200', 'M', 'Member subscriptions', 'Member subscriptions', 'Retail.Component.Extend.ucSubscriptionMembers', 15, '0', '0', ''),
+('190300', '190300', 'M', 'Sales history', 'Sales history', '', 0, '0', '1', ''),
+('190301', '190300', 'M', 'Sales transactions', 'Sales transactions', 'Retail.Component.Extend.ucPOSHList', 1, '0', '0', ''),
+('190302', '190300', 'M', 'Sales lines', 'Sales lines', 'Retail.Component.Extend.ucPOSDList', 2, '0', '0', ''),
+('190303', '190300', 'M', 'Payment lines', 'Payment lines', 'Retail.Component.Extend.ucPOSACList', 3, '0', '0', ''),
+('190304', '190300', 'M', 'POS accounts', 'POS accounts', 'Retail.Component.Extend.ucPOSAcount', 4, '0', '0', ''),
+('190305', '190300', 'M', 'ZZ report', 'ZZ report', 'Retail.Component.Extend.frmZZReport', 5, '0', '0', ''),
+('190306', '190300', 'M', 'Z report', 'Z report', 'Retail.Component.Extend.frmZReport', 6, '0', '0', ''),
+('190307', '190300', 'M', 'Reservations report', 'Reservations report', 'Retail.Component.Extend.ucReservationsReport', 7, '0', '0', ''),
+('190308', '190300', 'M', 'Serial number register', 'Serial number register', 'Retail.Component.Extend.frmPOSSerailItemRegister', 8, '0', '0', ''),
+('190309', '190300', 'M', 'Receiving by barcode', 'Receiving by barcode', 'Retail.Component.Extend.frmPOSReceivingBarcode', 9, '0', '0', ''),
+('190310', '190300', 'M', 'Purchase orders', 'Purchase orders', 'Retail.Component.Extend.frmPOSHelpPurchaseOrder', 10, '0', '0', ''),
+('190311', '190300', 'M', 'Batch and expiry dates', 'Batch and expiry dates', 'Retail.Component.Extend.frmPOSEnterExpirationDate', 11, '0', '0', ''),
+('190400', '190400', 'M', 'Company and staff', 'Company and staff', '', 0, '0', '1', ''),
+('190401', '190400', 'M', 'Employee', 'Employee', 'Retail.Main.POS.frmEmployee', 1, '0', '0', ''),
+('190402', '190400', 'M', 'Security roles', 'Security roles', 'Retail.Component.Extend.ucRolePolicyBase', 2, '0', '0', ''),
+('190403', '190400', 'M', 'Employees by role', 'Employees by role', 'Retail.Component.Extend.ucEmployeeRolePolicy', 3, '0', '0', ''),
+('190404', '190400', 'M', 'Store', 'Store', 'Retail.Main.POS.frmStore', 4, '0', '0', ''),
+('190405', '190400', 'M', 'Company', 'Company', 'Retail.Component.Extend.ucCompanyInfoBase', 5, '0', '0', ''),
+('190406', '190400', 'M', 'Transportation', 'Transportation', 'Retail.Component.Extend.ucTransportation', 6, '0', '0', ''),
+('190407', '190400', 'M', 'POS unit devices', 'POS unit devices', 'Retail.Component.Extend.ucPOSUnitDevices', 7, '0', '0', ''),
+('190500', '190500', 'M', 'Settings', 'Settings', '', 0, '0', '1', ''),
+('190501', '190500', 'M', 'Options', 'Options', 'Retail.Component.Extend.ucOptions', 1, '0', '0', ''),
+('190502', '190500', 'M', 'Receipt and label layout', 'Receipt and label layout', 'Retail.Component.Extend.ucReceiptLabelLayout', 2, '0', '0', ''),
+('190503', '190500', 'M', 'Label printer', 'Label printer', 'Retail.Component.Extend.Backoffice_Control.Option.ucLabelProperties', 3, '0', '0', ''),
+('190504', '190500', 'M', 'Label data', 'Label data', 'Retail.Component.Extend.Backoffice_Control.Option.ucLabelData', 4, '0', '0', ''),
+('190505', '190500', 'M', 'Auto mail', 'Auto mail', 'Retail.Component.Extend.ucAutoMailManageBase', 5, '0', '0', ''),
+('190506', '190500', 'M', 'Auto mail reports', 'Auto mail reports', 'Retail.Component.Extend.ucAutoMailMenus', 6, '0', '0', ''),
+('190507', '190500', 'M', 'BioStar', 'BioStar', 'Retail.Component.Extend.frmBioStar', 7, '0', '0', ''),
+('190508', '190500', 'M', 'Base codes', 'Base codes', 'Retail.Component.Extend.ucBasd', 8, '0', '0', ''),
+('190509', '190500', 'M', 'Zip codes', 'Zip codes', 'Retail.Component.Extend.ucZip', 9, '0', '0', ''),
+('190510', '190500', 'M', 'License', 'License', 'Retail.Component.Extend.frmLicenseInfo', 10, '0', '0', ''),
+('190511', '190500', 'M', 'What''s new', 'What''s new', 'Retail.Component.Extend.frmWhatsNew', 11, '0', '0', '');
+
+-- Sale-screen functions (section "P"): the codes IPOSFunctionBiz.Action carries out; the button
+-- designer (frmHelpFunction) and the role screen list them.
+INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
+('190900', '190900', 'P', 'POS functions', 'POS functions', '', 0, '0', '1', ''),
+('100367', '190900', 'P', 'Exit', 'Exit', '', 1, '0', '0', ''),
+('100368', '190900', 'P', 'Back office', 'Back office', '', 2, '0', '0', ''),
+('100373', '190900', 'P', 'Sale', 'Sale', '', 3, '0', '0', ''),
+('100375', '190900', 'P', 'Layaway', 'Layaway', '', 4, '0', '0', ''),
+('100376', '190900', 'P', 'Rental', 'Rental', '', 5, '0', '0', ''),
+('100379', '190900', 'P', 'Purchase', 'Purchase', '', 6, '0', '0', ''),
+('100380', '190900', 'P', 'Order', 'Order', '', 7, '0', '0', ''),
+('100381', '190900', 'P', 'Recall held bill', 'Recall held bill', '', 8, '0', '0', ''),
+('100383', '190900', 'P', 'Customer search', 'Customer search', '', 9, '0', '0', ''),
+('100388', '190900', 'P', 'Item info', 'Item info', '', 10, '0', '0', ''),
+('100392', '190900', 'P', 'Change quantity', 'Change quantity', '', 11, '0', '0', ''),
+('100393', '190900', 'P', 'Cancel line', 'Cancel line', '', 12, '0', '0', ''),
+('100395', '190900', 'P', 'Line discount', 'Line discount', '', 13, '0', '0', ''),
+('100401', '190900', 'P', 'Member info', 'Member info', '', 14, '0', '0', ''),
+('100406', '190900', 'P', 'Remove customer', 'Remove customer', '', 15, '0', '0', ''),
+('100410', '190900', 'P', 'Hold bill', 'Hold bill', '', 16, '0', '0', ''),
+('100412', '190900', 'P', 'Bill memo', 'Bill memo', '', 17, '0', '0', ''),
+('100413', '190900', 'P', 'Bill discount', 'Bill discount', '', 18, '0', '0', ''),
+('100415', '190900', 'P', 'Delivery', 'Delivery', '', 19, '0', '0', ''),
+('100420', '190900', 'P', 'Cash', 'Cash', '', 20, '0', '0', ''),
+('100421', '190900', 'P', 'Card', 'Card', '', 21, '0', '0', ''),
+('100430', '190900', 'P', 'Previous line', 'Previous line', '', 22, '0', '0', ''),
+('100431', '190900', 'P', 'Next line', 'Next line', '', 23, '0', '0', ''),
+('100436', '190900', 'P', 'Change employee', 'Change employee', '', 24, '0', '0', ''),
+('100460', '190900', 'P', 'Lock', 'Lock', '', 25, '0', '0', ''),
+('100466', '190900', 'P', 'Change price', 'Change price', '', 26, '0', '0', ''),
+('100497', '190900', 'P', 'Internet', 'Internet', '', 27, '0', '0', ''),
+('100524', '190900', 'P', 'Refund', 'Refund', '', 28, '0', '0', ''),
+('100560', '190900', 'P', 'Change style', 'Change style', '', 29, '0', '0', ''),
+('100562', '190900', 'P', 'Change box', 'Change box', '', 30, '0', '0', ''),
+('100583', '190900', 'P', 'General member', 'General member', '', 31, '0', '0', ''),
+('100601', '190900', 'P', 'Print receipt', 'Print receipt', '', 32, '0', '0', ''),
+('100715', '190900', 'P', 'Reservation approval', 'Reservation approval', '', 33, '0', '0', ''),
+('100733', '190900', 'P', 'Change store credit', 'Change store credit', '', 34, '0', '0', ''),
+('100734', '190900', 'P', 'Change housing credit', 'Change housing credit', '', 35, '0', '0', '');
+
+-- The administrator role (001) may open every menu above ('2' modify) and use every function ('1').
+INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE)
+SELECT '001', MenuID, CASE WHEN MenuSection = 'P' THEN '1' ELSE '2' END, '0'
+  FROM PB_MenuManager
+ WHERE MenuID BETWEEN '100000' AND '199999' AND IsParent = '0' AND UseManage = '0';

@@ -1,0 +1,128 @@
+namespace Retail.BusinessLayer
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Data;
+    using Retail.DataAccess;
+    using Retail.DataLayer;
+    using Retail.Object;
+
+    /// <summary>
+    /// Employees (PB_Employee; each also a customer row of type "E"). The login part (Employee.Login:
+    /// LoginID, LoginPassword as encoded by the employee screen, LoginUseSection, PasswordChanageDate,
+    /// ...) lives in the same row; an empty LoginPassword leaves the stored one unchanged.
+    /// </summary>
+    public class BLEmployee : BLTableBase<Employee>
+    {
+        private static readonly string[] s_LoginColumns =
+        {
+            "LoginID", "LoginPassword", "LoginUseSection", "PasswordChanageDate", "LoginDate", "IrisData", "IrisDataSize", "InfomationMessage", "InfomationMessageOK",
+        };
+
+        public BLEmployee()
+        {
+        }
+
+        public BLEmployee(IAccessLayer accesslayer)
+            : base(accesslayer)
+        {
+        }
+
+        protected override string TableName
+        {
+            get { return "PB_Employee"; }
+        }
+
+        protected override string[] KeyColumns
+        {
+            get { return new[] { "Employee_CODE" }; }
+        }
+
+        /// <summary>The employees a screen works on (set by the role policy screen before SaveData).</summary>
+        public List<Employee> m_EmployeeList { get; set; } = new List<Employee>();
+
+        public override object NewItem()
+        {
+            Employee e = NewObject<Employee>();
+            DataMapper.FillChild(e, "Login", null);
+            return e;
+        }
+
+        /// <summary>Every employee (hidden ones too), with its login part.</summary>
+        public override object GetData()
+        {
+            DataTable t = this.Store.Select(null, "Employee_CODE");
+            List<Employee> list = new List<Employee>();
+            foreach (DataRow row in t.Rows) list.Add(this.ToEmployee(row));
+            this.m_EmployeeList = list;
+            return list;
+        }
+
+        /// <summary>One employee with its login part, or null.</summary>
+        public Employee GetEmployee(string employeecode)
+        {
+            DataTable t = this.Store.Select("Employee_CODE = @e", null, "@e", employeecode ?? string.Empty);
+            return t.Rows.Count == 0 ? null : this.ToEmployee(t.Rows[0]);
+        }
+
+        /// <summary>
+        /// The employee whose code (or login id) and password match, the password compared as the
+        /// employee screen stores it (Encrypt.cEncrypt.Encoding); null when they do not match, the
+        /// employee is hidden or may not log in (LoginUseSection "0").
+        /// </summary>
+        public Employee CheckLogin(string employeecode, string password)
+        {
+            DataTable t = this.Store.Select("(Employee_CODE = @e OR LoginID = @e) AND IFNULL(HIDE, '0') <> '1' AND IFNULL(LoginUseSection, '1') <> '0'",
+                "Employee_CODE", "@e", (employeecode ?? string.Empty).Trim());
+            string encoded = new Encrypt.cEncrypt().Encoding(password ?? string.Empty);
+            foreach (DataRow row in t.Rows)
+            {
+                if (string.Equals(Convert.ToString(row["LoginPassword"]), encoded, StringComparison.Ordinal)) return this.ToEmployee(row);
+            }
+            return null;
+        }
+
+        /// <summary>The role policies and the sale screen layouts the employee combos offer.</summary>
+        public void GetComboData(ref List<RolePolicy> rolepolicylist, ref List<POSWorkDisplay> posworkdisplaylist)
+        {
+            rolepolicylist = this.Table("PB_RolePolicy", "RoleID").SelectList<RolePolicy>("IFNULL(HIDE, '0') <> '1'", "RoleID");
+            posworkdisplaylist = this.Table("PB_POSWorkDisplay", "DisplayCode").SelectList<POSWorkDisplay>("IFNULL(HIDE, '0') <> '1'", "DisplayCode");
+        }
+
+        protected override void BeforeSave(Employee item)
+        {
+            this.EnsureCode(item, this.TableName, "Employee_CODE", 4);
+        }
+
+        protected override IEnumerable<CommandParameter> ExtraSaveParams(Employee item)
+        {
+            object login = DataMapper.GetValue(item, "Login");
+            if (login != null && !(login is string) && !string.IsNullOrEmpty(Convert.ToString(DataMapper.GetValue(login, "LoginPassword"))))
+            {
+                List<string> sets = new List<string>();
+                CommandParameter p = new CommandParameter(string.Empty, CommandType.Text);
+                foreach (string column in s_LoginColumns)
+                {
+                    if (!DataMapper.GetProperties(login.GetType()).ContainsKey(column)) continue;
+                    sets.Add(column + " = @" + column);
+                    p.AddParameter("@" + column, DataMapper.ToDbValue(DataMapper.GetValue(login, column)));
+                }
+                if (sets.Count > 0)
+                {
+                    p.CommandText = "UPDATE PB_Employee SET " + string.Join(", ", sets) + " WHERE Employee_CODE = @Employee_CODE";
+                    p.AddParameter("@Employee_CODE", item.Employee_CODE);
+                    yield return p;
+                }
+            }
+            yield return new DLCustomer(this.AccessLayer).GetSyncParam(item.Employee_CODE, "E", item);
+        }
+
+        private Employee ToEmployee(DataRow row)
+        {
+            Employee e = DataMapper.ToObject<Employee>(row);
+            DataMapper.FillChild(e, "Login", row);
+            DataMapper.MarkRead(e);
+            return e;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+namespace Retail.BusinessLayer
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Retail.DataAccess;
+    using Retail.DataLayer;
+    using Retail.Object;
+
+    /// <summary>
+    /// The menu (PB_MenuManager): each row a menu entry with its parent, section ("M" back office
+    /// menu, ...) and the screen class it opens (UIClass).
+    /// </summary>
+    public class BLMenuManager : BLTableBase<MenuManager>
+    {
+        private List<MenuManager> m_List = new List<MenuManager>();
+
+        public BLMenuManager()
+        {
+        }
+
+        public BLMenuManager(IAccessLayer accesslayer)
+            : base(accesslayer)
+        {
+        }
+
+        protected override string TableName
+        {
+            get { return "PB_MenuManager"; }
+        }
+
+        protected override string[] KeyColumns
+        {
+            get { return new[] { "MenuID" }; }
+        }
+
+        protected override string OrderBy
+        {
+            get { return "ParentsID, SortOrder, MenuID"; }
+        }
+
+        /// <summary>The rows the last GetData read.</summary>
+        public List<MenuManager> M_List
+        {
+            get { return this.m_List; }
+        }
+
+        /// <summary>The menu rows of a section ("%" = all sections), in menu order.</summary>
+        public List<MenuManager> GetData(string menusection)
+        {
+            this.m_List = this.Store.SelectList<MenuManager>("MenuSection LIKE @s AND IFNULL(UseManage, '1') <> '0'", this.OrderBy,
+                "@s", string.IsNullOrEmpty(menusection) ? "%" : menusection);
+            return this.m_List;
+        }
+
+        /// <summary>The row of the menu id among those read by GetData, or null.</summary>
+        public MenuManager Find_List(string menuid)
+        {
+            return this.m_List.Find(m => m.MenuID == menuid);
+        }
+
+        /// <summary>The menu row of the id, read from the database, or null.</summary>
+        public static MenuManager GetMenuManagerByMenuIdStatic(string menuid)
+        {
+            return new BLMenuManager().GetByCode(menuid);
+        }
+    }
+}

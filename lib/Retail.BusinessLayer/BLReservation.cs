@@ -1,0 +1,63 @@
+namespace Retail.BusinessLayer
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Retail.DataAccess;
+    using Retail.DataLayer;
+    using Retail.Object;
+
+    /// <summary>Reservable items (PB_Reservation).</summary>
+    public class BLReservation : BLTableBase<Reservation>
+    {
+        public BLReservation()
+        {
+        }
+
+        public BLReservation(IAccessLayer accesslayer)
+            : base(accesslayer)
+        {
+        }
+
+        protected override string TableName
+        {
+            get { return "PB_Reservation"; }
+        }
+
+        protected override string[] KeyColumns
+        {
+            get { return new[] { "Item_CODE" }; }
+        }
+
+        protected override void BeforeSave(Reservation item)
+        {
+            this.EnsureCode(item, this.TableName, "Item_CODE", 8);
+        }
+
+        /// <summary>The employees allowed to sell the item (PB_ItemAuthorizedEmployee), replaced as a whole.</summary>
+        protected override IEnumerable<CommandParameter> ExtraSaveParams(Reservation item)
+        {
+            CommandParameter clear = new CommandParameter("DELETE FROM PB_ItemAuthorizedEmployee WHERE Item_CODE = @i", System.Data.CommandType.Text);
+            clear.AddParameter("@i", item.Item_CODE);
+            yield return clear;
+            foreach (Employee e in item.AutharizedEmployees_List ?? new List<Employee>())
+            {
+                CommandParameter p = new CommandParameter("INSERT IGNORE INTO PB_ItemAuthorizedEmployee (Item_CODE, Employee_CODE) VALUES (@i, @e)", System.Data.CommandType.Text);
+                p.AddParameter("@i", item.Item_CODE);
+                p.AddParameter("@e", e.Employee_CODE);
+                yield return p;
+            }
+        }
+
+        /// <summary>The items not hidden, each with its authorised employees.</summary>
+        public override object GetData()
+        {
+            List<Reservation> list = this.GetList(false);
+            TableStore employees = this.Table("PB_Employee", "Employee_CODE");
+            foreach (Reservation item in list)
+                item.AutharizedEmployees_List = employees.SelectList<Employee>(
+                    "Employee_CODE IN (SELECT A.Employee_CODE FROM PB_ItemAuthorizedEmployee A WHERE A.Item_CODE = @i)", "Employee_CODE", "@i", item.Item_CODE);
+            return list;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+namespace Retail.BusinessLayer
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Retail.DataAccess;
+    using Retail.DataLayer;
+    using Retail.Object;
+
+    /// <summary>Postal codes and their delivery charges (PB_ZipCode).</summary>
+    public class BLZipCode : BLTableBase<ZipCode>
+    {
+        public BLZipCode()
+        {
+        }
+
+        public BLZipCode(IAccessLayer accesslayer)
+            : base(accesslayer)
+        {
+        }
+
+        protected override string TableName
+        {
+            get { return "PB_ZipCode"; }
+        }
+
+        protected override string[] KeyColumns
+        {
+            get { return new[] { "ZIP", "SNO" }; }
+        }
+
+        /// <summary>Postal codes whose code or address parts hold the text.</summary>
+        public object GetData(string searchtext)
+        {
+            return this.Store.SelectList<ZipCode>(
+                "IFNULL(HIDE, '0') <> '1' AND (@t = '' OR ZIP LIKE CONCAT('%', @t, '%') OR SIDO LIKE CONCAT('%', @t, '%') OR GUGUN LIKE CONCAT('%', @t, '%') OR DONG LIKE CONCAT('%', @t, '%') OR RI LIKE CONCAT('%', @t, '%') OR BUNJI LIKE CONCAT('%', @t, '%'))",
+                "ZIP", "@t", searchtext ?? string.Empty);
+        }
+
+        /// <summary>A new postal code row gets the next number (SNO) among the rows of its ZIP.</summary>
+        protected override IDictionary<string, object> ExtraColumns(ZipCode item)
+        {
+            string sno = Convert.ToString(DataMapper.GetValue(item, "SNO"));
+            if (!string.IsNullOrEmpty(sno) && sno != "0") return null;
+            if (!DataMapper.IsInsertState(item)) return null;
+            return new Dictionary<string, object> { { "SNO", this.Store.NextCode("SNO", 1, "ZIP = @z", "@z", item.ZIP) } };
+        }
+    }
+}

@@ -1,0 +1,604 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Retail.Object;
+using System.Globalization;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+
+namespace Retail.Component.Base
+{
+    /// <summary>
+    /// Table layout. ColumnWidths / RowHeights set the column and row styles from a text such as
+    /// "120,30%,*" (a number = pixels, n% = percent, * = the space left); IsDock fills the parent.
+    /// </summary>
+    [ToolboxItem(true)]
+    public class ULayoutTable : TableLayoutPanel, IControlExtend
+    {
+
+        public ULayoutTable()
+        {
+            InitControl();
+        }
+
+        public ULayoutTable(IContainer container)
+            : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
+        void InitControl()
+        {
+        }
+
+        [Category("JalvaNiaProperty"), DefaultValue(true)]
+        public bool IsInitiate { get; set; } = true;
+
+        [Category("JalvaNiaProperty")]
+        public List<object> TagExtend { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation1 { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation2 { get; set; }
+
+        /// <summary>Resets the inputs inside whose IsInitiate is set.</summary>
+        public virtual void Initiate()
+        {
+            ControlExtendHelper.InitiateChildren(this);
+        }
+
+        [Category("JalvaNiaProperty")]
+        public E_TableStyle Style { get; set; }
+
+        [Category("JalvaNiaProperty"), DefaultValue(0f)]
+        public float MinHeightFactor { get; set; }
+
+        private bool m_IsDock;
+        /// <summary>The table fills its parent.</summary>
+        [Category("JalvaNiaProperty"), DefaultValue(false)]
+        public bool IsDock
+        {
+            get { return m_IsDock; }
+            set
+            {
+                m_IsDock = value;
+                if (value) this.Dock = DockStyle.Fill;
+            }
+        }
+
+        /// <summary>Title of the table (shown by the layout editors).</summary>
+        [Category("JalvaNiaProperty")]
+        public string Caption { get; set; }
+
+        /// <summary>
+        /// The column widths as text: "120,30%,*" gives an absolute 120-pixel column, a 30 percent
+        /// column and a column taking the rest. Setting it rebuilds ColumnStyles and ColumnCount.
+        /// </summary>
+        [Category("JalvaNiaProperty")]
+        public string ColumnWidths
+        {
+            get { return FormatStyles(this.ColumnStyles); }
+            set
+            {
+                List<TableLayoutStyle> styles = ParseStyles(value, true);
+                if (styles == null) return;
+                this.SuspendLayout();
+                this.ColumnStyles.Clear();
+                foreach (TableLayoutStyle style in styles) this.ColumnStyles.Add((ColumnStyle)style);
+                this.ColumnCount = styles.Count;
+                this.ResumeLayout(true);
+            }
+        }
+
+        /// <summary>The row heights as text, in the form of ColumnWidths.</summary>
+        [Category("JalvaNiaProperty")]
+        public string RowHeights
+        {
+            get { return FormatStyles(this.RowStyles); }
+            set
+            {
+                List<TableLayoutStyle> styles = ParseStyles(value, false);
+                if (styles == null) return;
+                this.SuspendLayout();
+                this.RowStyles.Clear();
+                foreach (TableLayoutStyle style in styles) this.RowStyles.Add((RowStyle)style);
+                this.RowCount = styles.Count;
+                this.ResumeLayout(true);
+            }
+        }
+
+        /// <summary>Height of the caption row where the table shows its Caption.</summary>
+        [Category("JalvaNiaProperty")]
+        public int ViewCaptionHeight { get; set; }
+
+        static List<TableLayoutStyle> ParseStyles(string text, bool iscolumn)
+        {
+            if (string.IsNullOrWhiteSpace(text)) return null;
+            List<TableLayoutStyle> styles = new List<TableLayoutStyle>();
+            foreach (string raw in text.Split(new char[] { ',', ';' }))
+            {
+                string part = raw.Trim();
+                SizeType type;
+                float size;
+                if (part == "*" || part.Length == 0)
+                {
+                    type = SizeType.Percent;
+                    size = 100F;
+                }
+                else if (part.EndsWith("%"))
+                {
+                    type = SizeType.Percent;
+                    size = float.Parse(part.Substring(0, part.Length - 1), CultureInfo.InvariantCulture);
+                }
+                else if (part.Equals("auto", StringComparison.OrdinalIgnoreCase))
+                {
+                    type = SizeType.AutoSize;
+                    size = 0F;
+                }
+                else
+                {
+                    type = SizeType.Absolute;
+                    size = float.Parse(part, CultureInfo.InvariantCulture);
+                }
+                styles.Add(iscolumn ? (TableLayoutStyle)new ColumnStyle(type, size) : new RowStyle(type, size));
+            }
+            return styles;
+        }
+
+        static string FormatStyles(System.Collections.IEnumerable styles)
+        {
+            List<string> parts = new List<string>();
+            foreach (object o in styles)
+            {
+                TableLayoutStyle style = (TableLayoutStyle)o;
+                float size = style is ColumnStyle ? ((ColumnStyle)style).Width : ((RowStyle)style).Height;
+                switch (style.SizeType)
+                {
+                    case SizeType.Percent: parts.Add(size.ToString(CultureInfo.InvariantCulture) + "%"); break;
+                    case SizeType.AutoSize: parts.Add("auto"); break;
+                    default: parts.Add(size.ToString(CultureInfo.InvariantCulture)); break;
+                }
+            }
+            return string.Join(",", parts.ToArray());
+        }
+    }
+
+    /// <summary>Flow layout panel of the base controls.</summary>
+    [ToolboxItem(true)]
+    public class UFlowLayoutPanel : FlowLayoutPanel, IControlExtend
+    {
+
+        public UFlowLayoutPanel()
+        {
+            InitControl();
+        }
+
+        public UFlowLayoutPanel(IContainer container)
+            : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
+        void InitControl()
+        {
+        }
+
+        [Category("JalvaNiaProperty"), DefaultValue(true)]
+        public bool IsInitiate { get; set; } = true;
+
+        [Category("JalvaNiaProperty")]
+        public List<object> TagExtend { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation1 { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation2 { get; set; }
+
+        private bool m_IsDock;
+        [Category("JalvaNiaProperty"), DefaultValue(false)]
+        public bool IsDock
+        {
+            get { return m_IsDock; }
+            set { m_IsDock = value; if (value) this.Dock = DockStyle.Fill; }
+        }
+    }
+
+    /// <summary>Plain panel of the base controls.</summary>
+    [ToolboxItem(true)]
+    public class UPanel : Panel, IControlExtend
+    {
+
+        public UPanel()
+        {
+            InitControl();
+        }
+
+        public UPanel(IContainer container)
+            : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
+        void InitControl()
+        {
+        }
+
+        [Category("JalvaNiaProperty"), DefaultValue(true)]
+        public bool IsInitiate { get; set; } = true;
+
+        [Category("JalvaNiaProperty")]
+        public List<object> TagExtend { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation1 { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation2 { get; set; }
+
+        /// <summary>Resets the inputs inside whose IsInitiate is set.</summary>
+        public virtual void Initiate()
+        {
+            ControlExtendHelper.InitiateChildren(this);
+        }
+
+        [Category("JalvaNiaProperty")]
+        public E_TableStyle Style { get; set; }
+
+        [Category("JalvaNiaProperty"), DefaultValue(0f)]
+        public float MinHeightFactor { get; set; }
+
+    }
+
+    /// <summary>
+    /// Group box with a caption; LanguageCode names the caption.
+    /// </summary>
+    [ToolboxItem(true)]
+    public class UGroupBox : GroupControl, IControlExtend
+    {
+
+        public UGroupBox()
+        {
+            InitControl();
+        }
+
+        public UGroupBox(IContainer container)
+            : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
+        void InitControl()
+        {
+        }
+
+        [Category("JalvaNiaProperty"), DefaultValue(true)]
+        public bool IsInitiate { get; set; } = true;
+
+        [Category("JalvaNiaProperty")]
+        public List<object> TagExtend { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation1 { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation2 { get; set; }
+
+        /// <summary>Colour chosen by the user for this control (Color.Empty = designer colour).</summary>
+        [Category("JalvaNiaProperty")]
+        public Color CurrentColor { get; set; }
+
+        [Category("JalvaNiaProperty"), DefaultValue(false)]
+        public bool NoUseUserDefineChange { get; set; }
+
+        [Category("JalvaNiaProperty"), DefaultValue(false)]
+        public bool UserDefineChangeable { get; set; }
+
+        /// <summary>Resets the inputs inside whose IsInitiate is set.</summary>
+        public virtual void Initiate()
+        {
+            ControlExtendHelper.InitiateChildren(this);
+        }
+
+        [Category("JalvaNiaProperty")]
+        public E_TableStyle Style { get; set; }
+
+        [Category("JalvaNiaProperty"), DefaultValue(0f)]
+        public float MinHeightFactor { get; set; }
+
+        private string m_LanguageCode;
+        /// <summary>Language code of the text; the text comes from the language table and the
+        /// designer's text stays where the table has no row.</summary>
+        [Category("JalvaNiaProperty")]
+        public string LanguageCode
+        {
+            get { return m_LanguageCode; }
+            set
+            {
+                m_LanguageCode = value;
+                if (IsHandleCreated) ApplyLanguage();
+            }
+        }
+
+        /// <summary>Puts the language table's text for LanguageCode on the control.</summary>
+        protected virtual void ApplyLanguage()
+        {
+            string text = ControlExtendHelper.GetLanguageText(m_LanguageCode);
+            if (text != null) this.Text = text;
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (!DesignMode) ApplyLanguage();
+        }
+
+        /// <summary>The caption text.</summary>
+        [Browsable(false)]
+        public string Caption { get { return this.Text; } set { this.Text = value; } }
+    }
+
+    /// <summary>
+    /// Split container; AfterShownSplitterPosition is applied once the control is shown (a
+    /// position the splitter could not take before).
+    /// </summary>
+    [ToolboxItem(true)]
+    public class ULayoutSplit : SplitContainerControl, IControlExtend
+    {
+
+        public ULayoutSplit()
+        {
+            InitControl();
+        }
+
+        public ULayoutSplit(IContainer container)
+            : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
+        void InitControl()
+        {
+        }
+
+        [Category("JalvaNiaProperty"), DefaultValue(true)]
+        public bool IsInitiate { get; set; } = true;
+
+        [Category("JalvaNiaProperty")]
+        public List<object> TagExtend { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation1 { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation2 { get; set; }
+
+        /// <summary>Resets the inputs inside whose IsInitiate is set.</summary>
+        public virtual void Initiate()
+        {
+            ControlExtendHelper.InitiateChildren(this);
+        }
+
+        [Category("JalvaNiaProperty")]
+        public E_TableStyle Style { get; set; }
+
+        [Category("JalvaNiaProperty"), DefaultValue(0f)]
+        public float MinHeightFactor { get; set; }
+
+        /// <summary>Splitter position to apply once the control is shown (null = none).</summary>
+        [Category("JalvaNiaProperty")]
+        public string AfterShownSplitterPosition { get; set; }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            ApplyAfterShownPosition();
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            ApplyAfterShownPosition();
+        }
+
+        void ApplyAfterShownPosition()
+        {
+            if (!Visible || string.IsNullOrWhiteSpace(AfterShownSplitterPosition)) return;
+            int position;
+            if (!int.TryParse(AfterShownSplitterPosition, out position)) return;
+            this.SplitterPosition = position;
+            if (this.SplitterPosition == position) AfterShownSplitterPosition = null;
+        }
+    }
+
+    /// <summary>Layout control of the base controls.</summary>
+    [ToolboxItem(true)]
+    public class ULayoutBase : DevExpress.XtraLayout.LayoutControl, IControlExtend
+    {
+
+        public ULayoutBase()
+        {
+            InitControl();
+        }
+
+        public ULayoutBase(IContainer container)
+            : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
+        void InitControl()
+        {
+        }
+
+        [Category("JalvaNiaProperty"), DefaultValue(true)]
+        public bool IsInitiate { get; set; } = true;
+
+        [Category("JalvaNiaProperty")]
+        public List<object> TagExtend { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation1 { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation2 { get; set; }
+
+        /// <summary>Resets the inputs inside whose IsInitiate is set.</summary>
+        public virtual void Initiate()
+        {
+            ControlExtendHelper.InitiateChildren(this);
+        }
+
+    }
+
+    /// <summary>
+    /// Tab control; IsHideTabButton hides the tab headers.
+    /// </summary>
+    [ToolboxItem(true)]
+    public class UTabControl : DevExpress.XtraTab.XtraTabControl, IControlExtend
+    {
+
+        public UTabControl()
+        {
+            InitControl();
+        }
+
+        public UTabControl(IContainer container)
+            : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
+        void InitControl()
+        {
+        }
+
+        [Category("JalvaNiaProperty"), DefaultValue(true)]
+        public bool IsInitiate { get; set; } = true;
+
+        [Category("JalvaNiaProperty")]
+        public List<object> TagExtend { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation1 { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation2 { get; set; }
+
+        /// <summary>Colour chosen by the user for this control (Color.Empty = designer colour).</summary>
+        [Category("JalvaNiaProperty")]
+        public Color CurrentColor { get; set; }
+
+        [Category("JalvaNiaProperty"), DefaultValue(false)]
+        public bool NoUseUserDefineChange { get; set; }
+
+        [Category("JalvaNiaProperty"), DefaultValue(false)]
+        public bool UserDefineChangeable { get; set; }
+
+        /// <summary>Resets the inputs inside whose IsInitiate is set.</summary>
+        public virtual void Initiate()
+        {
+            ControlExtendHelper.InitiateChildren(this);
+        }
+
+        [Category("JalvaNiaProperty")]
+        public string LanguageCode { get; set; }
+
+        private bool m_IsHideTabButton;
+        /// <summary>Hides the tab headers (the pages are switched by code).</summary>
+        [Category("JalvaNiaProperty"), DefaultValue(false)]
+        public bool IsHideTabButton
+        {
+            get { return m_IsHideTabButton; }
+            set
+            {
+                m_IsHideTabButton = value;
+                this.ShowTabHeader = value ? DefaultBoolean.False : DefaultBoolean.Default;
+            }
+        }
+
+        [Category("JalvaNiaProperty"), DefaultValue(true)]
+        public bool CaptionVisible { get; set; } = true;
+    }
+
+    /// <summary>Navigation bar of the base controls.</summary>
+    [ToolboxItem(true)]
+    public class UNavBar : DevExpress.XtraNavBar.NavBarControl, IControlExtend
+    {
+
+        public UNavBar()
+        {
+            InitControl();
+        }
+
+        public UNavBar(IContainer container)
+            : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
+        void InitControl()
+        {
+        }
+
+        [Category("JalvaNiaProperty"), DefaultValue(true)]
+        public bool IsInitiate { get; set; } = true;
+
+        [Category("JalvaNiaProperty")]
+        public List<object> TagExtend { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation1 { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation2 { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string LanguageCode { get; set; }
+    }
+
+    /// <summary>Pop-up panel shown under a drop-down button.</summary>
+    [ToolboxItem(true)]
+    public class UPopupContainer : DevExpress.XtraBars.PopupControlContainer, IControlExtend
+    {
+
+        public UPopupContainer()
+        {
+            InitControl();
+        }
+
+        public UPopupContainer(IContainer container)
+            : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
+        void InitControl()
+        {
+        }
+
+        [Category("JalvaNiaProperty"), DefaultValue(true)]
+        public bool IsInitiate { get; set; } = true;
+
+        [Category("JalvaNiaProperty")]
+        public List<object> TagExtend { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation1 { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string TagInfomation2 { get; set; }
+    }
+
+    /// <summary>Scheduler of the reservation screens.</summary>
+    [ToolboxItem(true)]
+    public class USchedulerControl : DevExpress.XtraScheduler.SchedulerControl
+    {
+        public USchedulerControl() { }
+        public USchedulerControl(IContainer container) : this() { if (container != null) container.Add(this); }
+    }
+}

@@ -1,0 +1,108 @@
+namespace Retail.DataLayer
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Data;
+    using Retail.DataAccess;
+    using Retail.Object;
+
+    /// <summary>Reservation appointments (PB_Appointment), keyed by Pattern_UniqueID.</summary>
+    public class DLAppointment : DLTableBase<Appointment>
+    {
+        public DLAppointment()
+        {
+        }
+
+        public DLAppointment(IAccessLayer accesslayer)
+            : base(accesslayer)
+        {
+        }
+
+        protected override string TableName
+        {
+            get { return "PB_Appointment"; }
+        }
+
+        protected override string[] KeyColumns
+        {
+            get { return new[] { "Pattern_UniqueID" }; }
+        }
+
+        /// <summary>
+        /// An appointment from a scheduler row: a column named prefix + X fills property X, and a
+        /// column named X itself fills X when no prefixed column does.
+        /// </summary>
+        public object FillData(DataRow row, string prefix)
+        {
+            if (row == null) return null;
+            Appointment a = new Appointment();
+            DataMapper.Fill(a, row);
+            if (!string.IsNullOrEmpty(prefix))
+            {
+                foreach (DataColumn c in row.Table.Columns)
+                {
+                    if (!c.ColumnName.StartsWith(prefix, StringComparison.OrdinalIgnoreCase)) continue;
+                    try
+                    {
+                        DataMapper.SetValue(a, c.ColumnName.Substring(prefix.Length), row[c]);
+                    }
+                    catch (FormatException)
+                    {
+                    }
+                    catch (InvalidCastException)
+                    {
+                    }
+                }
+            }
+            DataMapper.MarkRead(a);
+            return a;
+        }
+
+        /// <summary>
+        /// True when the appointment's time overlaps another one of the same item: a stored, not
+        /// cancelled appointment other than itself, or another line (SNO) of the bill in progress.
+        /// Touching ends do not overlap.
+        /// </summary>
+        public bool IsConflict(Appointment appointment, List<POSD> posdlist, bool isnew, int sno, string schedulerid)
+        {
+            if (appointment == null) return false;
+            DateTime start = ToDate(DataMapper.GetValue(appointment, "StartTime"));
+            DateTime end = ToDate(DataMapper.GetValue(appointment, "EndTime"));
+            string item = Convert.ToString(DataMapper.GetValue(appointment, "D_Item_CODE"));
+            string own = Convert.ToString(DataMapper.GetValue(appointment, "Pattern_UniqueID"));
+
+            DataTable t = this.Query(
+                "SELECT COUNT(*) FROM PB_Appointment WHERE D_Item_CODE = @item AND IFNULL(A_IsCanceled, '0') <> '1' "
+                + "AND StartTime < @end AND EndTime > @start AND (@isnew = '1' OR Pattern_UniqueID <> @own)",
+                "@item", item, "@start", start, "@end", end, "@isnew", isnew || string.IsNullOrEmpty(own) ? "1" : "0", "@own", own ?? string.Empty);
+            if (Convert.ToInt64(t.Rows[0][0]) > 0) return true;
+
+            if (posdlist != null)
+            {
+                foreach (POSD d in posdlist)
+                {
+                    if (d == null || Convert.ToInt32(DataMapper.GetValue(d, "SNO") ?? 0) == sno) continue;
+                    object other = DataMapper.GetValue(d, "POSD_Reserv");
+                    if (other == null || !string.Equals(Convert.ToString(DataMapper.GetValue(other, "D_Item_CODE")), item)) continue;
+                    DateTime os = ToDate(DataMapper.GetValue(other, "StartTime"));
+                    DateTime oe = ToDate(DataMapper.GetValue(other, "EndTime"));
+                    if (os < end && start < oe) return true;
+                }
+            }
+            return false;
+        }
+
+        protected override void BeforeSave(Appointment item)
+        {
+            if (string.IsNullOrEmpty(Convert.ToString(DataMapper.GetValue(item, "Pattern_UniqueID"))))
+                DataMapper.SetValue(item, "Pattern_UniqueID", Guid.NewGuid().ToString("N"));
+        }
+
+        private static DateTime ToDate(object value)
+        {
+            if (value is DateTime) return (DateTime)value;
+            DateTime d;
+            return DateTime.TryParse(Convert.ToString(value), out d) ? d : DateTime.MinValue;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+namespace Retail.DataLayer
+{
+    using System.Collections.Generic;
+    using System.Data;
+    using Retail.DataAccess;
+    using Retail.Object;
+
+    /// <summary>
+    /// Customers (PB_Customer): the one list of stores (S), vendors (C), members (M) and employees (E)
+    /// that the customer searches read.
+    /// </summary>
+    public class DLCustomer : CDataLayerBase
+    {
+        public const string TableName = "PB_Customer";
+
+        public DLCustomer()
+        {
+        }
+
+        public DLCustomer(IAccessLayer accesslayer)
+            : base(accesslayer)
+        {
+        }
+
+        /// <summary>Customers whose code, name, phone or mobile holds the text; each type flag is its letter to include it, "0" to leave it out.</summary>
+        public CommandParameter sp_Customer_Search(string storecode, string searchtext, string store, string vendor, string member, string employee)
+        {
+            return Proc("sp_PB_Customer_Search", "@Store_CODE", Any(storecode), "@SearchText", searchtext ?? string.Empty,
+                "@StoreType", store ?? "0", "@VendorType", vendor ?? "0", "@MemberType", member ?? "0", "@EmployeeType", employee ?? "0");
+        }
+
+        public CommandParameter sp_Customer_Get(string storecode, string customercode)
+        {
+            return Proc("sp_PB_Customer_Get", "@Store_CODE", Any(storecode), "@Customer_CODE", customercode ?? string.Empty);
+        }
+
+        public List<Customer> FillData(DataTable table)
+        {
+            return DataMapper.ToList<Customer>(table);
+        }
+
+        public List<Customer> FillData(CommandParameter parameter)
+        {
+            return DataMapper.ToList<Customer>(FirstTable(parameter));
+        }
+
+        /// <summary>
+        /// The PB_Customer row of a store, vendor, member or employee, written whenever that record is
+        /// saved so the customer searches find it.
+        /// </summary>
+        public CommandParameter GetSyncParam(string customercode, string customertype, object source)
+        {
+            CommandParameter p = NewSql(
+                "INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, Phone, Mobile, Mail, TaxID, AdminStore, IDNO, AccountNo, ZIP, Address1, Address2, PublicCHK, UserGroup, HIDE) "
+                + "VALUES (@Customer_CODE, @CustomerType, @Name, @Phone, @Mobile, @Mail, @TaxID, @AdminStore, @IDNO, @AccountNo, @ZIP, @Address1, @Address2, @PublicCHK, @UserGroup, @HIDE) "
+                + "ON DUPLICATE KEY UPDATE CustomerType = VALUES(CustomerType), Name = VALUES(Name), Phone = VALUES(Phone), Mobile = VALUES(Mobile), Mail = VALUES(Mail), "
+                + "TaxID = VALUES(TaxID), AdminStore = VALUES(AdminStore), IDNO = VALUES(IDNO), AccountNo = VALUES(AccountNo), ZIP = VALUES(ZIP), "
+                + "Address1 = VALUES(Address1), Address2 = VALUES(Address2), PublicCHK = VALUES(PublicCHK), UserGroup = VALUES(UserGroup), HIDE = VALUES(HIDE)");
+            p.AddParameter("@Customer_CODE", customercode);
+            p.AddParameter("@CustomerType", customertype);
+            foreach (string column in new[] { "Name", "Phone", "Mobile", "Mail", "TaxID", "AdminStore", "IDNO", "AccountNo", "ZIP", "Address1", "Address2", "PublicCHK", "UserGroup" })
+                p.AddParameter("@" + column, DataMapper.ToDbValue(DataMapper.GetValue(source, column)));
+            object hide = DataMapper.GetValue(source, "HIDE");
+            p.AddParameter("@HIDE", hide == null || hide.ToString() == string.Empty ? "0" : DataMapper.ToDbValue(hide));
+            return p;
+        }
+    }
+}

@@ -1,0 +1,98 @@
+namespace Retail.DataLayer
+{
+    using System.Collections.Generic;
+    using System.Data;
+    using Retail.DataAccess;
+    using Retail.Object;
+
+    /// <summary>Items (PB_Item): the list and single-item procedures and the item row writes.</summary>
+    public class DLItem : CDataLayerBase
+    {
+        public const string TableName = "PB_Item";
+
+        public DLItem()
+        {
+        }
+
+        public DLItem(IAccessLayer accesslayer)
+            : base(accesslayer)
+        {
+        }
+
+        /// <summary>Items of a store ("%" = all) with the given code ("%" = all).</summary>
+        public CommandParameter sp_Item_GetList(string storecode, string itemcode)
+        {
+            return this.sp_Item_GetList(storecode, itemcode, "%", "%", "%", "%", "%", "", "", "%", "%", "%", false);
+        }
+
+        /// <summary>
+        /// Item search: store, item code, barcode, large/middle/small category, vendor, search option
+        /// ("0" code/barcode, "1" name, anything else both), search text, item type, parent item,
+        /// HIDE, and whether hidden items are left out. Empty or "%" means "any".
+        /// </summary>
+        public CommandParameter sp_Item_GetList(string storecode, string itemcode, string barcode, string largecategory, string middlecategory,
+            string smallcategory, string vendorcode, string searchoption, string searchtext, string itemtype, string parentsitemcode, string hide, bool activeonly)
+        {
+            return Proc("sp_PB_Item_GetList",
+                "@Store_CODE", Any(storecode), "@Item_CODE", Any(itemcode), "@Barcode", Any(barcode),
+                "@LargeCategoryCode", Any(largecategory), "@MiddleCategoryCode", Any(middlecategory), "@SmallCategoryCode", Any(smallcategory),
+                "@Vendor_CODE", Any(vendorcode), "@SearchOption", searchoption ?? string.Empty, "@SearchText", searchtext ?? string.Empty,
+                "@ItemType", Any(itemtype), "@ParentsItemCode", Any(parentsitemcode), "@HIDE", Any(hide), "@ActiveOnly", activeonly ? "1" : "0");
+        }
+
+        /// <summary>One item of a store, with its stock.</summary>
+        public CommandParameter sp_Item_Get(string storecode, string itemcode)
+        {
+            return Proc("sp_PB_Item_Get", "@Store_CODE", Any(storecode), "@Item_CODE", itemcode ?? string.Empty);
+        }
+
+        /// <summary>
+        /// Whether a code is in use: type "0" item code, "1" barcode. Table 0 holds the count; table 1
+        /// the item codes found.
+        /// </summary>
+        public object GetDataByItem(string code, string type, string storecode = "", string option1 = "", string option2 = "")
+        {
+            CommandParameter p = Proc("sp_PB_Item_GetDataByItem", "@Code", code ?? string.Empty, "@SearchType", type ?? "0", "@Store_CODE", Any(storecode));
+            return this.GetDataSetProc(ref p);
+        }
+
+        /// <summary>The items with this code ("%" = all).</summary>
+        public object GetData(string itemcode)
+        {
+            CommandParameter p = this.sp_Item_GetList("%", itemcode);
+            this.GetDataSetProc(ref p);
+            return this.FillData(p);
+        }
+
+        public CommandParameter sp_Item_Update(Item item)
+        {
+            return this.Table(TableName, "Item_CODE").UpsertParameter(item);
+        }
+
+        public CommandParameter sp_MasterItem_Insert(Item item)
+        {
+            return this.Table(TableName, "Item_CODE").InsertParameter(item);
+        }
+
+        /// <summary>Writes the item as its RowState says.</summary>
+        public CommandParameter GetSaveParam(Item item)
+        {
+            return this.Table(TableName, "Item_CODE").SaveParameter(item);
+        }
+
+        public List<Item> FillData(CommandParameter parameter)
+        {
+            return DataMapper.ToList<Item>(FirstTable(parameter));
+        }
+
+        public List<Item> FillData(DataTable table)
+        {
+            return DataMapper.ToList<Item>(table);
+        }
+
+        public Item FillData(DataRow row)
+        {
+            return DataMapper.ToObject<Item>(row);
+        }
+    }
+}

@@ -1,0 +1,94 @@
+namespace Retail.DataLayer
+{
+    using System.Collections.Generic;
+    using System.Data;
+    using Retail.DataAccess;
+    using Retail.Object;
+
+    /// <summary>
+    /// Members (PB_Member, with their contact row in PB_Customer, type "M"). The list procedure takes
+    /// WHERE/ORDER BY fragments (aliases A member, B customer, D contract) and runs them as given.
+    /// </summary>
+    public class DLMember : CDataLayerBase
+    {
+        public const string TableName = "PB_Member";
+
+        public DLMember()
+        {
+        }
+
+        public DLMember(IAccessLayer accesslayer)
+            : base(accesslayer)
+        {
+        }
+
+        public CommandParameter sp_Member_GetList(string storecode, string where, string orderby)
+        {
+            return Proc("sp_PB_Member_GetList", "@Store_CODE", Any(storecode), "@SQLWhere", where ?? string.Empty, "@SQLOrderBy", orderby ?? string.Empty);
+        }
+
+        /// <summary>One member with its sales totals.</summary>
+        public CommandParameter sp_Member_GetNew(string storecode, string membercode)
+        {
+            return Proc("sp_PB_Member_GetNew", "@Store_CODE", Any(storecode), "@Member_CODE", membercode ?? string.Empty);
+        }
+
+        /// <summary>Whether a value is in use: type "3" member code, "4" ID number, "5" phone. Table 0 holds the count.</summary>
+        public object GetDataByMember(string value, string type)
+        {
+            CommandParameter p = Proc("sp_PB_Member_GetDataByMember", "@Value", value ?? string.Empty, "@SearchType", type ?? "3");
+            return this.GetDataSetProc(ref p);
+        }
+
+        public List<Member> FillData(CommandParameter parameter)
+        {
+            return this.FillData(FirstTable(parameter));
+        }
+
+        public List<Member> FillData(DataTable table)
+        {
+            List<Member> list = new List<Member>();
+            if (table == null) return list;
+            foreach (DataRow row in table.Rows)
+            {
+                Member m = DataMapper.ToObject<Member>(row);
+                DataMapper.FillChild(m, "CustomerSaleTotal", row);
+                DataMapper.MarkRead(m);
+                list.Add(m);
+            }
+            return list;
+        }
+
+        /// <summary>The writes of one member: its PB_Member row (as its RowState says) and its PB_Customer row.</summary>
+        public List<CommandParameter> GetSaveParam(Member member)
+        {
+            List<CommandParameter> list = new List<CommandParameter>();
+            if (string.IsNullOrEmpty(member.Member_CODE))
+                member.Member_CODE = this.Table(TableName, "Member_CODE").NextCode("Member_CODE", 8, null);
+            list.Add(this.Table(TableName, "Member_CODE").SaveParameter(member));
+            list.Add(new DLCustomer(this.AccessLayer).GetSyncParam(member.Member_CODE, "M", member));
+            return list;
+        }
+
+        /// <summary>The writes of imported members (each inserted or updated on its code).</summary>
+        public List<CommandParameter> GetSaveMasterParam(List<Member> members)
+        {
+            List<CommandParameter> list = new List<CommandParameter>();
+            if (members == null) return list;
+            TableStore table = this.Table(TableName, "Member_CODE");
+            DLCustomer customer = new DLCustomer(this.AccessLayer);
+            foreach (Member m in members)
+            {
+                list.Add(table.UpsertParameter(m));
+                list.Add(customer.GetSyncParam(m.Member_CODE, "M", m));
+            }
+            return list;
+        }
+
+        /// <summary>After the save ran: the member is marked as stored.</summary>
+        public void SetSaveParam(List<CommandParameter> parameters, Member member)
+        {
+            DataMapper.MarkRead(member);
+        }
+    }
+}

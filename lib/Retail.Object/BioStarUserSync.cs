@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Retail.Object
+{
+    public class BioStarUserSync
+    {
+        public int FaileCounter { get; set; }
+        public bool OperationFinished { get; set; }
+        public bool OperationSuccess { get; set; }
+        public E_RowState RowState { get; set; }
+    }
+}

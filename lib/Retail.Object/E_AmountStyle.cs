@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Retail.Object
+{
+    public enum E_AmountStyle
+    {
+        AllTax,
+        AmountOnly,
+        TaxOnly,
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Retail.Object
+{
+    public enum E_ItemSearchType
+    {
+        Category,
+        ItemGroup,
+        ItemName,
+        PrimaryVendor,
+        QuickSearch,
+    }
+}

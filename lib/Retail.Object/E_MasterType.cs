@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Retail.Object
+{
+    public enum E_MasterType
+    {
+        HQ,
+        Master,
+        MEMBER,
+        VOUCHER,
+    }
+}

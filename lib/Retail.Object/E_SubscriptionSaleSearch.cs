@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Retail.Object
+{
+    public enum E_SubscriptionSaleSearch
+    {
+        NotSet,
+        SaleDate,
+    }
+}

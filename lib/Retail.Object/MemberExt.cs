@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Retail.Object
+{
+    public class MemberExt
+    {
+        public bool Member_Check { get; set; }
+        public string Member_CODE { get; set; } = string.Empty;
+        public string Mobile { get; set; } = string.Empty;
+        public string Name { get; set; } = string.Empty;
+        public string Phone { get; set; } = string.Empty;
+    }
+}

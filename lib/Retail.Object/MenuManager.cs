@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Retail.Object
+{
+    public class MenuManager
+    {
+        public string TitleFromLang { get; set; } = string.Empty;
+        public string AutoMailSendStrategy { get; set; } = string.Empty;
+        public string AutoMailFailCounter { get; set; } = string.Empty;
+        public string AutoSucessSentCounter { get; set; } = string.Empty;
+        public string ExpansionCode { get; set; } = string.Empty;
+        public bool IsParent { get; set; }
+        public string LanguageID { get; set; } = string.Empty;
+        public string LastFailTime { get; set; } = string.Empty;
+        public string LastSendedTime { get; set; } = string.Empty;
+        public MenuFormManager m_MenuFormManager { get; set; } = new MenuFormManager();
+        public string MenuID { get; set; } = string.Empty;
+        public string MenuSection { get; set; } = string.Empty;
+        public string ParentsID { get; set; } = string.Empty;
+        public string TitleName { get; set; } = string.Empty;
+        public string UIClass { get; set; } = string.Empty;
+        public string UseManage { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Retail.Object
+{
+    public class POSAC
+    {
+        public string CurrencyBAS { get; set; } = string.Empty;
+        public string CurrencyName { get; set; } = string.Empty;
+        public string HDATE1 { get; set; } = string.Empty;
+        public string PayAmount { get; set; } = string.Empty;
+        public string PaymentType { get; set; } = string.Empty;
+        public string PaymentTypeName { get; set; } = string.Empty;
+        public class UnitCodePaymentType
+        {
+            public static UnitCodeValue Cash { get; } = new UnitCodeValue("Pay.Cash", "0");
+            public static UnitCodeValue Card { get; } = new UnitCodeValue("Pay.Card", "1");
+            public static UnitCodeValue Voucher { get; } = new UnitCodeValue("Pay.Voucher", "2");
+            public static UnitCodeValue Point { get; } = new UnitCodeValue("Pay.Point", "3");
+            public static UnitCodeValue StoreCredit { get; } = new UnitCodeValue("Pay.StoreCredit", "4");
+            public static List<UnitCodeValue> GetMembers() { return UnitCode<UnitCodePaymentType>.GetMembers(); }
+        }
+    }
+}

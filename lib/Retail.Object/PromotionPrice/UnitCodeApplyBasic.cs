@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Retail.Object.PromotionPrice
+{
+    public class UnitCodeApplyBasic
+    {
+        public static UnitCodeValue OutPrice { get; } = new UnitCodeValue("PromotionPrice.ApplyOutPrice", "0");
+        public static UnitCodeValue InPrice { get; } = new UnitCodeValue("PromotionPrice.ApplyInPrice", "1");
+        public static List<UnitCodeValue> GetMembers() { return UnitCode<UnitCodeApplyBasic>.GetMembers(); }
+    }
+}

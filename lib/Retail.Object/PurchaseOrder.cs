@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Retail.Object
+{
+    public class PurchaseOrder
+    {
+        public string Status { get; set; } = string.Empty;
+        public class UnitCodeStatus
+        {
+            public static UnitCodeValue OPEN { get; } = new UnitCodeValue("Code.Open", "0");
+            public static UnitCodeValue CLOSE { get; } = new UnitCodeValue("Code.Close", "1");
+            public static UnitCodeValue CANCEL { get; } = new UnitCodeValue("Code.Cancel", "9");
+            public static List<UnitCodeValue> GetMembers() { return UnitCode<UnitCodeStatus>.GetMembers(); }
+        }
+    }
+}

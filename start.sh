@@ -1,0 +1,7 @@
+#!/usr/bin/env bash
+# Starts the program (under Xvfb where no display is set). Run ./test.sh once first: it installs, loads db/ and builds.
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+[ -f db/setup.sh ] && bash db/setup.sh >/dev/null
+if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1280x1024x24" mono bin/Retail.Main.POS.exe "$@"; fi
+exec mono bin/Retail.Main.POS.exe "$@"

@@ -1,0 +1,87 @@
+// Stand-in for the DevExpress WinForms library (not served by any registry): own code on Windows Forms.
+using System;
+using System.ComponentModel;
+using System.Globalization;
+using System.Text.RegularExpressions;
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan }
+    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+
+    /// <summary>The input mask of a text editor; Accepts decides whether a text may be entered.</summary>
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public class MaskProperties
+    {
+        MaskType maskType = MaskType.None; string editMask = "";
+        public event EventHandler Changed;
+        void Raise() { Changed?.Invoke(this, EventArgs.Empty); }
+
+        public MaskType MaskType { get { return maskType; } set { maskType = value; Raise(); } }
+        public string EditMask { get { return editMask; } set { editMask = value ?? ""; Raise(); } }
+        public bool UseMaskAsDisplayFormat { get; set; }
+        public bool SaveLiteral { get; set; } = true;
+        public bool BeepOnError { get; set; }
+        public bool IgnoreMaskBlank { get; set; } = true;
+        public bool ShowPlaceHolders { get; set; } = true;
+        public char PlaceHolder { get; set; } = '_';
+        public AutoCompleteType AutoComplete { get; set; }
+        public CultureInfo Culture { get; set; }
+
+        public void Assign(MaskProperties m)
+        {
+            if (m == null) return;
+            maskType = m.maskType; editMask = m.editMask; UseMaskAsDisplayFormat = m.UseMaskAsDisplayFormat; SaveLiteral = m.SaveLiteral;
+            BeepOnError = m.BeepOnError; IgnoreMaskBlank = m.IgnoreMaskBlank; ShowPlaceHolders = m.ShowPlaceHolders; PlaceHolder = m.PlaceHolder;
+            AutoComplete = m.AutoComplete; Culture = m.Culture; Raise();
+        }
+
+        /// <summary>Whether text (possibly unfinished, while typing) fits the mask.</summary>
+        public bool Accepts(string text, bool partial)
+        {
+            if (string.IsNullOrEmpty(text)) return true;
+            switch (maskType)
+            {
+                case MaskType.RegEx:
+                case MaskType.Regular:
+                    if (string.IsNullOrEmpty(editMask)) return true;
+                    try
+                    {
+                        if (Regex.IsMatch(text, "^(?:" + editMask + ")$")) return true;
+                        // while typing, accept a prefix of something the pattern could still match
+                        return partial && IsPrefixOfPattern(text);
+                    }
+                    catch (ArgumentException) { return true; }
+                case MaskType.Numeric:
+                    {
+                        string t = text.Trim();
+                        if (partial && (t == "-" || t == "." || t == "-." || t.EndsWith(".") || t.EndsWith(","))) return true;
+                        decimal d;
+                        return decimal.TryParse(t, NumberStyles.Any, Culture ?? CultureInfo.CurrentCulture, out d);
+                    }
+                default: return true;
+            }
+        }
+
+        static readonly string[] completions = { "0", "00", "000", "0000", "00000", "1", "0)0", ")0", "00)0", "0-0", " ", "0 " };
+        bool IsPrefixOfPattern(string text)
+        {
+            // .NET regexes cannot match partially: accept a typed prefix when a short completion makes it match
+            foreach (var c in completions)
+                if (Regex.IsMatch(text + c, "^(?:" + editMask + ")$")) return true;
+            return false;
+        }
+
+        /// <summary>Formats a value the way the mask displays it (numeric and date masks are .NET format strings).</summary>
+        public string Format(object value)
+        {
+            if (value == null || value is DBNull) return "";
+            var f = value as IFormattable;
+            if ((maskType == MaskType.Numeric || maskType == MaskType.DateTime || maskType == MaskType.DateTimeAdvancingCaret) && f != null && !string.IsNullOrEmpty(editMask))
+            {
+                try { return f.ToString(editMask, Culture ?? CultureInfo.CurrentCulture); } catch (FormatException) { }
+            }
+            return Convert.ToString(value, Culture ?? CultureInfo.CurrentCulture);
+        }
+    }
+}

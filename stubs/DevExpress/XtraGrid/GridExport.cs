@@ -1,0 +1,140 @@
+// Stand-in for the DevExpress WinForms library (not served by any registry): own code on Windows Forms.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Globalization;
+using System.IO;
+using System.Security;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+    /// <summary>Writes the rows a view shows (visible columns, display texts) to files and to the printer.</summary>
+    internal static class GridExport
+    {
+        /// <summary>An Excel workbook in the XML Spreadsheet format (opens in Excel and LibreOffice).</summary>
+        internal static void WriteSpreadsheetXml(ColumnView view, string filePath)
+        {
+            List<GridColumn> cols = view.GetVisibleColumns();
+            StringBuilder sb = new StringBuilder();
+            sb.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
+            sb.AppendLine("<?mso-application progid=\"Excel.Sheet\"?>");
+            sb.AppendLine("<Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\">");
+            sb.AppendLine("<Styles><Style ss:ID=\"h\"><Font ss:Bold=\"1\"/></Style><Style ss:ID=\"d\"><NumberFormat ss:Format=\"yyyy-mm-dd hh:mm:ss\"/></Style></Styles>");
+            sb.AppendLine("<Worksheet ss:Name=\"Sheet1\"><Table>");
+            sb.Append("<Row>");
+            foreach (GridColumn c in cols) sb.Append("<Cell ss:StyleID=\"h\"><Data ss:Type=\"String\">").Append(Esc(c.Caption)).Append("</Data></Cell>");
+            sb.AppendLine("</Row>");
+            for (int h = 0; h < view.RowCount; h++)
+            {
+                sb.Append("<Row>");
+                foreach (GridColumn c in cols)
+                {
+                    object v = view.GetRowCellValue(h, c);
+                    if (v == null || v is DBNull) { sb.Append("<Cell/>"); continue; }
+                    if (ColumnView.IsNumber(v) && c.ColumnEdit == null)
+                        sb.Append("<Cell><Data ss:Type=\"Number\">").Append(Convert.ToString(v, CultureInfo.InvariantCulture)).Append("</Data></Cell>");
+                    else if (v is DateTime)
+                        sb.Append("<Cell ss:StyleID=\"d\"><Data ss:Type=\"DateTime\">").Append(((DateTime)v).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)).Append("</Data></Cell>");
+                    else
+                        sb.Append("<Cell><Data ss:Type=\"String\">").Append(Esc(view.GetRowCellDisplayText(h, c))).Append("</Data></Cell>");
+                }
+                sb.AppendLine("</Row>");
+            }
+            sb.AppendLine("</Table></Worksheet></Workbook>");
+            File.WriteAllText(filePath, sb.ToString(), new UTF8Encoding(false));
+        }
+
+        internal static void WriteCsv(ColumnView view, string filePath)
+        {
+            List<GridColumn> cols = view.GetVisibleColumns();
+            StringBuilder sb = new StringBuilder();
+            sb.AppendLine(string.Join(",", cols.ConvertAll(c => Csv(c.Caption)).ToArray()));
+            for (int h = 0; h < view.RowCount; h++)
+            {
+                int row = h;
+                sb.AppendLine(string.Join(",", cols.ConvertAll(c => Csv(view.GetRowCellDisplayText(row, c))).ToArray()));
+            }
+            File.WriteAllText(filePath, sb.ToString(), new UTF8Encoding(true));
+        }
+
+        internal static void WriteHtml(ColumnView view, string filePath)
+        {
+            List<GridColumn> cols = view.GetVisibleColumns();
+            StringBuilder sb = new StringBuilder("<html><body><table border=\"1\"><tr>");
+            foreach (GridColumn c in cols) sb.Append("<th>").Append(Esc(c.Caption)).Append("</th>");
+            sb.AppendLine("</tr>");
+            for (int h = 0; h < view.RowCount; h++)
+            {
+                sb.Append("<tr>");
+                foreach (GridColumn c in cols) sb.Append("<td>").Append(Esc(view.GetRowCellDisplayText(h, c))).Append("</td>");
+                sb.AppendLine("</tr>");
+            }
+            sb.AppendLine("</table></body></html>");
+            File.WriteAllText(filePath, sb.ToString(), Encoding.UTF8);
+        }
+
+        private static string Esc(string s) { return SecurityElement.Escape(s ?? "") ?? ""; }
+
+        private static string Csv(string s)
+        {
+            s = s ?? "";
+            return s.IndexOfAny(new[] { ',', '"', '\n', '\r' }) >= 0 ? "\"" + s.Replace("\"", "\"\"") + "\"" : s;
+        }
+
+        /// <summary>Prints the rows as a table (through a preview dialog when asked).</summary>
+        internal static void Print(ColumnView view, bool preview)
+        {
+            List<GridColumn> cols = view.GetVisibleColumns();
+            int next = 0;
+            using (PrintDocument doc = new PrintDocument())
+            {
+                doc.BeginPrint += (s, e) => next = 0;
+                doc.PrintPage += (s, e) =>
+                {
+                    Font font = SystemFonts.DefaultFont;
+                    float lineH = font.GetHeight(e.Graphics) + 4;
+                    Rectangle m = e.MarginBounds;
+                    int total = 0;
+                    foreach (GridColumn c in cols) total += Math.Max(c.Width, 10);
+                    float scale = total > 0 ? Math.Min(1f, (float)m.Width / total) : 1f;
+                    float y = m.Top;
+                    float x = m.Left;
+                    foreach (GridColumn c in cols)
+                    {
+                        float w = Math.Max(c.Width, 10) * scale;
+                        e.Graphics.DrawString(c.Caption, font, Brushes.Black, new RectangleF(x, y, w, lineH));
+                        x += w;
+                    }
+                    y += lineH;
+                    while (next < view.RowCount && y + lineH <= m.Bottom)
+                    {
+                        x = m.Left;
+                        foreach (GridColumn c in cols)
+                        {
+                            float w = Math.Max(c.Width, 10) * scale;
+                            e.Graphics.DrawString(view.GetRowCellDisplayText(next, c), font, Brushes.Black, new RectangleF(x, y, w, lineH));
+                            x += w;
+                        }
+                        y += lineH;
+                        next++;
+                    }
+                    e.HasMorePages = next < view.RowCount;
+                };
+                if (preview)
+                {
+                    using (PrintPreviewDialog dlg = new PrintPreviewDialog())
+                    {
+                        dlg.Document = doc;
+                        dlg.ShowDialog();
+                    }
+                }
+                else doc.Print();
+            }
+        }
+    }
+}

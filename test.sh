@@ -1,0 +1,31 @@
+#!/usr/bin/env bash
+# Installs what a new machine lacks, starts MariaDB and loads db/, builds the solution and runs the xunit tests.
+set -euo pipefail
+cd "$(dirname "$0")"
+need=()
+command -v mono >/dev/null || need+=(mono-devel)
+[ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/x86_64-linux-gnu/libgdiplus.so.0 ] || need+=(libgdiplus)
+command -v xvfb-run >/dev/null || need+=(xvfb xauth)
+command -v mariadbd >/dev/null || [ -x /usr/sbin/mariadbd ] || need+=(mariadb-server)
+fc-list 2>/dev/null | grep -qi dejavu || need+=(fonts-dejavu-core)
+if [ ${#need[@]} -gt 0 ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+fi
+[ -f db/setup.sh ] && bash db/setup.sh
+dotnet build Retail.sln -nologo -v:q -clp:NoSummary
+export MONO_IOMAP=all
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+rm -f bin/test-results.xml
+set +e
+xvfb-run -a mono "$runner" bin/Retail.Tests.dll -noshadow -xml bin/test-results.xml
+rc=$?
+set -e
+if [ -f bin/test-results.xml ]; then
+  python3 - <<'PY'
+import xml.etree.ElementTree as ET
+a = ET.parse("bin/test-results.xml").getroot().find("assembly")
+print(f"{a.get('passed')} passed, {a.get('failed')} failed, {a.get('skipped')} skipped")
+PY
+fi
+exit $rc

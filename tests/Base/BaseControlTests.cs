@@ -1,0 +1,112 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Retail.Component.Base;
+using Retail.DataAccess;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>
+    /// Rules of the base controls the screens rest on: a subclass's refresh command and its result
+    /// meet in CommandParameterList, the table takes its ColumnWidths, and a combo selects by code.
+    /// </summary>
+    public class BaseControlTests
+    {
+        /// <summary>A list control written like ucMemberPointList: it adds its query to the base list.</summary>
+        class ListControl : UUserControl
+        {
+            public DataTable Loaded;
+
+            public override List<CommandParameter> GetParamRefresh()
+            {
+                List<CommandParameter> list = base.GetParamRefresh();
+                list.Add(new CommandParameter("sp_PB_POINT_Get"));
+                return list;
+            }
+
+            public override void SetParamRefresh()
+            {
+                CommandParameter param = CommandParameterList.Find(p => p.CommandText == "sp_PB_POINT_Get");
+                Loaded = param.DataSet.Tables[0];
+                base.SetParamRefresh();
+            }
+        }
+
+        [Fact]
+        public void RefreshResultsRunByTheCallerReachSetParamRefresh()
+        {
+            using (ListControl control = new ListControl())
+            {
+                // The caller collects the commands, runs them (here: fills the result itself) and
+                // then lets the control read them.
+                List<CommandParameter> batch = new List<CommandParameter>();
+                batch.AddRange(control.GetParamRefresh());
+                DataSet result = new DataSet();
+                result.Tables.Add(new DataTable("POINT"));
+                result.Tables[0].Columns.Add("Point", typeof(decimal));
+                result.Tables[0].Rows.Add(150m);
+                batch[0].DataSet = result;
+
+                control.SetParamRefresh();
+
+                Assert.NotNull(control.Loaded);
+                Assert.Equal(150m, control.Loaded.Rows[0]["Point"]);
+
+                // A second refresh starts a new list, so an old result is not found again.
+                control.GetParamRefresh();
+                Assert.Single(control.CommandParameterList);
+                Assert.Null(control.CommandParameterList[0].DataSet);
+            }
+        }
+
+        [Fact]
+        public void LayoutTableAppliesColumnWidthsAndRowHeights()
+        {
+            using (ULayoutTable table = new ULayoutTable())
+            {
+                table.ColumnWidths = "80,30%,*";
+                table.RowHeights = "32,100%";
+
+                Assert.Equal(3, table.ColumnCount);
+                Assert.Equal(SizeType.Absolute, table.ColumnStyles[0].SizeType);
+                Assert.Equal(80F, table.ColumnStyles[0].Width);
+                Assert.Equal(SizeType.Percent, table.ColumnStyles[1].SizeType);
+                Assert.Equal(30F, table.ColumnStyles[1].Width);
+                Assert.Equal(SizeType.Percent, table.ColumnStyles[2].SizeType);
+                Assert.Equal(2, table.RowCount);
+                Assert.Equal(32F, table.RowStyles[0].Height);
+                Assert.Equal("80,30%,100%", table.ColumnWidths);
+            }
+        }
+
+        [Fact]
+        public void ComboMovesByCodeAndShowsTheName()
+        {
+            using (UComboBox combo = new UComboBox())
+            {
+                combo.AddItem("Cash", "01");
+                combo.AddItem("Card", "02");
+                combo.AddItem("Voucher", 3);
+
+                combo.MovebyValue("02");
+                Assert.Equal(1, combo.SelectedIndex);
+                Assert.Equal("02", combo.EditValue);
+                Assert.Equal("Card", combo.SelectedText);
+
+                // Codes compare by value whatever their type ("3" finds 3).
+                combo.MovebyValue("3");
+                Assert.Equal(2, combo.SelectedIndex);
+
+                // An unknown code leaves nothing selected, or the first item when asked for.
+                combo.MovebyValue("99");
+                Assert.Equal(-1, combo.SelectedIndex);
+                combo.MovebyValue("99", true);
+                Assert.Equal(0, combo.SelectedIndex);
+
+                combo.MovebyText("Voucher");
+                Assert.Equal(3, combo.SelectedValue);
+            }
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+using System.Data;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>
+    /// The grid stand-in the screens rest on: a bound DataTable shows through the view, the view's
+    /// focused row reads and writes the table's rows, and focus moves raise FocusedRowChanged.
+    /// </summary>
+    public class GridTests
+    {
+        private static DataTable Items()
+        {
+            DataTable t = new DataTable("Item");
+            t.Columns.Add("Item_CODE", typeof(string));
+            t.Columns.Add("ItemName", typeof(string));
+            t.Columns.Add("Price", typeof(decimal));
+            t.Rows.Add("A01", "Apple", 1.50m);
+            t.Rows.Add("B02", "Banana", 0.25m);
+            t.Rows.Add("C03", "Cherry", 12m);
+            return t;
+        }
+
+        [Fact]
+        public void BoundTableShowsThroughTheViewAndFocusMovesAreReported()
+        {
+            DataTable table = Items();
+            using (GridControl grid = new GridControl())
+            {
+                GridView view = new GridView();
+                grid.MainView = view;
+                GridColumn colName = view.Columns.AddVisible("ItemName", "Name");
+                view.Columns.AddVisible("Price", "Price");
+                List<int> moves = new List<int>();
+                view.FocusedRowChanged += (s, e) => moves.Add(e.FocusedRowHandle);
+
+                grid.DataSource = table;
+
+                Assert.Equal(3, view.RowCount);
+                Assert.Equal(0, view.FocusedRowHandle);
+                Assert.Equal("Apple", view.GetFocusedRowCellValue(colName));
+                Assert.Same(table.Rows[0], view.GetFocusedDataRow());
+
+                view.FocusedRowHandle = 2;
+                Assert.Equal("Cherry", view.GetRowCellValue(view.FocusedRowHandle, "ItemName"));
+                Assert.Equal("C03", ((DataRowView)view.GetFocusedRow())["Item_CODE"]);
+                Assert.Contains(2, moves);
+
+                // a value written through the view lands in the table's row
+                view.SetRowCellValue(1, "Price", 3m);
+                Assert.Equal(3m, table.Rows[1]["Price"]);
+
+                // a row added to the table appears in the view
+                table.Rows.Add("D04", "Date", 2m);
+                Assert.Equal(4, view.DataRowCount);
+            }
+        }
+
+        [Fact]
+        public void BandedColumnsShowInBandOrderAndSortingKeepsTheFocusedRow()
+        {
+            using (GridControl grid = new GridControl())
+            {
+                BandedGridView view = new BandedGridView();
+                grid.MainView = view;
+                GridBand first = new GridBand(), second = new GridBand();
+                view.Bands.AddRange(new[] { first, second });
+                BandedGridColumn name = view.Columns.AddField("ItemName");
+                BandedGridColumn price = view.Columns.AddField("Price");
+                second.Columns.Add(name);
+                first.Columns.Add(price);
+                name.Visible = true;
+                price.Visible = true;
+                grid.DataSource = Items();
+
+                Assert.Equal(new GridColumn[] { price, name }, view.GetVisibleColumns().ToArray());
+
+                view.FocusedRowHandle = 1;                   // Banana
+                price.SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                Assert.Equal("Cherry", view.GetRowCellValue(0, name));
+                Assert.Equal("Banana", view.GetFocusedRowCellValue("ItemName"));
+            }
+        }
+    }
+}
