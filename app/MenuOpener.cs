@@ -111,7 +111,8 @@ namespace Retail.Main.POS
 
         /// <summary>
         /// Hands the editor its business object: the first BL* class among the editor's fields that its
-        /// SetBizLayer accepts (SetBizLayer casts to the one it works with).
+        /// SetBizLayer accepts (SetBizLayer casts to the one it works with); an editor with no such
+        /// field gets the data access (IAccessLayer).
         /// </summary>
         public static object SetBizLayer(Retail.Component.Extend.IUserControl editor)
         {
@@ -140,7 +141,9 @@ namespace Retail.Main.POS
                 {
                 }
             }
-            throw new JalvaNiaException("No business object for " + editortype.Name);
+            // Editors without a business-layer field take the data access itself (or nothing).
+            editor.SetBizLayer(Retail.DataLayer.VarDataLayer.Default);
+            return Retail.DataLayer.VarDataLayer.Default;
         }
 
         /// <summary>The BL* field types of the class and its bases, the one named after the class first.</summary>

@@ -145,8 +145,8 @@ namespace Retail.Main.POS
             int sno = 0;
             foreach (POSAC posac in posh.POSACList)
             {
-                sno++;
-                commands.Add(Insert(payments, posac, posh, "SNO", sno.ToString()));
+                posac.SNO = ++sno;
+                commands.Add(Insert(payments, posac, posh));
             }
             AccessLayer.ExecProc(ref commands);
         }

@@ -131,7 +131,7 @@ namespace Retail.Main.POS
 
             switch (functionCode)
             {
-                case FunctionCode.Refund:
+                case POSFunctionCode.Refund:
                     bill.ReturnCHK = "1";
                     foreach (POSD source in posh.POSDList)
                     {
@@ -141,7 +141,7 @@ namespace Retail.Main.POS
                         bill.POSDList.Add(line);
                     }
                     break;
-                case FunctionCode.Delivery:
+                case POSFunctionCode.Delivery:
                     foreach (POSD source in posh.POSDList)
                     {
                         decimal left = Dec(source.Quantity) - Dec(source.ReturnQuantity);
@@ -189,9 +189,9 @@ namespace Retail.Main.POS
             posd.ItemKind = POSD.E_ItemKind.Main;
             posd.BillType = m_POSH.BillType;
             decimal price = reservation != null && Dec(reservation.OutPrice) != 0 ? Dec(reservation.OutPrice) : Dec(item.OutPrice);
-            posd.DefaultPrice = price;
-            posd.SalesFullPrice = price;
-            posd.SalesPrice = price;
+            posd.DefaultPrice = Str(price);
+            posd.SalesFullPrice = Str(price);
+            posd.SalesPrice = Str(price);
             posd.Quantity = Str(quantity);
             posd.DiscountAmount = Str(0);
             m_POSH.POSDList.Add(posd);
@@ -353,68 +353,68 @@ namespace Retail.Main.POS
             values = values ?? new object[0];
             switch (functionCode)
             {
-                case FunctionCode.Exit:
+                case POSFunctionCode.Exit:
                     if (m_POSH.POSDList.Count > 0 && !Ask("The bill in progress will be dropped. Exit?", "Exit")) return;
                     if (m_Host != null) m_Host.ClosePOS();
                     break;
-                case FunctionCode.BackOffice:
+                case POSFunctionCode.BackOffice:
                     CheckFunctionRole(functionCode);
                     if (m_Host != null) m_Host.OpenBackOffice();
                     break;
-                case FunctionCode.ModeSale:
-                case FunctionCode.ModeLayaway:
-                case FunctionCode.ModeRental:
-                case FunctionCode.ModePurchase:
-                case FunctionCode.ModeOrder:
+                case POSFunctionCode.ModeSale:
+                case POSFunctionCode.ModeLayaway:
+                case POSFunctionCode.ModeRental:
+                case POSFunctionCode.ModePurchase:
+                case POSFunctionCode.ModeOrder:
                     ChangeMode(functionCode, values);
                     break;
-                case FunctionCode.CustomerSearch:
-                case FunctionCode.GeneralMember:
+                case POSFunctionCode.CustomerSearch:
+                case POSFunctionCode.GeneralMember:
                     {
                         Customer customer = SearchCustomer(InputString, "S", "C", "M", "E", false);
                         if (customer != null) SetCustomer(customer);
                         InputString = string.Empty;
                     }
                     break;
-                case FunctionCode.MemberInfo:
+                case POSFunctionCode.MemberInfo:
                     if (string.IsNullOrEmpty(m_POSH.Customer_CODE)) throw new JalvaNiaException("No member on the bill.");
                     if (m_Host != null) m_Host.ShowMemberInformation(m_POSH.Customer_CODE);
                     if (m_Store != null) SetCustomer(m_Store.FindCustomer(m_POSH.Customer_CODE) ?? m_POSH.Customer);
                     break;
-                case FunctionCode.RemoveCustomer:
+                case POSFunctionCode.RemoveCustomer:
                     SetCustomer(null);
                     break;
-                case FunctionCode.ItemInfo:
+                case POSFunctionCode.ItemInfo:
                     if (RequireLine() && m_Host != null) m_Host.ShowItemInfo(m_SelectPOSD.Item);
                     break;
-                case FunctionCode.ChangeQuantity:
+                case POSFunctionCode.ChangeQuantity:
                     ChangeQuantity(ValueText(values, 1, "Quantity"));
                     break;
-                case FunctionCode.CancelLine:
+                case POSFunctionCode.CancelLine:
                     CancelLine();
                     break;
-                case FunctionCode.LineDiscount:
+                case POSFunctionCode.LineDiscount:
                     LineDiscount(ValueText(values, 1, "Discount (amount, or percent with %)"));
                     break;
-                case FunctionCode.ChangePrice:
+                case POSFunctionCode.ChangePrice:
                     ChangePrice(ValueText(values, 1, "Price"));
                     break;
-                case FunctionCode.BillDiscount:
+                case POSFunctionCode.BillDiscount:
                     BillDiscount(ValueText(values, 1, "Bill discount (amount, or percent with %)"));
                     break;
-                case FunctionCode.ChangeStyle:
+                case POSFunctionCode.ChangeStyle:
                     ChangeStyle();
                     break;
-                case FunctionCode.ChangeBox:
+                case POSFunctionCode.ChangeBox:
                     ChangeBox();
                     break;
-                case FunctionCode.HoldBill:
+                case POSFunctionCode.HoldBill:
                     HoldBill();
                     break;
-                case FunctionCode.RecallBill:
+                case POSFunctionCode.RecallBill:
                     RecallBill();
                     break;
-                case FunctionCode.BillMemo:
+                case POSFunctionCode.BillMemo:
                     {
                         string note = m_Host == null ? null : m_Host.AskText("Memo", m_POSH.Note);
                         if (note == null) return;
@@ -422,40 +422,40 @@ namespace Retail.Main.POS
                         Raise(OnChangePOSH, EventArgs.Empty);
                     }
                     break;
-                case FunctionCode.PayCash:
+                case POSFunctionCode.PayCash:
                     Pay(PaymentTypeOf("Cash", POSAC.UnitCodePaymentType.Cash.Value), "Cash", ValueText(values, 1, null), true);
                     break;
-                case FunctionCode.PayCard:
+                case POSFunctionCode.PayCard:
                     Pay(PaymentTypeOf("Card", "PF002"), "Card", ValueText(values, 1, null), false);
                     break;
-                case FunctionCode.ChangeEmployee:
+                case POSFunctionCode.ChangeEmployee:
                     if (m_Host != null && m_Host.ChangeEmployee())
                     {
                         m_POSH.Reg_Employee = LoginEmployee.Instance.Employee_CODE;
                         Raise(OnChangePOSH, EventArgs.Empty);
                     }
                     break;
-                case FunctionCode.Lock:
+                case POSFunctionCode.Lock:
                     if (m_Host != null) m_Host.LockScreen();
                     break;
-                case FunctionCode.Explore:
+                case POSFunctionCode.Explore:
                     if (m_Host != null) m_Host.Explore();
                     break;
-                case FunctionCode.LinePrev:
+                case POSFunctionCode.LinePrev:
                     MoveLine(E_GridViewRowChangeKey.Prev);
                     break;
-                case FunctionCode.LineNext:
+                case POSFunctionCode.LineNext:
                     MoveLine(E_GridViewRowChangeKey.Next);
                     break;
-                case FunctionCode.Refund:
-                case FunctionCode.Delivery:
+                case POSFunctionCode.Refund:
+                case POSFunctionCode.Delivery:
                     {
                         POSH posh = values.Length > 0 ? values[0] as POSH : null;
                         if (posh == null) throw new JalvaNiaException("No bill given.");
                         ReceiptAction(functionCode, posh);
                     }
                     break;
-                case FunctionCode.ReservationRole:
+                case POSFunctionCode.ReservationRole:
                     RoleAction(functionCode, values.Length > 0 ? values[0] as List<Employee> : null, values.Length > 1 ? Convert.ToString(values[1]) : string.Empty);
                     break;
                 default:
@@ -475,10 +475,10 @@ namespace Retail.Main.POS
             {
                 switch (functionCode)
                 {
-                    case FunctionCode.ModeLayaway: mode = LoginPOS.E_POSMode.Layaway; break;
-                    case FunctionCode.ModeRental: mode = LoginPOS.E_POSMode.Rental; break;
-                    case FunctionCode.ModePurchase: mode = LoginPOS.E_POSMode.Purchase; break;
-                    case FunctionCode.ModeOrder: mode = LoginPOS.E_POSMode.Order; break;
+                    case POSFunctionCode.ModeLayaway: mode = LoginPOS.E_POSMode.Layaway; break;
+                    case POSFunctionCode.ModeRental: mode = LoginPOS.E_POSMode.Rental; break;
+                    case POSFunctionCode.ModePurchase: mode = LoginPOS.E_POSMode.Purchase; break;
+                    case POSFunctionCode.ModeOrder: mode = LoginPOS.E_POSMode.Order; break;
                     default: mode = LoginPOS.E_POSMode.Sale; break;
                 }
             }
@@ -503,7 +503,7 @@ namespace Retail.Main.POS
             int index = m_POSH.POSDList.IndexOf(m_SelectPOSD);
             m_POSH.POSDList.Remove(m_SelectPOSD);
             int sno = 0;
-            foreach (POSD posd in m_POSH.POSDList) posd.SNO = (++sno).ToString();
+            foreach (POSD posd in m_POSH.POSDList) posd.SNO = ++sno;
             m_SelectPOSD = m_POSH.POSDList.Count == 0 ? null : m_POSH.POSDList[Math.Min(Math.Max(index, 0), m_POSH.POSDList.Count - 1)];
             ModifyPOSH();
             Raise(OnGridViewRowChangePress, EventArgs.Empty);
@@ -512,7 +512,7 @@ namespace Retail.Main.POS
         private void LineDiscount(string text)
         {
             if (!RequireLine() || text == null) return;
-            decimal amount = Dec(m_SelectPOSD.Quantity) * m_SelectPOSD.SalesPrice;
+            decimal amount = Dec(m_SelectPOSD.Quantity) * Dec(m_SelectPOSD.SalesPrice);
             decimal discount = DiscountOf(text, amount);
             m_SelectPOSD.DiscountAmount = Str(discount);
             InputString = string.Empty;
@@ -522,14 +522,14 @@ namespace Retail.Main.POS
         private void BillDiscount(string text)
         {
             if (m_POSH.POSDList.Count == 0 || text == null) return;
-            decimal gross = m_POSH.POSDList.Sum(p => Dec(p.Quantity) * p.SalesPrice);
+            decimal gross = m_POSH.POSDList.Sum(p => Dec(p.Quantity) * Dec(p.SalesPrice));
             decimal discount = DiscountOf(text, gross);
             // The discount is spread over the lines by their amounts; the last line takes the rest.
             decimal left = discount;
             for (int i = 0; i < m_POSH.POSDList.Count; i++)
             {
                 POSD posd = m_POSH.POSDList[i];
-                decimal amount = Dec(posd.Quantity) * posd.SalesPrice;
+                decimal amount = Dec(posd.Quantity) * Dec(posd.SalesPrice);
                 decimal part = i == m_POSH.POSDList.Count - 1 ? left : (gross == 0 ? 0 : Math.Round(discount * amount / gross, 2));
                 posd.DiscountAmount = Str(part);
                 left -= part;
@@ -543,7 +543,7 @@ namespace Retail.Main.POS
             if (!RequireLine() || text == null) return;
             decimal price = ParseNumber(text);
             if (price < 0) throw new JalvaNiaException("The price can't be negative.");
-            m_SelectPOSD.SalesPrice = price;
+            m_SelectPOSD.SalesPrice = Str(price);
             InputString = string.Empty;
             ModifyPOSH();
         }
@@ -555,9 +555,9 @@ namespace Retail.Main.POS
             if (item == null) return;
             m_SelectPOSD.Item = item;
             m_SelectPOSD.Item_CODE = item.Item_CODE;
-            m_SelectPOSD.DefaultPrice = Dec(item.OutPrice);
-            m_SelectPOSD.SalesFullPrice = Dec(item.OutPrice);
-            m_SelectPOSD.SalesPrice = Dec(item.OutPrice);
+            m_SelectPOSD.DefaultPrice = Str(Dec(item.OutPrice));
+            m_SelectPOSD.SalesFullPrice = Str(Dec(item.OutPrice));
+            m_SelectPOSD.SalesPrice = Str(Dec(item.OutPrice));
             ModifyPOSH();
             Raise(OnGridViewRowChangePress, EventArgs.Empty);
         }
@@ -592,9 +592,9 @@ namespace Retail.Main.POS
             m_SelectPOSD.Item = item;
             m_SelectPOSD.Item_CODE = item.Item_CODE;
             m_SelectPOSD.Quantity = Str(quantity);
-            m_SelectPOSD.DefaultPrice = Dec(item.OutPrice);
-            m_SelectPOSD.SalesFullPrice = Dec(item.OutPrice);
-            m_SelectPOSD.SalesPrice = Dec(item.OutPrice);
+            m_SelectPOSD.DefaultPrice = Str(Dec(item.OutPrice));
+            m_SelectPOSD.SalesFullPrice = Str(Dec(item.OutPrice));
+            m_SelectPOSD.SalesPrice = Str(Dec(item.OutPrice));
             ModifyPOSH();
             Raise(OnGridViewRowChangePress, EventArgs.Empty);
         }
@@ -692,7 +692,7 @@ namespace Retail.Main.POS
             decimal total = 0, discount = 0, tax = 0;
             foreach (POSD posd in m_POSH.POSDList)
             {
-                decimal amount = Dec(posd.Quantity) * posd.SalesPrice;
+                decimal amount = Dec(posd.Quantity) * Dec(posd.SalesPrice);
                 decimal linediscount = Dec(posd.DiscountAmount);
                 decimal net = amount - linediscount;
                 decimal rate = 0;
@@ -763,7 +763,7 @@ namespace Retail.Main.POS
         private POSD CopyLine(POSH bill, POSD source, decimal quantity)
         {
             POSD line = new POSD();
-            line.SNO = (bill.POSDList.Count + 1).ToString();
+            line.SNO = bill.POSDList.Count + 1;
             line.Item_CODE = source.Item_CODE;
             line.Item = source.Item ?? (m_Store == null ? null : m_Store.FindItem(source.Item_CODE)) ?? new Item { Item_CODE = source.Item_CODE };
             line.ItemKind = POSD.E_ItemKind.Main;
@@ -778,15 +778,9 @@ namespace Retail.Main.POS
             return line;
         }
 
-        private string NextSNO()
+        private int NextSNO()
         {
-            int max = 0;
-            foreach (POSD posd in m_POSH.POSDList)
-            {
-                int sno;
-                if (int.TryParse(posd.SNO, out sno) && sno > max) max = sno;
-            }
-            return (max + 1).ToString();
+            return m_POSH.POSDList.Count == 0 ? 1 : m_POSH.POSDList.Max(p => p.SNO) + 1;
         }
 
         private bool RequireLine()

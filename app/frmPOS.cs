@@ -134,10 +134,10 @@ namespace Retail.Main.POS
             bar.Dock = DockStyle.Bottom;
             bar.Height = 48;
             bar.FlowDirection = FlowDirection.RightToLeft;
-            AddTender(bar, "btnCash", LoginLanguage.Instance.GetValue("Cash"), FunctionCode.PayCash);
-            AddTender(bar, "btnCard", LoginLanguage.Instance.GetValue("Card"), FunctionCode.PayCard);
-            AddTender(bar, "btnHold", LoginLanguage.Instance.GetValue("Hold"), FunctionCode.HoldBill);
-            AddTender(bar, "btnRecall", LoginLanguage.Instance.GetValue("Recall"), FunctionCode.RecallBill);
+            AddTender(bar, "btnCash", LoginLanguage.Instance.GetValue("Cash"), POSFunctionCode.PayCash);
+            AddTender(bar, "btnCard", LoginLanguage.Instance.GetValue("Card"), POSFunctionCode.PayCard);
+            AddTender(bar, "btnHold", LoginLanguage.Instance.GetValue("Hold"), POSFunctionCode.HoldBill);
+            AddTender(bar, "btnRecall", LoginLanguage.Instance.GetValue("Recall"), POSFunctionCode.RecallBill);
             return bar;
         }
 

@@ -16,7 +16,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class ULabel : LabelControl, IControlExtend
     {
-
         public ULabel()
         {
             InitControl();
@@ -151,7 +150,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UButton : SimpleButton, IControlExtend
     {
-
         public UButton()
         {
             InitControl();
@@ -286,7 +284,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UButtonImage : LabelControl, IControlExtend
     {
-
         public UButtonImage()
         {
             InitControl();
@@ -489,7 +486,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UImageButton : Button, IControlExtend
     {
-
         public UImageButton()
         {
             InitControl();
@@ -635,7 +631,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UButtonDropDown : DropDownButton, IControlExtend
     {
-
         public UButtonDropDown()
         {
             InitControl();
@@ -742,7 +737,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UOptionBox : RadioButton, IControlExtend
     {
-
         public UOptionBox()
         {
             InitControl();

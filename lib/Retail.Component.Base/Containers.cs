@@ -17,7 +17,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class ULayoutTable : TableLayoutPanel, IControlExtend
     {
-
         public ULayoutTable()
         {
             InitControl();
@@ -171,7 +170,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UFlowLayoutPanel : FlowLayoutPanel, IControlExtend
     {
-
         public UFlowLayoutPanel()
         {
             InitControl();
@@ -210,9 +208,8 @@ namespace Retail.Component.Base
 
     /// <summary>Plain panel of the base controls.</summary>
     [ToolboxItem(true)]
-    public class UPanel : Panel, IControlExtend
+    public class UPanel : Panel, IControlExtend, ISupportInitialize
     {
-
         public UPanel()
         {
             InitControl();
@@ -252,6 +249,16 @@ namespace Retail.Component.Base
         [Category("JalvaNiaProperty"), DefaultValue(0f)]
         public float MinHeightFactor { get; set; }
 
+        /// <summary>The designer's BeginInit: layout waits until EndInit.</summary>
+        void ISupportInitialize.BeginInit()
+        {
+            this.SuspendLayout();
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+            this.ResumeLayout(false);
+        }
     }
 
     /// <summary>
@@ -260,7 +267,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UGroupBox : GroupControl, IControlExtend
     {
-
         public UGroupBox()
         {
             InitControl();
@@ -349,7 +355,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class ULayoutSplit : SplitContainerControl, IControlExtend
     {
-
         public ULayoutSplit()
         {
             InitControl();
@@ -419,7 +424,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class ULayoutBase : DevExpress.XtraLayout.LayoutControl, IControlExtend
     {
-
         public ULayoutBase()
         {
             InitControl();
@@ -461,7 +465,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UTabControl : DevExpress.XtraTab.XtraTabControl, IControlExtend
     {
-
         public UTabControl()
         {
             InitControl();
@@ -529,7 +532,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UNavBar : DevExpress.XtraNavBar.NavBarControl, IControlExtend
     {
-
         public UNavBar()
         {
             InitControl();
@@ -565,7 +567,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UPopupContainer : DevExpress.XtraBars.PopupControlContainer, IControlExtend
     {
-
         public UPopupContainer()
         {
             InitControl();

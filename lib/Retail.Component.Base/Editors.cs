@@ -12,12 +12,10 @@ using DevExpress.XtraEditors.Mask;
 
 namespace Retail.Component.Base
 {
-
     /// <summary>Text input. Enter moves on where EnterNextFocus is set, the arrow keys move between inputs unless ArrowKeyFocusNoUse, and the touch keyboard is offered where KeyboardShow asks for it.</summary>
     [ToolboxItem(true)]
     public class UTextBox : TextEdit, IControlExtend
     {
-
         public UTextBox()
         {
             InitControl();
@@ -244,7 +242,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UButtonEdit : ButtonEdit, IControlExtend
     {
-
         public UButtonEdit()
         {
             InitControl();
@@ -387,7 +384,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UMemoBox : MemoExEdit, IControlExtend
     {
-
         public UMemoBox()
         {
             InitControl();
@@ -496,7 +492,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class URichTextBox : MemoEdit, IControlExtend
     {
-
         public URichTextBox()
         {
             InitControl();
@@ -605,7 +600,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UNumericUpDown : SpinEdit, IControlExtend
     {
-
         public UNumericUpDown()
         {
             InitControl();
@@ -756,13 +750,21 @@ namespace Retail.Component.Base
         {
             NumericPointFormat.Apply(this.Properties, m_NumericPoint);
         }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            // The designer adds the spin buttons and its own mask after it sets IsUseSpinButton and
+            // NumericPoint, so both are applied again once the editor is created.
+            foreach (EditorButton button in this.Properties.Buttons) button.Visible = m_IsUseSpinButton;
+            if (m_NumericPoint != E_NumericPoint.None && !DesignMode) SetNumericPoint();
+        }
     }
 
     /// <summary>Date input. DateTime is the chosen date; SetDate takes a date text (yyyyMMdd, yyyy-MM-dd ...); ConvertBillDate gives the date as the bill date text (yyyyMMdd).</summary>
     [ToolboxItem(true)]
     public class UMonthCalender : DateEdit, IControlExtend
     {
-
         public UMonthCalender()
         {
             InitControl();
@@ -917,7 +919,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UCheckBox : CheckEdit, IControlExtend
     {
-
         public UCheckBox()
         {
             InitControl();
@@ -1039,7 +1040,6 @@ namespace Retail.Component.Base
         [Category("JalvaNiaProperty")]
         public string LanguageCode { get; set; }
 
-
         public URadioButton()
         {
             InitControl();
@@ -1134,7 +1134,6 @@ namespace Retail.Component.Base
         [Category("JalvaNiaProperty"), DefaultValue(false)]
         public bool EnterNextFocus { get; set; }
 
-
         public UToggleSwitch()
         {
             InitControl();
@@ -1223,7 +1222,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UColorEdit : ColorEdit, IControlExtend
     {
-
         public UColorEdit()
         {
             InitControl();
@@ -1333,7 +1331,6 @@ namespace Retail.Component.Base
     {
         [Category("JalvaNiaProperty"), DefaultValue(false)]
         public bool EnterNextFocus { get; set; }
-
 
         public UCheckedComboBox()
         {
@@ -1454,7 +1451,6 @@ namespace Retail.Component.Base
         [Category("JalvaNiaProperty")]
         public string LanguageCode { get; set; }
 
-
         public UCheckedListBox()
         {
             InitControl();
@@ -1493,7 +1489,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UPictureBox : PictureEdit, IControlExtend
     {
-
         public UPictureBox()
         {
             InitControl();

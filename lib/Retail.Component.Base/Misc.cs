@@ -18,7 +18,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UComboBoxExportOptions : ComboBoxEdit, IControlExtend
     {
-
         public UComboBoxExportOptions()
         {
             InitControl();
@@ -204,7 +203,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UTreelist : DevExpress.XtraTreeList.TreeList, IControlExtend
     {
-
         public UTreelist()
         {
             InitControl();

@@ -15,7 +15,6 @@ namespace Retail.Component.Base
     [ToolboxItem(true)]
     public class UComboBox : DevExpress.XtraEditors.ImageComboBoxEdit, IControlExtend
     {
-
         public UComboBox()
         {
             InitControl();
@@ -286,6 +285,28 @@ namespace Retail.Component.Base
             {
                 foreach (UnitCodeValue member in UnitCode.GetMembers(typeof(T)))
                 {
+                    AddItem(member.Name, member.Value);
+                }
+            }
+            finally
+            {
+                this.Properties.Items.EndUpdate();
+            }
+        }
+
+        /// <summary>
+        /// Adds the members of the code set <typeparamref name="T"/> whose values are in
+        /// <paramref name="values"/> (or, with <paramref name="isexcept"/>, those not in it).
+        /// </summary>
+        public void AddItems<T>(List<string> values, bool isexcept)
+        {
+            this.Properties.Items.BeginUpdate();
+            try
+            {
+                foreach (UnitCodeValue member in UnitCode.GetMembers(typeof(T)))
+                {
+                    bool listed = values != null && values.Contains(member.Value);
+                    if (listed == isexcept) continue;
                     AddItem(member.Name, member.Value);
                 }
             }

@@ -160,6 +160,20 @@ namespace Retail.Component.Base
             ControlExtendHelper.InitiateChildren(this);
         }
 
+        /// <summary>Resets every input under <paramref name="parent"/> whose IsInitiate is set.</summary>
+        public void Initiate(Control parent)
+        {
+            ControlExtendHelper.InitiateChildren(parent);
+        }
+
+        /// <summary>
+        /// The result object of a dialog opened by reflection (the opener reads it after the
+        /// dialog closes).
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public object GenericObjectForReflection { get; set; }
+
         /// <summary>Puts a control into the form, filling it.</summary>
         public virtual void SetChildControl(Control control)
         {
@@ -218,11 +232,13 @@ namespace Retail.Component.Base
         /// <summary>Writes the column layout of every grid view of the form.</summary>
         public virtual void SaveLayout()
         {
+            List<UGridView> views = new List<UGridView>(FindGridViews(this));
+            views.RemoveAll(v => string.IsNullOrEmpty(v.Name));
+            if (views.Count == 0) return;
             string folder = GetLayoutFolder();
             Directory.CreateDirectory(folder);
-            foreach (UGridView view in FindGridViews(this))
+            foreach (UGridView view in views)
             {
-                if (string.IsNullOrEmpty(view.Name)) continue;
                 view.SaveColumnLayout(Path.Combine(folder, view.Name + ".xml"));
             }
         }
@@ -245,6 +261,8 @@ namespace Retail.Component.Base
             foreach (Control c in parent.Controls)
             {
                 DevExpress.XtraGrid.GridControl grid = c as DevExpress.XtraGrid.GridControl;
+                UGridControl ugrid = grid as UGridControl;
+                if (ugrid != null && ugrid.IsNoSaveRestoreLayout) continue;
                 if (grid != null)
                 {
                     UGridView view = grid.MainView as UGridView;
@@ -307,6 +325,15 @@ namespace Retail.Component.Base
                 try { RestoreLayout(); }
                 catch (Exception ex) { Trace.WriteLine(ex.Message); }
             }
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (e.Cancel || DesignMode || IsNotRestoreLayout) return;
+            // The column layout the user left is what the form opens with next time.
+            try { SaveLayout(); }
+            catch (Exception ex) { Trace.WriteLine(ex.Message); }
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)

@@ -170,7 +170,7 @@ namespace Retail.Component.Base
     /// IsRestoreHide; OnFocusedRowChangedEvent reports focus moves unless IsRefreshRowStop.
     /// </summary>
     [ToolboxItem(false)]
-    public class UGridView : BandedGridView, IControlExtend
+    public class UGridView : BandedGridView, IControlExtend, ISupportInitialize
     {
         /// <summary>How the row indicator is numbered.</summary>
         public enum E_Increment
@@ -201,6 +201,17 @@ namespace Retail.Component.Base
             : this()
         {
             this.GridControl = grid;
+        }
+
+        /// <summary>The designer's BeginInit: the view holds its updates until EndInit.</summary>
+        void ISupportInitialize.BeginInit()
+        {
+            this.BeginUpdate();
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+            this.EndUpdate();
         }
 
         #region Properties
@@ -513,6 +524,16 @@ namespace Retail.Component.Base
             this.OptionsView.ShowFooter = true;
         }
 
+        /// <summary>
+        /// Shows a total of the column in the footer and, with <paramref name="isgroupfooter"/>,
+        /// in each group footer too.
+        /// </summary>
+        public void ShowGrandTotal(GridColumn column, SummaryItemType summarytype, string displayformat, bool isgroupfooter)
+        {
+            ShowGrandTotal(column, summarytype, displayformat);
+            if (isgroupfooter) ShowSubTotal(column, summarytype, displayformat);
+        }
+
         /// <summary>Shows a total of the column in each group footer.</summary>
         public void ShowSubTotal(GridColumn column, SummaryItemType summarytype, string displayformat)
         {
@@ -529,6 +550,8 @@ namespace Retail.Component.Base
 
         void UGridView_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
+            // Hidden rows (shown only where IsRestoreHide) are greyed out.
+            if (m_IsRestoreHide && IsHidden(this.GetRow(e.RowHandle))) e.Appearance.ForeColor = Color.Gray;
             if (e.Column == null || m_MinusFields.Count == 0 || !m_MinusFields.Contains(e.Column.FieldName)) return;
             object value = e.CellValue;
             try

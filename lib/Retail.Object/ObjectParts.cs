@@ -68,7 +68,7 @@ namespace Retail.Object
     }
 
     /// <summary>Commission terms of a customer (by sale rate, profit rate, fixed amount).</summary>
-    public class CommissionManager
+    public class CommissionManager : IHideField
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;

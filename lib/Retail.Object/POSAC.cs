@@ -4,8 +4,19 @@ using System.Drawing;
 
 namespace Retail.Object
 {
-    public class POSAC
+    public class POSAC : IHideField
     {
+        public string BillNumber { get; set; } = string.Empty;
+        public int SNO { get; set; }
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string LINK_ID { get; set; } = string.Empty;
+        public string HIDE { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
         public string CurrencyBAS { get; set; } = string.Empty;
         public string CurrencyName { get; set; } = string.Empty;
         public string HDATE1 { get; set; } = string.Empty;

@@ -4,8 +4,15 @@ using System.Drawing;
 
 namespace Retail.Object
 {
-    public class POSD
+    public class POSD : IHideField
     {
+        public string BillNumber { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string HIDE { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
         public string BillNumberoo { get; set; } = string.Empty;
         public string CommissionAmount { get; set; } = string.Empty;
         public string HDATE1 { get; set; } = string.Empty;

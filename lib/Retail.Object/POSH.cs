@@ -4,8 +4,10 @@ using System.Drawing;
 
 namespace Retail.Object
 {
-    public class POSH
+    public class POSH : IHideField
     {
+        public string HIDE { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
         public string EMail { get; set; } = string.Empty;
         public string ItemAmount { get; set; } = string.Empty;
         public string POSName { get; set; } = string.Empty;

@@ -28,13 +28,6 @@ namespace Retail.Util
             return Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty;
         }
 
-        public string ToString(object value, string format)
-        {
-            if (IsNull(value)) return string.Empty;
-            IFormattable formattable = value as IFormattable;
-            return formattable == null ? this.ToString(value) : formattable.ToString(format, CultureInfo.CurrentCulture);
-        }
-
         private static string Text(object value)
         {
             if (IsNull(value)) return null;

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.DataAccess;
@@ -106,6 +108,31 @@ namespace Retail.Tests
 
                 combo.MovebyText("Voucher");
                 Assert.Equal(3, combo.SelectedValue);
+            }
+        }
+
+        [Fact]
+        public void GridOffersExcelExportOnlyWhereAskedAndWritesTheMailAttachment()
+        {
+            using (UGridControl grid = new UGridControl())
+            {
+                UGridView view = new UGridView();
+                grid.MainView = view;
+                DataTable table = new DataTable();
+                table.Columns.Add("Code");
+                table.Columns.Add("Name");
+                table.Rows.Add("01", "Apple");
+                table.Rows.Add("02", "Pear");
+                grid.DataBinding(table);
+
+                Assert.DoesNotContain(view.BuildContextMenu().Items.Cast<ToolStripItem>(), i => i.Text == "Excel Export");
+                view.IsUseExcelExportMenu = true;
+                Assert.Contains(view.BuildContextMenu().Items.Cast<ToolStripItem>(), i => i.Text == "Excel Export");
+
+                UGridEmailAttachment attachment = (UGridEmailAttachment)view.BuildPreviewDialog(true, new DevExpress.XtraPrinting.XlsxExportOptions());
+                Assert.EndsWith(".xlsx", attachment.FilePath);
+                Assert.Contains("Pear", File.ReadAllText(attachment.FilePath));
+                File.Delete(attachment.FilePath);
             }
         }
     }

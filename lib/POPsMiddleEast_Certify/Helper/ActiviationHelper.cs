@@ -40,6 +40,7 @@ namespace POPsMiddleEast_Certify.Helper
             public bool activated { get; set; }
             public string product_key { get; set; }
             public string message { get; set; }
+            public int code { get; set; }
         }
 
         /// <summary>
@@ -69,9 +70,10 @@ namespace POPsMiddleEast_Certify.Helper
 
         /// <summary>
         /// Asks the licence server to release this installation's activation. Item1 tells whether
-        /// the server did it, Item2 carries its message (or why it could not be reached).
+        /// the server did it, Item2 carries the server's result code (its HTTP status where it gave
+        /// none, 0 where it could not be reached).
         /// </summary>
-        public static (bool, string) Release(bool removeActivation, string memo)
+        public static (bool, int) Release(bool removeActivation, string memo)
         {
             try
             {
@@ -79,13 +81,13 @@ namespace POPsMiddleEast_Certify.Helper
                 if (answer.Item1)
                 {
                     lock (s_Lock) { s_IsDemo = null; }
-                    return (true, answer.Item2?.message ?? "");
+                    return (true, answer.Item2?.code ?? 0);
                 }
-                return (false, answer.Item2?.message ?? "Refused by the licence server");
+                return (false, answer.Item2 != null && answer.Item2.code != 0 ? answer.Item2.code : answer.Item3);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return (false, ex.Message);
+                return (false, 0);
             }
         }
 
@@ -140,7 +142,7 @@ namespace POPsMiddleEast_Certify.Helper
             }
         }
 
-        private static Tuple<bool, LicenceAnswer> Call(string path, object body)
+        private static Tuple<bool, LicenceAnswer, int> Call(string path, object body)
         {
             using (var client = new HttpClient { Timeout = TimeSpan.FromMilliseconds(TimeoutMilliseconds) })
             using (var content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json"))
@@ -149,7 +151,7 @@ namespace POPsMiddleEast_Certify.Helper
                 string text = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
                 LicenceAnswer answer = null;
                 try { answer = JsonConvert.DeserializeObject<LicenceAnswer>(text); } catch (JsonException) { }
-                return Tuple.Create(response.StatusCode == HttpStatusCode.OK, answer);
+                return Tuple.Create(response.StatusCode == HttpStatusCode.OK, answer, (int)response.StatusCode);
             }
         }
     }

@@ -96,6 +96,9 @@ namespace DevExpress.XtraEditors
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public object StyleController { get; set; }
+        BorderStyles borderStyle = BorderStyles.Default;
+        /// <summary>The border drawn around the control.</summary>
+        public virtual BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; PerformLayout(); Invalidate(); } }
 
         public virtual void BeginInit() { initCount++; }
         public virtual void EndInit() { if (--initCount <= 0) { initCount = 0; OnEndInit(); } }
@@ -106,14 +109,13 @@ namespace DevExpress.XtraEditors
     /// <summary>A control painted by its Appearance (labels, buttons).</summary>
     public class BaseStyleControl : BaseControl
     {
-        BorderStyles borderStyle = BorderStyles.Default;
         public BaseStyleControl()
         {
             Appearance = new AppearanceObject { Name = "Appearance" };
             Appearance.Changed += (s, e) => OnAppearanceChanged();
         }
         public AppearanceObject Appearance { get; private set; }
-        public BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; OnAppearanceChanged(); } }
+        public override BorderStyles BorderStyle { get { return base.BorderStyle; } set { base.BorderStyle = value; OnAppearanceChanged(); } }
         protected virtual void OnAppearanceChanged()
         {
             if (Appearance.Options.UseFont && Appearance.IsFontSet && !Equals(Font, Appearance.Font)) Font = Appearance.Font;

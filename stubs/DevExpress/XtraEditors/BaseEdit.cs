@@ -49,6 +49,8 @@ namespace DevExpress.XtraEditors
         public Image ErrorIcon { get; set; }
         public ErrorIconAlignment ErrorIconAlignment { get; set; }
         public virtual bool IsEditorActive { get { return ContainsFocus; } }
+        /// <summary>The border of the editor (Properties.BorderStyle).</summary>
+        public override BorderStyles BorderStyle { get { return properties.BorderStyle; } set { properties.BorderStyle = value; } }
         public virtual bool ReadOnlyState { get { return properties.ReadOnly; } }
 
         public static bool ValuesEqual(object a, object b)

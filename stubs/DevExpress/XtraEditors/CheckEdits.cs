@@ -145,7 +145,8 @@ namespace DevExpress.XtraEditors
             get { return Properties.Items.GetItemIndexByValue(EditValue); }
             set
             {
-                if (value < -1 || value >= Properties.Items.Count) throw new ArgumentOutOfRangeException("value");
+                // an index outside the list (an empty list) means no selection
+                if (value < -1 || value >= Properties.Items.Count) value = -1;
                 EditValue = value < 0 ? null : Properties.Items[value].Value;
             }
         }

@@ -302,6 +302,29 @@ namespace DevExpress.XtraEditors
             var search = new TextBox { Dock = DockStyle.Top };
             var list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
             panel.Controls.Add(list); panel.Controls.Add(search);
+            if (Properties.ShowAddNewButton || Properties.ShowClearButton)
+            {
+                var bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 28, FlowDirection = FlowDirection.RightToLeft };
+                if (Properties.ShowAddNewButton)
+                {
+                    var add = new Button { Text = "Add New", AutoSize = true };
+                    add.Click += (s, e) =>
+                    {
+                        var a = new AddNewValueEventArgs();
+                        CancelPopup();
+                        Properties.RaiseAddNewValue(this, a);
+                        if (!a.Cancel && a.NewValue != null) { SetEditValue(a.NewValue, true); UpdateDisplayText(); }
+                    };
+                    bar.Controls.Add(add);
+                }
+                if (Properties.ShowClearButton)
+                {
+                    var clear = new Button { Text = "Clear", AutoSize = true };
+                    clear.Click += (s, e) => { CancelPopup(); SetEditValue(null, true); UpdateDisplayText(); };
+                    bar.Controls.Add(clear);
+                }
+                panel.Controls.Add(bar);
+            }
             var rows = Properties.GetRows();
             Action fill = () =>
             {

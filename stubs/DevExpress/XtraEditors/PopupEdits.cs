@@ -129,7 +129,8 @@ namespace DevExpress.XtraEditors
             get { return IndexOfEditValue(EditValue); }
             set
             {
-                if (value < -1 || value >= Properties.Items.Count) throw new ArgumentOutOfRangeException("value");
+                // an index outside the list (an empty list) means no selection
+                if (value < -1 || value >= Properties.Items.Count) value = -1;
                 EditValue = value < 0 ? null : ItemToEditValue(Properties.Items[value]);
             }
         }
@@ -144,6 +145,7 @@ namespace DevExpress.XtraEditors
             if (i >= 0) return Properties.Items.GetItemText(Properties.Items[i]);
             return base.GetDisplayText();
         }
+        protected override string GetEditingText() { return SelectedIndex >= 0 ? GetDisplayText() : base.GetEditingText(); }
 
         protected override void OnEditValueChangedCore()
         {

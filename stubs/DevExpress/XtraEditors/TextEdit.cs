@@ -34,15 +34,23 @@ namespace DevExpress.XtraEditors
             MaskBox.KeyPress += (s, e) => OnKeyPress(e);
             MaskBox.Click += (s, e) => OnClick(e);
             MaskBox.DoubleClick += (s, e) => OnDoubleClick(e);
-            MaskBox.MouseDown += (s, e) => OnMouseDown(e);
-            MaskBox.MouseUp += (s, e) => OnMouseUp(e);
-            MaskBox.MouseWheel += (s, e) => OnMouseWheel(e);
+            MaskBox.MouseDown += (s, e) => OnMouseDown(ToEditor(e));
+            MaskBox.MouseUp += (s, e) => OnMouseUp(ToEditor(e));
+            MaskBox.MouseWheel += (s, e) => OnMouseWheel(ToEditor(e));
             MaskBox.GotFocus += (s, e) => { OnMaskBoxGotFocus(); OnGotFocus(e); };
             MaskBox.LostFocus += (s, e) => { OnMaskBoxLostFocus(); OnLostFocus(e); };
             Size = new Size(100, 20);
+            // the text box takes the focus and the tab stop; the frame only forwards focus to it
+            SetStyle(ControlStyles.Selectable, false);
+            base.TabStop = false;
             ApplyAppearance();
         }
+        bool showingNullText;
+        /// <summary>Whether Tab stops at this editor (its text box).</summary>
+        public new bool TabStop { get { return MaskBox.TabStop; } set { MaskBox.TabStop = value; } }
+        public new int TabIndex { get { return base.TabIndex; } set { base.TabIndex = value; } }
 
+        MouseEventArgs ToEditor(MouseEventArgs e) { return new MouseEventArgs(e.Button, e.Clicks, e.X + MaskBox.Left, e.Y + MaskBox.Top, e.Delta); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
@@ -52,7 +60,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return MaskBox.Text; }
+            get { return showingNullText ? "" : MaskBox.Text; }
             set { EditValue = value; }
         }
         public int SelectionStart { get { return MaskBox.SelectionStart; } set { MaskBox.SelectionStart = value; } }
@@ -87,6 +95,9 @@ namespace DevExpress.XtraEditors
         public override void UpdateDisplayText()
         {
             string t = MaskBox.Focused && !AlwaysShowDisplayText ? GetEditingText() : GetDisplayText();
+            var v = EditValue;
+            bool nullShown = (v == null || v is DBNull) && !MaskBox.Focused && !string.IsNullOrEmpty(Properties.NullText) && t == Properties.NullText;
+            if (nullShown != showingNullText) { showingNullText = nullShown; ApplyAppearance(); }
             if (MaskBox.Text != t)
             {
                 syncing = true;
@@ -94,7 +105,8 @@ namespace DevExpress.XtraEditors
             }
             Invalidate();
         }
-        protected virtual bool AlwaysShowDisplayText { get { return false; } }
+        /// <summary>Editors whose text cannot be typed always show the display text.</summary>
+        protected virtual bool AlwaysShowDisplayText { get { return !TextEditable; } }
 
         void OnMaskBoxTextChanged()
         {
@@ -127,6 +139,7 @@ namespace DevExpress.XtraEditors
         {
             if (e.KeyCode == Keys.Enter && !e.Handled) CommitText();
             base.OnKeyDown(e);
+            if (e.Handled && e.KeyCode == Keys.Enter && !IsMultiline) e.SuppressKeyPress = true;
         }
 
         protected override void OnEditValueChangedCore()
@@ -153,7 +166,7 @@ namespace DevExpress.XtraEditors
             if (a.Options.UseFont && a.IsFontSet) { if (!Equals(MaskBox.Font, a.Font)) MaskBox.Font = a.Font; }
             else if (!Equals(MaskBox.Font, Font)) MaskBox.Font = Font;
             MaskBox.BackColor = EditorBackColor(a);
-            MaskBox.ForeColor = EditorForeColor(a);
+            MaskBox.ForeColor = showingNullText ? SystemColors.GrayText : EditorForeColor(a);
             MaskBox.TextAlign = a.TextOptions.ToHorizontalAlignment();
             PerformLayout();
             Invalidate();

@@ -196,7 +196,7 @@ namespace DevExpress.XtraNavBar
         public string ContentButtonHint { get; set; }
         public bool ExplorerBarShowGroupButtons { get; set; } = true;
         public int LinkInterval { get; set; }
-        public string StoreDefaultPaintStyleName { get; set; }
+        public bool StoreDefaultPaintStyleName { get; set; }
         public string PaintStyleName { get; set; }
         public object SmallImages { get; set; }
         public object LargeImages { get; set; }

@@ -55,30 +55,66 @@ namespace DevExpress.XtraScheduler
         public RecurrenceInfo(DateTime start) : this() { Start = start; End = start; }
         public RecurrenceInfo(DateTime start, DateTime end) : this() { Start = start; End = end; }
 
-        public object Id { get; set; }
-        public RecurrenceType Type { get; set; }
-        public int Periodicity { get; set; }
-        public int DayNumber { get; set; }
-        public int Month { get; set; }
-        public WeekDays WeekDays { get; set; }
-        public WeekOfMonth WeekOfMonth { get; set; }
-        public RecurrenceRange Range { get; set; }
-        public int OccurrenceCount { get; set; }
-        public DateTime Start { get; set; }
-        public DateTime End { get; set; }
-        public TimeSpan Duration { get; set; }
-        public FirstDayOfWeek FirstDayOfWeek { get; set; }
-        public bool AllDay { get; set; }
+        private object m_Id;
+        public object Id { get { return m_Id; } set { if (object.Equals(m_Id, value)) return; m_Id = value; OnChanged(); } }
+        private RecurrenceType m_Type;
+        public RecurrenceType Type { get { return m_Type; } set { if (object.Equals(m_Type, value)) return; m_Type = value; OnChanged(); } }
+        private int m_Periodicity;
+        public int Periodicity { get { return m_Periodicity; } set { if (object.Equals(m_Periodicity, value)) return; m_Periodicity = value; OnChanged(); } }
+        private int m_DayNumber;
+        public int DayNumber { get { return m_DayNumber; } set { if (object.Equals(m_DayNumber, value)) return; m_DayNumber = value; OnChanged(); } }
+        private int m_Month;
+        public int Month { get { return m_Month; } set { if (object.Equals(m_Month, value)) return; m_Month = value; OnChanged(); } }
+        private WeekDays m_WeekDays;
+        public WeekDays WeekDays { get { return m_WeekDays; } set { if (object.Equals(m_WeekDays, value)) return; m_WeekDays = value; OnChanged(); } }
+        private WeekOfMonth m_WeekOfMonth;
+        public WeekOfMonth WeekOfMonth { get { return m_WeekOfMonth; } set { if (object.Equals(m_WeekOfMonth, value)) return; m_WeekOfMonth = value; OnChanged(); } }
+        private RecurrenceRange m_Range;
+        public RecurrenceRange Range { get { return m_Range; } set { if (object.Equals(m_Range, value)) return; m_Range = value; OnChanged(); } }
+        private int m_OccurrenceCount;
+        public int OccurrenceCount { get { return m_OccurrenceCount; } set { if (object.Equals(m_OccurrenceCount, value)) return; m_OccurrenceCount = value; OnChanged(); } }
+        private DateTime m_Start;
+        public DateTime Start { get { return m_Start; } set { if (object.Equals(m_Start, value)) return; m_Start = value; OnChanged(); } }
+        private DateTime m_End;
+        public DateTime End { get { return m_End; } set { if (object.Equals(m_End, value)) return; m_End = value; OnChanged(); } }
+        private TimeSpan m_Duration;
+        public TimeSpan Duration { get { return m_Duration; } set { if (object.Equals(m_Duration, value)) return; m_Duration = value; OnChanged(); } }
+        private FirstDayOfWeek m_FirstDayOfWeek;
+        public FirstDayOfWeek FirstDayOfWeek { get { return m_FirstDayOfWeek; } set { if (object.Equals(m_FirstDayOfWeek, value)) return; m_FirstDayOfWeek = value; OnChanged(); } }
+        private bool m_AllDay;
+        public bool AllDay { get { return m_AllDay; } set { if (object.Equals(m_AllDay, value)) return; m_AllDay = value; OnChanged(); } }
+
+        private int updateCount;
+        private bool changedInUpdate;
+
+        /// <summary>Raised when a field of the rule changes (editors showing the rule refresh themselves).</summary>
+        public event EventHandler Changed;
+
+        protected void OnChanged()
+        {
+            if (updateCount > 0) { changedInUpdate = true; return; }
+            if (Changed != null) Changed(this, EventArgs.Empty);
+        }
+
+        public void BeginUpdate() { updateCount++; }
+
+        public void EndUpdate()
+        {
+            if (updateCount > 0) updateCount--;
+            if (updateCount == 0 && changedInUpdate) { changedInUpdate = false; OnChanged(); }
+        }
 
         public void Assign(RecurrenceInfo src)
         {
             if (src == null) return;
+            BeginUpdate();
             Id = src.Id; Type = src.Type; Periodicity = src.Periodicity; DayNumber = src.DayNumber; Month = src.Month; WeekDays = src.WeekDays;
             WeekOfMonth = src.WeekOfMonth; Range = src.Range; OccurrenceCount = src.OccurrenceCount; Start = src.Start; End = src.End; Duration = src.Duration;
             FirstDayOfWeek = src.FirstDayOfWeek; AllDay = src.AllDay;
+            EndUpdate();
         }
 
-        public void Reset(RecurrenceType type) { Type = type; Periodicity = 1; DayNumber = 1; Month = 1; WeekDays = WeekDays.Monday; WeekOfMonth = WeekOfMonth.None; }
+        public void Reset(RecurrenceType type) { BeginUpdate(); Type = type; Periodicity = 1; DayNumber = 1; Month = 1; WeekDays = WeekDays.Monday; WeekOfMonth = WeekOfMonth.None; EndUpdate(); }
 
         /// <summary>The rule as an XML element (attributes per field).</summary>
         public string ToXml()
@@ -108,6 +144,12 @@ namespace DevExpress.XtraScheduler
             XmlDocument doc = new XmlDocument();
             doc.LoadXml(xml);
             XmlElement e = doc.DocumentElement;
+            BeginUpdate();
+            try { ReadXml(e); } finally { EndUpdate(); }
+        }
+
+        private void ReadXml(XmlElement e)
+        {
             string id = e.GetAttribute("Id");
             Guid g;
             Id = Guid.TryParse(id, out g) ? (object)g : (string.IsNullOrEmpty(id) ? Id : id);

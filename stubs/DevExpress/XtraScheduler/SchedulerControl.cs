@@ -166,11 +166,12 @@ namespace DevExpress.XtraScheduler
                     if (a.Start.Date > day || a.End <= day || (a.End.Date == day && a.End.TimeOfDay == TimeSpan.Zero && a.Start.Date != day)) continue;
                     if (y + Font.Height > cell.Bottom) break;
                     string text = (a.AllDay ? "" : a.Start.ToString("t", CultureInfo.CurrentCulture) + " ") + a.Subject;
-                    RectangleF ar = new RectangleF(cell.X + 2, y, cell.Width - 4, Font.Height + 2);
+                    float h = Math.Min(e.Graphics.MeasureString(text, Font, (int)Math.Max(10, cell.Width - 4)).Height, Font.Height * 3) + 2;
+                    RectangleF ar = new RectangleF(cell.X + 2, y, cell.Width - 4, h);
                     e.Graphics.FillRectangle(SelectedAppointments.Contains(a) ? Brushes.LightSteelBlue : Brushes.LightYellow, ar);
                     e.Graphics.DrawRectangle(SystemPens.ControlDark, ar.X, ar.Y, ar.Width, ar.Height);
                     e.Graphics.DrawString(text, Font, SystemBrushes.ControlText, ar);
-                    y += Font.Height + 4;
+                    y += h + 2;
                 }
             }
         }

@@ -168,10 +168,12 @@ namespace DevExpress.XtraTab
             get { return selected == null ? -1 : TabPages.IndexOf(selected); }
             set { SelectPage(value < 0 || value >= TabPages.Count ? null : TabPages[value]); }
         }
+        XtraTabPage pendingSelected;
         void SelectPage(XtraTabPage page)
         {
             if (page == selected) return;
-            if (page != null && !TabPages.Contains(page)) return;
+            // the designer sets SelectedTabPage before it adds the pages: remember it until the page arrives
+            if (page != null && !TabPages.Contains(page)) { pendingSelected = page; return; }
             var prev = selected;
             var ch = new TabPageChangingEventArgs(prev, page);
             SelectedPageChanging?.Invoke(this, ch);
@@ -192,7 +194,8 @@ namespace DevExpress.XtraTab
             page.TabControl = this;
             if (!Controls.Contains(page)) Controls.Add(page);
             page.ApplyClientAppearance();
-            if (selected == null && page.PageVisible) { selected = page; }
+            if (page == pendingSelected) { pendingSelected = null; SelectPage(page); }
+            else if (selected == null && page.PageVisible && pendingSelected == null) { selected = page; }
             page.Visible = page == selected;
             RefreshHeaders();
         }
@@ -223,7 +226,7 @@ namespace DevExpress.XtraTab
         internal void RefreshHeaders() { PerformLayout(); Invalidate(); }
 
         public void BeginInit() { initCount++; }
-        public void EndInit() { if (--initCount <= 0) { initCount = 0; if (selected == null) SelectPage(FirstVisiblePage()); UpdatePagesVisibility(); } }
+        public void EndInit() { if (--initCount <= 0) { initCount = 0; pendingSelected = null; if (selected == null) SelectPage(FirstVisiblePage()); UpdatePagesVisibility(); } }
 
         bool HeaderShown { get { return showTabHeader != DefaultBoolean.False; } }
         bool Vertical { get { return headerLocation == TabHeaderLocation.Left || headerLocation == TabHeaderLocation.Right; } }

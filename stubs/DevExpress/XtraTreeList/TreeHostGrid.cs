@@ -145,12 +145,24 @@ namespace DevExpress.XtraTreeList
             if (n == null || c == null) return;
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
             DevExpress.Utils.AppearanceObject app = tree.GetNodeCellAppearance(n, c);
-            Color back = !app.BackColor.IsEmpty ? app.BackColor : (selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor);
-            Color fore = !app.ForeColor.IsEmpty ? app.ForeColor : (selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor);
-            if (selected && tree.FocusedNode == n && !tree.Appearance.FocusedCell.BackColor.IsEmpty) back = tree.Appearance.FocusedCell.BackColor;
-            if (selected && tree.FocusedNode == n && !tree.Appearance.FocusedCell.ForeColor.IsEmpty) fore = tree.Appearance.FocusedCell.ForeColor;
-            if (!selected && !tree.OptionsSelection.EnableAppearanceFocusedRow) { }
-            Font font = app.Font != null && app.Options.UseFont ? app.Font : (c.AppearanceCell.Options.UseFont && c.AppearanceCell.Font != null ? c.AppearanceCell.Font : e.CellStyle.Font ?? Font);
+            bool focusedNode = tree.FocusedNode == n;
+            bool focusedCell = focusedNode && CurrentCell != null && CurrentCell.ColumnIndex == e.ColumnIndex;
+            // the focused row is highlighted unless EnableAppearanceFocusedRow is off; the focused cell takes Appearance.FocusedCell
+            bool highlight = selected && (tree.OptionsSelection.EnableAppearanceFocusedRow || !focusedNode || tree.OptionsSelection.MultiSelect);
+            Color back = highlight ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor;
+            Color fore = highlight ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+            Font font = c.AppearanceCell.Options.UseFont && c.AppearanceCell.Font != null ? c.AppearanceCell.Font : e.CellStyle.Font ?? Font;
+            if (tree.OptionsView.EnableAppearanceOddRow && !highlight && e.RowIndex % 2 == 1 && !tree.Appearance.OddRow.BackColor.IsEmpty) back = tree.Appearance.OddRow.BackColor;
+            if (focusedCell && tree.OptionsSelection.EnableAppearanceFocusedCell)
+            {
+                DevExpress.Utils.AppearanceObject fc = tree.Appearance.FocusedCell;
+                if (!fc.BackColor.IsEmpty) back = fc.BackColor;
+                if (!fc.ForeColor.IsEmpty) fore = fc.ForeColor;
+                if (fc.Options.UseFont && fc.Font != null) font = fc.Font;
+            }
+            if (!app.BackColor.IsEmpty) back = app.BackColor;
+            if (!app.ForeColor.IsEmpty) fore = app.ForeColor;
+            if (app.Font != null && app.Options.UseFont) font = app.Font;
             Rectangle r = e.CellBounds;
             int left = e.ColumnIndex == 0 ? TextLeft(n) : 0;
             e.Paint(r, DataGridViewPaintParts.Border);
@@ -275,15 +287,11 @@ namespace DevExpress.XtraTreeList
         protected override void OnKeyUp(KeyEventArgs e) { tree.RaiseKeyUpFromHost(e); if (!e.Handled) base.OnKeyUp(e); }
         protected override void OnKeyPress(KeyPressEventArgs e) { tree.RaiseKeyPressFromHost(e); if (!e.Handled) base.OnKeyPress(e); }
 
-        protected override bool ProcessDialogKey(Keys keyData)
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
-            if ((keyData & Keys.KeyCode) == Keys.Enter)
-            {
-                KeyEventArgs ke = new KeyEventArgs(keyData);
-                tree.RaiseKeyDownFromHost(ke);
-                if (ke.Handled) return true;
-            }
-            return base.ProcessDialogKey(keyData);
+            // Enter is left to the tree's KeyDown handlers; it does not move to the next node
+            if (e.KeyCode == Keys.Enter && !IsCurrentCellInEditMode) return true;
+            return base.ProcessDataGridViewKey(e);
         }
 
         private MouseEventArgs ToTree(MouseEventArgs e)

@@ -14,11 +14,13 @@ namespace DevExpress.XtraScheduler.UI
     [ToolboxItem(false)]
     public class RecurrenceControlBase : UserControl
     {
-        private RecurrenceInfo recurrenceInfo = new RecurrenceInfo();
+        private RecurrenceInfo recurrenceInfo;
         private bool loading;
 
         public RecurrenceControlBase()
         {
+            recurrenceInfo = new RecurrenceInfo();
+            recurrenceInfo.Changed += OnRecurrenceInfoFieldChanged;
             Appearance = new DevExpress.Utils.AppearanceObject();
             LookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel(this);
             Size = new Size(400, 90);
@@ -32,8 +34,19 @@ namespace DevExpress.XtraScheduler.UI
         public RecurrenceInfo RecurrenceInfo
         {
             get { return recurrenceInfo; }
-            set { recurrenceInfo = value ?? new RecurrenceInfo(); LoadValues(); }
+            set
+            {
+                if (recurrenceInfo != null) recurrenceInfo.Changed -= OnRecurrenceInfoFieldChanged;
+                recurrenceInfo = value ?? new RecurrenceInfo();
+                recurrenceInfo.Changed += OnRecurrenceInfoFieldChanged;
+                LoadValues();
+            }
         }
+
+        private bool storing;
+
+        /// <summary>Code changed a field of the rule: the editors show it.</summary>
+        private void OnRecurrenceInfoFieldChanged(object sender, EventArgs e) { if (!storing) LoadValues(); }
 
         /// <summary>Shows the values of the rule again (after code changed them).</summary>
         public void UpdateControls() { LoadValues(); }
@@ -50,7 +63,8 @@ namespace DevExpress.XtraScheduler.UI
         protected void ValuesChanged()
         {
             if (loading) return;
-            OnStoreValues(recurrenceInfo);
+            storing = true;
+            try { OnStoreValues(recurrenceInfo); } finally { storing = false; }
             if (RecurrenceInfoChanged != null) RecurrenceInfoChanged(this, EventArgs.Empty);
         }
 

@@ -8,7 +8,7 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     /// <summary>A view of a GridControl: a component that presents the grid's data.</summary>
     [ToolboxItem(false), DesignTimeVisible(false)]
-    public abstract class BaseView : Component
+    public abstract class BaseView : Component, ISupportInitialize
     {
         private GridControl gridControl;
         private string name = "";
@@ -66,6 +66,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (updateCount > 0) updateCount--;
             if (updateCount == 0) LayoutChanged();
         }
+
+        /// <summary>Designer initialisation: layout changes wait until EndInit.</summary>
+        public virtual void BeginInit() { updateCount++; }
+        public virtual void EndInit() { EndUpdate(); }
 
         public void BeginDataUpdate() { BeginUpdate(); }
         public void EndDataUpdate() { EndUpdate(); }

@@ -75,7 +75,7 @@ namespace DevExpress.XtraGrid.Views.Base
             list = ToList(source);
             IBindingList bl = list as IBindingList;
             if (bl != null) bl.ListChanged += OnListChanged;
-            if (columns.Count == 0 && !columnsPopulated && list != null) { PopulateColumns(); columnsPopulated = true; }
+            if (columns.Count == 0 && !columnsPopulated && list != null && OptionsBehavior.AutoPopulateColumns) { PopulateColumns(); columnsPopulated = true; }
             RebuildRows();
             RaiseDataSourceChanged();
             int prev = focusedRowHandle;
@@ -111,6 +111,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object focusedRow = focusedKey;
             RebuildRows();
+            if (focusedRowHandle == GridControl.NewItemRowHandle)
+            {
+                if (GridControl != null) GridControl.Host.OnRowsChanged(this);
+                RaiseRowCountChanged();
+                return;
+            }
             int newHandle = focusedRow != null ? GetRowHandleOf(focusedRow) : GridControl.InvalidRowHandle;
             if (newHandle == GridControl.InvalidRowHandle && rows.Count > 0)
                 newHandle = Math.Max(0, Math.Min(focusedRowHandle < 0 ? 0 : focusedRowHandle, rows.Count - 1));
@@ -148,8 +154,10 @@ namespace DevExpress.XtraGrid.Views.Base
             rows.Clear();
             if (list == null) return;
             int n = list.Count;
+            object pendingKey = KeyOf(pendingNewRow);
             for (int i = 0; i < n; i++)
             {
+                if (pendingKey != null && ReferenceEquals(KeyOf(list[i]), pendingKey)) continue;
                 if (!ActiveFilter.Fits(list[i])) continue;
                 rows.Add(i);
             }
@@ -331,6 +339,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual object GetRow(int rowHandle)
         {
+            if (rowHandle == GridControl.NewItemRowHandle) return pendingNewRow;
             if (!IsValidRowHandle(rowHandle) || list == null || rows[rowHandle] >= list.Count) return null;
             return list[rows[rowHandle]];
         }
@@ -403,8 +412,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (value == null || value is DBNull) return "";
             if (column != null && column.ColumnEdit != null)
             {
-                string t = RepositoryText(column.ColumnEdit, value);
-                if (t != null) return t;
+                DevExpress.Utils.FormatInfo f = column.DisplayFormat.IsEmpty ? column.ColumnEdit.DisplayFormat : column.DisplayFormat;
+                return column.ColumnEdit.GetDisplayText(f, value);
             }
             if (column != null && column.DisplayFormat != null && !string.IsNullOrEmpty(column.DisplayFormat.FormatString))
             {
@@ -430,15 +439,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return Convert.ToString(value, CultureInfo.CurrentCulture);
         }
 
-        /// <summary>Hook for editors that show a value as another text (image combo items, lookups); null = none.</summary>
-        public static Func<DevExpress.XtraEditors.Repository.RepositoryItem, object, string> RepositoryDisplayText;
-
-        private static string RepositoryText(DevExpress.XtraEditors.Repository.RepositoryItem item, object value)
-        {
-            if (RepositoryDisplayText != null) return RepositoryDisplayText(item, value);
-            return null;
-        }
-
         /// <summary>Writes a value into a row and raises CellValueChanging/CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
@@ -460,8 +460,8 @@ namespace DevExpress.XtraGrid.Views.Base
         private void SetRowCellValueCore(int rowHandle, string fieldName, GridColumn column, object value)
         {
             object row = GetRow(rowHandle);
+            if (row == null && rowHandle == GridControl.NewItemRowHandle) row = BeginNewItemRow();
             if (row == null) return;
-            if (CellValueChanging != null && column != null) CellValueChanging(this, new CellValueChangedEventArgs(rowHandle, column, value));
             inListChange = true;
             try
             {
@@ -504,7 +504,15 @@ namespace DevExpress.XtraGrid.Views.Base
                     else if (v >= rows.Count) v = rows.Count - 1;
                 }
                 if (v == focusedRowHandle) return;
-                SetFocusedRowCore(v, focusedRowHandle, true);
+                int prevHandle = focusedRowHandle;
+                if (prevHandle == GridControl.NewItemRowHandle && pendingNewRow != null && v != GridControl.NewItemRowHandle)
+                {
+                    object target = GetRow(v);
+                    focusedRowHandle = GridControl.InvalidRowHandle;
+                    prevHandle = EndNewItemRow();
+                    if (target != null) v = GetRowHandleOf(target);
+                }
+                SetFocusedRowCore(v, prevHandle, true);
             }
         }
 
@@ -519,11 +527,27 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void SetFocusedFromHost(int rowHandle, GridColumn column)
         {
-            if (column != null && column != focusedColumn) FocusedColumn = column;
-            if (rowHandle != focusedRowHandle && (IsValidRowHandle(rowHandle)))
+            if (column != null && column != focusedColumn)
+            {
+                // the grid already shows this cell: no sync back to the grid
+                GridColumn prevColumn = focusedColumn;
+                focusedColumn = column;
+                if (FocusedColumnChanged != null) FocusedColumnChanged(this, new FocusedColumnChangedEventArgs(prevColumn, column));
+            }
+            if (rowHandle != focusedRowHandle && (IsValidRowHandle(rowHandle) || rowHandle == GridControl.NewItemRowHandle))
             {
                 int prev = focusedRowHandle;
                 if (!ValidateFocusedRow()) { GridControl.Host.SyncFocus(this); return; }
+                if (prev == GridControl.NewItemRowHandle && pendingNewRow != null)
+                {
+                    // the typed row becomes an ordinary row; the grid's rows shift by it
+                    object target = GetRow(rowHandle);
+                    focusedRowHandle = GridControl.InvalidRowHandle;
+                    prev = EndNewItemRow();
+                    if (target != null) rowHandle = GetRowHandleOf(target);
+                    if (!IsValidRowHandle(rowHandle)) { focusedRowHandle = prev; GridControl.Host.SyncFocusLater(this); return; }
+                    GridControl.Host.SyncFocusLater(this);
+                }
                 focusedRowHandle = rowHandle;
                 focusedKey = KeyOf(GetRow(rowHandle));
                 if (!OptionsSelection.MultiSelect) { selected.Clear(); selected.Add(rowHandle); }
@@ -534,7 +558,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Raises ValidateRow for the focused row (and InvalidRowException when it is not valid).</summary>
         internal bool ValidateFocusedRow()
         {
-            if (ValidateRow == null || !IsValidRowHandle(focusedRowHandle) || !rowModified) { rowModified = false; return true; }
+            if (ValidateRow == null || GetRow(focusedRowHandle) == null || !rowModified) { rowModified = false; return true; }
             ValidateRowEventArgs e = new ValidateRowEventArgs(focusedRowHandle, GetRow(focusedRowHandle));
             ValidateRow(this, e);
             if (e.Valid) { rowModified = false; return true; }
@@ -680,6 +704,65 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // ---------------------------------------------------------------- editing
+        private object pendingNewRow;
+
+        /// <summary>Starts the row typed into the new item row: adds it to the source, raises InitNewRow.</summary>
+        internal object BeginNewItemRow()
+        {
+            if (pendingNewRow != null) return pendingNewRow;
+            object created = CreateSourceRow();
+            if (created == null) return null;
+            pendingNewRow = created;
+            RebuildRows();
+            if (GridControl != null) GridControl.Host.OnRowsChanged(this);
+            if (focusedRowHandle != GridControl.NewItemRowHandle) { int prev = focusedRowHandle; focusedRowHandle = GridControl.NewItemRowHandle; OnFocusedRowChanged(new FocusedRowChangedEventArgs(prev, focusedRowHandle)); }
+            OnInitNewRow(GridControl.NewItemRowHandle);
+            rowModified = true;
+            return pendingNewRow;
+        }
+
+        /// <summary>Turns the row typed into the new item row into an ordinary row; returns its handle.</summary>
+        internal int EndNewItemRow()
+        {
+            if (pendingNewRow == null) return GridControl.InvalidRowHandle;
+            object row = pendingNewRow;
+            pendingNewRow = null;
+            RebuildRows();
+            if (GridControl != null) GridControl.Host.OnRowsChanged(this);
+            RaiseRowCountChanged();
+            return GetRowHandleOf(row);
+        }
+
+        /// <summary>Adds an empty row to the source list; returns it as the list holds it (a DataRowView for a table).</summary>
+        private object CreateSourceRow()
+        {
+            if (list == null) return null;
+            object newRow = null;
+            inListChange = true;
+            try
+            {
+                DataView dv = source as DataView;
+                if (dv != null)
+                {
+                    DataRow dr = dv.Table.NewRow();
+                    dv.Table.Rows.Add(dr);
+                    foreach (object o in dv) { DataRowView d = o as DataRowView; if (d != null && d.Row == dr) return d; }
+                    return null;
+                }
+                IBindingList bl = list as IBindingList;
+                if (bl != null && bl.AllowNew) newRow = bl.AddNew();
+                else if (!list.IsFixedSize)
+                {
+                    Type t = ItemType();
+                    if (t != null) { newRow = Activator.CreateInstance(t); list.Add(newRow); }
+                }
+                ICancelAddNew can = list as ICancelAddNew;
+                if (can != null && newRow != null) can.EndNew(list.IndexOf(newRow));
+            }
+            finally { inListChange = false; }
+            return newRow;
+        }
+
         /// <summary>Adds a row to the data source, focuses it and raises InitNewRow.</summary>
         public virtual void AddNewRow()
         {
@@ -741,6 +824,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object row = GetRow(rowHandle);
             if (row == null) return;
+            if (rowHandle == GridControl.NewItemRowHandle) pendingNewRow = null;
             inListChange = true;
             try
             {
@@ -760,8 +844,8 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (object o in objs) { int h = GetRowHandleOf(o); if (h >= 0) DeleteRow(h); }
         }
 
-        public bool PostEditor() { if (GridControl != null) GridControl.Host.CommitEdit(); return true; }
-        public void CloseEditor() { if (GridControl != null) GridControl.Host.CommitEdit(); }
+        public bool PostEditor() { return GridControl == null || GridControl.Host.PostEditor(false); }
+        public void CloseEditor() { if (GridControl != null) GridControl.Host.PostEditor(true); }
         public void HideEditor() { if (GridControl != null) GridControl.Host.CancelEditing(); }
         public void ShowEditor() { if (GridControl != null) GridControl.Host.BeginEditing(); }
         public void ShowEditorByKey(KeyEventArgs e) { ShowEditor(); }
@@ -773,8 +857,8 @@ namespace DevExpress.XtraGrid.Views.Base
             rowModified = false;
             RefreshData();
         }
-        public bool IsEditing { get { return GridControl != null && GridControl.Host.IsCurrentCellInEditMode; } }
-        public Control ActiveEditor { get { return GridControl == null ? null : GridControl.Host.EditingControl; } }
+        public bool IsEditing { get { return GridControl != null && GridControl.Host.IsEditing; } }
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return GridControl == null ? null : GridControl.Host.ActiveEditor; } }
         public bool ValidateEditor() { return PostEditor(); }
         public void UpdateTotalSummary() { Invalidate(); }
         public void UpdateSummary() { Invalidate(); }
@@ -806,6 +890,11 @@ namespace DevExpress.XtraGrid.Views.Base
             value = e.Value;
             errorText = e.ErrorText;
             return e.Valid;
+        }
+
+        internal void RaiseCellValueChanging(int rowHandle, GridColumn column, object value)
+        {
+            if (CellValueChanging != null && column != null) CellValueChanging(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
         internal void RaiseRowCountChanged() { if (RowCountChanged != null) RowCountChanged(this, EventArgs.Empty); }

@@ -4,7 +4,7 @@ namespace Retail.Main.POS
     /// The function codes of the sale screen (menu ids of section "P"), as the buttons of the parts and
     /// the function-key pages hand them to IPOSFunctionBiz.Action.
     /// </summary>
-    public static class FunctionCode
+    public static class POSFunctionCode
     {
         public const string Exit = "100367";
         public const string BackOffice = "100368";

@@ -1,0 +1,2 @@
+global using ReceiptFormat = Retail.Object.ReceiptFormat;
+global using ReceiptValue = Retail.Object.ReceiptValue;
