@@ -87,6 +87,10 @@ namespace Retail.Main.POS
             VarObject.g_EmployeeInfo.m_LoginEmployee = employee;
             VarObject.g_EmployeeInfo.m_RoleMenuControlList = employee.RolePolicy == null ? new List<RoleMenuControl>() : employee.RolePolicy.RoleMenuControlList;
             VarObject.g_StoreInfo.m_LoginStore = loginstore;
+            // the stores with their warehouses (the import screens and store pickers read them)
+            VarObject.g_StoreInfo.m_StoreList = (new BLStore().GetData() as List<Store>) ?? new List<Store>();
+            // the sales tax codes (prices, imports and the POS read their rates)
+            StoreTax.Instance.TaxSalesHList = (new BLTaxSalesH().GetData() as List<TaxSalesH>) ?? new List<TaxSalesH>();
 
             LoadLanguage(layer, employee.UseLanguage, employee.UseLanguageField);
         }
@@ -105,6 +109,7 @@ namespace Retail.Main.POS
             {
                 VarObject.g_BasInfo.m_BASHList = new TableStore(layer, "PB_BASH", "BASH_CODE").SelectList<BASH>(null, null);
                 VarObject.g_BasInfo.m_BASDList = new TableStore(layer, "PB_BASD", "BAS_CODE").SelectList<BASD>(null, null);
+                VarObject.g_StoreInfo.m_TaxLocationList = new TableStore(layer, "PB_TaxLocation", "TaxLocation_CODE").SelectList<TaxLocation>("IFNULL(HIDE, '0') <> '1'", "TaxLocation_CODE");
             }
             catch (InvalidOperationException)
             {

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
+using Retail.BusinessLayer;
 using Retail.Component.Extend;
 using Retail.Object;
 
@@ -25,9 +28,9 @@ namespace Retail.Main.POS
             m_UserGroup = usergroup;
         }
 
-        protected override void OnLoad(EventArgs e)
+        protected override void OnShown(EventArgs e)
         {
-            base.OnLoad(e);
+            base.OnShown(e);
             if (!string.IsNullOrEmpty(m_VendorCode)) OpenOrPrefill(this, "Vendor_CODE", m_VendorCode, "UserGroup", m_UserGroup);
         }
 
@@ -76,11 +79,11 @@ namespace Retail.Main.POS
         }
     }
 
-    /// <summary>Member window (menu 100197): base, extended and extra tabs.</summary>
+    /// <summary>Member window (menu 100197): base, extended and extra tabs, the member's points and store credit.</summary>
     public class frmMember : frmEditorHost
     {
         public frmMember()
-            : base("Member", typeof(ucMemberBase), typeof(ucMemberBaseExtends), typeof(ucMemberExtend))
+            : base("Member", typeof(ucMemberBase), typeof(ucMemberBaseExtends), typeof(ucMemberExtend), typeof(ucMemberPoint), typeof(ucMemberStoreCredit))
         {
             this.Name = "frmMember";
         }
@@ -95,7 +98,7 @@ namespace Retail.Main.POS
         private readonly object[] m_Start;
 
         public frmItem()
-            : base("Item", typeof(ucItemBase), typeof(ucItemExtend), typeof(ucItemKit), typeof(ucItemSet), typeof(ucItemCommission))
+            : base("Item", typeof(ucItemBase), typeof(ucItemExtend), typeof(ucItemKit), typeof(ucItemSet), typeof(ucItemCommission), typeof(ucItemWeight), typeof(ucItemBox), typeof(ucItemSerial), typeof(ucItemInventory))
         {
             this.Name = "frmItem";
         }
@@ -106,9 +109,9 @@ namespace Retail.Main.POS
             m_Start = new object[] { itemname, barcode, inprice, outprice, category };
         }
 
-        protected override void OnLoad(EventArgs e)
+        protected override void OnShown(EventArgs e)
         {
-            base.OnLoad(e);
+            base.OnShown(e);
             if (m_Start == null || this.Record == null) return;
             frmVendor.OpenOrPrefill(this, "ItemName", (string)m_Start[0], "Barcode", (string)m_Start[1],
                 "InPrice", Convert.ToString(m_Start[2], System.Globalization.CultureInfo.InvariantCulture),
@@ -127,6 +130,16 @@ namespace Retail.Main.POS
         }
     }
 
+    /// <summary>Security role window: the role's menu and function rights, and the employees that have the role.</summary>
+    public class frmRolePolicy : frmEditorHost
+    {
+        public frmRolePolicy()
+            : base("Security role", typeof(ucRolePolicyBase), typeof(ucEmployeeRolePolicy))
+        {
+            this.Name = "frmRolePolicy";
+        }
+    }
+
     /// <summary>Store window: base, extended, information, MRA and closing-file tabs.</summary>
     public class frmStore : frmEditorHost
     {
@@ -134,6 +147,50 @@ namespace Retail.Main.POS
             : base("Store", typeof(ucStoreBase), typeof(ucStoreExtends), typeof(ucStoreInformationBase), typeof(ucStoreMRA), typeof(ucStoreCloseFileInfo))
         {
             this.Name = "frmStore";
+        }
+
+        private ucStoreMRA MRAEditor
+        {
+            get { return this.Editors.OfType<ucStoreMRA>().FirstOrDefault(); }
+        }
+
+        /// <summary>The MRA tab lists the store's POS units (their MRA id, private key and its password).</summary>
+        protected override void OnRecordShowing(object record)
+        {
+            Store store = record as Store;
+            if (this.MRAEditor == null) return;
+            List<POSUnit> units = store == null || string.IsNullOrEmpty(store.Store_CODE) ? new List<POSUnit>() : new BLPOSUnit().GetData(store.Store_CODE);
+            this.MRAEditor.BindingPOSUnitList = new BindingList<POSUnit>(units);
+        }
+
+        /// <summary>The POS units as the MRA tab changed them.</summary>
+        protected override void OnRecordSaved(object record)
+        {
+            if (this.MRAEditor == null || this.MRAEditor.BindingPOSUnitList == null || this.MRAEditor.BindingPOSUnitList.Count == 0) return;
+            new BLPOSUnit().SaveData(this.MRAEditor.BindingPOSUnitList.ToList());
+        }
+    }
+
+    /// <summary>Company window: the one company record (PB_Company) the program serves, shown at once.</summary>
+    public class frmCompany : frmEditorHost
+    {
+        public frmCompany()
+            : base("Company", typeof(ucCompanyInfoBase))
+        {
+            this.Name = "frmCompany";
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            try
+            {
+                this.SetRecord(new BLCompany().GetData());
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
         }
     }
 

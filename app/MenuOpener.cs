@@ -90,12 +90,16 @@ namespace Retail.Main.POS
             if (control == null) throw new JalvaNiaException("Not Registered Form! " + type.FullName);
 
             Retail.Component.Extend.IUserControl editor = control as Retail.Component.Extend.IUserControl;
-            if (editor != null)
+            // A list screen that refuses a business object (its IUserControl members unsupported)
+            // opens in a plain window.
+            object biz = editor == null ? null : SetBizLayer(editor);
+            if (biz != null)
             {
-                SetBizLayer(editor);
                 try
                 {
-                    editor.NewItem();
+                    // the quick item dialog starts its record with NewItem2; its NewItem continues into the item form
+                    if (control is ucItemCreateBasicInfo) ((ucItemCreateBasicInfo)control).NewItem2();
+                    else editor.NewItem();
                 }
                 catch (NotImplementedException)
                 {
@@ -104,9 +108,59 @@ namespace Retail.Main.POS
                 catch (NotSupportedException)
                 {
                 }
-                return new frmUserControl((UserControl)control);
+                catch (Exception)
+                {
+                    // an editor whose record needs its loaded controls (lists filled on Load)
+                    // starts it once it is on screen
+                    frmUserControl window = NewEditorWindow((UserControl)control, editor);
+                    window.Shown += (s, e) =>
+                    {
+                        try
+                        {
+                            editor.NewItem();
+                        }
+                        catch (Exception ex)
+                        {
+                            UMessageBox.NotifyErrorStatus(ex);
+                        }
+                    };
+                    return window;
+                }
+                frmUserControl editorwindow = NewEditorWindow((UserControl)control, editor);
+                // The options console edits the settings rows themselves: it gets them once its pages are loaded.
+                if (biz is BLOption)
+                    editorwindow.Shown += (s, e) =>
+                    {
+                        try
+                        {
+                            editor.SetData(((BLOption)biz).GetData());
+                        }
+                        catch (Exception ex)
+                        {
+                            UMessageBox.NotifyErrorStatus(ex);
+                        }
+                    };
+                return editorwindow;
             }
             return new frmHostControl(control);
+        }
+
+        /// <summary>
+        /// frmUserControl sized to the editor: the editor's ControlSize, or its own size where it
+        /// sets ControlSize only when it loads (the window then takes that size once shown).
+        /// </summary>
+        private static frmUserControl NewEditorWindow(UserControl control, Retail.Component.Extend.IUserControl editor)
+        {
+            if (editor.ControlSize.IsEmpty) editor.ControlSize = control.Size;
+            System.Drawing.Size before = editor.ControlSize;
+            frmUserControl window = new frmUserControl(control);
+            int buttons = window.ClientSize.Height - before.Height;
+            window.Shown += (s, e) =>
+            {
+                System.Drawing.Size now = editor.ControlSize;
+                if (!now.IsEmpty && now != before) window.ClientSize = new System.Drawing.Size(Math.Max(now.Width, window.ClientSize.Width), now.Height + buttons);
+            };
+            return window;
         }
 
         /// <summary>
@@ -141,8 +195,20 @@ namespace Retail.Main.POS
                 {
                 }
             }
-            // Editors without a business-layer field take the data access itself (or nothing).
-            editor.SetBizLayer(Retail.DataLayer.VarDataLayer.Default);
+            // Editors without a business-layer field take the data access itself (or nothing: a
+            // list screen that finds its own data refuses it).
+            try
+            {
+                editor.SetBizLayer(Retail.DataLayer.VarDataLayer.Default);
+            }
+            catch (NotSupportedException)
+            {
+                return null;
+            }
+            catch (NotImplementedException)
+            {
+                return null;
+            }
             return Retail.DataLayer.VarDataLayer.Default;
         }
 

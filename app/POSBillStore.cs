@@ -105,7 +105,7 @@ namespace Retail.Main.POS
             }
             posh.POSACList = new TableStore(AccessLayer, TablePOSAC, "BillNumber", "SNO")
                 .SelectList<POSAC>("`BillNumber` = @bill", "CAST(`SNO` AS UNSIGNED)", "@bill", billnumber);
-            posh.Customer = FindCustomer(posh.Customer_CODE);
+            posh.Customer = FindCustomer(posh.Customer_CODE) ?? new Customer();
             return posh;
         }
 

@@ -1,7 +1,7 @@
 namespace Retail.Main.POS
 {
     /// <summary>
-    /// The function codes of the sale screen (menu ids of section "P"), as the buttons of the parts and
+    /// The function codes of the sale screen (menu ids of section "F"), as the buttons of the parts and
     /// the function-key pages hand them to IPOSFunctionBiz.Action.
     /// </summary>
     public static class POSFunctionCode

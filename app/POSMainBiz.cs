@@ -273,7 +273,7 @@ namespace Retail.Main.POS
         /// <summary>Sets the bill's customer (null removes it).</summary>
         public void SetCustomer(Customer customer)
         {
-            m_POSH.Customer = customer;
+            m_POSH.Customer = customer ?? new Customer();
             m_POSH.Customer_CODE = customer == null ? string.Empty : customer.Customer_CODE;
             m_POSH.MemberName = customer == null ? string.Empty : customer.Name;
             m_POSH.PhoneNumber = customer == null ? string.Empty : customer.Phone;
@@ -426,7 +426,7 @@ namespace Retail.Main.POS
                     Pay(PaymentTypeOf("Cash", POSAC.UnitCodePaymentType.Cash.Value), "Cash", ValueText(values, 1, null), true);
                     break;
                 case POSFunctionCode.PayCard:
-                    Pay(PaymentTypeOf("Card", "PF002"), "Card", ValueText(values, 1, null), false);
+                    Pay(PaymentTypeOf("Card", POSAC.UnitCodePaymentType.Card.Value), "Card", ValueText(values, 1, null), false);
                     break;
                 case POSFunctionCode.ChangeEmployee:
                     if (m_Host != null && m_Host.ChangeEmployee())
@@ -669,14 +669,30 @@ namespace Retail.Main.POS
             m_POSH.SaleDate = DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
             m_Store.SaveBill(m_POSH);
             POSH saved = m_POSH;
+            LastSavedBill = saved;
+            CountBill(LoginPOS.Instance.SaleCount, LoginPOS.Instance.POSMode);
             Raise(OnSaveComplete, EventArgs.Empty);
+            // The screen starts the next bill before the receipt of this one is shown.
+            RaiseClearAll();
             if (m_Host != null && LoginDevice.Instance.CheckPrintState())
             {
                 try { m_Host.PrintReceipt(saved); }
                 catch (Exception ex) { UMessageBox.NotifyErrorStatus(ex); }
             }
-            LastSavedBill = saved;
-            RaiseClearAll();
+        }
+
+        /// <summary>Counts a saved bill under its sale type (the bottom bar shows the count of the mode).</summary>
+        private static void CountBill(LoginPOS.SaleCountInfo count, LoginPOS.E_POSMode mode)
+        {
+            switch (mode)
+            {
+                case LoginPOS.E_POSMode.Layaway: count.LayAway++; break;
+                case LoginPOS.E_POSMode.Rental: count.Rental++; break;
+                case LoginPOS.E_POSMode.Purchase: count.Purchase++; break;
+                case LoginPOS.E_POSMode.Order:
+                case LoginPOS.E_POSMode.PrepareOrder: count.Order++; break;
+                default: count.SaleBasic++; break;
+            }
         }
 
         /// <summary>The bill saved last.</summary>
@@ -708,6 +724,7 @@ namespace Retail.Main.POS
                 posd.Amount = Str(amount);
                 posd.Tax = Str(linetax);
                 posd.IsVATCheck = rate != 0;
+                posd.TotalAmount = Str(inclusive ? net : net + linetax);
                 total += inclusive ? net : net + linetax;
                 discount += linediscount;
                 tax += linetax;
@@ -752,10 +769,8 @@ namespace Retail.Main.POS
             {
                 case LoginPOS.E_POSMode.Layaway: return POSH.UnitCodeBillType.LayAway.Value;
                 case LoginPOS.E_POSMode.Order:
-                case LoginPOS.E_POSMode.ORDER:
                 case LoginPOS.E_POSMode.PrepareOrder: return POSH.UnitCodeBillType.Order.Value;
-                case LoginPOS.E_POSMode.Rental:
-                case LoginPOS.E_POSMode.RENTAL: return POSH.UnitCodeBillType.Rental.Value;
+                case LoginPOS.E_POSMode.Rental: return POSH.UnitCodeBillType.Rental.Value;
                 default: return POSH.UnitCodeBillType.SaleBasic.Value;
             }
         }

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraTab;
 using Retail.Component.Base;
 using Retail.Object;
 using IUserControl = Retail.Component.Extend.IUserControl;
@@ -14,7 +13,7 @@ using IUserControl = Retail.Component.Extend.IUserControl;
 namespace Retail.Main.POS
 {
     /// <summary>
-    /// A master-data window: the record's editors (IUserControl), one tab each, all on one business
+    /// A master-data window: the record's editors (IUserControl), one under the other, all on one business
     /// object and one record. New starts a record (the first editor's NewItem; the others take the same
     /// record), Save writes what every editor holds (each editor's GetData fills its part of the shared
     /// record, the first one's SaveData writes it), the list on the left (where the business object can
@@ -33,7 +32,7 @@ namespace Retail.Main.POS
         private UButton btnNew;
         private UButton btnSave;
         private UButton btnClose;
-        private XtraTabControl tabEditors;
+        private UPanel pnlEditors;
         private ListBox lstRecords;
         private ULabel lblMessage;
 
@@ -77,18 +76,23 @@ namespace Retail.Main.POS
                 try { editor.SetBizLayer(m_BizLayer); }
                 catch (InvalidCastException) { MenuOpener.SetBizLayer(editor, type); }
             }
-            XtraTabPage page = new XtraTabPage();
-            page.Text = string.IsNullOrEmpty(editor.Title) ? type.Name : editor.Title;
+            // Every editor is on screen (none on a hidden page), so each one has loaded (its Load resets
+            // it) before the record is handed to them all in OnShown.
+            UGroupBox group = new UGroupBox();
+            group.Text = string.IsNullOrEmpty(editor.Title) ? type.Name : editor.Title;
+            group.Height = control.Height + 28;
+            group.Dock = DockStyle.Top;
             control.Dock = DockStyle.Fill;
-            page.Controls.Add(control);
-            this.tabEditors.TabPages.Add(page);
+            group.Controls.Add(control);
+            this.pnlEditors.Controls.Add(group);
+            group.BringToFront();
             m_Editors.Add(editor);
             m_Controls.Add(control);
         }
 
-        protected override void OnLoad(EventArgs e)
+        protected override void OnShown(EventArgs e)
         {
-            base.OnLoad(e);
+            base.OnShown(e);
             Run(() =>
             {
                 RefreshList();
@@ -100,7 +104,8 @@ namespace Retail.Main.POS
         public void NewRecord()
         {
             m_Editors[0].NewItem();
-            m_Record = SafeGetRecord(m_Controls[0]);
+            m_Record = SafeGetRecord(m_Controls[0], RecordType(m_BizLayer));
+            OnRecordShowing(m_Record);
             for (int i = 1; i < m_Editors.Count; i++)
             {
                 if (m_Record != null) m_Editors[i].SetData(m_Record);
@@ -114,6 +119,7 @@ namespace Retail.Main.POS
         public void SetRecord(object record)
         {
             m_Record = record;
+            OnRecordShowing(record);
             foreach (IUserControl editor in m_Editors) editor.SetData(record);
         }
 
@@ -122,15 +128,39 @@ namespace Retail.Main.POS
         {
             for (int i = m_Editors.Count - 1; i >= 1; i--) m_Editors[i].GetData();
             m_Editors[0].SaveData();
+            OnRecordSaved(m_Record);
             this.lblMessage.Text = LoginLanguage.Instance.GetValue("1851", "Saved.");
             RefreshList();
         }
 
-        /// <summary>The record the editor works on (GetData validates and returns it).</summary>
-        private static object SafeGetRecord(Control editor)
+        /// <summary>Before the editors show the record (a new one too): a window hands its editors what goes with it.</summary>
+        protected virtual void OnRecordShowing(object record)
         {
-            FieldInfo field = editor.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .FirstOrDefault(f => f.Name.StartsWith("m_") && !f.FieldType.Name.StartsWith("BL") && f.FieldType.Namespace == typeof(Employee).Namespace
+        }
+
+        /// <summary>After the record is written: a window writes what goes with it.</summary>
+        protected virtual void OnRecordSaved(object record)
+        {
+        }
+
+        /// <summary>The record class of a business object (the T of its BL base class), or null.</summary>
+        private static Type RecordType(object bizlayer)
+        {
+            for (Type t = bizlayer == null ? null : bizlayer.GetType(); t != null; t = t.BaseType)
+            {
+                if (t.IsGenericType && t.GetGenericArguments().Length == 1 && t.Name.StartsWith("BL")) return t.GetGenericArguments()[0];
+            }
+            return null;
+        }
+
+        /// <summary>The record the editor works on: its field of the record class (else its first business-object field).</summary>
+        private static object SafeGetRecord(Control editor, Type recordtype)
+        {
+            FieldInfo[] fields = editor.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            FieldInfo field = recordtype == null ? null : fields.FirstOrDefault(f => f.FieldType == recordtype)
+                ?? fields.FirstOrDefault(f => recordtype.IsAssignableFrom(f.FieldType));
+            if (field == null)
+                field = fields.FirstOrDefault(f => f.Name.StartsWith("m_") && !f.FieldType.Name.StartsWith("BL") && f.FieldType.Namespace == typeof(Employee).Namespace
                     && f.FieldType.IsClass && !typeof(IEnumerable).IsAssignableFrom(f.FieldType));
             return field == null ? null : field.GetValue(editor);
         }
@@ -239,7 +269,7 @@ namespace Retail.Main.POS
             this.btnNew = new UButton(this.components);
             this.btnSave = new UButton(this.components);
             this.btnClose = new UButton(this.components);
-            this.tabEditors = new XtraTabControl();
+            this.pnlEditors = new UPanel(this.components);
             this.lstRecords = new ListBox();
             this.lblMessage = new ULabel(this.components);
             this.SuspendLayout();
@@ -266,10 +296,11 @@ namespace Retail.Main.POS
             this.lstRecords.Name = "lstRecords";
             this.lstRecords.Dock = DockStyle.Left;
             this.lstRecords.Width = 220;
-            this.tabEditors.Name = "tabEditors";
-            this.tabEditors.Dock = DockStyle.Fill;
+            this.pnlEditors.Name = "pnlEditors";
+            this.pnlEditors.Dock = DockStyle.Fill;
+            this.pnlEditors.AutoScroll = true;
 
-            this.Controls.Add(this.tabEditors);
+            this.Controls.Add(this.pnlEditors);
             this.Controls.Add(this.lstRecords);
             this.Controls.Add(this.pnlCommand);
             this.ClientSize = new Size(1100, 720);

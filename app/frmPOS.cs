@@ -54,32 +54,18 @@ namespace Retail.Main.POS
             List<POSWorkDisplay> displays = new List<POSWorkDisplay>();
             new BLEmployee().GetComboData(ref rolepolicylist, ref displays);
 
-            POSWorkDisplay display = displays.FirstOrDefault(p => p.DisplayCode == employee.DisplayCode) ?? employee.POSWorkDisplay;
-            if (display == null || string.IsNullOrWhiteSpace(display.DisplayClass))
+            // The work display's MainAssembly names the sale screen, MainLayout its saved layout.
+            POSMainControlLayout layout = new BLPOSWorkDisplay().GetMainControlLayout(employee.DisplayCode);
+            if (layout == null || string.IsNullOrWhiteSpace(layout.MainAssembly))
                 throw new JalvaNiaException(LoginLanguage.Instance.GetValue("7001", "No sale screen is set for the employee (POS screen).") + " " + employee.DisplayCode);
 
-            POSMainControlLayout layout = ReadLayout(display.DisplayClass);
-            Type type = layout == null ? null : MenuOpener.FindType(TypeNameOf(layout.MainAssembly));
+            Type type = MenuOpener.FindType(TypeNameOf(layout.MainAssembly));
             if (type == null || !typeof(ucPOSMainBase).IsAssignableFrom(type))
-                throw new JalvaNiaException("Not Registered Form! " + (layout == null ? display.DisplayCode : layout.MainAssembly));
+                throw new JalvaNiaException("Not Registered Form! " + layout.MainAssembly);
 
             LoginSystem.Instance.ProgramType = LoginSystem.E_ProgramType.POS;
             LoginPOS.Instance.IsBackOffice = false;
             return new frmPOS((ucPOSMainBase)Activator.CreateInstance(type), layout, displays);
-        }
-
-        /// <summary>
-        /// The layout a work display holds: its DisplayClass is the POSMainControlLayout as XML, or
-        /// only the sale screen's class name (a layout of that screen as designed).
-        /// </summary>
-        public static POSMainControlLayout ReadLayout(string displayclass)
-        {
-            if (string.IsNullOrWhiteSpace(displayclass)) return null;
-            if (displayclass.TrimStart().StartsWith("<"))
-                return (POSMainControlLayout)ObjectUtil.Instance.ConvertXmlString(typeof(POSMainControlLayout), displayclass);
-            POSMainControlLayout layout = new POSMainControlLayout();
-            layout.MainAssembly = displayclass.Trim();
-            return layout;
         }
 
         /// <summary>The class name of a recorded control name ("Type, Text: ..." as Control.ToString gives it).</summary>
@@ -156,15 +142,14 @@ namespace Retail.Main.POS
         }
 
         /// <summary>
-        /// The text keyed in the sale screen's barcode box (the number pad types into it) is the input
-        /// the functions read (IPOSInputBoxBiz.InputString); a function that used it empties the box.
+        /// The barcode box (the number pad types into it) writes what is keyed to
+        /// IPOSInputBoxBiz.InputString itself; a function that used the input up empties the box.
         /// </summary>
         private void BindInputBox()
         {
             foreach (Control box in m_Screen.Controls.Find("txtBarcode", true))
             {
                 Control input = box;
-                input.TextChanged += (s, e) => { if (m_Biz.InputString != input.Text) m_Biz.InputString = input.Text; };
                 m_Biz.OnInputStringChange += (s, e) => { if (input.Text != m_Biz.InputString) input.Text = m_Biz.InputString; };
             }
         }

@@ -456,12 +456,34 @@ BEGIN
     SET @p_Store = Store_CODE, @p_POS = POS_CODE, @p_Start = IFNULL(StartDate, ''), @p_End = IFNULL(EndDate, ''), @p_Bill = BillNumber,
         @p_Customer = Customer_CODE, @p_Employee = Reg_Employee, @p_Hide = HIDE;
     SET @sql = CONCAT(
-        'SELECT H.*, C.Name AS CustomerName, E.Name AS Reg_EmployeeName, B.Name AS BillTypeName ',
+        'SELECT H.*, C.Name AS CustomerName, E.Name AS Reg_EmployeeName, B.Name AS BillTypeName, ',
+        'CONCAT(SUBSTRING(H.HDATE, 1, 4), ''-'', SUBSTRING(H.HDATE, 5, 2), ''-'', SUBSTRING(H.HDATE, 7, 2)) AS FormatHDATE, ',
+        'IFNULL(L.TotalSales, 0) AS TotalSales, IFNULL(L.TotalSales, 0) - IFNULL(L.LineDiscount, 0) AS NetSales, ',
+        'IFNULL(L.StandardCost, 0) AS StandardCost, IFNULL(L.LastBuyingPrice, 0) AS LastBuyingPrice, IFNULL(L.AvgCost, 0) AS AvgCost, ',
+        'IFNULL(L.StandardCost, 0) AS ItemCost, ',
+        'IFNULL(P.PaymentCash, 0) AS PaymentCash, IFNULL(P.PaymentCard, 0) AS PaymentCard, IFNULL(P.PaymentCard, 0) AS PaymentCardTotal, ',
+        'IFNULL(P.PaymentPoint, 0) AS PaymentPoint, IFNULL(P.PaymentGift, 0) AS PaymentGift, IFNULL(P.PaymentStoreCredit, 0) AS PaymentStoreCredit, ',
+        'IFNULL(P.PaymentETC, 0) AS PaymentETC ',
         'FROM PB_POSH H LEFT JOIN PB_Customer C ON C.Customer_CODE = H.Customer_CODE ',
+        -- the lines: sales before and after line discounts, and the cost of the goods by each cost method
+        'LEFT JOIN (SELECT D.BillNumber, SUM(D.Amount + IFNULL(D.DiscountAmount, 0)) AS TotalSales, SUM(IFNULL(D.DiscountAmount, 0)) AS LineDiscount, ',
+        '  SUM(D.Quantity * IFNULL(NULLIF(I.StandardCost, ''''), IFNULL(I.InPrice, 0))) AS StandardCost, ',
+        '  SUM(D.Quantity * IFNULL(NULLIF(I.LastBuyingPrice, ''''), IFNULL(I.InPrice, 0))) AS LastBuyingPrice, ',
+        '  SUM(D.Quantity * IFNULL(NULLIF(I.AvgCost, ''''), IFNULL(I.InPrice, 0))) AS AvgCost ',
+        '  FROM PB_POSD D LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE WHERE IFNULL(NULLIF(D.HIDE, ''''), ''0'') <> ''1'' GROUP BY D.BillNumber) L ON L.BillNumber = H.BillNumber ',
+        -- the tenders by payment type (the PF codes of the payment-type settings, or the codes 0-4 of POSAC)
+        'LEFT JOIN (SELECT A.BillNumber, ',
+        '  SUM(CASE WHEN A.PaymentType IN (''PF001'', ''0'') THEN A.PayAmount ELSE 0 END) AS PaymentCash, ',
+        '  SUM(CASE WHEN A.PaymentType IN (''PF002'', ''1'') THEN A.PayAmount ELSE 0 END) AS PaymentCard, ',
+        '  SUM(CASE WHEN A.PaymentType IN (''PF003'', ''3'') THEN A.PayAmount ELSE 0 END) AS PaymentPoint, ',
+        '  SUM(CASE WHEN A.PaymentType IN (''PF004'', ''2'') THEN A.PayAmount ELSE 0 END) AS PaymentGift, ',
+        '  SUM(CASE WHEN A.PaymentType = ''4'' THEN A.PayAmount ELSE 0 END) AS PaymentStoreCredit, ',
+        '  SUM(CASE WHEN A.PaymentType NOT IN (''PF001'', ''0'', ''PF002'', ''1'', ''PF003'', ''3'', ''PF004'', ''2'', ''4'') THEN A.PayAmount ELSE 0 END) AS PaymentETC ',
+        '  FROM PB_POSAC A GROUP BY A.BillNumber) P ON P.BillNumber = H.BillNumber ',
         'LEFT JOIN PB_Employee E ON E.Employee_CODE = H.Reg_Employee ',
         'LEFT JOIN PB_BASD B ON B.BAS_CODE = CONCAT(''B1'', H.BillType) ',
         'WHERE H.Store_CODE LIKE ? AND H.POS_CODE LIKE ? AND (? = '''' OR H.HDATE >= ?) AND (? = '''' OR H.HDATE <= ?) ',
-        'AND H.BillNumber LIKE ? AND IFNULL(H.Customer_CODE, '''') LIKE ? AND IFNULL(H.Reg_Employee, '''') LIKE ? AND IFNULL(H.HIDE, ''0'') LIKE ? ',
+        'AND H.BillNumber LIKE ? AND IFNULL(H.Customer_CODE, '''') LIKE ? AND IFNULL(H.Reg_Employee, '''') LIKE ? AND IFNULL(NULLIF(H.HIDE, ''''), ''0'') LIKE ? ',
         IFNULL(UserSQL, ''), ' ',
         CASE WHEN IFNULL(OrderBy, '') = '' THEN 'ORDER BY H.HDATE DESC, H.HNO DESC'
              WHEN UPPER(TRIM(OrderBy)) LIKE 'ORDER BY%' THEN OrderBy ELSE CONCAT('ORDER BY ', OrderBy) END,
@@ -574,9 +596,10 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_PromotionPrice_GetList $$
 CREATE PROCEDURE sp_PB_PromotionPrice_GetList(Promotion_CODE VARCHAR(50))
 BEGIN
-    SELECT P.*, I.ItemName, I.Barcode, I.OutPrice FROM PB_PromotionPrice P
-      LEFT JOIN PB_Item I ON I.Item_CODE = P.Item_CODE
-     WHERE P.Promotion_CODE = Promotion_CODE ORDER BY P.Item_CODE;
+    -- the price rows of a promotion, one per target and sale quantity
+    SELECT P.* FROM PB_PromotionPrice P
+     WHERE P.PromotionCode = Promotion_CODE AND IFNULL(NULLIF(P.HIDE, ''), '0') <> '1'
+     ORDER BY P.ItemTargetSection, P.TargetCode, P.SaleQuantity;
 END $$
 
 DROP PROCEDURE IF EXISTS sp_PB_PurchaseBill_Search $$

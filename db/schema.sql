@@ -48,15 +48,20 @@ DROP TABLE IF EXISTS `PB_Appointment`;
 DROP TABLE IF EXISTS `PB_ItemMessage`;
 DROP TABLE IF EXISTS `PB_AutoMailExportOptionsGroup`;
 DROP TABLE IF EXISTS `PB_AutoMailLayoutOptionsGroup`;
+DROP TABLE IF EXISTS `PB_AutoMailGroupMenu`;
 DROP TABLE IF EXISTS `PB_ShippingAddress`;
 DROP TABLE IF EXISTS `PB_POINT`;
 DROP TABLE IF EXISTS `PB_PointSetting`;
 DROP TABLE IF EXISTS `PB_LanguagePack`;
 DROP TABLE IF EXISTS `PB_Language`;
+DROP TABLE IF EXISTS `PB_TaxLocation`;
+DROP TABLE IF EXISTS `PB_Tax`;
+DROP TABLE IF EXISTS `PB_TaxSheet`;
 DROP TABLE IF EXISTS `PB_SerialItem`;
 DROP TABLE IF EXISTS `PB_SerialItemTransaction`;
 DROP TABLE IF EXISTS `PB_Voucher`;
 DROP TABLE IF EXISTS `PB_CouponApplyItem`;
+DROP TABLE IF EXISTS `PB_Promotion`;
 DROP TABLE IF EXISTS `PB_PromotionPrice`;
 DROP TABLE IF EXISTS `PB_CommissionManager`;
 DROP TABLE IF EXISTS `PB_ItemCommision`;
@@ -755,6 +760,7 @@ CREATE TABLE `PB_POSD` (
   `OddQuantity` TEXT NULL,
   `SaleQuantity` TEXT NULL,
   `SalesFullPrice` TEXT NULL,
+  `TotalAmount` TEXT NULL,
   `Warehouse_CODE` TEXT NULL,
   PRIMARY KEY (`BillNumber`, `SNO`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
@@ -771,6 +777,7 @@ CREATE TABLE `PB_POSAC` (
   `LINK_ID` VARCHAR(200) NULL,
   `PaymentType` VARCHAR(200) NULL,
   `PayAmount` DECIMAL(18,4) NULL DEFAULT 0,
+  `HIDE` TEXT NULL,
   `CurrencyBAS` TEXT NULL,
   `CurrencyName` TEXT NULL,
   `HDATE1` TEXT NULL,
@@ -1166,6 +1173,17 @@ CREATE TABLE `PB_AutoMailLayoutOptionsGroup` (
   PRIMARY KEY (`Group_Code`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+CREATE TABLE `PB_AutoMailGroupMenu` (
+  `MenuID` VARCHAR(50) NOT NULL,
+  `Group_Code` VARCHAR(50) NOT NULL,
+  `SortOrder` INT NULL DEFAULT 0,
+  `LastSendedTime` VARCHAR(200) NULL,
+  `AutoMailFailCounter` VARCHAR(200) NULL,
+  `AutoSucessSentCounter` VARCHAR(200) NULL,
+  `LastFailTime` VARCHAR(200) NULL,
+  PRIMARY KEY (`Group_Code`, `MenuID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 CREATE TABLE `PB_ShippingAddress` (
   `SNO` INT NOT NULL DEFAULT 0,
   `HIDE` CHAR(1) NULL DEFAULT '0',
@@ -1226,6 +1244,37 @@ CREATE TABLE `PB_Language` (
   `English` VARCHAR(200) NULL,
   `UserDefine` VARCHAR(200) NULL,
   PRIMARY KEY (`LanguageCode`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `PB_TaxLocation` (
+  `Name` VARCHAR(200) NULL,
+  `HIDE` CHAR(1) NULL DEFAULT '0',
+  `TaxLocation_CODE` VARCHAR(50) NOT NULL DEFAULT '',
+  PRIMARY KEY (`TaxLocation_CODE`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `PB_Tax` (
+  `Name` VARCHAR(200) NULL,
+  `HIDE` CHAR(1) NULL DEFAULT '0',
+  `DollarSheetCHK` TEXT NULL,
+  `FixAmount` TEXT NULL,
+  `MaxAmount` TEXT NULL,
+  `Memo` LONGTEXT NULL,
+  `MinAmount` TEXT NULL,
+  `MinOverNoTaxCHK` TEXT NULL,
+  `MRATaxType` TEXT NULL,
+  `Rate` TEXT NULL,
+  `Tax_Code` VARCHAR(50) NOT NULL DEFAULT '',
+  `TaxIncludeTaxCHK` TEXT NULL,
+  PRIMARY KEY (`Tax_Code`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `PB_TaxSheet` (
+  `Tax_Code` VARCHAR(50) NOT NULL,
+  `FromAmount` VARCHAR(50) NOT NULL DEFAULT '',
+  `ToAmount` VARCHAR(200) NULL,
+  `SalesTax` VARCHAR(200) NULL,
+  PRIMARY KEY (`Tax_Code`, `FromAmount`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE `PB_SerialItem` (
@@ -1309,11 +1358,45 @@ CREATE TABLE `PB_CouponApplyItem` (
   PRIMARY KEY (`Voucher_CODE`, `TargetCode`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+CREATE TABLE `PB_Promotion` (
+  `PromotionCode` VARCHAR(50) NOT NULL DEFAULT '',
+  `HIDE` CHAR(1) NULL DEFAULT '0',
+  `ApplyFinishDate` TEXT NULL,
+  `ApplyStartDate` TEXT NULL,
+  `AutoSection` TEXT NULL,
+  `DuplicateSection` TEXT NULL,
+  `EmployeeName` TEXT NULL,
+  `ItemTargetSection` TEXT NULL,
+  `ItemTargetSectionName` TEXT NULL,
+  `Memo` LONGTEXT NULL,
+  `PromotionName` TEXT NULL,
+  `PromotionType` TEXT NULL,
+  `PromotionTypeName` TEXT NULL,
+  `Reg_Employee` TEXT NULL,
+  `RegFinishDate` TEXT NULL,
+  `RegStartDate` TEXT NULL,
+  PRIMARY KEY (`PromotionCode`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 CREATE TABLE `PB_PromotionPrice` (
-  `Promotion_CODE` VARCHAR(50) NOT NULL DEFAULT '',
-  `Item_CODE` VARCHAR(50) NOT NULL DEFAULT '',
-  `Price` DECIMAL(18,4) NULL DEFAULT 0,
-  PRIMARY KEY (`Promotion_CODE`, `Item_CODE`)
+  `PromotionCode` VARCHAR(50) NOT NULL DEFAULT '',
+  `ItemTargetSection` VARCHAR(50) NOT NULL DEFAULT '',
+  `TargetCode` VARCHAR(50) NOT NULL DEFAULT '',
+  `SaleQuantity` DECIMAL(18,4) NOT NULL DEFAULT 0,
+  `TargetName` VARCHAR(200) NULL,
+  `ApplyBasic` VARCHAR(200) NULL,
+  `PresentSection` VARCHAR(200) NULL,
+  `Barcode` VARCHAR(200) NULL,
+  `ItemName` VARCHAR(200) NULL,
+  `ItemType` VARCHAR(200) NULL,
+  `ItemTypeName` VARCHAR(200) NULL,
+  `InPrice` DECIMAL(18,4) NULL DEFAULT 0,
+  `OutPrice` DECIMAL(18,4) NULL DEFAULT 0,
+  `ApplyInPrice` DECIMAL(18,4) NULL DEFAULT 0,
+  `ApplyPrice` DECIMAL(18,4) NULL DEFAULT 0,
+  `PriceType` VARCHAR(200) NULL,
+  `HIDE` CHAR(1) NULL DEFAULT '0',
+  PRIMARY KEY (`PromotionCode`, `ItemTargetSection`, `TargetCode`, `SaleQuantity`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE `PB_CommissionManager` (

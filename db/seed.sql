@@ -5,17 +5,29 @@
 
 -- ---------------------------------------------------------------- store, POS unit, warehouse
 INSERT INTO PB_Store (Store_CODE, Name, Name2, Phone, Address1, TaxID, HIDE)
-VALUES ('0001', 'Main Store', 'Main Store', '', '', '', '0');
+VALUES ('0001', 'Main Store', 'Main Store', '', '', '', '0'),
+-- store 1000 is the head office: public items and members without a managing store belong to it
+       ('1000', 'Head Office', 'Head Office', '', '', '', '0');
 INSERT INTO PB_POSUnit (Store_CODE, POS_CODE, POSName, HIDE) VALUES ('0001', '01', 'POS 01', '0');
-INSERT INTO PB_WareHouse (Store_CODE, Warehouse_CODE, WareHouseName, BasicWareHouse, HIDE) VALUES ('0001', '01', 'Main Warehouse', '1', '0');
-INSERT INTO PB_Company (CompanyID, BusinessName, HIDE) VALUES ('1', 'Main Store', '0');
+INSERT INTO PB_WareHouse (Store_CODE, Warehouse_CODE, WareHouseName, BasicWareHouse, HIDE) VALUES ('0001', '01', 'Main Warehouse', '1', '0'), ('1000', '01', 'Head Office Warehouse', '1', '0');
+-- the registered name and phone: the company screen keeps both as registered
+INSERT INTO PB_Company (CompanyID, BusinessName, BusinessPhone, HIDE) VALUES ('1', 'Main Store', '2000-0000', '0');
 
 -- ---------------------------------------------------------------- role, sale screen layout, employee
 INSERT INTO PB_RolePolicy (RoleID, RoleName, Memo, HIDE) VALUES ('001', 'Administrator', '', '0');
 -- DisplayClass holds the function-button layout as XML (empty: the default pages); MainAssembly the
 -- sale screen class, MainLayout its saved POSMainControlLayout as XML (empty: the class's own layout).
-INSERT INTO PB_POSWorkDisplay (DisplayCode, DisplayName, DisplayClass, MainAssembly, MainLayout, IsScrollableMenu, HIDE)
-VALUES ('01', 'Sale screen 1', '', 'Retail.Component.Extend.ucPOSMain1', '', '0', '0');
+-- Sale screen 01 shows the item menu M01 (POSMenuButtonLayout: group page, each group its menu pages)
+-- and the function-key pages F01-F04 (POSButtonLayout) in its four tabs; each layout control names
+-- its page by ControlValue.
+INSERT INTO PB_POSWorkDisplay (DisplayCode, DisplayName, DisplayClass, MainAssembly, MainLayout, IsScrollableMenu, HIDE) VALUES
+('01', 'Sale screen 1', '', 'Retail.Component.Extend.ucPOSMain1',
+ '<POSMainControlLayout><MainAssembly>Retail.Component.Extend.ucPOSMain1</MainAssembly><MainControlList><POSMainControl><ControlType>MenuButton</ControlType><ControlName>ucPOSMenu1</ControlName><ControlValue>M01</ControlValue></POSMainControl><POSMainControl><ControlType>BasicButton</ControlType><ControlName>ucPOSFunctionMode4</ControlName><ControlValue>F01</ControlValue></POSMainControl><POSMainControl><ControlType>BasicButton</ControlType><ControlName>ucPOSFunctionMode2</ControlName><ControlValue>F02</ControlValue></POSMainControl><POSMainControl><ControlType>BasicButton</ControlType><ControlName>ucPOSFunctionMode1</ControlName><ControlValue>F03</ControlValue></POSMainControl><POSMainControl><ControlType>BasicButton</ControlType><ControlName>ucPOSFunctionMode3</ControlName><ControlValue>F04</ControlValue></POSMainControl></MainControlList></POSMainControlLayout>', '0', '0'),
+('M01', 'Menu: items', '<POSMenuButtonLayout><GroupColumns>3</GroupColumns><GroupRows>1</GroupRows><MenuColumns>3</MenuColumns><MenuRows>3</MenuRows><POSButtonLayoutList><POSButtonLayout><Rows>1</Rows><Columns>3</Columns><POSButtonList><POSButton><ButtonType>MenuGroup</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Items</ButtonText><POSButtonLayoutList><POSButtonLayout><Rows>3</Rows><Columns>3</Columns><POSButtonList><POSButton><ButtonType>item</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Coffee beans</ButtonText><ButtonValue>SALE001</ButtonValue></POSButton><POSButton><ButtonType>item</ButtonType><Column>1</Column><Row>0</Row><ButtonText>Paper cups</ButtonText><ButtonValue>SALE002</ButtonValue></POSButton><POSButton><ButtonType>item</ButtonType><Column>2</Column><Row>0</Row><ButtonText>Milk 1L</ButtonText><ButtonValue>SALE003</ButtonValue></POSButton></POSButtonList></POSButtonLayout></POSButtonLayoutList></POSButton></POSButtonList></POSButtonLayout></POSButtonLayoutList></POSMenuButtonLayout>', '', '', '0', '0'),
+('F01', 'Function keys: payment', '<POSButtonLayout><Rows>3</Rows><Columns>2</Columns><POSButtonList><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Cash</ButtonText><ButtonValue>100420</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>0</Row><ButtonText>Card</ButtonText><ButtonValue>100421</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>1</Row><ButtonText>Bill D/C</ButtonText><ButtonValue>100413</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>1</Row><ButtonText>Memo</ButtonText><ButtonValue>100412</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>2</Row><ButtonText>Hold</ButtonText><ButtonValue>100410</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>2</Row><ButtonText>Recall</ButtonText><ButtonValue>100381</ButtonValue></POSButton></POSButtonList></POSButtonLayout>', '', '', '0', '0'),
+('F02', 'Function keys: item', '<POSButtonLayout><Rows>4</Rows><Columns>2</Columns><POSButtonList><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Item info</ButtonText><ButtonValue>100388</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>0</Row><ButtonText>Quantity</ButtonText><ButtonValue>100392</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>1</Row><ButtonText>Price</ButtonText><ButtonValue>100466</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>1</Row><ButtonText>D/C</ButtonText><ButtonValue>100395</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>2</Row><ButtonText>Cancel line</ButtonText><ButtonValue>100393</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>2</Row><ButtonText>Box</ButtonText><ButtonValue>100562</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>3</Row><ButtonText>Style</ButtonText><ButtonValue>100560</ButtonValue></POSButton></POSButtonList></POSButtonLayout>', '', '', '0', '0'),
+('F03', 'Function keys: transaction', '<POSButtonLayout><Rows>4</Rows><Columns>2</Columns><POSButtonList><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Sale</ButtonText><ButtonValue>100373</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>0</Row><ButtonText>Layaway</ButtonText><ButtonValue>100375</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>1</Row><ButtonText>Rental</ButtonText><ButtonValue>100376</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>1</Row><ButtonText>Order</ButtonText><ButtonValue>100380</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>2</Row><ButtonText>Customer</ButtonText><ButtonValue>100383</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>2</Row><ButtonText>Member info</ButtonText><ButtonValue>100401</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>3</Row><ButtonText>No customer</ButtonText><ButtonValue>100406</ButtonValue></POSButton></POSButtonList></POSButtonLayout>', '', '', '0', '0'),
+('F04', 'Function keys: system', '<POSButtonLayout><Rows>2</Rows><Columns>2</Columns><POSButtonList><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Back office</ButtonText><ButtonValue>100368</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>0</Row><ButtonText>Change employee</ButtonText><ButtonValue>100436</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>1</Row><ButtonText>Lock</ButtonText><ButtonValue>100460</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>1</Row><ButtonText>Exit</ButtonText><ButtonValue>100367</ButtonValue></POSButton></POSButtonList></POSButtonLayout>', '', '', '0', '0');
 
 -- LoginPassword is stored as Encrypt.cEncrypt.Encoding encodes it (SHA-256 of the UTF-8 text, 64
 -- lower-case hex digits), the way the employee screen saves it; SHA2(..., 256) gives the same text.
@@ -34,6 +46,23 @@ INSERT INTO PB_TaxSalesH (TaxSalesH_CODE, TaxSalesHName, TaxRate, VatInclude, HI
 ('T01', 'Tax free', 0, '0', '0'),
 ('T02', 'VAT 10%', 10, '1', '0');
 INSERT INTO PB_CategoryItem (CategoryItemCode, CategoryItemName, HIDE) VALUES ('10000', '', '0');
+
+-- ---------------------------------------------------------------- sale screen texts
+-- The sale-type captions the top bar looks up by the chosen type button's language code, and the
+-- captions of the bottom bar (store, employee, POS, the count of bills of each sale type).
+INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
+('3035', 'LG001', 'Sales'), ('3037', 'LG001', 'Layaway'), ('3038', 'LG001', 'Rental'),
+('3041', 'LG001', 'Quotation'), ('3042', 'LG001', 'Work Order'),
+('1853', 'LG001', 'Employee'), ('1854', 'LG001', 'Store'), ('1992', 'LG001', 'POS'),
+('4147', 'LG001', 'Sales'), ('6225', 'LG001', 'Layaways'), ('6226', 'LG001', 'Rentals'),
+('6227', 'LG001', 'Purchases'), ('6228', 'LG001', 'Orders');
+
+-- ---------------------------------------------------------------- items to sell
+-- A few items the sale screen finds by item code or barcode (type I0100 item, unit EA).
+INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, HIDE) VALUES
+('SALE001', 'Coffee beans 500g', '8800000000011', 'I0100', 'I2001', 12.5, 8, 'T01', 'I1101', '0'),
+('SALE002', 'Paper cups (50)', '8800000000028', 'I0100', 'I2001', 4.25, 2.5, 'T01', 'I1101', '0'),
+('SALE003', 'Milk 1L', '8800000000035', 'I0100', 'I2001', 2.2, 1.4, 'T02', 'I1101', '0');
 
 -- ---------------------------------------------------------------- settings groups and rows
 INSERT INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES
@@ -54,7 +83,11 @@ INSERT INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES
 ('C5', 'Jobs', '', '0'),
 ('CA', 'Currencies', '', '0'),
 ('CB', 'Cash denominations', 'Field1 currency code, Field3 face value', '0'),
-('I2', 'Style groups', '', '0'),
+('I0', 'Item types', '', '0'),
+('I1', 'Inventory states', '', '0'),
+('I2', 'Units', '', '0'),
+('I3', 'Scale weight codes', '', '0'),
+('IG', 'Item groups', '', '0'),
 ('LA', 'Nation / state forms', '', '0'),
 ('LG', 'Languages', 'Field1 language field', '0'),
 ('PD', 'Card VAN companies', '', '0'),
@@ -67,11 +100,11 @@ INSERT INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES
 -- option rows read through GetBASD("A0xxx"): Field1 holds the value ("0" off / default)
 INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, HIDE)
 SELECT CONCAT('A0', c.code), 'A0', c.code, CONCAT('Option ', c.code), CONCAT('Option ', c.code), c.val, '0'
-  FROM (SELECT '110' AS code, '0' AS val UNION ALL SELECT '111', '0' UNION ALL SELECT '112', '0' UNION ALL SELECT '113', '0'
+  FROM (SELECT '111' AS code, '0' AS val UNION ALL SELECT '112', '0' UNION ALL SELECT '113', '0'
         UNION ALL SELECT '114', '0' UNION ALL SELECT '115', '0' UNION ALL SELECT '116', '0' UNION ALL SELECT '117', '0'
-        UNION ALL SELECT '120', '0' UNION ALL SELECT '121', '0' UNION ALL SELECT '122', '0' UNION ALL SELECT '123', '0'
+        UNION ALL SELECT '120', '0' UNION ALL SELECT '121', '0' UNION ALL SELECT '122', '0' UNION ALL SELECT '123', 'I2001'
         UNION ALL SELECT '127', '0' UNION ALL SELECT '128', '0' UNION ALL SELECT '129', '0' UNION ALL SELECT '130', '0'
-        UNION ALL SELECT '132', 'LG001' UNION ALL SELECT '135', '0' UNION ALL SELECT '139', '0' UNION ALL SELECT '140', '0'
+        UNION ALL SELECT '132', 'LG001' UNION ALL SELECT '135', '0' UNION ALL SELECT '139', 'T01' UNION ALL SELECT '140', 'T01'
         UNION ALL SELECT '142', '0' UNION ALL SELECT '147', '0' UNION ALL SELECT '148', '0' UNION ALL SELECT '158', '0'
         UNION ALL SELECT '169', '0' UNION ALL SELECT '175', '0' UNION ALL SELECT '178', '0' UNION ALL SELECT '183', '0'
         UNION ALL SELECT '184', '0' UNION ALL SELECT '185', '0' UNION ALL SELECT '186', '0' UNION ALL SELECT '187', '0'
@@ -80,6 +113,11 @@ SELECT CONCAT('A0', c.code), 'A0', c.code, CONCAT('Option ', c.code), CONCAT('Op
         UNION ALL SELECT '196', '0' UNION ALL SELECT '197', '0' UNION ALL SELECT '199', '0' UNION ALL SELECT '203', '0'
         UNION ALL SELECT '204', '0' UNION ALL SELECT '205', '0' UNION ALL SELECT '207', '0' UNION ALL SELECT '223', '0'
         UNION ALL SELECT '224', '0') c;
+
+-- A0110: the order of the address fields (ZipCode property names) that ucZip, ucZipSearch and
+-- ucTransportation lay out and join; an empty field ends the list.
+INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Field2, Field3, Field4, Field5, Field6, Field7, HIDE) VALUES
+('A0110', 'A0', '110', 'Address order', 'Address order', 'ZIP', 'SIDO', 'GUGUN', 'DONG', 'RI', 'BUNJI', '', '0');
 
 -- code lists read through GetBASDList("xx")
 INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Field2, Field3, Field7, HIDE) VALUES
@@ -119,8 +157,23 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Fi
 ('CB003', 'CB', '003', '10', '10', 'CA001', '', '10', '', '0'),
 ('CB004', 'CB', '004', '50', '50', 'CA001', '', '50', '', '0'),
 ('CB005', 'CB', '005', '100', '100', 'CA001', '', '100', '', '0'),
-('I2001', 'I2', '001', 'Color', 'Color', '', '', '', '', '0'),
-('I2002', 'I2', '002', 'Size', 'Size', '', '', '', '', '0'),
+('I0100', 'I0', '100', 'Item', 'Item', '', '', '', '', '0'),
+('I0101', 'I0', '101', 'Serial item', 'Serial item', '', '', '', '', '0'),
+('I0102', 'I0', '102', 'Kit item', 'Kit item', '', '', '', '', '0'),
+('I0105', 'I0', '105', 'Box item', 'Box item', '', '', '', '', '0'),
+('I0107', 'I0', '107', 'Style item', 'Style item', '', '', '', '', '0'),
+('I0108', 'I0', '108', 'Weight item', 'Weight item', '', '', '', '', '0'),
+('I0109', 'I0', '109', 'Access item', 'Access item', '', '', '', '', '0'),
+('I0110', 'I0', '110', 'Reservation item', 'Reservation item', '', '', '', '', '0'),
+('I0111', 'I0', '111', 'Subscription item', 'Subscription item', '', '', '', '', '0'),
+('I1101', 'I1', '101', 'Normal', 'Normal', '', '', '', '', '0'),
+('I1102', 'I1', '102', 'Discontinued', 'Discontinued', '', '', '', '', '0'),
+('I2001', 'I2', '001', 'EA', 'EA', '', '', '', '', '0'),
+('I2002', 'I2', '002', 'BOX', 'BOX', '', '', '', '', '0'),
+('I2003', 'I2', '003', 'KG', 'KG', '', '', '', '', '0'),
+('I3001', 'I3', '001', 'Weighed', 'Weighed', '', '', '', '', '0'),
+('I3002', 'I3', '002', 'Counted', 'Counted', '', '', '', '', '0'),
+('IG001', 'IG', '001', 'General', 'General', '', '', '', '', '0'),
 ('LA001', 'LA', '001', 'USA', 'USA', '', '', '', '', '0'),
 ('LA002', 'LA', '002', 'Korea', 'Korea', '', '', '', '', '0'),
 ('LG001', 'LG', '001', 'English', 'English', 'English', '', '', '', '0'),
@@ -130,6 +183,7 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Fi
 ('PF002', 'PF', '002', 'Card', 'Card', '', '', '', '1', '0'),
 ('PF003', 'PF', '003', 'Point', 'Point', '', '', '', '0', '0'),
 ('PF004', 'PF', '004', 'Gift card', 'Gift card', '', '', '', '1', '0'),
+('PF005', 'PF', '005', 'Store credit', 'Store credit', '', '', '', '0', '0'),
 ('PH001', 'PH', '001', 'Serial', 'Serial', '', '', '', '', '0'),
 ('PH002', 'PH', '002', 'TCP', 'TCP', '', '', '', '', '0'),
 ('PK001', 'PK', '001', 'Error', 'Error', '', '', '', '', '0'),
@@ -169,15 +223,15 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190102', '190100', 'M', 'Item inventory', 'Item inventory', 'Retail.Component.Extend.ucItemInventory', 3, '0', '0', ''),
 ('190103', '190100', 'M', 'Serial items', 'Serial items', 'Retail.Component.Extend.ucSerialItem', 4, '0', '0', ''),
 ('190104', '190100', 'M', 'Style item inventory', 'Style item inventory', 'Retail.Component.Extend.ucStyleItemInventoryList', 5, '0', '0', ''),
-('190105', '190100', 'M', 'Item import / export', 'Item import / export', 'Retail.Component.Extend.ucMasterItem', 6, '0', '0', ''),
-('190106', '190100', 'M', 'Style item import / export', 'Style item import / export', 'Retail.Component.Extend.ucMasterStyleItem', 7, '0', '0', ''),
-('190107', '190100', 'M', 'Weight scale sync', 'Weight scale sync', 'Retail.Component.Extend.WeightScales.ucWeightSync', 8, '0', '0', ''),
-('190108', '190100', 'M', 'Supplier cost prices', 'Supplier cost prices', 'Retail.Component.Extend.ucCustomerPrice', 9, '0', '0', ''),
-('190109', '190100', 'M', 'Promotion detail', 'Promotion detail', 'Retail.Component.Extend.ucPromotionDetailPolicy', 10, '0', '0', ''),
+('190105', '190100', 'M', 'Item import / export', 'Item import / export', 'Retail.Main.POS.frmMasterItem', 6, '0', '0', ''),
+('190106', '190100', 'M', 'Style item import / export', 'Style item import / export', 'Retail.Main.POS.frmMasterStyleItem', 7, '0', '0', ''),
+('190107', '190100', 'M', 'Weight scale sync', 'Weight scale sync', 'Retail.Main.POS.frmWeightSync', 8, '0', '0', ''),
+('190108', '190100', 'M', 'Supplier cost prices', 'Supplier cost prices', 'Retail.Main.POS.frmCustomerPrice', 9, '0', '0', ''),
+('190109', '190100', 'M', 'Promotion detail', 'Promotion detail', 'Retail.Main.POS.frmPromotionDetail', 10, '0', '0', ''),
 ('190110', '190100', 'M', 'Coupons', 'Coupons', 'Retail.Component.Extend.ucCoupon', 11, '0', '0', ''),
-('190111', '190100', 'M', 'User discounts', 'User discounts', 'Retail.Component.Extend.ucUserSpecifyDiscount', 12, '0', '0', ''),
+('190111', '190100', 'M', 'User discounts', 'User discounts', 'Retail.Main.POS.frmUserSpecifyDiscount', 12, '0', '0', ''),
 ('190112', '190100', 'M', 'Reservation items', 'Reservation items', 'Retail.Main.POS.frmReservationItem', 13, '0', '0', ''),
-('190113', '190100', 'M', 'Tax codes', 'Tax codes', 'Retail.Component.Extend.ucTax', 14, '0', '0', ''),
+('190113', '190100', 'M', 'Tax codes', 'Tax codes', 'Retail.Main.POS.frmTax', 14, '0', '0', ''),
 ('190200', '190200', 'M', 'Customers', 'Customers', '', 0, '0', '1', ''),
 ('100197', '190200', 'M', 'Member', 'Member', 'Retail.Main.POS.frmMember', 1, '0', '0', ''),
 ('100045', '190200', 'M', 'Vendor', 'Vendor', 'Retail.Main.POS.frmVendor', 2, '0', '0', ''),
@@ -187,17 +241,15 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190204', '190200', 'M', 'Use member points', 'Use member points', 'Retail.Component.Extend.ucMemberUsePoint', 6, '0', '0', ''),
 ('190205', '190200', 'M', 'Member store credit', 'Member store credit', 'Retail.Component.Extend.ucMemberStoreCredit', 7, '0', '0', ''),
 ('190206', '190200', 'M', 'Member shipping addresses', 'Member shipping addresses', 'Retail.Component.Extend.ucMemberShppingAddress', 8, '0', '0', ''),
-('190207', '190200', 'M', 'Member import / export', 'Member import / export', 'Retail.Component.Extend.ucMasterMember', 9, '0', '0', ''),
-('190208', '190200', 'M', 'Voucher import / export', 'Voucher import / export', 'Retail.Component.Extend.ucMasterVoucher', 10, '0', '0', ''),
+('190207', '190200', 'M', 'Member import / export', 'Member import / export', 'Retail.Main.POS.frmMasterMember', 9, '0', '0', ''),
+('190208', '190200', 'M', 'Voucher import / export', 'Voucher import / export', 'Retail.Main.POS.frmMasterVoucher', 10, '0', '0', ''),
 ('190209', '190200', 'M', 'Commission settings', 'Commission settings', 'Retail.Component.Extend.ucCustomerCommissionManager', 11, '0', '0', ''),
 ('190210', '190200', 'M', 'Locker types', 'Locker types', 'Retail.Main.POS.frmLockerH', 12, '0', '0', ''),
 ('190211', '190200', 'M', 'Locker rentals', 'Locker rentals', 'Retail.Component.Extend.ucLockersMembers', 13, '0', '0', ''),
 ('190212', '190200', 'M', 'Subscription types', 'Subscription types', 'Retail.Main.POS.frmSubscription', 14, '0', '0', ''),
 ('190213', '190200', 'M', 'Member subscriptions', 'Member subscriptions', 'Retail.Component.Extend.ucSubscriptionMembers', 15, '0', '0', ''),
 ('190300', '190300', 'M', 'Sales history', 'Sales history', '', 0, '0', '1', ''),
-('190301', '190300', 'M', 'Sales transactions', 'Sales transactions', 'Retail.Component.Extend.ucPOSHList', 1, '0', '0', ''),
-('190302', '190300', 'M', 'Sales lines', 'Sales lines', 'Retail.Component.Extend.ucPOSDList', 2, '0', '0', ''),
-('190303', '190300', 'M', 'Payment lines', 'Payment lines', 'Retail.Component.Extend.ucPOSACList', 3, '0', '0', ''),
+('190301', '190300', 'M', 'Sales transactions', 'Sales transactions', 'Retail.Main.POS.frmSalesHistory', 1, '0', '0', ''),
 ('190304', '190300', 'M', 'POS accounts', 'POS accounts', 'Retail.Component.Extend.ucPOSAcount', 4, '0', '0', ''),
 ('190305', '190300', 'M', 'ZZ report', 'ZZ report', 'Retail.Component.Extend.frmZZReport', 5, '0', '0', ''),
 ('190306', '190300', 'M', 'Z report', 'Z report', 'Retail.Component.Extend.frmZReport', 6, '0', '0', ''),
@@ -208,67 +260,193 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190311', '190300', 'M', 'Batch and expiry dates', 'Batch and expiry dates', 'Retail.Component.Extend.frmPOSEnterExpirationDate', 11, '0', '0', ''),
 ('190400', '190400', 'M', 'Company and staff', 'Company and staff', '', 0, '0', '1', ''),
 ('190401', '190400', 'M', 'Employee', 'Employee', 'Retail.Main.POS.frmEmployee', 1, '0', '0', ''),
-('190402', '190400', 'M', 'Security roles', 'Security roles', 'Retail.Component.Extend.ucRolePolicyBase', 2, '0', '0', ''),
-('190403', '190400', 'M', 'Employees by role', 'Employees by role', 'Retail.Component.Extend.ucEmployeeRolePolicy', 3, '0', '0', ''),
+('190402', '190400', 'M', 'Security roles', 'Security roles', 'Retail.Main.POS.frmRolePolicy', 2, '0', '0', ''),
 ('190404', '190400', 'M', 'Store', 'Store', 'Retail.Main.POS.frmStore', 4, '0', '0', ''),
-('190405', '190400', 'M', 'Company', 'Company', 'Retail.Component.Extend.ucCompanyInfoBase', 5, '0', '0', ''),
+('190405', '190400', 'M', 'Company', 'Company', 'Retail.Main.POS.frmCompany', 5, '0', '0', ''),
 ('190406', '190400', 'M', 'Transportation', 'Transportation', 'Retail.Component.Extend.ucTransportation', 6, '0', '0', ''),
 ('190407', '190400', 'M', 'POS unit devices', 'POS unit devices', 'Retail.Component.Extend.ucPOSUnitDevices', 7, '0', '0', ''),
 ('190500', '190500', 'M', 'Settings', 'Settings', '', 0, '0', '1', ''),
 ('190501', '190500', 'M', 'Options', 'Options', 'Retail.Component.Extend.ucOptions', 1, '0', '0', ''),
-('190502', '190500', 'M', 'Receipt and label layout', 'Receipt and label layout', 'Retail.Component.Extend.ucReceiptLabelLayout', 2, '0', '0', ''),
+('190502', '190500', 'M', 'Receipt layout', 'Receipt layout', 'Retail.Main.POS.frmReceiptFormat', 2, '0', '0', ''),
 ('190503', '190500', 'M', 'Label printer', 'Label printer', 'Retail.Component.Extend.Backoffice_Control.Option.ucLabelProperties', 3, '0', '0', ''),
 ('190504', '190500', 'M', 'Label data', 'Label data', 'Retail.Component.Extend.Backoffice_Control.Option.ucLabelData', 4, '0', '0', ''),
-('190505', '190500', 'M', 'Auto mail', 'Auto mail', 'Retail.Component.Extend.ucAutoMailManageBase', 5, '0', '0', ''),
-('190506', '190500', 'M', 'Auto mail reports', 'Auto mail reports', 'Retail.Component.Extend.ucAutoMailMenus', 6, '0', '0', ''),
+('190505', '190500', 'M', 'Auto mail', 'Auto mail', 'Retail.Main.POS.frmAutoMail', 5, '0', '0', ''),
 ('190507', '190500', 'M', 'BioStar', 'BioStar', 'Retail.Component.Extend.frmBioStar', 7, '0', '0', ''),
-('190508', '190500', 'M', 'Base codes', 'Base codes', 'Retail.Component.Extend.ucBasd', 8, '0', '0', ''),
+('190508', '190500', 'M', 'Base codes', 'Base codes', 'Retail.Main.POS.frmBaseCodes', 8, '0', '0', ''),
 ('190509', '190500', 'M', 'Zip codes', 'Zip codes', 'Retail.Component.Extend.ucZip', 9, '0', '0', ''),
 ('190510', '190500', 'M', 'License', 'License', 'Retail.Component.Extend.frmLicenseInfo', 10, '0', '0', ''),
 ('190511', '190500', 'M', 'What''s new', 'What''s new', 'Retail.Component.Extend.frmWhatsNew', 11, '0', '0', '');
 
--- Sale-screen functions (section "P"): the codes IPOSFunctionBiz.Action carries out; the button
+-- Sale-screen functions (section "F"): the codes IPOSFunctionBiz.Action carries out; the button
 -- designer (frmHelpFunction) and the role screen list them.
 INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
-('190900', '190900', 'P', 'POS functions', 'POS functions', '', 0, '0', '1', ''),
-('100367', '190900', 'P', 'Exit', 'Exit', '', 1, '0', '0', ''),
-('100368', '190900', 'P', 'Back office', 'Back office', '', 2, '0', '0', ''),
-('100373', '190900', 'P', 'Sale', 'Sale', '', 3, '0', '0', ''),
-('100375', '190900', 'P', 'Layaway', 'Layaway', '', 4, '0', '0', ''),
-('100376', '190900', 'P', 'Rental', 'Rental', '', 5, '0', '0', ''),
-('100379', '190900', 'P', 'Purchase', 'Purchase', '', 6, '0', '0', ''),
-('100380', '190900', 'P', 'Order', 'Order', '', 7, '0', '0', ''),
-('100381', '190900', 'P', 'Recall held bill', 'Recall held bill', '', 8, '0', '0', ''),
-('100383', '190900', 'P', 'Customer search', 'Customer search', '', 9, '0', '0', ''),
-('100388', '190900', 'P', 'Item info', 'Item info', '', 10, '0', '0', ''),
-('100392', '190900', 'P', 'Change quantity', 'Change quantity', '', 11, '0', '0', ''),
-('100393', '190900', 'P', 'Cancel line', 'Cancel line', '', 12, '0', '0', ''),
-('100395', '190900', 'P', 'Line discount', 'Line discount', '', 13, '0', '0', ''),
-('100401', '190900', 'P', 'Member info', 'Member info', '', 14, '0', '0', ''),
-('100406', '190900', 'P', 'Remove customer', 'Remove customer', '', 15, '0', '0', ''),
-('100410', '190900', 'P', 'Hold bill', 'Hold bill', '', 16, '0', '0', ''),
-('100412', '190900', 'P', 'Bill memo', 'Bill memo', '', 17, '0', '0', ''),
-('100413', '190900', 'P', 'Bill discount', 'Bill discount', '', 18, '0', '0', ''),
-('100415', '190900', 'P', 'Delivery', 'Delivery', '', 19, '0', '0', ''),
-('100420', '190900', 'P', 'Cash', 'Cash', '', 20, '0', '0', ''),
-('100421', '190900', 'P', 'Card', 'Card', '', 21, '0', '0', ''),
-('100430', '190900', 'P', 'Previous line', 'Previous line', '', 22, '0', '0', ''),
-('100431', '190900', 'P', 'Next line', 'Next line', '', 23, '0', '0', ''),
-('100436', '190900', 'P', 'Change employee', 'Change employee', '', 24, '0', '0', ''),
-('100460', '190900', 'P', 'Lock', 'Lock', '', 25, '0', '0', ''),
-('100466', '190900', 'P', 'Change price', 'Change price', '', 26, '0', '0', ''),
-('100497', '190900', 'P', 'Internet', 'Internet', '', 27, '0', '0', ''),
-('100524', '190900', 'P', 'Refund', 'Refund', '', 28, '0', '0', ''),
-('100560', '190900', 'P', 'Change style', 'Change style', '', 29, '0', '0', ''),
-('100562', '190900', 'P', 'Change box', 'Change box', '', 30, '0', '0', ''),
-('100583', '190900', 'P', 'General member', 'General member', '', 31, '0', '0', ''),
-('100601', '190900', 'P', 'Print receipt', 'Print receipt', '', 32, '0', '0', ''),
-('100715', '190900', 'P', 'Reservation approval', 'Reservation approval', '', 33, '0', '0', ''),
-('100733', '190900', 'P', 'Change store credit', 'Change store credit', '', 34, '0', '0', ''),
-('100734', '190900', 'P', 'Change housing credit', 'Change housing credit', '', 35, '0', '0', '');
+('190900', '190900', 'F', 'POS functions', 'POS functions', '', 0, '0', '1', ''),
+('100367', '190900', 'F', 'Exit', 'Exit', '', 1, '0', '0', ''),
+('100368', '190900', 'F', 'Back office', 'Back office', '', 2, '0', '0', ''),
+('100373', '190900', 'F', 'Sale', 'Sale', '', 3, '0', '0', ''),
+('100375', '190900', 'F', 'Layaway', 'Layaway', '', 4, '0', '0', ''),
+('100376', '190900', 'F', 'Rental', 'Rental', '', 5, '0', '0', ''),
+('100379', '190900', 'F', 'Purchase', 'Purchase', '', 6, '0', '0', ''),
+('100380', '190900', 'F', 'Order', 'Order', '', 7, '0', '0', ''),
+('100381', '190900', 'F', 'Recall held bill', 'Recall held bill', '', 8, '0', '0', ''),
+('100383', '190900', 'F', 'Customer search', 'Customer search', '', 9, '0', '0', ''),
+('100388', '190900', 'F', 'Item info', 'Item info', '', 10, '0', '0', ''),
+('100392', '190900', 'F', 'Change quantity', 'Change quantity', '', 11, '0', '0', ''),
+('100393', '190900', 'F', 'Cancel line', 'Cancel line', '', 12, '0', '0', ''),
+('100395', '190900', 'F', 'Line discount', 'Line discount', '', 13, '0', '0', ''),
+('100401', '190900', 'F', 'Member info', 'Member info', '', 14, '0', '0', ''),
+('100406', '190900', 'F', 'Remove customer', 'Remove customer', '', 15, '0', '0', ''),
+('100410', '190900', 'F', 'Hold bill', 'Hold bill', '', 16, '0', '0', ''),
+('100412', '190900', 'F', 'Bill memo', 'Bill memo', '', 17, '0', '0', ''),
+('100413', '190900', 'F', 'Bill discount', 'Bill discount', '', 18, '0', '0', ''),
+('100415', '190900', 'F', 'Delivery', 'Delivery', '', 19, '0', '0', ''),
+('100420', '190900', 'F', 'Cash', 'Cash', '', 20, '0', '0', ''),
+('100421', '190900', 'F', 'Card', 'Card', '', 21, '0', '0', ''),
+('100430', '190900', 'F', 'Previous line', 'Previous line', '', 22, '0', '0', ''),
+('100431', '190900', 'F', 'Next line', 'Next line', '', 23, '0', '0', ''),
+('100436', '190900', 'F', 'Change employee', 'Change employee', '', 24, '0', '0', ''),
+('100460', '190900', 'F', 'Lock', 'Lock', '', 25, '0', '0', ''),
+('100466', '190900', 'F', 'Change price', 'Change price', '', 26, '0', '0', ''),
+('100497', '190900', 'F', 'Internet', 'Internet', '', 27, '0', '0', ''),
+('100524', '190900', 'F', 'Refund', 'Refund', '', 28, '0', '0', ''),
+('100560', '190900', 'F', 'Change style', 'Change style', '', 29, '0', '0', ''),
+('100562', '190900', 'F', 'Change box', 'Change box', '', 30, '0', '0', ''),
+('100583', '190900', 'F', 'General member', 'General member', '', 31, '0', '0', ''),
+('100601', '190900', 'F', 'Print receipt', 'Print receipt', '', 32, '0', '0', ''),
+('100715', '190900', 'F', 'Reservation approval', 'Reservation approval', '', 33, '0', '0', ''),
+('100733', '190900', 'F', 'Change store credit', 'Change store credit', '', 34, '0', '0', ''),
+('100734', '190900', 'F', 'Change housing credit', 'Change housing credit', '', 35, '0', '0', '');
 
 -- The administrator role (001) may open every menu above ('2' modify) and use every function ('1').
 INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE)
-SELECT '001', MenuID, CASE WHEN MenuSection = 'P' THEN '1' ELSE '2' END, '0'
+SELECT '001', MenuID, CASE WHEN MenuSection = 'F' THEN '1' ELSE '2' END, '0'
   FROM PB_MenuManager
  WHERE MenuID BETWEEN '100000' AND '199999' AND IsParent = '0' AND UseManage = '0';
+
+-- ---------------------------------------------------------------- texts of the master-data workbooks
+-- The import/export screens (ucMasterItem, ucMasterStyleItem, ucMasterMember, ucMasterVoucher) write
+-- their grid captions as the workbook headers and read a workbook back by the texts of these language
+-- ids (a grid column's ImageIndex is the id of its caption), so the ids need texts for an exported
+-- workbook to re-import. Language LG001 (English), the seeded employee's language.
+INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
+('1409', 'LG001', 'Group'),
+('1719', 'LG001', 'Note'),
+('1844', 'LG001', 'Status'),
+('1917', 'LG001', 'Clothing Supplier'),
+('2001', 'LG001', 'Phone'),
+('2004', 'LG001', 'Zip Code'),
+('2005', 'LG001', 'Address'),
+('2006', 'LG001', 'Address 2'),
+('2008', 'LG001', 'State'),
+('2011', 'LG001', 'Email'),
+('2024', 'LG001', 'Hide'),
+('2448', 'LG001', 'Item Name'),
+('2549', 'LG001', 'Main Category'),
+('2550', 'LG001', 'Middle Category'),
+('2570', 'LG001', 'Mobile Phone'),
+('2582', 'LG001', 'Credit Limit'),
+('2583', 'LG001', 'Management Store'),
+('2586', 'LG001', 'Sales Contract'),
+('2587', 'LG001', 'Sales Contract Level'),
+('2623', 'LG001', 'Bank Name'),
+('2630', 'LG001', 'Color'),
+('2631', 'LG001', 'Additional Information2'),
+('2632', 'LG001', 'Additional Information3'),
+('2633', 'LG001', 'Stock Units'),
+('2642', 'LG001', 'Item Code'),
+('2643', 'LG001', 'Description'),
+('2644', 'LG001', 'Style/Item Code'),
+('2645', 'LG001', 'Barcode'),
+('2653', 'LG001', 'Cost'),
+('2654', 'LG001', 'Cost Tax'),
+('2655', 'LG001', 'OutPrice'),
+('2656', 'LG001', 'Sales Tax'),
+('2658', 'LG001', 'MSRP'),
+('2691', 'LG001', 'Membership#'),
+('2692', 'LG001', 'Customer No'),
+('2693', 'LG001', 'Name'),
+('2707', 'LG001', 'Checking Account#'),
+('2738', 'LG001', 'Guaranteed Amt.'),
+('2886', 'LG001', 'Social Security No.'),
+('2893', 'LG001', 'Date of Birth'),
+('2923', 'LG001', 'Gender'),
+('2924', 'LG001', 'Lunar'),
+('3103', 'LG001', 'Basic Points'),
+('3141', 'LG001', 'Sub Category'),
+('3160', 'LG001', 'Beginning Qty'),
+('3494', 'LG001', 'Converted Qty'),
+('3617', 'LG001', 'House Acct. Sales'),
+('3996', 'LG001', 'Row State'),
+('4083', 'LG001', 'Exp. Date'),
+('4090', 'LG001', 'Voucher No.'),
+('4091', 'LG001', 'Issued Amt.'),
+('4110', 'LG001', 'Processed date'),
+('4554', 'LG001', 'Weight Scale Code'),
+('5020', 'LG001', 'Tax ID'),
+('5069', 'LG001', 'City'),
+('5732', 'LG001', 'Voucher Type'),
+('6486', 'LG001', 'Parents Item Code'),
+('6703', 'LG001', 'Cash receipts Number'),
+('6705', 'LG001', 'Solar'),
+('6707', 'LG001', 'FirstName'),
+('6708', 'LG001', 'MiddleName'),
+('6709', 'LG001', 'LastName'),
+('6710', 'LG001', 'Liftlunar'),
+('7423', 'LG001', 'Additional Information1'),
+('7543', 'LG001', 'Item Type'),
+('7597', 'LG001', 'Items whose parent item is missing:'),
+('7598', 'LG001', 'Barcodes used by another item:'),
+('7841', 'LG001', 'Item Unit Division');
+
+-- ---------------------------------------------------------------- option pages (jobs1)
+-- The option console (ucOptions) hands every page the settings rows; each page finds its rows by
+-- BAS_CODE and reads/writes the fields named here ("0" off / zero, "" no text).
+INSERT IGNORE INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Field2, Field3, Field4, Field5, Field6, Field7, Field8, Field9, Field10, Field11, HIDE) VALUES
+('A0100', 'A0', '100', 'Quantity digits', 'Quantity digits', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
+('A0101', 'A0', '101', 'Point digits', 'Point digits', '0', '0', '0', '', '', '', '', '', '', '', '', '0'),
+('A0102', 'A0', '102', 'Price digits', 'Price digits', '2', '2', '0', '0', '', '', '', '', '', '', '', '0'),
+('A0103', 'A0', '103', 'VAT digits', 'VAT digits', '2', '2', '', '', '', '', '', '', '', '', '', '0'),
+('A0104', 'A0', '104', 'Tax rate digits', 'Tax rate digits', '2', '2', '', '', '', '', '', '', '', '', '', '0'),
+('A0119', 'A0', '119', 'Barcode type', 'Barcode type', '', '0', '0', '0', '', '', '', '', '', '', '', '0'),
+('A0124', 'A0', '124', 'Back-office logout minutes', 'Back-office logout minutes', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0125', 'A0', '125', 'POS logout minutes', 'POS logout minutes', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0133', 'A0', '133', 'Reasons', 'Reasons', '', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0141', 'A0', '141', 'Delivery tax', 'Delivery tax', 'T01', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0143', 'A0', '143', 'Scale price rounding', 'Scale price rounding', '0', '0', '0', '0', '', '', '', '', '', '', '', '0'),
+('A0145', 'A0', '145', 'Member card prefix', 'Member card prefix', '', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0146', 'A0', '146', 'Member account call', 'Member account call', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
+('A0152', 'A0', '152', 'Quote days', 'Quote days', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0153', 'A0', '153', 'Order close days', 'Order close days', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0154', 'A0', '154', 'Work order deposit %', 'Work order deposit %', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
+('A0155', 'A0', '155', 'Next payment days', 'Next payment days', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0156', 'A0', '156', 'Layaway deposit %', 'Layaway deposit %', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
+('A0159', 'A0', '159', 'Closing type', 'Closing type', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
+('A0160', 'A0', '160', 'Closing time', 'Closing time', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0170', 'A0', '170', 'Barcode digits', 'Barcode digits', '13', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0172', 'A0', '172', 'Update checks', 'Update checks', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
+('A0179', 'A0', '179', 'POS screen location', 'POS screen location', '', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0180', 'A0', '180', 'Login at cashier change', 'Login at cashier change', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0182', 'A0', '182', 'Update server', 'Update server', '', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0198', 'A0', '198', 'Return within days', 'Return within days', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
+('A0201', 'A0', '201', 'Cashier-in maximum', 'Cashier-in maximum', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0206', 'A0', '206', 'Refund type', 'Refund type', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0208', 'A0', '208', 'Expiry warning days', 'Expiry warning days', '0', '0', '0', '', '', '', '', '', '', '', '', '0'),
+('A0210', 'A0', '210', 'Delivery schedule', 'Delivery schedule', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0212', 'A0', '212', 'Delivery days', 'Delivery days', '1', '1', '1', '1', '1', '1', '1', '', '', '', '', '0'),
+('A0213', 'A0', '213', 'Invoice QR code', 'Invoice QR code', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0217', 'A0', '217', 'Auto refresh', 'Auto refresh', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
+('A0218', 'A0', '218', 'Batch number separator', 'Batch number separator', '+', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0225', 'A0', '225', 'Points per voucher', 'Points per voucher', '0', '0', '0', '0', '0', '0', '0', '0', '0', '', '', '0'),
+('A0161', 'A0', '161', 'Item scan sequence', 'Item scan sequence', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0162', 'A0', '162', 'Item quantity sequence', 'Item quantity sequence', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0202', 'A0', '202', 'Sale policies', 'Sale policies', '0', '0', '0', '0', '0', '0', '0', '0', '', '', '', '0');
+
+-- tax locations (login fills VarObject.g_StoreInfo.m_TaxLocationList; the store and option pages list them)
+INSERT IGNORE INTO PB_TaxLocation (TaxLocation_CODE, Name, HIDE) VALUES ('TL01', 'Main tax region', '0');
+
+-- report menus an auto-mail group can send (frmSelectMenuManagers offers menus whose AutoMailSendStrategy is set)
+UPDATE PB_MenuManager SET AutoMailSendStrategy = '1' WHERE MenuID IN ('190301', '190302', '190303', '190304', '190307');
+
+-- texts of frmUserControl's buttons (save and close, save and new, close) in the seeded employee's language
+INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
+('1936', 'LG001', 'Save and close'), ('1433', 'LG001', 'Save and new'), ('1434', 'LG001', 'Close');

@@ -699,7 +699,7 @@ namespace Retail.Component.Extend
                 {
                     if (item.Visible)
                     {
-                        oSheet.Cells[1, index] = item.SummaryText;
+                        oSheet.Cells[1, index] = item.Caption;
                         index++;
                     }
                 }

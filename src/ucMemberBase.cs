@@ -572,6 +572,8 @@ namespace Retail.Component.Extend
 
         public void SaveData()
         {
+            // The new-member dialog (frmHelpMember through frmUserControl) saves here.
+            new BLMember().SaveData(this.GetData());
         }
 
         public void NewItem()

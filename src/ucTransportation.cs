@@ -106,12 +106,14 @@ namespace Retail.Component.Extend
                 {
                     if (m_Fields[ii].Equals("")) break;
                     string m_Field = m_Fields[ii];
+                    // Only the address fields this screen has are placed (m_dicTxt holds none).
+                    if (!m_dicLab.ContainsKey(m_Field) || !m_dicTxt.ContainsKey(m_Field)) continue;
 
                     uLayoutTable2.SetRow(m_dicLab[m_Field], ii);
                     uLayoutTable2.SetRow(m_dicTxt[m_Field], ii);
                     m_dicTxt[m_Field].TabIndex = ii;
                 }
-                m_dicTxt[m_Fields[0]].Focus();
+                if (m_dicTxt.ContainsKey(m_Fields[0])) m_dicTxt[m_Fields[0]].Focus();
             }
             catch { throw; }
             finally { }

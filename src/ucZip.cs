@@ -12,7 +12,7 @@ namespace Retail.Component.Extend {
 	/// 주소 UserControl을 표현하는 클래스입니다.
 	/// </summary>
 	[ToolboxItem(false)]
-	public partial class ucZip : Retail.Component.Base.UUserControl, Retail.Component.Base.IUserControl {
+	public partial class ucZip : Retail.Component.Base.UUserControl, Retail.Component.Base.IUserControl, IUserControl {
 		#region Field 및 생성자
 
 		/// <summary>

@@ -33,5 +33,52 @@ namespace Retail.BusinessLayer
         {
             this.EnsureCode(item, this.TableName, "Group_Code", 4);
         }
+
+        /// <summary>The group's report menus (PB_AutoMailGroupMenu) are written anew with the group, in list order, with their counters.</summary>
+        protected override IEnumerable<CommandParameter> ExtraSaveParams(AutoMailLayoutOptionsGroup item)
+        {
+            CommandParameter delete = new CommandParameter("DELETE FROM `PB_AutoMailGroupMenu` WHERE `Group_Code` = @g", System.Data.CommandType.Text);
+            delete.AddParameter("@g", item.Group_Code);
+            yield return delete;
+            if (item.MenuManagers == null) yield break;
+            int order = 0;
+            foreach (MenuManager menu in item.MenuManagers)
+            {
+                if (menu == null || string.IsNullOrEmpty(menu.MenuID)) continue;
+                CommandParameter insert = new CommandParameter(
+                    "INSERT INTO `PB_AutoMailGroupMenu` (`Group_Code`, `MenuID`, `SortOrder`, `LastSendedTime`, `AutoMailFailCounter`, `AutoSucessSentCounter`, `LastFailTime`) " +
+                    "VALUES (@g, @m, @o, @ls, @fc, @sc, @lf) ON DUPLICATE KEY UPDATE `SortOrder` = @o",
+                    System.Data.CommandType.Text);
+                insert.AddParameter("@g", item.Group_Code);
+                insert.AddParameter("@m", menu.MenuID);
+                insert.AddParameter("@o", order++);
+                insert.AddParameter("@ls", menu.LastSendedTime ?? string.Empty);
+                insert.AddParameter("@fc", string.IsNullOrEmpty(menu.AutoMailFailCounter) ? "0" : menu.AutoMailFailCounter);
+                insert.AddParameter("@sc", string.IsNullOrEmpty(menu.AutoSucessSentCounter) ? "0" : menu.AutoSucessSentCounter);
+                insert.AddParameter("@lf", menu.LastFailTime ?? string.Empty);
+                yield return insert;
+            }
+        }
+
+        /// <summary>The groups not hidden, each with its report menus (the menu rows with the group's counters).</summary>
+        public override object GetData()
+        {
+            List<AutoMailLayoutOptionsGroup> list = this.GetList(false);
+            foreach (AutoMailLayoutOptionsGroup group in list) group.MenuManagers = this.GetMenus(group.Group_Code);
+            return list;
+        }
+
+        /// <summary>The report menus of a group, in its order.</summary>
+        public List<MenuManager> GetMenus(string groupcode)
+        {
+            CommandParameter p = new CommandParameter(
+                "SELECT m.`MenuID`, m.`ParentsID`, m.`MenuSection`, m.`LanguageID`, m.`TitleName`, m.`UIClass`, m.`UseManage`, m.`IsParent`, m.`ExpansionCode`, " +
+                "g.`LastSendedTime`, g.`AutoMailFailCounter`, g.`AutoSucessSentCounter`, g.`LastFailTime` " +
+                "FROM `PB_AutoMailGroupMenu` g JOIN `PB_MenuManager` m ON m.`MenuID` = g.`MenuID` WHERE g.`Group_Code` = @g ORDER BY g.`SortOrder`",
+                System.Data.CommandType.Text);
+            p.AddParameter("@g", groupcode ?? string.Empty);
+            System.Data.DataSet ds = this.AccessLayer.GetProc(ref p);
+            return ds.Tables.Count == 0 ? new List<MenuManager>() : DataMapper.ToList<MenuManager>(ds.Tables[0]);
+        }
     }
 }

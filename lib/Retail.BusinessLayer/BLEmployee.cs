@@ -3,6 +3,7 @@ namespace Retail.BusinessLayer
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Linq;
     using Retail.DataAccess;
     using Retail.DataLayer;
     using Retail.Object;
@@ -45,6 +46,11 @@ namespace Retail.BusinessLayer
         {
             Employee e = NewObject<Employee>();
             DataMapper.FillChild(e, "Login", null);
+            // A new employee starts on the first pay type and holiday pay type (settings AD, AE).
+            BASD paytype = VarObject.g_BasInfo.GetBASDList("AD").FirstOrDefault();
+            BASD holidaypaytype = VarObject.g_BasInfo.GetBASDList("AE").FirstOrDefault();
+            if (paytype != null) e.PayType = paytype.BAS_CODE;
+            if (holidaypaytype != null) e.HolidayPayType = holidaypaytype.BAS_CODE;
             return e;
         }
 

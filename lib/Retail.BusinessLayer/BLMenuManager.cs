@@ -48,7 +48,7 @@ namespace Retail.BusinessLayer
         /// <summary>The menu rows of a section ("%" = all sections), in menu order.</summary>
         public List<MenuManager> GetData(string menusection)
         {
-            this.m_List = this.Store.SelectList<MenuManager>("MenuSection LIKE @s AND IFNULL(UseManage, '1') <> '0'", this.OrderBy,
+            this.m_List = this.Store.SelectList<MenuManager>("MenuSection LIKE @s", this.OrderBy,
                 "@s", string.IsNullOrEmpty(menusection) ? "%" : menusection);
             return this.m_List;
         }

@@ -56,7 +56,22 @@ namespace Retail.BusinessLayer
         public DataRow GetFormatRow(string receipttype)
         {
             DataTable t = this.Table("PB_ReceiptFormat", "ReceiptCode").Select("ReceiptType = @t AND IFNULL(HIDE, '0') <> '1'", "ReceiptCode", "@t", receipttype ?? string.Empty);
-            return t.Rows.Count == 0 ? null : t.Rows[0];
+            if (t.Rows.Count > 0) return t.Rows[0];
+            // A bill's receipt is asked for by its bill type (POSH.BillType): the format this POS
+            // prints for that bill type, else the sale format.
+            if (POSH.UnitCodeBillType.GetMembers().Exists(m => m.Value == receipttype))
+            {
+                CommandParameter p = new CommandParameter(
+                    "SELECT F.* FROM PB_ReceiptPrintSetting S JOIN PB_ReceiptFormat F ON F.ReceiptCode = S.ReceiptCode "
+                    + "WHERE S.Store_CODE = @s AND S.POS_CODE = @p AND S.BillType = @b AND IFNULL(F.HIDE, '0') <> '1' ORDER BY F.ReceiptCode", CommandType.Text);
+                p.AddParameter("@s", LoginPOS.Instance.StoreCode ?? string.Empty);
+                p.AddParameter("@p", LoginPOS.Instance.POSCode ?? string.Empty);
+                p.AddParameter("@b", receipttype);
+                DataSet ds = this.AccessLayer.GetProc(ref p);
+                if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0) return ds.Tables[0].Rows[0];
+                return this.GetFormatRow(Retail.Object.ReceiptFormat.UnitCodeReceiptType.Sale.Value);
+            }
+            return null;
         }
 
         /// <summary>Writes a receipt format (its ReceiptCode; a new code when it has none) as its RowState says.</summary>

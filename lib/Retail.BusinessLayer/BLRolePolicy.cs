@@ -29,6 +29,23 @@ namespace Retail.BusinessLayer
             get { return new[] { "RoleID" }; }
         }
 
+        /// <summary>
+        /// A new role: a menu right (level "0", none) for every menu and function, so the role screen
+        /// finds a right for each node of its trees.
+        /// </summary>
+        public override object NewItem()
+        {
+            RolePolicy policy = NewObject<RolePolicy>();
+            foreach (MenuManager menu in new BLMenuManager(this.AccessLayer).GetData("%"))
+            {
+                RoleMenuControl control = (RoleMenuControl)this.NewItem(policy.RoleID);
+                control.MenuID = menu.MenuID;
+                control.UseLevel = "0";
+                policy.RoleMenuControlList.Add(control);
+            }
+            return policy;
+        }
+
         /// <summary>A blank menu right of the role.</summary>
         public object NewItem(string roleid)
         {

@@ -29,9 +29,20 @@ namespace Retail.BusinessLayer
             get { return new[] { "Vendor_CODE" }; }
         }
 
+        /// <summary>A new vendor: used by the login store only ("1") until made public ("0").</summary>
+        public override object NewItem()
+        {
+            Vendor vendor = (Vendor)base.NewItem();
+            vendor.PublicCHK = "1";
+            return vendor;
+        }
+
         protected override void BeforeSave(Vendor item)
         {
             this.EnsureCode(item, this.TableName, "Vendor_CODE", 6);
+            // the vendor is a customer too (PB_Customer, type "C") under the same code, which the
+            // supplier screens (cost prices, items) use as the supplier code
+            if (string.IsNullOrWhiteSpace(item.Customer_CODE)) item.Customer_CODE = item.Vendor_CODE;
         }
 
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Vendor item)

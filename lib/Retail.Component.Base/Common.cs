@@ -186,6 +186,8 @@ namespace Retail.Component.Base
             else if (control is UPictureBox)
             {
                 ((UPictureBox)control).EditValue = null;
+                // "" marks "no newly picked picture" (screens compare the Tag with "").
+                control.Tag = string.Empty;
             }
             else if (control is UColorEdit)
             {

@@ -114,6 +114,31 @@ namespace Retail.Component.Base
         [Category("JalvaNiaProperty")]
         public int ViewCaptionHeight { get; set; }
 
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            ShareCellPositions();
+        }
+
+        /// <summary>
+        /// .NET keeps a control's cell on the control itself, so an enclosing table answers
+        /// GetCellPosition for a control of a table inside it (ucCommandBar climbs the tables that
+        /// way); Mono keeps the cells per table. The enclosing tables are told the cells of this
+        /// table's controls.
+        /// </summary>
+        void ShareCellPositions()
+        {
+            for (TableLayoutPanel outer = this.Parent as TableLayoutPanel; outer != null; outer = outer.Parent as TableLayoutPanel)
+            {
+                foreach (Control control in this.Controls)
+                {
+                    TableLayoutPanelCellPosition position = this.GetCellPosition(control);
+                    if (!outer.Controls.Contains(control) && !outer.GetCellPosition(control).Equals(position))
+                        outer.SetCellPosition(control, position);
+                }
+            }
+        }
+
         static List<TableLayoutStyle> ParseStyles(string text, bool iscolumn)
         {
             if (string.IsNullOrWhiteSpace(text)) return null;

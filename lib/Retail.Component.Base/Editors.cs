@@ -89,6 +89,7 @@ namespace Retail.Component.Base
                 if (form != null) form.SelectNextControl(this, !e.Shift, true, true, true);
                 e.Handled = true;
             }
+            ArrowKeyFocus(e);
         }
 
         private string m_LanguageCode;
@@ -226,15 +227,25 @@ namespace Retail.Component.Base
                 KeyboardRequested(this, EventArgs.Empty);
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        private int m_KeyDownHandlers;
+
+        /// <summary>The screen's own key handling; where a screen handles the keys, Up/Down are left to it.</summary>
+        public new event KeyEventHandler KeyDown
         {
-            if (!ArrowKeyFocusNoUse && (keyData == Keys.Up || keyData == Keys.Down))
+            add { base.KeyDown += value; m_KeyDownHandlers++; }
+            remove { base.KeyDown -= value; m_KeyDownHandlers--; }
+        }
+
+        private void ArrowKeyFocus(KeyEventArgs e)
+        {
+            // Up/Down move between inputs only where the screen has no key handler of its own (the
+            // search boxes use Up/Down to walk their result list).
+            if (!e.Handled && !ArrowKeyFocusNoUse && m_KeyDownHandlers <= 0 && (e.KeyData == Keys.Up || e.KeyData == Keys.Down))
             {
                 System.Windows.Forms.Form form = FindForm();
-                if (form != null && form.SelectNextControl(this, keyData == Keys.Down, true, true, true))
-                    return true;
+                if (form != null && form.SelectNextControl(this, e.KeyData == Keys.Down, true, true, true))
+                    e.Handled = true;
             }
-            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 

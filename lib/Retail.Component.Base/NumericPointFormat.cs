@@ -34,8 +34,12 @@ namespace Retail.Component.Base
                 case "FIVE_POINT": return 5;
                 case "EIGHT": return 8;
                 case "Zero": case "Int": case "Integer": case "Count": case "Wonhwa":
-                case "None": case "NONE": case "NotSet": case "NoUse": case "CalcZero":
+                case "NoUse": case "CalcZero":
                     return 0;
+                // no kind set (the designers' default, prices among them): amounts' decimals, so a
+                // cost of 3.50 is not shown as 4
+                case "None": case "NONE": case "NotSet":
+                    return AmountDecimals;
             }
             Match m = Regex.Match(name, @"(\d+)");
             if (m.Success && !name.StartsWith("Custom", StringComparison.Ordinal))

@@ -316,14 +316,17 @@ namespace Retail.Component.Base
             }
         }
 
-        /// <summary>Removes every item and the selection.</summary>
+        /// <summary>
+        /// Removes every item. As with the editor's own item list, the edit value stays (no item
+        /// shows it until one keeping it is added again), so no change event is raised: screens
+        /// rebuild a list (ClearItems, AddItems, SelectedIndex) inside their own change handlers.
+        /// </summary>
         public void ClearItems()
         {
             this.Properties.Items.Clear();
-            this.EditValue = null;
         }
 
-        /// <summary>Selects the item keeping <paramref name="value"/>; none when no item keeps it.</summary>
+        /// <summary>Selects the item keeping <paramref name="value"/>; none when no item keeps it (an empty value keeps the choice).</summary>
         public void MovebyValue(object value)
         {
             MovebyValue(value, false);
@@ -337,6 +340,8 @@ namespace Retail.Component.Base
         {
             int index = FindIndexByValue(value);
             if (index < 0 && isfirstwhennomatch && this.Properties.Items.Count > 0) index = 0;
+            // A record without a value yet (a new one) keeps the screen's default choice.
+            if (index < 0 && (value == null || value is DBNull || (value is string && ((string)value).Length == 0)) && this.SelectedIndex >= 0) return;
             this.SelectedIndex = index;
         }
 

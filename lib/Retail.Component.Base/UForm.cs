@@ -312,6 +312,7 @@ namespace Retail.Component.Base
         {
             base.OnLoad(e);
             if (DesignMode) return;
+            FitHostedScreens(this);
             ApplyLanguage();
             if (FormLocation.ToString() == "Center")
             {
@@ -324,6 +325,28 @@ namespace Retail.Component.Base
             {
                 try { RestoreLayout(); }
                 catch (Exception ex) { Trace.WriteLine(ex.Message); }
+            }
+        }
+
+        /// <summary>
+        /// Grows the form so that each screen it hosts (a user control filling its cell, with a
+        /// ControlSize) gets at least its ControlSize: screens that set it only when they load are
+        /// loaded by now, after the form took its size from them.
+        /// </summary>
+        private void FitHostedScreens(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                System.Reflection.PropertyInfo property = child is UserControl && child.Dock == DockStyle.Fill ? child.GetType().GetProperty("ControlSize", typeof(Size)) : null;
+                if (property == null || property.GetGetMethod() == null)
+                {
+                    if (!(child is UserControl)) FitHostedScreens(child);
+                    continue;
+                }
+                Size wanted = (Size)property.GetValue(child, null);
+                int width = Math.Max(0, wanted.Width - child.Width);
+                int height = Math.Max(0, wanted.Height - child.Height);
+                if (width > 0 || height > 0) this.ClientSize = new Size(this.ClientSize.Width + width, this.ClientSize.Height + height);
             }
         }
 

@@ -212,6 +212,20 @@ namespace Retail.Component.Base
         void ISupportInitialize.EndInit()
         {
             this.EndUpdate();
+            ApplyColumnLanguage();
+        }
+
+        /// <summary>
+        /// A column's ImageIndex is the language id of its caption: where the language table has
+        /// the id, the column shows its text; elsewhere the designer's caption stays.
+        /// </summary>
+        public void ApplyColumnLanguage()
+        {
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in this.Columns)
+            {
+                string code = column.ImageIndex > 0 ? column.ImageIndex.ToString() : null;
+                if (code != null && LoginLanguage.Instance.Contains(code)) column.Caption = LoginLanguage.Instance.GetValue(code);
+            }
         }
 
         #region Properties
@@ -600,7 +614,7 @@ namespace Retail.Component.Base
 
         /// <summary>
         /// Shows only rows whose <paramref name="fieldname"/> fits the criteria
-        /// ("[Field] Like '%text%'", or a plain text the field must contain); empty shows all.
+        /// ("[Field] Like '%text%'", "[Field] = 'text'", "Field <> 'text'", or a plain text the field must contain); empty shows all.
         /// </summary>
         public void RowFiltering(string fieldname, string criteria)
         {
@@ -623,6 +637,13 @@ namespace Retail.Component.Base
 
         static Regex BuildLike(string criteria)
         {
+            // "[Field] = 'value'": the value itself; "Field <> 'value'": anything else
+            Match eq = Regex.Match(criteria, @"^\s*\[?[^\]=<>\s]*\]?\s*(=|<>)\s*'(.*)'\s*$");
+            if (eq.Success)
+            {
+                string value = Regex.Escape(eq.Groups[2].Value.Replace("''", "'"));
+                return new Regex(eq.Groups[1].Value == "=" ? "^" + value + "$" : "^(?!" + value + "$)", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            }
             Match m = Regex.Match(criteria, @"[Ll][Ii][Kk][Ee]\s*'(.*)'\s*$");
             string pattern = m.Success ? m.Groups[1].Value.Replace("''", "'") : "%" + criteria + "%";
             string regex = "^" + Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + "$";

@@ -111,8 +111,9 @@ namespace Retail.Component.Base
             if (p == null) return;
             this.SetBounds(p.Left, p.Top, Math.Max(1, p.Width), Math.Max(1, p.Height));
             string type = p.LabelType.ToString();
+            // In the designer a data label shows its field; on a made receipt its Text holds the value.
             if (type == "Data")
-                this.Text = string.IsNullOrEmpty(p.FieldName) ? p.Text : "[" + p.FieldName + "]";
+                this.Text = string.IsNullOrEmpty(p.FieldName) || !IsDesign ? p.Text : "[" + p.FieldName + "]";
             else if (type == "Line" || type == "Image")
                 this.Text = string.Empty;
             else

@@ -69,9 +69,15 @@ namespace Retail.DataLayer
             return this.Table(TableName, "Item_CODE").UpsertParameter(item);
         }
 
+        /// <summary>
+        /// The master-data import's write, for new and changed rows alike: a row without a code
+        /// takes the next free one, a row whose code is stored replaces the stored row.
+        /// </summary>
         public CommandParameter sp_MasterItem_Insert(Item item)
         {
-            return this.Table(TableName, "Item_CODE").InsertParameter(item);
+            TableStore store = this.Table(TableName, "Item_CODE");
+            if (string.IsNullOrWhiteSpace(item.Item_CODE)) item.Item_CODE = store.NextCode("Item_CODE", 8, null);
+            return store.UpsertParameter(item);
         }
 
         /// <summary>Writes the item as its RowState says.</summary>

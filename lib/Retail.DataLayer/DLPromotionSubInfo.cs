@@ -32,9 +32,45 @@ namespace Retail.DataLayer
         {
             List<CommandParameter> result = new List<CommandParameter>();
             if (list == null) return result;
-            TableStore store = this.Table("PB_PromotionPrice", "Promotion_CODE", "Item_CODE");
+            TableStore store = PriceStore();
             foreach (Retail.Util.PromotionPrice p in list) result.Add(store.SaveParameter(p));
             return result;
+        }
+
+        private TableStore PriceStore()
+        {
+            return this.Table("PB_PromotionPrice", "PromotionCode", "ItemTargetSection", "TargetCode", "SaleQuantity");
+        }
+
+        /// <summary>The promotions not hidden (PB_Promotion), newest code first.</summary>
+        public List<Promotion> GetPromotionList()
+        {
+            return this.Table("PB_Promotion", "PromotionCode").SelectList<Promotion>("IFNULL(NULLIF(HIDE, ''), '0') <> '1'", "PromotionCode DESC");
+        }
+
+        /// <summary>
+        /// Saves a promotion with its price rows in one transaction: a new promotion (no code) takes
+        /// the next code; the price rows it had are replaced by PromotionPriceList.
+        /// </summary>
+        public int SavePromotion(Promotion promotion)
+        {
+            TableStore header = this.Table("PB_Promotion", "PromotionCode");
+            if (string.IsNullOrWhiteSpace(promotion.PromotionCode)) promotion.PromotionCode = header.NextCode("PromotionCode", 6, null);
+            List<CommandParameter> list = new List<CommandParameter> { header.UpsertParameter(promotion) };
+            CommandParameter clear = NewSql("DELETE FROM PB_PromotionPrice WHERE PromotionCode = @code");
+            clear.AddParameter("@code", promotion.PromotionCode);
+            list.Add(clear);
+            TableStore prices = PriceStore();
+            if (promotion.PromotionPriceList != null)
+            {
+                foreach (Retail.Util.PromotionPrice p in promotion.PromotionPriceList)
+                {
+                    if (p == null || DataMapper.IsDeleteState(p)) continue;
+                    p.PromotionCode = promotion.PromotionCode;
+                    list.Add(prices.UpsertParameter(p));
+                }
+            }
+            return this.ExecAll(list);
         }
     }
 }

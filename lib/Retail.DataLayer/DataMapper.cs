@@ -122,6 +122,8 @@ namespace Retail.DataLayer
             {
                 PropertyInfo p;
                 if (!props.TryGetValue(column.ColumnName, out p) || !p.CanWrite || p.GetSetMethod() == null) continue;
+                // A NULL column leaves an object-valued property (a part object, a list, an image) as the object made it.
+                if (row[column] == DBNull.Value && !p.PropertyType.IsValueType && p.PropertyType != typeof(string)) continue;
                 try
                 {
                     p.SetValue(obj, ConvertTo(row[column], p.PropertyType), null);
@@ -223,6 +225,8 @@ namespace Retail.DataLayer
             if (obj == null) return;
             PropertyInfo p;
             if (!GetProperties(obj.GetType()).TryGetValue(name, out p) || !p.CanWrite || p.GetSetMethod() == null) return;
+            // A NULL column leaves an object-valued property (a part object, a list, an image) as the object made it.
+            if ((value == null || value == DBNull.Value) && !p.PropertyType.IsValueType && p.PropertyType != typeof(string)) return;
             p.SetValue(obj, ConvertTo(value, p.PropertyType), null);
         }
 

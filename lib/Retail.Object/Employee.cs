@@ -22,7 +22,7 @@ namespace Retail.Object
         public EmployeeLogin Login { get; set; } = new EmployeeLogin();
         public string PayBasic { get; set; } = string.Empty;
         public string PayType { get; set; } = string.Empty;
-        public POSWorkDisplay POSWorkDisplay { get; set; }
+        public POSWorkDisplay POSWorkDisplay { get; set; } = new POSWorkDisplay();
         public string ResignDate { get; set; } = string.Empty;
         public string RoleID { get; set; } = string.Empty;
         public string RoleName { get; set; } = string.Empty;

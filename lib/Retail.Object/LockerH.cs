@@ -9,6 +9,8 @@ namespace Retail.Object
         public string HIDE { get; set; } = string.Empty;
         public List<LockerD> LockerDs { get; set; } = new List<LockerD>();
         public List<Employee> LockerH_AutharizedEmployees_List { get; set; } = new List<Employee>();
+        /// <summary>The locker group's key (PB_LockerH.LockerH_Code), given when first saved.</summary>
+        public string LockerH_Code { get; set; } = string.Empty;
         public string LockerH_Memo { get; set; } = string.Empty;
         public string LockerH_Name { get; set; } = string.Empty;
         public string LockerH_OutRateBracket { get; set; } = string.Empty;

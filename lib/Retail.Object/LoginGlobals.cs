@@ -97,14 +97,14 @@ namespace Retail.Object
     public class LoginPOS
     {
         /// <summary>
-        /// Sale type of the POS. The basic sale is spelled Sale, Sales and Basic, the layaway Layaway,
-        /// LayAway and LAYAWAY: each spelling group is one value. Order/ORDER, Rental/RENTAL and
-        /// Purchase/PURCHASE stay apart because screens switch on both spellings.
+        /// Sale type of the POS. The basic sale is spelled Sale, Sales, Basic and NONE (the sale
+        /// counter), the layaway Layaway, LayAway and LAYAWAY, and Order/ORDER, Rental/RENTAL,
+        /// Purchase/PURCHASE: each spelling group is one value.
         /// </summary>
         public enum E_POSMode
         {
-            NONE, OFF, Sale, Sales = Sale, Basic = Sale, Order, ORDER, PrepareOrder, Purchase, PURCHASE, Rental, RENTAL,
-            Layaway, LayAway = Layaway, LAYAWAY = Layaway, E_배달
+            Sale, Sales = Sale, Basic = Sale, NONE = Sale, OFF, Order, ORDER = Order, PrepareOrder, Purchase, PURCHASE = Purchase,
+            Rental, RENTAL = Rental, Layaway, LayAway = Layaway, LAYAWAY = Layaway, E_배달
         }
 
         public enum E_AccessLayerState

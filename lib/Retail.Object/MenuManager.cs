@@ -22,5 +22,17 @@ namespace Retail.Object
         public string TitleName { get; set; } = string.Empty;
         public string UIClass { get; set; } = string.Empty;
         public string UseManage { get; set; } = string.Empty;
+
+        /// <summary>A menu entry is the same entry as another with its MenuID (copies of the menu list compare equal).</summary>
+        public override bool Equals(object obj)
+        {
+            MenuManager other = obj as MenuManager;
+            return other != null && string.Equals(this.MenuID, other.MenuID, StringComparison.Ordinal);
+        }
+
+        public override int GetHashCode()
+        {
+            return (this.MenuID ?? string.Empty).GetHashCode();
+        }
     }
 }

@@ -25,11 +25,12 @@ namespace Retail.Object
         public string PaymentTypeName { get; set; } = string.Empty;
         public class UnitCodePaymentType
         {
-            public static UnitCodeValue Cash { get; } = new UnitCodeValue("Pay.Cash", "0");
-            public static UnitCodeValue Card { get; } = new UnitCodeValue("Pay.Card", "1");
-            public static UnitCodeValue Voucher { get; } = new UnitCodeValue("Pay.Voucher", "2");
-            public static UnitCodeValue Point { get; } = new UnitCodeValue("Pay.Point", "3");
-            public static UnitCodeValue StoreCredit { get; } = new UnitCodeValue("Pay.StoreCredit", "4");
+            // The payment type codes (BAS_CODE of group "PF") that payments carry and are compared with.
+            public static UnitCodeValue Cash { get; } = new UnitCodeValue("Pay.Cash", "PF001");
+            public static UnitCodeValue Card { get; } = new UnitCodeValue("Pay.Card", "PF002");
+            public static UnitCodeValue Point { get; } = new UnitCodeValue("Pay.Point", "PF003");
+            public static UnitCodeValue Voucher { get; } = new UnitCodeValue("Pay.Voucher", "PF004");
+            public static UnitCodeValue StoreCredit { get; } = new UnitCodeValue("Pay.StoreCredit", "PF005");
             public static List<UnitCodeValue> GetMembers() { return UnitCode<UnitCodePaymentType>.GetMembers(); }
         }
     }

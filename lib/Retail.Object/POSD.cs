@@ -42,6 +42,8 @@ namespace Retail.Object
         public string SalesPrice { get; set; } = string.Empty;
         public int SNO { get; set; }
         public string Tax { get; set; } = string.Empty;
+        /// <summary>The line's amount to pay: after its discount, with tax added where prices exclude it.</summary>
+        public string TotalAmount { get; set; } = string.Empty;
         public string Warehouse_CODE { get; set; } = string.Empty;
     }
 }

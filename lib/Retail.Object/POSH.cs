@@ -65,5 +65,22 @@ namespace Retail.Object
             public static List<UnitCodeValue> GetMembers() { return UnitCode<UnitCodeBillType>.GetMembers(); }
         }
         public string VoucherAmount { get; set; } = string.Empty;
+        // Read by the sales list (sp_PB_POSH_GetList): the date shown, sales before and after line
+        // discounts, the cost of the goods by each cost method (ItemCost = the one the list shows)
+        // and the tenders by payment type.
+        public string FormatHDATE { get; set; } = string.Empty;
+        public decimal TotalSales { get; set; }
+        public decimal NetSales { get; set; }
+        public decimal ItemCost { get; set; }
+        public decimal StandardCost { get; set; }
+        public decimal LastBuyingPrice { get; set; }
+        public decimal AvgCost { get; set; }
+        public decimal PaymentCash { get; set; }
+        public decimal PaymentCard { get; set; }
+        public decimal PaymentCardTotal { get; set; }
+        public decimal PaymentPoint { get; set; }
+        public decimal PaymentGift { get; set; }
+        public decimal PaymentStoreCredit { get; set; }
+        public decimal PaymentETC { get; set; }
     }
 }

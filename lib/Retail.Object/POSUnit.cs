@@ -17,5 +17,11 @@ namespace Retail.Object
         public List<POSDevice> POSDeviceList { get; set; } = new List<POSDevice>();
         public E_RowState RowState { get; set; }
         public string Store_CODE { get; set; } = string.Empty;
+
+        // The store's MRA tab binds its grid columns to the unit's general fields: the MRA id, whether a
+        // private key is used, and the private key's password.
+        public string String1_250 { get { return MRA_ID; } set { MRA_ID = value ?? string.Empty; } }
+        public bool Bool1 { get { return MRA_UsePrivateKey == "1"; } set { MRA_UsePrivateKey = value ? "1" : "0"; } }
+        public string String3_250 { get { return MRA_PrivateKeyPassword; } set { MRA_PrivateKeyPassword = value ?? string.Empty; } }
     }
 }

@@ -160,13 +160,17 @@ namespace Retail.Util
         /// <summary>Text of the row's column; the alternative column where the first is missing; empty where neither.</summary>
         public string DataRowFieldValue(DataRow row, string column)
         {
-            if (row == null || column == null || row.Table == null || !row.Table.Columns.Contains(column)) return string.Empty;
+            if (row == null || column == null || row.Table == null) return string.Empty;
+            // a sheet read through a data provider names a header "No." as "No#"
+            if (!row.Table.Columns.Contains(column)) column = column.Replace(".", "#");
+            if (!row.Table.Columns.Contains(column)) return string.Empty;
             return this.ToString(row[column]);
         }
 
         public string DataRowFieldValue(DataRow row, string column, string alternativecolumn)
         {
-            if (row != null && column != null && row.Table != null && row.Table.Columns.Contains(column)) return this.ToString(row[column]);
+            if (row != null && column != null && row.Table != null && (row.Table.Columns.Contains(column) || row.Table.Columns.Contains(column.Replace(".", "#"))))
+                return this.DataRowFieldValue(row, column);
             return this.DataRowFieldValue(row, alternativecolumn);
         }
     }

@@ -112,6 +112,12 @@ namespace Microsoft.Office.Interop.Excel
         {
             string fullName = Path.GetFullPath(fileName);
             var book = new Workbook(owner, fullName);
+            if (IsSpreadsheetXml(fullName))
+            {
+                ReadSpreadsheetXml(book, fullName);
+                book.Saved = true;
+                return book;
+            }
             using (var stream = new FileStream(fullName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 IWorkbook source = WorkbookFactory.Create(stream);
@@ -135,6 +141,56 @@ namespace Microsoft.Office.Interop.Excel
             }
             book.Saved = true;
             return book;
+        }
+
+        /// <summary>An XML Spreadsheet 2003 file (what grid exports write), which Excel opens too.</summary>
+        private static bool IsSpreadsheetXml(string fileName)
+        {
+            using (var reader = new StreamReader(fileName, true))
+            {
+                char[] head = new char[256];
+                int n = reader.Read(head, 0, head.Length);
+                string text = new string(head, 0, n).TrimStart('\uFEFF', ' ', '\r', '\n', '\t');
+                return text.StartsWith("<?xml", StringComparison.Ordinal) || text.StartsWith("<Workbook", StringComparison.Ordinal);
+            }
+        }
+
+        private static void ReadSpreadsheetXml(Workbook book, string fileName)
+        {
+            const string ss = "urn:schemas-microsoft-com:office:spreadsheet";
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(fileName);
+            var ns = new System.Xml.XmlNamespaceManager(doc.NameTable);
+            ns.AddNamespace("ss", ss);
+            int index = 0;
+            foreach (System.Xml.XmlElement ws in doc.SelectNodes("//ss:Worksheet", ns))
+            {
+                index++;
+                string name = ws.GetAttribute("Name", ss);
+                Worksheet sheet = book.Worksheets.AddNamed(string.IsNullOrEmpty(name) ? "Sheet" + index : name);
+                int r = 0;
+                foreach (System.Xml.XmlElement row in ws.SelectNodes("ss:Table/ss:Row", ns))
+                {
+                    string ri = row.GetAttribute("Index", ss);
+                    r = string.IsNullOrEmpty(ri) ? r + 1 : int.Parse(ri, CultureInfo.InvariantCulture);
+                    int c = 0;
+                    foreach (System.Xml.XmlElement cell in row.SelectNodes("ss:Cell", ns))
+                    {
+                        string ci = cell.GetAttribute("Index", ss);
+                        c = string.IsNullOrEmpty(ci) ? c + 1 : int.Parse(ci, CultureInfo.InvariantCulture);
+                        var data = cell.SelectSingleNode("ss:Data", ns) as System.Xml.XmlElement;
+                        if (data == null || data.InnerText.Length == 0) continue;
+                        string type = data.GetAttribute("Type", ss);
+                        object value = data.InnerText;
+                        double number;
+                        DateTime date;
+                        if (type == "Number" && double.TryParse(data.InnerText, NumberStyles.Float, CultureInfo.InvariantCulture, out number)) value = number;
+                        else if (type == "DateTime" && DateTime.TryParse(data.InnerText, CultureInfo.InvariantCulture, DateTimeStyles.None, out date)) value = date;
+                        else if (type == "Boolean") value = data.InnerText == "1";
+                        sheet.Values[Worksheet.Key(r, c)] = value;
+                    }
+                }
+            }
         }
 
         private static object ValueOf(ICell cell, CellType type)

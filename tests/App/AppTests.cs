@@ -126,6 +126,41 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void HostFormsHaveTheConstructorsTheScreensCallByName()
+        {
+            // frmMemberInformation: Activator.CreateInstance(entry.GetType("Retail.Main.POS.frmLoginPopup"), menuId)
+            System.Type popup = typeof(POSMainBiz).Assembly.GetType("Retail.Main.POS.frmLoginPopup");
+            Assert.NotNull(popup);
+            Assert.NotNull(popup.GetConstructor(new[] { typeof(string) }));
+            // ucVendorCreateBasicInfo (menu 100045): (vendor code, group); ucItemCreateBasicInfo (100035): (name, barcode, cost, price, category)
+            Assert.NotNull(typeof(frmVendor).GetConstructor(new[] { typeof(string), typeof(string) }));
+            Assert.NotNull(typeof(frmItem).GetConstructor(new[] { typeof(string), typeof(string), typeof(decimal), typeof(decimal), typeof(string) }));
+            Assert.Equal(typeof(frmMember), MenuOpener.FindType("Retail.Main.POS.frmMember"));
+        }
+
+        [Fact]
+        public void MailServiceSendsThroughTheMailSettings()
+        {
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            System.Environment.SetEnvironmentVariable("RETAIL_SMTPHOST", "127.0.0.1");
+            System.Environment.SetEnvironmentVariable("RETAIL_SMTPPORT", port.ToString());
+            System.Environment.SetEnvironmentVariable("RETAIL_MAILFROM", "pos@localhost");
+            using (MailStandIn.SmtpServer server = new MailStandIn.SmtpServer(port))
+            {
+                server.Start();
+                Assert.True(Retail.SystemMenu.Instance.UseMailService);
+                Retail.SystemMenu.Instance.MailService_Send("member@example.com", "Receipt", "Thank you", null);
+                for (int i = 0; i < 50 && server.Mails.Count == 0; i++) System.Threading.Thread.Sleep(100);
+                MailStandIn.ReceivedMail mail = Assert.Single(server.Mails);
+                Assert.Contains("member@example.com", mail.To[0]);
+                Assert.Equal("Receipt", mail.Header("Subject"));
+            }
+        }
+
+        [Fact]
         public void LoginRefusesAWrongPassword()
         {
             Employee employee = new Employee { Employee_CODE = "0001", Name = "Manager" };

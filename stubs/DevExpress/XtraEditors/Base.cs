@@ -176,7 +176,8 @@ namespace DevExpress.XtraEditors
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
         protected virtual void ApplyAppearance()
         {
-            if (Appearance.Options.UseBackColor && !Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+            // a form takes no transparent colour
+            if (Appearance.Options.UseBackColor && !Appearance.BackColor.IsEmpty && Appearance.BackColor.A == 255) BackColor = Appearance.BackColor;
             if (Appearance.Options.UseForeColor && !Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
             if (Appearance.Options.UseFont && Appearance.IsFontSet) Font = Appearance.Font;
             Invalidate();

@@ -25,10 +25,24 @@ namespace DevExpress.XtraEditors
             properties.OwnerEdit = this;
             properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
             TabStop = true;
-            BackColor = SystemColors.Window;
+            base.BackColor = SystemColors.Window;
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
+
+        /// <summary>The editor's background: Properties.Appearance.BackColor where set.</summary>
+        public override Color BackColor
+        {
+            get { return properties != null && properties.Appearance.Options.UseBackColor && !properties.Appearance.BackColor.IsEmpty ? properties.Appearance.BackColor : base.BackColor; }
+            set { base.BackColor = value; if (properties != null) { properties.Appearance.BackColor = value; properties.Appearance.Options.UseBackColor = !value.IsEmpty; } }
+        }
+        protected void SetTransparentBack() { base.BackColor = Color.Transparent; }
+        /// <summary>The editor's text colour: Properties.Appearance.ForeColor where set.</summary>
+        public override Color ForeColor
+        {
+            get { return properties != null && properties.Appearance.Options.UseForeColor && !properties.Appearance.ForeColor.IsEmpty ? properties.Appearance.ForeColor : base.ForeColor; }
+            set { base.ForeColor = value; if (properties != null) { properties.Appearance.ForeColor = value; properties.Appearance.Options.UseForeColor = !value.IsEmpty; } }
+        }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItem Properties { get { return properties; } }
         public virtual string EditorTypeName { get { return properties.EditorTypeName; } }
@@ -82,11 +96,32 @@ namespace DevExpress.XtraEditors
         }
         /// <summary>Subclasses bring their own state (index, check state ...) in line with the new value.</summary>
         protected virtual void OnEditValueChangedCore() { }
+        Timer bufferTimer;
         protected virtual void RaiseEditValueChanged()
         {
+            // Buffered: while the user types, EditValueChanged waits until typing pauses (EditValueChangedDelay)
+            if (properties.EditValueChangedFiringMode == EditValueChangedFiringMode.Buffered && ContainsFocus)
+            {
+                if (bufferTimer == null)
+                {
+                    bufferTimer = new Timer();
+                    bufferTimer.Tick += (s, e) => FlushEditValueChanged();
+                }
+                bufferTimer.Stop();
+                bufferTimer.Interval = Math.Max(1, properties.EditValueChangedDelay);
+                bufferTimer.Start();
+                Invalidate();
+                return;
+            }
+            FlushEditValueChanged();
+        }
+        void FlushEditValueChanged()
+        {
+            if (bufferTimer != null) bufferTimer.Stop();
             OnEditValueChanged(EventArgs.Empty);
             Invalidate();
         }
+        protected override void Dispose(bool disposing) { if (disposing && bufferTimer != null) { bufferTimer.Dispose(); bufferTimer = null; } base.Dispose(disposing); }
         protected virtual void OnEditValueChanged(EventArgs e)
         {
             EditValueChanged?.Invoke(this, e);
@@ -98,7 +133,7 @@ namespace DevExpress.XtraEditors
         public virtual string GetDisplayText() { return properties.GetDisplayText(EditValue); }
         public override string Text
         {
-            get { return GetDisplayText(); }
+            get { return properties == null ? "" : GetDisplayText(); }
             set { EditValue = value; }
         }
         public virtual void UpdateDisplayText() { base.Text = GetDisplayText(); Invalidate(); }
@@ -150,7 +185,11 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); ApplyAppearance(); }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); ApplyAppearance(); properties.RaiseEnter(this, e); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); ApplyAppearance(); properties.RaiseLeave(this, e); }
+        protected override void OnLeave(EventArgs e)
+        {
+            if (bufferTimer != null && bufferTimer.Enabled) FlushEditValueChanged();
+            base.OnLeave(e); ApplyAppearance(); properties.RaiseLeave(this, e);
+        }
         protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this, e); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); properties.RaiseDoubleClick(this, e); }
         protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); if (!e.Cancel) properties.RaiseValidating(this, e); }

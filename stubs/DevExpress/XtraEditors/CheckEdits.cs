@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors
         {
             base.EditValue = Properties.ValueUnchecked;
             lastState = CheckState;
-            BackColor = Color.Transparent;
+            SetTransparentBack();
             Size = new Size(75, 19);
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
@@ -35,7 +35,7 @@ namespace DevExpress.XtraEditors
             get { return Properties.GetCheckState(EditValue); }
             set { EditValue = Properties.GetEditValue(value); }
         }
-        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
+        public override string Text { get { return base.Properties == null ? "" : Properties.Caption; } set { Properties.Caption = value; } }
         public override string GetDisplayText() { return Properties.Caption; }
         public override void UpdateDisplayText() { Invalidate(); }
 
@@ -134,7 +134,7 @@ namespace DevExpress.XtraEditors
     public class RadioGroup : BaseEdit
     {
         int lastIndex = -1;
-        public RadioGroup() { BackColor = Color.Transparent; Size = new Size(100, 96); }
+        public RadioGroup() { SetTransparentBack(); Size = new Size(100, 96); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemRadioGroup(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)base.Properties; } }

@@ -169,6 +169,26 @@ namespace DevExpress.XtraEditors
             if (i != lastIndex) { lastIndex = i; }
         }
 
+        bool lastKeyDeletes;
+        /// <summary>Typing in an editable combo completes the text to the first item that starts with it.</summary>
+        protected override void OnUserTextChanged(string text)
+        {
+            if (TextEditable && Properties.AutoComplete && !lastKeyDeletes && text.Length > 0 && MaskBox.SelectionStart == text.Length)
+            {
+                for (int i = 0; i < Properties.Items.Count; i++)
+                {
+                    string t = Properties.Items.GetItemText(Properties.Items[i]);
+                    if (t.Length > text.Length && t.StartsWith(text, Properties.CaseSensitiveSearch ? StringComparison.CurrentCulture : StringComparison.CurrentCultureIgnoreCase))
+                    {
+                        syncing = true;
+                        try { MaskBox.Text = text + t.Substring(text.Length); MaskBox.Select(text.Length, t.Length - text.Length); } finally { syncing = false; }
+                        SetEditValue(ItemToEditValue(Properties.Items[i]), true);
+                        return;
+                    }
+                }
+            }
+            base.OnUserTextChanged(text);
+        }
         protected override bool OpensPopupFromAnyFirstButton { get { return true; } }
         protected override Control CreatePopupControl()
         {
@@ -200,6 +220,7 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            lastKeyDeletes = e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete;
             if (!IsPopupOpen && !e.Alt && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) && !Properties.ReadOnly && Properties.Items.Count > 0)
             {
                 int i = SelectedIndex + (e.KeyCode == Keys.Down ? 1 : -1);

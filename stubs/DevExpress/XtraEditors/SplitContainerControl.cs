@@ -49,9 +49,9 @@ namespace DevExpress.XtraEditors
         public event SplitGroupPanelCollapsedEventHandler SplitGroupPanelCollapsed;
 
         /// <summary>true: panels side by side (vertical splitter); false: one above the other.</summary>
-        public bool Horizontal { get { return horizontal; } set { horizontal = value; PerformLayout(); Invalidate(); } }
-        public SplitFixedPanel FixedPanel { get { return fixedPanel; } set { fixedPanel = value; PerformLayout(); } }
-        public SplitPanelVisibility PanelVisibility { get { return panelVisibility; } set { panelVisibility = value; PerformLayout(); Invalidate(); } }
+        public bool Horizontal { get { return horizontal; } set { horizontal = value; LayoutPanels(); } }
+        public SplitFixedPanel FixedPanel { get { return fixedPanel; } set { fixedPanel = value; LayoutPanels(); } }
+        public SplitPanelVisibility PanelVisibility { get { return panelVisibility; } set { panelVisibility = value; LayoutPanels(); } }
         public bool IsSplitterFixed { get; set; }
         public bool ShowCaption { get; set; }
         public bool AlwaysScrollActiveControlIntoView { get; set; }
@@ -60,7 +60,7 @@ namespace DevExpress.XtraEditors
         public bool Collapsed
         {
             get { return collapsed; }
-            set { collapsed = value; PerformLayout(); SplitGroupPanelCollapsed?.Invoke(this, new SplitGroupPanelCollapsedEventArgs(value)); }
+            set { collapsed = value; LayoutPanels(); SplitGroupPanelCollapsed?.Invoke(this, new SplitGroupPanelCollapsedEventArgs(value)); }
         }
         bool collapsed;
 
@@ -74,7 +74,7 @@ namespace DevExpress.XtraEditors
                 int v = Math.Max(0, value);
                 if (v == splitterPosition) return;
                 splitterPosition = v;
-                PerformLayout(); Invalidate();
+                LayoutPanels();
                 SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -98,7 +98,7 @@ namespace DevExpress.XtraEditors
         }
 
         public void BeginInit() { initCount++; }
-        public void EndInit() { if (--initCount <= 0) { initCount = 0; lastSize = Size; PerformLayout(); } }
+        public void EndInit() { if (--initCount <= 0) { initCount = 0; lastSize = Size; LayoutPanels(); } }
 
         protected override void OnResize(EventArgs e)
         {
@@ -112,6 +112,14 @@ namespace DevExpress.XtraEditors
             base.OnResize(e);
         }
         protected override void OnLayout(LayoutEventArgs e)
+        {
+            LayoutPanels();
+            base.OnLayout(e);
+        }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); LayoutPanels(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); LayoutPanels(); }
+        /// <summary>Places the panels (directly, so a suspended layout can't leave them at their old bounds).</summary>
+        void LayoutPanels()
         {
             var r = ClientRectangle;
             if (panelVisibility == SplitPanelVisibility.Panel1) { Panel1.Visible = true; Panel2.Visible = false; Panel1.Bounds = r; }
@@ -131,7 +139,7 @@ namespace DevExpress.XtraEditors
                     Panel2.Bounds = new Rectangle(0, p1 + SplitterSize, r.Width, Math.Max(0, r.Height - p1 - SplitterSize));
                 }
             }
-            base.OnLayout(e);
+            Invalidate();
         }
         protected override void OnPaint(PaintEventArgs e)
         {

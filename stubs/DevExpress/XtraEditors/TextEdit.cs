@@ -48,7 +48,6 @@ namespace DevExpress.XtraEditors
         bool showingNullText;
         /// <summary>Whether Tab stops at this editor (its text box).</summary>
         public new bool TabStop { get { return MaskBox.TabStop; } set { MaskBox.TabStop = value; } }
-        public new int TabIndex { get { return base.TabIndex; } set { base.TabIndex = value; } }
 
         MouseEventArgs ToEditor(MouseEventArgs e) { return new MouseEventArgs(e.Button, e.Clicks, e.X + MaskBox.Left, e.Y + MaskBox.Top, e.Delta); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
@@ -60,7 +59,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return showingNullText ? "" : MaskBox.Text; }
+            get { return MaskBox == null ? "" : showingNullText ? "" : MaskBox.Text; }
             set { EditValue = value; }
         }
         public int SelectionStart { get { return MaskBox.SelectionStart; } set { MaskBox.SelectionStart = value; } }
@@ -156,6 +155,8 @@ namespace DevExpress.XtraEditors
             MaskBox.ReadOnly = Properties.ReadOnly || !TextEditable;
             base.OnPropertiesChanged();
         }
+        /// <summary>The alignment of the text where the appearance leaves it Default.</summary>
+        protected virtual HorzAlignment DefaultHAlignment { get { return HorzAlignment.Near; } }
         /// <summary>Whether the user may type into the text box.</summary>
         protected virtual bool TextEditable { get { return true; } }
 
@@ -165,10 +166,14 @@ namespace DevExpress.XtraEditors
             var a = GetStateAppearance();
             if (a.Options.UseFont && a.IsFontSet) { if (!Equals(MaskBox.Font, a.Font)) MaskBox.Font = a.Font; }
             else if (!Equals(MaskBox.Font, Font)) MaskBox.Font = Font;
-            MaskBox.BackColor = EditorBackColor(a);
+            Color back = EditorBackColor(a);
+            // a text box takes no transparent colour: it shows what is behind it (the parent) or the window colour
+            if (back.A < 255) back = Parent != null && Parent.BackColor.A == 255 ? Parent.BackColor : SystemColors.Window;
+            MaskBox.BackColor = back;
             MaskBox.ForeColor = showingNullText ? SystemColors.GrayText : EditorForeColor(a);
-            MaskBox.TextAlign = a.TextOptions.ToHorizontalAlignment();
-            PerformLayout();
+            var h = a.TextOptions.HAlignment == HorzAlignment.Default ? DefaultHAlignment : a.TextOptions.HAlignment;
+            MaskBox.TextAlign = h == HorzAlignment.Center ? HorizontalAlignment.Center : h == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            LayoutMaskBox();
             Invalidate();
         }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); ApplyAppearance(); }
@@ -179,6 +184,13 @@ namespace DevExpress.XtraEditors
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
+            LayoutMaskBox();
+        }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); LayoutMaskBox(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); LayoutMaskBox(); }
+        /// <summary>Places the text box (directly, so a suspended layout can't leave it at its old bounds).</summary>
+        protected void LayoutMaskBox()
+        {
             if (MaskBox == null) return;
             var r = GetTextBounds();
             if (IsMultiline) { MaskBox.Bounds = r; return; }
@@ -312,6 +324,6 @@ namespace DevExpress.XtraEditors
                 if (b.Visible && b.Enabled && b.Shortcut != null && b.Shortcut.IsExist && b.Shortcut.Key == e.KeyData) { PerformClick(b); e.Handled = true; return; }
             base.OnKeyDown(e);
         }
-        protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); PerformLayout(); }
+        protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); LayoutMaskBox(); }
     }
 }

@@ -147,10 +147,11 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
 
         public event EventHandler ValueChanged;
+        protected override DevExpress.Utils.HorzAlignment DefaultHAlignment { get { return DevExpress.Utils.HorzAlignment.Far; } }
 
         public decimal Value
         {
-            get { var v = EditValue; if (v == null || v is DBNull) return 0m; try { return Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch { return 0m; } }
+            get { var v = RepositoryItemSpinEdit.ToDecimal(EditValue); return v is decimal ? (decimal)v : 0m; }
             set { EditValue = Properties.CheckValue(value); }
         }
         public override object EditValue

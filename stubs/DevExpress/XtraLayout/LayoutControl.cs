@@ -137,11 +137,19 @@ namespace DevExpress.XtraLayout
         public void EndInit() { if (--initCount <= 0) { initCount = 0; RequestLayout(); } }
         public void BeginUpdate() { BeginInit(); }
         public void EndUpdate() { EndInit(); }
-        internal void RequestLayout() { if (initCount == 0) { PerformLayout(); Invalidate(); } }
+        internal void RequestLayout() { if (initCount == 0) LayoutItems(); }
 
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
+            LayoutItems();
+        }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); LayoutItems(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); LayoutItems(); }
+        /// <summary>Places the item controls (directly, so a suspended layout can't leave them at their old bounds).</summary>
+        void LayoutItems()
+        {
+            Invalidate();
             if (root == null || initCount > 0) return;
             var rs = root.Size;
             double kx = rs.Width > 0 ? (double)ClientSize.Width / rs.Width : 1, ky = rs.Height > 0 ? (double)ClientSize.Height / rs.Height : 1;

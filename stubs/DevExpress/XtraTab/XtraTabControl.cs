@@ -186,7 +186,7 @@ namespace DevExpress.XtraTab
         {
             foreach (var p in TabPages) p.Visible = p == selected;
             if (selected != null) selected.BringToFront();
-            PerformLayout(); Invalidate();
+            LayoutPages();
         }
 
         internal void OnPageAdded(XtraTabPage page)
@@ -223,7 +223,7 @@ namespace DevExpress.XtraTab
             var p = e.Control as XtraTabPage;
             if (p != null && !TabPages.Contains(p)) TabPages.Add(p);
         }
-        internal void RefreshHeaders() { PerformLayout(); Invalidate(); }
+        internal void RefreshHeaders() { LayoutPages(); }
 
         public void BeginInit() { initCount++; }
         public void EndInit() { if (--initCount <= 0) { initCount = 0; pendingSelected = null; if (selected == null) SelectPage(FirstVisiblePage()); UpdatePagesVisibility(); } }
@@ -287,15 +287,34 @@ namespace DevExpress.XtraTab
                     int w = fill ? r.Width / visible.Count : (p.TabPageWidth > 0 ? p.TabPageWidth : TabPageWidth > 0 ? TabPageWidth : TextRenderer.MeasureText(p.Text ?? "", HeaderFont(p, true)).Width + 16 + (p.Image != null ? p.Image.Width + 4 : 0));
                     headers.Add(new KeyValuePair<XtraTabPage, Rectangle>(p, new Rectangle(x, y, w, t))); x += w;
                 }
+                // headers wider than the control share its width
+                if (x - r.X > r.Width && headers.Count > 0)
+                {
+                    double k = (double)r.Width / (x - r.X); int nx = r.X;
+                    for (int i = 0; i < headers.Count; i++)
+                    {
+                        var hr = headers[i].Value;
+                        int w = i == headers.Count - 1 ? r.Right - nx : (int)(hr.Width * k);
+                        headers[i] = new KeyValuePair<XtraTabPage, Rectangle>(headers[i].Key, new Rectangle(nx, hr.Y, w, hr.Height)); nx += w;
+                    }
+                }
             }
         }
         protected override void OnLayout(LayoutEventArgs levent)
+        {
+            LayoutPages();
+            base.OnLayout(levent);
+        }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); LayoutPages(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); LayoutPages(); }
+        /// <summary>Places the headers and pages (directly, so a suspended layout can't leave pages at their old bounds).</summary>
+        void LayoutPages()
         {
             CalcHeaders();
             var pb = PageBounds;
             int b = borderStylePage == BorderStyles.NoBorder ? 0 : 1;
             foreach (var p in TabPages) p.Bounds = new Rectangle(pb.X + b, pb.Y + b, Math.Max(0, pb.Width - 2 * b), Math.Max(0, pb.Height - 2 * b));
-            base.OnLayout(levent);
+            Invalidate();
         }
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -136,6 +136,13 @@ namespace DevExpress.XtraTreeList
         {
             TreeListNodes owner = parentNode == null ? nodes : parentNode.Nodes;
             TreeListNode n = owner.Add(nodeData);
+            // With filtering on, a node added is filtered at once (FilterNode may hide it).
+            if (OptionsBehavior.EnableFiltering && FilterNode != null)
+            {
+                FilterNodeEventArgs e = new FilterNodeEventArgs(n);
+                FilterNode(this, e);
+                if (e.Handled) shownCache = null;
+            }
             return n;
         }
 
@@ -389,6 +396,8 @@ namespace DevExpress.XtraTreeList
                 if (FilterNode != null && OptionsBehavior.EnableFiltering) FilterNode(this, e);
             }));
             EndUpdate();
+            // A focused node the filter hid gives the focus to the first node still shown.
+            if (focusedNode != null && GetVisibleIndexByNode(focusedNode) < 0) SetFocusedNode(GetNodeByVisibleIndex(0));
         }
 
         public void ClearFindFilter() { ApplyFindFilter(""); }

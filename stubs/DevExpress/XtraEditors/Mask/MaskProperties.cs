@@ -79,7 +79,15 @@ namespace DevExpress.XtraEditors.Mask
             var f = value as IFormattable;
             if ((maskType == MaskType.Numeric || maskType == MaskType.DateTime || maskType == MaskType.DateTimeAdvancingCaret) && f != null && !string.IsNullOrEmpty(editMask))
             {
-                try { return f.ToString(editMask, Culture ?? CultureInfo.CurrentCulture); } catch (FormatException) { }
+                var culture = Culture ?? CultureInfo.CurrentCulture;
+                string fmt = editMask;
+                // "d"/"dN" (integer digits) has no decimal counterpart in .NET: write it as zero placeholders
+                if ((fmt[0] == 'd' || fmt[0] == 'D') && (value is decimal || value is double || value is float))
+                {
+                    int n; if (!int.TryParse(fmt.Substring(1), out n)) n = 1;
+                    fmt = new string('0', Math.Max(1, n));
+                }
+                try { return f.ToString(fmt, culture); } catch (FormatException) { }
             }
             return Convert.ToString(value, Culture ?? CultureInfo.CurrentCulture);
         }

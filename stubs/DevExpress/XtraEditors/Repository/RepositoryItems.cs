@@ -203,7 +203,10 @@ namespace DevExpress.XtraEditors.Repository
         internal static object ToDecimal(object v)
         {
             if (v is decimal) return v;
-            try { return Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch { return v; }
+            decimal d;
+            if (v is string) return decimal.TryParse((string)v, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? (object)d : v;
+            if (v is IConvertible) { try { return Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch (FormatException) { } catch (InvalidCastException) { } catch (OverflowException) { } }
+            return v;
         }
         public override BaseEdit CreateEditor() { var e = new SpinEdit(); e.Properties.Assign(this); return e; }
         protected override void AssignCore(RepositoryItem item)

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using Retail.BusinessLayer;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.DataLayer;
+using Retail.Object;
+
+namespace Retail.Main.POS
+{
+    /// <summary>
+    /// Receipt layout window (menu 190502): a receipt format (PB_ReceiptFormat) is chosen and its layout
+    /// (ReceiptClass, a ReceiptLabelLayout as XML) is edited on ucReceiptLabelLayout in design mode
+    /// (its context menu adds text, data and lines; labels are moved and deleted on the canvas); Save
+    /// writes the layout back.
+    /// </summary>
+    public class frmReceiptFormat : UForm
+    {
+        /// <summary>A row of PB_ReceiptFormat as BLReceiptFormat writes it.</summary>
+        public class ReceiptFormatRow
+        {
+            public string ReceiptCode { get; set; } = string.Empty;
+            public string ReceiptName { get; set; } = string.Empty;
+            public string ReceiptType { get; set; } = string.Empty;
+            public string ReceiptClass { get; set; } = string.Empty;
+            public string HIDE { get; set; } = "0";
+            public E_RowState RowState { get; set; }
+        }
+
+        private readonly UComboBox cboFormat;
+        private readonly UButton btnSave;
+        private readonly UButton btnClose;
+        private readonly UPanel pnlCanvas;
+        private List<ReceiptFormatRow> m_Formats = new List<ReceiptFormatRow>();
+        private ReceiptFormatRow m_Format;
+        private ReceiptLabelLayout m_Layout;
+
+        public frmReceiptFormat()
+        {
+            this.Name = "frmReceiptFormat";
+            this.Text = "Receipt layout";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.ClientSize = new Size(640, 700);
+            this.cboFormat = new UComboBox { Name = "cboFormat", Bounds = new Rectangle(8, 8, 300, 24) };
+            this.btnSave = new UButton { Name = "btnSave", Text = "Save", Bounds = new Rectangle(316, 6, 90, 28) };
+            this.btnClose = new UButton { Name = "btnClose", Text = "Close", Bounds = new Rectangle(412, 6, 90, 28) };
+            this.pnlCanvas = new UPanel { Name = "pnlCanvas", Bounds = new Rectangle(8, 42, 624, 650), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right, AutoScroll = true };
+            this.Controls.Add(this.cboFormat);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.btnClose);
+            this.Controls.Add(this.pnlCanvas);
+            this.btnSave.Click += (s, e) => Run(SaveFormat);
+            this.btnClose.Click += (s, e) => this.Close();
+            this.cboFormat.EditValueChanged += (s, e) => Run(() => ShowFormat(Convert.ToString(this.cboFormat.EditValue)));
+        }
+
+        /// <summary>The designer canvas of the format on screen.</summary>
+        public ucReceiptLabelLayout Canvas { get; private set; }
+
+        /// <summary>The layout on screen (the labels the canvas adds and removes are in its ReceiptLabelList).</summary>
+        public ReceiptLabelLayout Layout { get { return m_Layout; } }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            Run(() =>
+            {
+                m_Formats = new TableStore(VarDataLayer.Default, "PB_ReceiptFormat", "ReceiptCode").SelectList<ReceiptFormatRow>("IFNULL(HIDE, '0') <> '1'", "ReceiptCode");
+                foreach (ReceiptFormatRow row in m_Formats) this.cboFormat.AddItem(row.ReceiptCode + "  " + row.ReceiptName, row.ReceiptCode);
+                if (m_Formats.Count > 0) this.cboFormat.SelectedIndex = 0;
+            });
+        }
+
+        /// <summary>Puts the format's layout on a new design canvas.</summary>
+        public void ShowFormat(string receiptcode)
+        {
+            m_Format = m_Formats.FirstOrDefault(f => f.ReceiptCode == receiptcode);
+            if (this.Canvas != null)
+            {
+                this.pnlCanvas.Controls.Remove(this.Canvas);
+                this.Canvas.Dispose();
+                this.Canvas = null;
+            }
+            if (m_Format == null) return;
+            m_Layout = string.IsNullOrWhiteSpace(m_Format.ReceiptClass)
+                ? new ReceiptLabelLayout { ColumnLayout = 42, RowLayout = 8, PixelOfOneColumn = BLReceiptLabelLayout.OneColumn }
+                : (ReceiptLabelLayout)new XmlSerializer(typeof(ReceiptLabelLayout)).Deserialize(new StringReader(m_Format.ReceiptClass));
+            ucReceiptLabelLayout canvas = new ucReceiptLabelLayout();
+            canvas.IsDesign = true;
+            canvas.Location = new Point(0, 0);
+            this.pnlCanvas.Controls.Add(canvas);
+            this.Canvas = canvas;
+            // the canvas builds its design tools on load, then takes the layout and its labels
+            canvas.SetReceiptLabelLayout = m_Layout;
+            canvas.SetLabelsOnLayout = m_Layout.ReceiptLabelList;
+        }
+
+        /// <summary>Writes the layout on screen back to its format.</summary>
+        public void SaveFormat()
+        {
+            if (m_Format == null || m_Layout == null) return;
+            StringWriter text = new StringWriter();
+            new XmlSerializer(typeof(ReceiptLabelLayout)).Serialize(text, m_Layout);
+            m_Format.ReceiptClass = text.ToString();
+            m_Format.RowState = E_RowState.Update;
+            new BLReceiptFormat().SaveData(m_Format);
+        }
+
+        private void Run(Action action)
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+    }
+}

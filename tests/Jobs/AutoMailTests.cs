@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Retail.BusinessLayer;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>Jobs Q: the auto-mail window (menu 190505): a group's definition and the report menus it sends.</summary>
+    public class AutoMailTests
+    {
+        static AutoMailExportOptionsGroup NewExportGroup(string name)
+        {
+            BLAutoMailExportOptionsGroup bl = new BLAutoMailExportOptionsGroup();
+            AutoMailExportOptionsGroup group = (AutoMailExportOptionsGroup)bl.NewItem();
+            group.GName = name;
+            group.EmailRecipients = "boss@localhost";
+            group.Title = name;
+            group.ExportOptions_Type = E_UGridExportOptions.Pdf;
+            group.ExportOptionsBase = new DevExpress.XtraPrinting.PdfExportOptions { Compressed = false };
+            bl.SaveData(group);
+            return group;
+        }
+
+        static AutoMailLayoutOptionsGroup Stored(string code)
+        {
+            return ((List<AutoMailLayoutOptionsGroup>)new BLAutoMailLayoutOptionsGroup().GetData()).Single(g => g.Group_Code == code);
+        }
+
+        /// <summary>
+        /// Q1: a new group is saved with its name, day range and the export-options group chosen in
+        /// the definition, whose attachment settings (PDF, not compressed) come back as they were saved.
+        /// </summary>
+        [Fact]
+        public void AutoMailDefinitionIsSavedWithItsExportOptionsGroup()
+        {
+            JobScreens.Login();
+            string stamp = "Q1" + JobScreens.Stamp();
+            AutoMailExportOptionsGroup export = NewExportGroup(stamp);
+            AutoMailLayoutOptionsGroup record;
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190505"))
+            {
+                ucAutoMailManageBase definition = form.Editors.OfType<ucAutoMailManageBase>().Single();
+                JobScreens.Field<UComboBox>(definition, "cboExportOptinsGroup").MovebyValue(export.OptionsGroup_Code);
+                JobScreens.Field<Control>(definition, "txtName").Text = stamp;
+                JobScreens.Field<UNumericUpDown>(definition, "numDayseAfter").Value = 0;
+                JobScreens.Field<UNumericUpDown>(definition, "numDaysBefore").Value = -7;
+                form.SaveRecord();
+                record = (AutoMailLayoutOptionsGroup)form.Record;
+                form.Close();
+            }
+            AutoMailLayoutOptionsGroup saved = Stored(record.Group_Code);
+            Assert.Equal(stamp, saved.GName);
+            Assert.Equal(export.OptionsGroup_Code, saved.OptionsGroup_Code);
+            Assert.Equal("-7", saved.DaysBefore);
+            AutoMailExportOptionsGroup exportback = ((List<AutoMailExportOptionsGroup>)new BLAutoMailExportOptionsGroup().GetData()).Single(g => g.OptionsGroup_Code == export.OptionsGroup_Code);
+            Assert.False(((DevExpress.XtraPrinting.PdfExportOptions)exportback.ExportOptionsBase).Compressed);
+        }
+
+        /// <summary>
+        /// Q2: the report menus picked in frmSelectMenuManagers become the group's menus; saved, the
+        /// group comes back with them in order and their counters.
+        /// </summary>
+        [Fact]
+        public void PickedReportMenusAreSavedWithTheGroup()
+        {
+            JobScreens.Login();
+            string stamp = "Q2" + JobScreens.Stamp();
+            AutoMailExportOptionsGroup export = NewExportGroup(stamp);
+            List<MenuManager> picked = ShellTests.PickMenus(new List<MenuManager>(), "190301", "190307");
+            AutoMailLayoutOptionsGroup record;
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190505"))
+            {
+                ucAutoMailManageBase definition = form.Editors.OfType<ucAutoMailManageBase>().Single();
+                JobScreens.Field<UComboBox>(definition, "cboExportOptinsGroup").MovebyValue(export.OptionsGroup_Code);
+                JobScreens.Field<Control>(definition, "txtName").Text = stamp;
+                ucAutoMailMenus menus = form.Editors.OfType<ucAutoMailMenus>().Single();
+                // as the search button does with the picker's result
+                typeof(ucAutoMailMenus).GetMethod("Menus_Modify", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menus, new object[] { picked });
+                form.SaveRecord();
+                record = (AutoMailLayoutOptionsGroup)form.Record;
+                form.Close();
+            }
+            AutoMailLayoutOptionsGroup saved = Stored(record.Group_Code);
+            Assert.Equal(new[] { "190301", "190307" }, saved.MenuManagers.Select(m => m.MenuID).ToArray());
+            Assert.All(saved.MenuManagers, m => Assert.Equal("0", m.AutoMailFailCounter));
+        }
+    }
+}

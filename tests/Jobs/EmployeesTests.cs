@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.BusinessLayer;
+using Retail.Component.Extend;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>Jobs I: employees and security, opened from the back-office menu as the main window opens them.</summary>
+    public class EmployeesTests
+    {
+        internal static void SetName(Control owner, string name)
+        {
+            ucCustomerName names = JobScreens.Field<ucCustomerName>(owner, "ucCustomerName1");
+            JobScreens.Field<Control>(names, "txtName").Text = name;
+            JobScreens.Field<Control>(names, "txtFirstName").Text = name;
+            JobScreens.Field<Control>(names, "txtLastName").Text = name;
+        }
+
+        /// <summary>
+        /// I1: the employee window (menu 190401) saves a new employee with a login id and password;
+        /// the program's login then lets that employee in with the password, also after the employee
+        /// is saved again without touching the password, and refuses a wrong one.
+        /// </summary>
+        [Fact]
+        public void EmployeeSavedWithAPasswordCanLogIn()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            string loginid = "i1" + stamp;
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190401"))
+            {
+                SetName((Control)form.Editors[0], "I1 " + stamp);
+                Control extends = (Control)form.Editors[1];
+                JobScreens.Field<Control>(extends, "txtLoginID").Text = loginid;
+                JobScreens.Field<Control>(extends, "txtLoginPassword").Text = "pw" + stamp;
+                // the user picks the role
+                Retail.Component.Base.UComboBox role = JobScreens.Field<Retail.Component.Base.UComboBox>(extends, "cboRoleID");
+                role.MovebyValue("001");
+                Assert.NotNull(role.EditValue);
+                form.SaveRecord();
+
+                // saved again as it stands: the stored password stays
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Employee saved = Assert.Single(((List<Employee>)new BLEmployee().GetData()).Where(e => e.Login.LoginID == loginid));
+            Employee login = LoginManager.CheckLogin(loginid, "pw" + stamp);
+            Assert.Equal(saved.Employee_CODE, login.Employee_CODE);
+            Assert.Equal(saved.Employee_CODE, LoginManager.CheckLogin(saved.Employee_CODE, "pw" + stamp).Employee_CODE);
+            Assert.Throws<JalvaNiaException>(() => LoginManager.CheckLogin(loginid, "wrong"));
+        }
+    }
+}
+
+namespace Retail.Tests
+{
+    /// <summary>Job I2: the security role window.</summary>
+    public class RolePolicyTests
+    {
+        static DevExpress.XtraTreeList.Nodes.TreeListNode Find(Retail.Component.Base.UTreelist tree, DevExpress.XtraTreeList.Nodes.TreeListNodes nodes, string menuid)
+        {
+            foreach (DevExpress.XtraTreeList.Nodes.TreeListNode n in nodes)
+            {
+                if (n.GetDisplayText(tree.Columns["MenuID"]) == menuid) return n;
+                DevExpress.XtraTreeList.Nodes.TreeListNode found = Find(tree, n.Nodes, menuid);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        /// <summary>I2: the role window (menu 190402) saves a new role with the back-office right given to a menu.</summary>
+        [Fact]
+        public void RoleWindowSavesANewRoleWithAMenuRight()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190402"))
+            {
+                ucRolePolicyBase editor = (ucRolePolicyBase)form.Editors[0];
+                JobScreens.Field<Control>(editor, "txtRoleName").Text = "I2 " + stamp;
+                // the vendor menu (100045) is focused in the back-office tree and given level "2"
+                Retail.Component.Base.UTreelist tree = JobScreens.Field<Retail.Component.Base.UTreelist>(editor, "TreeListM");
+                DevExpress.XtraTreeList.Nodes.TreeListNode node = Find(tree, tree.Nodes, "100045");
+                Assert.NotNull(node);
+                tree.FocusedNode = node;
+                Control level = JobScreens.Field<Control>(editor, "optUseLevelM2");
+                typeof(ucRolePolicyBase).GetMethod("optUseLevelM_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(editor, new object[] { level, EventArgs.Empty });
+                form.SaveRecord();
+                form.Close();
+            }
+
+            RolePolicy saved = Assert.Single(((List<RolePolicy>)new BLRolePolicy().GetData()).Where(r => r.RoleName == "I2 " + stamp));
+            Assert.Equal("2", saved.RoleMenuControlList.Single(c => c.MenuID == "100045").UseLevel);
+            Assert.Equal("0", saved.RoleMenuControlList.Single(c => c.MenuID == "100197").UseLevel);
+        }
+    }
+}

@@ -1,0 +1,224 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Retail.BusinessLayer;
+using Retail.Component.Extend;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace Retail.Tests
+{
+    /// <summary>Jobs E: items and catalogue, opened from the back-office menu as the main window opens them.</summary>
+    public class ItemsTests
+    {
+        static string Stamp()
+        {
+            return DateTime.Now.ToString("HHmmssfff");
+        }
+
+        static void Wait(Task task)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!task.IsCompleted && DateTime.Now < end) SalesHistoryTests.Pump(50);
+            Assert.True(task.IsCompleted, "the save did not finish");
+            task.GetAwaiter().GetResult();
+        }
+
+        /// <summary>E1: the item window (menu 100035) saves what its base tab holds.</summary>
+        [Fact]
+        public void ItemWindowSavesANewItem()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                Control Find(string name) => (Control)typeof(ucItemBase).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor);
+                Find("txtItemName").Text = "E1 " + stamp;
+                Find("txtBarcode").Text = "E1" + stamp;
+                ((DevExpress.XtraEditors.BaseEdit)Find("numInPrice")).EditValue = 3.5m;
+                ((DevExpress.XtraEditors.BaseEdit)Find("numOutPrice")).EditValue = 7.25m;
+
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Item saved = Assert.Single(new BLItem().GetList(true).Where(i => i.Barcode == "E1" + stamp));
+            Assert.Equal("E1 " + stamp, saved.ItemName);
+            Assert.Equal(3.5m, decimal.Parse(saved.InPrice, System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(7.25m, decimal.Parse(saved.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
+            Assert.False(string.IsNullOrEmpty(saved.Item_CODE));
+        }
+
+        /// <summary>E4: a kit item saved from the item window keeps the member item picked on its kit tab.</summary>
+        [Fact]
+        public void KitItemKeepsItsMembers()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            BLItem bl = new BLItem();
+            Item member = (Item)bl.NewItem();
+            member.ItemName = "E4 member " + stamp;
+            member.Barcode = "E4M" + stamp;
+            member.ItemType = "I0100";
+            member.UnitCode = "I2001";
+            member.OutPrice = "3";
+            member.AdminStore = LoginStore.Instance.Store_CODE;
+            bl.SaveData(member);
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                ((Control)typeof(ucItemBase).GetField("txtItemName", flags).GetValue(editor)).Text = "E4 kit " + stamp;
+                ((Control)typeof(ucItemBase).GetField("txtBarcode", flags).GetValue(editor)).Text = "E4K" + stamp;
+                ((ucComboBasInfo)typeof(ucItemBase).GetField("cboItemTypeInfo", flags).GetValue(editor)).MoveByValue("I0102");
+                ucItemKit kit = form.Editors.OfType<ucItemKit>().Single();
+                // as the item search hands back the picked item
+                typeof(ucItemKit).GetMethod("SetItem_Modify", flags).Invoke(kit, new object[] { new System.Collections.Generic.List<Item> { member } });
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Item saved = Assert.Single(new BLItem().GetList(true).Where(i => i.Barcode == "E4K" + stamp));
+            Assert.Equal("I0102", saved.ItemType);
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c", CommandType.Text);
+            p.AddParameter("@c", saved.Item_CODE);
+            DataTable rows = Retail.DataLayer.VarDataLayer.Default.GetProc(ref p).Tables[0];
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal(member.Item_CODE, Convert.ToString(rows.Rows[0][0]));
+        }
+
+        /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>
+        [Fact]
+        public void ItemCommissionIsSavedWithTheItem()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                ((Control)typeof(ucItemBase).GetField("txtItemName", flags).GetValue(editor)).Text = "E5 " + stamp;
+                ((Control)typeof(ucItemBase).GetField("txtBarcode", flags).GetValue(editor)).Text = "E5" + stamp;
+                ucItemCommission commission = form.Editors.OfType<ucItemCommission>().Single();
+                ((DevExpress.XtraEditors.BaseEdit)typeof(ucItemCommission).GetField("numFixAmount", flags).GetValue(commission)).EditValue = 1.5m;
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Item saved = Assert.Single(new BLItem().GetList(true).Where(i => i.Barcode == "E5" + stamp));
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT Store_CODE, FixAmount FROM PB_ItemCommision WHERE Item_CODE = @c", CommandType.Text);
+            p.AddParameter("@c", saved.Item_CODE);
+            DataTable rows = Retail.DataLayer.VarDataLayer.Default.GetProc(ref p).Tables[0];
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal(LoginStore.Instance.Store_CODE, Convert.ToString(rows.Rows[0]["Store_CODE"]));
+            Assert.Equal(1.5m, decimal.Parse(Convert.ToString(rows.Rows[0]["FixAmount"]), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>E12: an exported item workbook, changed and imported again, changes the stored item.</summary>
+        [Fact]
+        public void ExportedItemWorkbookReimports()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E12 " + stamp;
+            item.Barcode = "E12" + stamp;
+            item.ItemType = "I0100";
+            item.UnitCode = "I2001";
+            item.InPrice = "2.5";
+            item.OutPrice = "5";
+            item.AdminStore = LoginStore.Instance.Store_CODE;
+            bl.SaveData(item);
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "items-" + stamp + ".xls");
+            using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190105"))
+            {
+                form.Export(file);
+
+                // the user renames the item in the workbook
+                DataTable exported = frmMasterData.ReadWorkbook(file);
+                int namecolumn = exported.Columns.IndexOf("Description") + 1;
+                int barcodecolumn = exported.Columns.IndexOf("Barcode") + 1;
+                Assert.True(namecolumn > 0 && barcodecolumn > 0);
+                Excel.Application app = new Excel.Application();
+                Excel.Workbook book = app.Workbooks.Open(file);
+                Excel.Worksheet sheet = (Excel.Worksheet)book.Worksheets[1];
+                int found = 0;
+                for (int r = 2; r <= exported.Rows.Count + 1; r++)
+                {
+                    if (Convert.ToString(((Excel.Range)sheet.Cells[r, barcodecolumn]).Value2) != "E12" + stamp) continue;
+                    sheet.Cells[r, namecolumn] = "E12 renamed " + stamp;
+                    found++;
+                }
+                Assert.Equal(1, found);
+                book.Save();
+                book.Close(false);
+                app.Quit();
+
+                form.Import(file);
+                Wait(form.Save());
+                form.Close();
+            }
+
+            Item saved = Assert.Single(new BLItem().GetList(true).Where(i => i.Barcode == "E12" + stamp));
+            Assert.Equal(item.Item_CODE, saved.Item_CODE);
+            Assert.Equal("E12 renamed " + stamp, saved.ItemName);
+        }
+    }
+}
+
+namespace Retail.Tests
+{
+    /// <summary>E13: weight items sent to the (stand-in) Rongta scale come back when it is read, and a picked PLU read back is saved.</summary>
+    public class WeightScaleTests
+    {
+        [Fact]
+        public void WeightItemSentToTheScaleIsReadBackAndSaved()
+        {
+            SalesHistoryTests.Login();
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            string weightcode = (20000 + (int)(DateTime.Now.TimeOfDay.TotalMilliseconds % 70000)).ToString();
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E13 " + stamp;
+            item.Barcode = "E13" + stamp;
+            item.ItemType = "I0108";
+            item.WeightType = "0";
+            item.WeightCode = weightcode;
+            item.OutPrice = "7.25";
+            item.AdminStore = LoginStore.Instance.Store_CODE;
+            bl.SaveData(item);
+
+            using (frmWeightSync form = (frmWeightSync)SalesHistoryTests.OpenMenu("190107"))
+            {
+                Assert.True(form.SyncList.GetData() != null, "no weight items listed: " + UMessageBox.LastText);
+                ItemBindingData row = Assert.Single(form.SyncList.GetData().Where(r => r.WeightCode == weightcode));
+                row.Select = true;
+                ((Control)typeof(Retail.Component.Extend.WeightScales.ucWeightSync).GetField("txtIP", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
+                    .GetValue(form.SyncList)).Text = "127.0.0.1";
+                Assert.Equal(1, form.Send());
+
+                form.Read();
+                ItemBindingData read = Assert.Single(form.SyncList.GetData().Where(r => r.WeightCode == weightcode));
+                Assert.Equal("E13 " + stamp, read.ItemName);
+                Assert.Equal(7.25m, decimal.Parse(read.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
+
+                read.Select = true;
+                read.ItemName = "E13 scale " + stamp;
+                form.SaveRead();
+                form.Close();
+            }
+
+            Item saved = Assert.Single(new BLItem().GetList(true).Where(i => i.WeightCode == weightcode));
+            Assert.Equal(item.Item_CODE, saved.Item_CODE);
+            Assert.Equal("E13 scale " + stamp, saved.ItemName);
+        }
+    }
+}

@@ -1,0 +1,468 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Retail.BusinessLayer;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Main.POS;
+using Retail.Object;
+using Retail.Object.Report;
+using Retail.Util;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>
+    /// Section B, the sale screen and its parts, opened as the program opens them: frmPOS.Create
+    /// builds the employee's work display (ucPOSMain1 with its item menu and function-key pages from
+    /// the database) on a POSMainBiz; the parts run the function codes through it.
+    /// </summary>
+    public class POSTests
+    {
+        static DataTable Query(string sql, string value)
+        {
+            CommandParameter p = new CommandParameter(sql, CommandType.Text);
+            p.AddParameter("@v", value);
+            return VarDataLayer.Default.GetProc(ref p).Tables[0];
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revert, IntPtr time);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XSync(IntPtr display, bool discard);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XCloseDisplay(IntPtr display);
+
+        /// <summary>
+        /// Gives the window the X input focus, as a window manager does when the window is clicked
+        /// (Xvfb runs none): the pads' keys go to the focused window.
+        /// </summary>
+        static void GiveInputFocus(Form form)
+        {
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            XSetInputFocus(display, form.Handle, 2, IntPtr.Zero);
+            XSync(display, false);
+            XCloseDisplay(display);
+            POSPopupTests.Pump(200);
+        }
+
+        static int s_Items;
+
+        /// <summary>An item of this test (its own row, so other tests' changes to items don't touch it).</summary>
+        static Item NewItem(string name, string price, string taxcode)
+        {
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = name;
+            item.Barcode = "78" + DateTime.Now.ToString("HHmmssfff") + (++s_Items).ToString();
+            item.ItemType = "I0100";
+            item.InPrice = "1";
+            item.OutPrice = price;
+            item.OutRateBracket = taxcode;
+            item.AdminStore = LoginStore.Instance.Store_CODE;
+            bl.SaveData(item);
+            return item;
+        }
+
+        static decimal Dec(string text)
+        {
+            return decimal.Parse(text.Replace(",", string.Empty), System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        static void Invoke(object target, string method, params object[] args)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly,
+                    null, args.Select(a => a.GetType()).ToArray(), null);
+                if (m != null) { m.Invoke(target, args); return; }
+            }
+            throw new MissingMethodException(target.GetType().Name, method);
+        }
+
+        /// <summary>A code scanned into the barcode box: its text, then Enter.</summary>
+        static void Scan(Control box, string code)
+        {
+            box.Text = code;
+            Invoke(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
+        /// <summary>The sale screen of the seeded employee, shown; the receipt preview after a sale is closed.</summary>
+        static frmPOS OpenSaleScreen()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            LoginDevice.Instance.IsPrintCheck = false;
+            LoginPOS.Instance.POSMode = LoginPOS.E_POSMode.Sale;
+            frmPOS pos = frmPOS.Create(LoginEmployee.Instance);
+            pos.WindowState = FormWindowState.Normal;
+            pos.Show();
+            POSPopupTests.Pump(600);
+            return pos;
+        }
+
+        /// <summary>
+        /// Issue 8 and B2: two items rung up through the barcode box (by barcode and by item code),
+        /// paid with the Cash key of the function-key page, and the bill is in PB_POSH/POSD/POSAC.
+        /// </summary>
+        [Fact]
+        public void SaleScreenRingsUpTwoItemsAndSavesThePaidBill()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Item coffee = NewItem("POS coffee", "12.5", "T01");
+                Item milk = NewItem("POS milk", "2.2", "T02");
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Scan(box, coffee.Barcode);
+                Scan(box, milk.Item_CODE);
+                Assert.Equal(new[] { coffee.Item_CODE, milk.Item_CODE }, pos.Biz.POSH.POSDList.Select(p => p.Item_CODE).ToArray());
+                Assert.Equal(14.7m, decimal.Parse(pos.Biz.POSH.Total, System.Globalization.CultureInfo.InvariantCulture));
+
+                // page F01 in the Payment tab: Cash (100420) in its first cell
+                int count = LoginPOS.Instance.SaleCount.SaleBasic;
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+                POSH saved = pos.Biz.LastSavedBill;
+                Assert.NotNull(saved);
+                Assert.Empty(pos.Biz.POSH.POSDList);
+                // the bottom bar counts the bill
+                Assert.Equal("Sales  :  " + (count + 1), POSPopupTests.Find(pos, "lblSaleCount").Text.Trim());
+
+                DataTable h = Query("SELECT Total, Tax FROM PB_POSH WHERE BillNumber = @v", saved.BillNumber);
+                Assert.Equal(14.7m, Convert.ToDecimal(h.Rows[0]["Total"]));
+                Assert.Equal(0.2m, Convert.ToDecimal(h.Rows[0]["Tax"]));
+                DataTable d = Query("SELECT Item_CODE, Quantity FROM PB_POSD WHERE BillNumber = @v ORDER BY SNO", saved.BillNumber);
+                Assert.Equal(new[] { coffee.Item_CODE, milk.Item_CODE }, d.Rows.Cast<DataRow>().Select(r => (string)r["Item_CODE"]).ToArray());
+                DataTable ac = Query("SELECT PaymentType, PayAmount FROM PB_POSAC WHERE BillNumber = @v", saved.BillNumber);
+                Assert.Equal(POSAC.UnitCodePaymentType.Cash.Value, (string)ac.Rows[0]["PaymentType"]);
+                Assert.Equal(14.7m, Convert.ToDecimal(ac.Rows[0]["PayAmount"]));
+                pos.Close();
+            }
+        }
+
+        /// <summary>B1: the layout's control list swaps a part by its type name and hands it the business object.</summary>
+        [Fact]
+        public void ReplaceControlSwapsAPartByTypeName()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            using (Form host = new Form())
+            using (ucPOSMain1 screen = new ucPOSMain1())
+            {
+                POSMainBiz biz = new POSMainBiz(null, new POSBillStore(VarDataLayer.Default));
+                POSMainControlLayout layout = new POSMainControlLayout { MainAssembly = typeof(ucPOSMain1).FullName };
+                layout.MainControlList.Add(new POSMainControl { ControlType = E_ControlType.uPOSPayment, ControlName = "ucPOSMainPaymentInfo11", ControlAssembly = typeof(ucPOSMainPaymentInfo2).FullName });
+                frmPOS.StartScreen(screen, biz, layout, new List<POSWorkDisplay>());
+                screen.Dock = DockStyle.Fill;
+                host.Controls.Add(screen);
+                host.Show();
+                POSPopupTests.Pump(300);
+
+                Control part = POSPopupTests.Find(screen, "ucPOSMainPaymentInfo11");
+                Assert.IsType<ucPOSMainPaymentInfo2>(part);
+                Assert.Same(biz, ((IPOSMainControl)part).IPOSMainBiz);
+                Assert.Equal(E_ControlMode.Run, ((IPOSMainControl)part).ControlMode);
+                host.Close();
+            }
+        }
+
+        /// <summary>B3: the grid's quantity key takes the keyed number for the selected line.</summary>
+        [Fact]
+        public void GridQuantityKeyChangesTheSelectedLine()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Scan(box, NewItem("POS cups", "4.25", "T01").Item_CODE);
+                box.Text = "3";
+                Assert.Equal("3", pos.Biz.InputString);
+                POSPopupTests.Click(pos, "btnItemChangeQuantity");
+                POSD line = Assert.Single(pos.Biz.POSH.POSDList);
+                Assert.Equal(3m, Dec(line.Quantity));
+                Assert.Equal(12.75m, Dec(line.TotalAmount));
+                Assert.Equal(string.Empty, box.Text);
+                pos.Biz.RaiseClearAll();
+                pos.Close();
+            }
+        }
+
+        /// <summary>B4: the payment summary shows the bill's total and what is left to pay.</summary>
+        [Fact]
+        public void PaymentSummaryShowsTheTotal()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Scan(box, NewItem("POS beans", "12.5", "T01").Item_CODE);
+                Scan(box, NewItem("POS cups", "4.25", "T01").Item_CODE);
+                Control summary = POSPopupTests.Find(pos, "ucPOSMainPaymentInfo11");
+                Assert.Equal(16.75m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
+                Assert.Equal(16.75m, Dec(POSPopupTests.Find(summary, "lblTotal").Text));
+                Assert.Equal(2m, Dec(POSPopupTests.Find(summary, "lblItemQty").Text));
+                pos.Biz.RaiseClearAll();
+                pos.Close();
+            }
+        }
+
+        /// <summary>B6: the top bar's sale-type button changes the POS mode; the new bill takes its type.</summary>
+        [Fact]
+        public void TopBarSaleTypeChangesTheMode()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control top = POSPopupTests.Find(pos, "ucPOSMainTopBar11");
+                POSPopupTests.Click(top, "btnTypeLayaway");
+                Assert.Equal(LoginPOS.E_POSMode.Layaway, LoginPOS.Instance.POSMode);
+                Assert.Equal(POSH.UnitCodeBillType.LayAway.Value, pos.Biz.POSH.BillType);
+                LoginPOS.Instance.POSMode = LoginPOS.E_POSMode.Sale;
+                pos.Close();
+            }
+        }
+
+        /// <summary>B7: a function-key page saved as a work display comes back on a button layout and runs its code.</summary>
+        [Fact]
+        public void FunctionKeyLayoutIsSavedAndLoadedBack()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            string code = "T" + DateTime.Now.ToString("HHmmssfff");
+            BLPOSWorkDisplay bl = new BLPOSWorkDisplay();
+            POSButtonLayout page = bl.NewPOSButtonLayout(E_ControlType.BasicButton, 2, 3);
+            Assert.Equal(6, page.POSButtonList.Count);
+            page.POSButtonList[4].ButtonType = E_ControlType.item;
+            page.POSButtonList[4].ButtonText = "Milk";
+            Item milk = NewItem("POS milk", "2.2", "T02");
+            page.POSButtonList[4].ButtonValue = milk.Item_CODE;
+            bl.SaveData(new POSWorkDisplay { DisplayCode = code, DisplayName = "Test page", DisplayClass = ObjectUtil.Instance.ConvertXmlString(typeof(POSButtonLayout), page), HIDE = "0" });
+
+            POSWorkDisplay loaded = bl.GetByCode(code);
+            Assert.NotNull(loaded);
+            POSMainBiz biz = new POSMainBiz(null, new POSBillStore(VarDataLayer.Default));
+            using (Form host = new Form())
+            using (ucPOSButtonLayout buttons = new ucPOSButtonLayout())
+            {
+                buttons.ControlMode = E_ControlMode.Run;
+                buttons.IPOSMainBiz = biz;
+                buttons.POSWorkDisplay = loaded;
+                host.Controls.Add(buttons);
+                host.Show();
+                Assert.Equal(3, buttons.POSButtonLayout.Columns);
+                Assert.Equal("Milk", POSPopupTests.Find(buttons, "btnPOS_1_1").Text);
+                POSPopupTests.Click(buttons, "btnPOS_1_1");
+                Assert.Equal(milk.Item_CODE, Assert.Single(biz.POSH.POSDList).Item_CODE);
+                host.Close();
+            }
+        }
+
+        /// <summary>B8: the button editor's command picker lists the POS functions; the chosen one becomes the button's command.</summary>
+        [Fact]
+        public void ButtonPropertyTakesTheFunctionPickedInTheHelp()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            using (Form host = new Form())
+            using (ucPOSButtonProperty property = new ucPOSButtonProperty())
+            {
+                host.Controls.Add(property);
+                host.Show();
+                POSPopupTests.Pump(200);
+                property.POSButtonType = E_ControlType.funcKey;
+                property.SetLayout(new POSButton { ButtonText = "old", ButtonValue = string.Empty, ButtonValueExtend = string.Empty });
+
+                int listed = -1;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmHelpFunction", dialog =>
+                {
+                    UTreelist tree = (UTreelist)POSPopupTests.Find(dialog, "TreeListF");
+                    List<DevExpress.XtraTreeList.Nodes.TreeListNode> nodes = new List<DevExpress.XtraTreeList.Nodes.TreeListNode>();
+                    foreach (DevExpress.XtraTreeList.Nodes.TreeListNode root in tree.Nodes)
+                        foreach (DevExpress.XtraTreeList.Nodes.TreeListNode child in root.Nodes) nodes.Add(child);
+                    listed = nodes.Count;
+                    DevExpress.XtraTreeList.Nodes.TreeListNode cash = nodes.FirstOrDefault(n => n.GetDisplayText(0) == "100420");
+                    if (cash == null) { dialog.Close(); return; }
+                    tree.FocusedNode = cash;
+                    Invoke(tree, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                });
+                Invoke(property, "txtCommand_ButtonClick", POSPopupTests.Find(property, "txtCommand"),
+                    new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton()));
+                timer.Stop();
+
+                Assert.True(listed > 20, "functions listed: " + listed);
+                POSButton button = property.GetLayout();
+                Assert.Equal("100420", button.ButtonValue);
+                Assert.Equal("Cash", button.ButtonValueName);
+                host.Close();
+            }
+        }
+
+        /// <summary>B5: a customer found from the keyed text shows on the customer panel; 100406 takes it off.</summary>
+        [Fact]
+        public void CustomerPanelShowsTheBillsCustomer()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                string code = "PM" + DateTime.Now.ToString("HHmmssfff");
+                BLMember blmember = new BLMember();
+                Member member = (Member)blmember.NewItem();
+                member.Member_CODE = code;
+                member.Customer_CODE = code;
+                member.Name = "POS member " + code;
+                blmember.SaveData(member);
+
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => dialog.Close());
+                POSPopupTests.Find(pos, "txtBarcode").Text = member.Name;
+                pos.Biz.Action("100383");
+                timer.Stop();
+                Control panel = POSPopupTests.Find(pos, "ucPOSMainCustomerInfo11");
+                Assert.Equal(code, pos.Biz.POSH.Customer_CODE);
+                Assert.Equal(member.Name, POSPopupTests.Find(panel, "lblCustomerName").Text);
+
+                pos.Biz.Action("100406");
+                Assert.Equal(string.Empty, pos.Biz.POSH.Customer_CODE);
+                Assert.Equal(string.Empty, POSPopupTests.Find(panel, "lblCustomerName").Text);
+                pos.Close();
+            }
+        }
+
+        /// <summary>B10: a payment entry lays out by its payment type: cash, points and store credit get the side label.</summary>
+        [Fact]
+        public void PaymentEntryLaysOutByPaymentType()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            List<BASD> types = VarObject.g_BasInfo.GetBASDList("PF");
+            Assert.Contains(types, t => t.BAS_CODE == POSAC.UnitCodePaymentType.StoreCredit.Value);
+            using (Form host = new Form())
+            {
+                Dictionary<string, ucPOSPaymentBase> entries = new Dictionary<string, ucPOSPaymentBase>();
+                foreach (BASD type in types)
+                {
+                    ucPOSPaymentBase entry = new ucPOSPaymentBase(type);
+                    entries[type.BAS_CODE] = entry;
+                    host.Controls.Add(entry);
+                }
+                host.Show();
+                POSPopupTests.Pump(200);
+                Assert.True(POSPopupTests.Find(entries[POSAC.UnitCodePaymentType.Cash.Value], "lblLeft").Visible);
+                Assert.True(POSPopupTests.Find(entries[POSAC.UnitCodePaymentType.Point.Value], "lblLeft").Visible);
+                Assert.True(POSPopupTests.Find(entries[POSAC.UnitCodePaymentType.StoreCredit.Value], "lblLeft").Visible);
+                Assert.False(POSPopupTests.Find(entries[POSAC.UnitCodePaymentType.Card.Value], "lblLeft").Visible);
+                entries[POSAC.UnitCodePaymentType.Card.Value].Amount = "12.5";
+                Assert.Equal(12.5m, Dec(entries[POSAC.UnitCodePaymentType.Card.Value].Amount));
+                host.Close();
+            }
+        }
+
+        static IEnumerable<Control> AllControls(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control d in AllControls(c)) yield return d;
+            }
+        }
+
+        /// <summary>
+        /// B2: every ready-made layout, started as the host starts it, rings up a scanned item (touch
+        /// layouts without a barcode box through the item biz) and its payment summary shows the amount.
+        /// </summary>
+        [Fact]
+        public void EveryReadyMadeLayoutRingsUpAndShowsTheAmount()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            Type[] layouts = { typeof(ucPOSMain1), typeof(ucPOSMain2), typeof(ucPOSMain3), typeof(ucPOSMain4), typeof(ucPOSMain5),
+                typeof(ucPOSMain6), typeof(ucPOSMain7), typeof(ucPOSMain8), typeof(ucPOSMain9), typeof(ucPOSMain10), typeof(ucPOSMain12),
+                typeof(ucPOSMainSkin), typeof(ucPOSMainSkinWide), typeof(ucPOSMainSkinItemInfoBottom), typeof(ucPOSMainSkinItemInfoOnMenu),
+                typeof(ucPOSMainSkinNoneFunctionOnBottom), typeof(ucPOSMainSkinWithoutBottomBar) };
+            Item item = NewItem("POS layout item", "12.5", "T01");
+            List<string> errors = new List<string>();
+            UMessageBox.Answer = (text, caption, buttons, icon) => { errors.Add(text); return DialogResult.OK; };
+            try
+            {
+                foreach (Type type in layouts)
+                {
+                    using (Form host = new Form { Size = new System.Drawing.Size(1100, 800) })
+                    {
+                        ucPOSMainBase screen = (ucPOSMainBase)Activator.CreateInstance(type);
+                        POSMainBiz biz = new POSMainBiz(null, new POSBillStore(VarDataLayer.Default));
+                        frmPOS.StartScreen(screen, biz, new POSMainControlLayout { MainAssembly = type.FullName }, new List<POSWorkDisplay>());
+                        screen.Dock = DockStyle.Fill;
+                        host.Controls.Add(screen);
+                        host.Show();
+                        POSPopupTests.Pump(100);
+                        Control box = screen.Controls.Find("txtBarcode", true).FirstOrDefault();
+                        if (box != null) Scan(box, item.Barcode);
+                        else biz.SearchCode(item.Item_CODE, 0, null);
+                        Assert.True(biz.POSH.POSDList.Count == 1, type.Name);
+                        foreach (Control summary in AllControls(screen).Where(c => c is ucPOSMainPaymentInfoBase))
+                            Assert.True(AllControls(summary).Any(c => c.Text.Replace(",", string.Empty) == "12.50"), type.Name + " " + summary.GetType().Name);
+                        host.Close();
+                    }
+                }
+                Assert.Empty(errors);
+            }
+            finally
+            {
+                POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            }
+        }
+
+        /// <summary>B9: the sale screen's number pad types a barcode into the barcode box; its Enter rings the item up.</summary>
+        [Fact]
+        public void NumberPadTypesABarcodeAndRingsItUp()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Item item = NewItem("POS pad item", "3.5", "T01");
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                GiveInputFocus(pos);
+                box.Focus();
+                Control pad = POSPopupTests.Find(pos, "ucPOSMainNumericPad11");
+                foreach (char digit in item.Barcode)
+                {
+                    POSPopupTests.Click(pad, "btnNumber" + digit);
+                    POSPopupTests.Pump(20);
+                }
+                POSPopupTests.Pump(200);
+                Assert.Equal(item.Barcode, box.Text);
+                POSPopupTests.Click(pad, "btnEnter");
+                POSPopupTests.Pump(200);
+                Assert.Equal(item.Item_CODE, Assert.Single(pos.Biz.POSH.POSDList).Item_CODE);
+                pos.Biz.RaiseClearAll();
+                pos.Close();
+            }
+        }
+
+        /// <summary>B10: the cash calculator counts the notes keyed per face value into the currency's total.</summary>
+        [Fact]
+        public void CashCalculatorCountsNotesIntoTheCurrencyTotal()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            using (Form host = new Form { Size = new System.Drawing.Size(900, 700) })
+            using (ucPOSCashCalculator calculator = new ucPOSCashCalculator())
+            {
+                calculator.Dock = DockStyle.Fill;
+                host.Controls.Add(calculator);
+                host.Show();
+                POSPopupTests.Pump(200);
+                List<CurrencyWorkClose> totals = new List<CurrencyWorkClose>();
+                calculator.BindingCurrencyWorkClose(totals);
+                calculator.ChangeCurrency("CA001");
+                int changes = 0;
+                calculator.OnChangeCash += (s, e) => changes++;
+
+                DevExpress.XtraGrid.Views.Grid.GridView notes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(ucPOSCashCalculator)
+                    .GetField("gvCash", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(calculator);
+                Assert.Equal(calculator.CashierCashList.Count(c => c.CurrencyNational == "CA001"), notes.RowCount);
+                // three notes of 10, keyed into the count cell of that row
+                notes.FocusedRowHandle = Enumerable.Range(0, notes.RowCount).First(i => ((CasherCash)notes.GetRow(i)).SetAmount == "10");
+                notes.FocusedColumn = notes.Columns["InputQuantity"];
+                notes.ShowEditor();
+                notes.ActiveEditor.EditValue = "3";
+                notes.CloseEditor();
+
+                Assert.Equal(1, changes);
+                CurrencyWorkClose total = totals.Single(t => t.CurrencyBAS == "CA001");
+                Assert.Equal(30m, Dec(total.InputCurrencyAmount));
+                Assert.Equal(30m, Dec(total.InputBasicAmount));
+                host.Close();
+            }
+        }
+    }
+}

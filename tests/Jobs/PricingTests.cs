@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Retail.BusinessLayer;
+using Retail.Component.Extend;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>Jobs F: cost prices, promotions, coupons and user discounts, opened from the back-office menu.</summary>
+    public class PricingTests
+    {
+        static string Stamp()
+        {
+            return DateTime.Now.ToString("HHmmssfff");
+        }
+
+        static object Field(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        static DataTable Query(string sql, string code)
+        {
+            CommandParameter p = new CommandParameter(sql, CommandType.Text);
+            p.AddParameter("@c", code);
+            return VarDataLayer.Default.GetProc(ref p).Tables[0];
+        }
+
+        static Item NewItem(string prefix, string stamp)
+        {
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = prefix + " item " + stamp;
+            item.Barcode = prefix + stamp;
+            item.ItemType = "I0100";
+            item.InPrice = "4";
+            item.OutPrice = "9";
+            item.AdminStore = LoginStore.Instance.Store_CODE;
+            bl.SaveData(item);
+            return item;
+        }
+
+        /// <summary>F1: a supplier's cost price entered for an item is saved and shows again.</summary>
+        [Fact]
+        public void SupplierCostPriceIsSavedAndReloaded()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            BLVendor blvendor = new BLVendor();
+            Vendor vendor = (Vendor)blvendor.NewItem();
+            vendor.Name = "F1 vendor " + stamp;
+            blvendor.SaveData(vendor);
+            Item item = NewItem("F1", stamp);
+
+            using (frmCustomerPrice form = (frmCustomerPrice)SalesHistoryTests.OpenMenu("190108"))
+            {
+                form.VendorCode = vendor.Vendor_CODE;
+                // as the item search hands back the picked items
+                typeof(ucCustomerPrice).GetMethod("Item_Modify", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.Editor, new object[] { new List<Item> { item } });
+                form.Editor.CustomerPriceList.First(c => c.Item_CODE == item.Item_CODE).Price = "3.25";
+                form.SavePrices();
+
+                form.LoadPrices();
+                CustomerPrice row = Assert.Single(form.Editor.CustomerPriceList.Where(c => c.Item_CODE == item.Item_CODE));
+                Assert.Equal(3.25m, decimal.Parse(row.Price, System.Globalization.CultureInfo.InvariantCulture));
+                form.Close();
+            }
+        }
+
+        /// <summary>F3: a coupon issued in the coupon editor (menu 190110, Save and close) is stored with what it applies to.</summary>
+        [Fact]
+        public void CouponIsIssued()
+        {
+            SalesHistoryTests.Login();
+            string code = "F3" + Stamp();
+            Form form = SalesHistoryTests.OpenMenu("190110");
+            try
+            {
+                SalesHistoryTests.Pump(300);
+                ucCoupon editor = AllControls(form).OfType<ucCoupon>().Single();
+                ((Control)Field(editor, "txtVoucherCODE")).Text = code;
+                ((Control)Field(editor, "numCouponIssueQty")).Text = "5";
+                ((DevExpress.XtraEditors.BaseEdit)Field(editor, "calenderIssueDate")).EditValue = DateTime.Today;
+                ((DevExpress.XtraEditors.BaseEdit)Field(editor, "calenderExpiryDate")).EditValue = DateTime.Today.AddDays(30);
+                ((DevExpress.XtraEditors.BaseEdit)Field(editor, "numApplyPrice")).EditValue = 3m;
+
+                object save = Field(form, "BtnSaveClose");
+                save.GetType().GetMethod("PerformClick").Invoke(save, null);
+                SalesHistoryTests.Pump(200);
+            }
+            finally
+            {
+                if (!form.IsDisposed) form.Dispose();
+            }
+
+            DataTable voucher = Query("SELECT CouponIssueQty, IssueDate, ExpiryDate FROM PB_Voucher WHERE Voucher_CODE = @c", code);
+            Assert.Equal(1, voucher.Rows.Count);
+            Assert.Equal("5", Convert.ToString(voucher.Rows[0]["CouponIssueQty"]));
+            Assert.Equal(DateTime.Today.AddDays(30).ToString("yyyyMMdd"), Convert.ToString(voucher.Rows[0]["ExpiryDate"]));
+            DataTable apply = Query("SELECT ApplyPrice FROM PB_CouponApplyItem WHERE Voucher_CODE = @c", code);
+            Assert.Equal(1, apply.Rows.Count);
+            Assert.Equal(3m, Convert.ToDecimal(apply.Rows[0]["ApplyPrice"]));
+        }
+
+        /// <summary>F4: a user discount is saved with its discount row and opens again as saved.</summary>
+        [Fact]
+        public void UserDiscountIsSavedAndReopened()
+        {
+            SalesHistoryTests.Login();
+            string name = "F4 " + Stamp();
+            using (frmUserSpecifyDiscount form = (frmUserSpecifyDiscount)SalesHistoryTests.OpenMenu("190111"))
+            {
+                ((Control)Field(form.Editor, "txtPromotionName")).Text = name;
+                ((DevExpress.XtraEditors.BaseEdit)Field(form.Editor, "numApplyPrice")).EditValue = 10m;
+                string code = form.SavePromotion();
+
+                form.NewPromotion();
+                form.OpenPromotion(code);
+                Assert.Equal(name, ((Control)Field(form.Editor, "txtPromotionName")).Text);
+                DataTable prices = Query("SELECT ApplyPrice FROM PB_PromotionPrice WHERE PromotionCode = @c", code);
+                Assert.Equal(1, prices.Rows.Count);
+                Assert.Equal(10m, Convert.ToDecimal(prices.Rows[0]["ApplyPrice"]));
+                form.Close();
+            }
+        }
+
+        /// <summary>F2: an item picked into a promotion's detail grid is saved with its promotion price.</summary>
+        [Fact]
+        public void PromotionDetailKeepsItsItemPrices()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = NewItem("F2", stamp);
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.PromotionName = "F2 " + stamp;
+                List<Retail.Util.PromotionPrice> picked = form.Editor.SearchItemAndConvertPromotionPrice(false, false, 2, item.Barcode);
+                Retail.Util.PromotionPrice row = Assert.Single(picked);
+                row.ApplyPrice = "7.5";
+                row.PriceType = "0";
+                form.Editor.PromotionPriceList.Add(row);
+                string code = form.SavePromotion();
+
+                form.OpenPromotion(code);
+                Retail.Util.PromotionPrice saved = Assert.Single(form.Editor.PromotionPriceList);
+                Assert.Equal(item.Item_CODE, saved.TargetCode);
+                Assert.Equal(7.5m, decimal.Parse(saved.ApplyPrice, System.Globalization.CultureInfo.InvariantCulture));
+                form.Close();
+            }
+        }
+
+        static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in AllControls(c)) yield return d;
+            }
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.DataLayer;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>
+    /// Jobs D1/D2: the sales history (menu 190301) lists a bill the POS saved, with its tenders,
+    /// and its lines and payments on the other pages.
+    /// </summary>
+    public class SalesHistoryTests
+    {
+        internal static void Login()
+        {
+            UMessageBox.Answer = (text, caption, buttons, icon) => buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+            LoginManager.SetLogin(LoginManager.CheckLogin("0001", "1234"), LoginSystem.E_ProgramType.BackOffice);
+        }
+
+        internal static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>The menu's screen, opened as the main window opens it (not modal) and shown.</summary>
+        internal static Form OpenMenu(string menuid)
+        {
+            MenuManager menu = MenuOpener.FindMenu(menuid);
+            Assert.NotNull(menu);
+            Form form = MenuOpener.CreateWindow(MenuOpener.FindType(menu.UIClass), null);
+            form.Show();
+            Pump(300);
+            return form;
+        }
+
+        [Fact]
+        public void SalesHistoryListsASavedBillWithTendersLinesAndPayments()
+        {
+            Login();
+            POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "D1", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Total = "12.50", Amount = "12.50", Reg_Employee = "0001" };
+            posh.POSDList.Add(new POSD { SNO = 1, Item_CODE = "D1ITEM", Quantity = "2", SalesPrice = "6.25", Amount = "12.50" });
+            posh.POSACList.Add(new POSAC { PaymentType = "PF001", PayAmount = "12.50" });
+            new POSBillStore(VarDataLayer.Default).SaveBill(posh);
+
+            using (frmSalesHistory form = (frmSalesHistory)OpenMenu("190301"))
+            {
+                form.BillNumber = posh.BillNumber;
+                form.Search();
+
+                POSH found = Assert.Single(form.POSHList.POSHList);
+                Assert.Equal(posh.BillNumber, found.BillNumber);
+                Assert.Equal(12.5m, found.PaymentCash);
+                Assert.Equal(12.5m, found.NetSales);
+
+                form.Pages.SelectedIndex = 1;
+                Pump(300);
+                DevExpress.XtraGrid.Views.Grid.GridView lines = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(Retail.Component.Extend.ucPOSDList)
+                    .GetField("gvPOSDList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form.POSDList);
+                Assert.Equal(1, lines.RowCount);
+                Assert.Equal("D1ITEM", Convert.ToString(lines.GetRowCellValue(0, "Item_CODE")));
+                form.Close();
+            }
+        }
+    }
+}

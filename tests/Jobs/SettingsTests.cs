@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Retail.BusinessLayer;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>Jobs K: the options console, base codes and receipt/label layouts, opened from the back-office menu.</summary>
+    public class SettingsTests
+    {
+        internal static T Editor<T>(Form form) where T : class
+        {
+            return JobScreens.Field<T>(form, "m_UserControl");
+        }
+
+        internal static void Click(Form form, string button)
+        {
+            JobScreens.Field<UButton>(form, button).PerformClick();
+            JobScreens.Pump(200);
+        }
+
+        static BASD Setting(string code)
+        {
+            return ((List<BASD>)new BLOption().GetData()).Single(b => b.BAS_CODE == code);
+        }
+
+        /// <summary>
+        /// K1: the options console (menu 190501) shows the settings rows on its pages and Save&amp;Close
+        /// writes what a page holds back to its BASD row (the system page's company code, A0182 Field2).
+        /// </summary>
+        [Fact]
+        public void OptionsConsoleSavesTheSystemPageToItsSettingRow()
+        {
+            JobScreens.Login();
+            string stamp = "K1" + JobScreens.Stamp();
+            string server = Setting("A0182").Field1;
+            using (Form form = JobScreens.OpenMenu("190501"))
+            {
+                ucOptions options = Editor<ucOptions>(form);
+                ucOptionSystem system = JobScreens.Field<ucOptionSystem>(options, "ucOptionSystem1");
+                // the page shows the stored row
+                Assert.Equal(server, JobScreens.Field<Control>(system, "txtUpdateServerURL").Text);
+                JobScreens.Field<Control>(system, "txtCompanyCode").Text = stamp;
+                Click(form, "BtnSaveClose");
+                Assert.False(form.Visible, UMessageBox.LastText);
+            }
+            Assert.Equal(stamp, Setting("A0182").Field2);
+            Assert.Equal(server, Setting("A0182").Field1);
+        }
+
+        /// <summary>
+        /// K2: in the base-codes window (menu 190508) the customer-group codes (A1) are listed by
+        /// ucComboBasInfo; its edit button with no code chosen opens ucBasd in frmUserControl, where the
+        /// new code's name is typed and saved: the code is stored and listed.
+        /// </summary>
+        [Fact]
+        public void BaseCodeAddedInTheCodeEditorIsStoredAndListed()
+        {
+            JobScreens.Login();
+            string stamp = "K2" + JobScreens.Stamp();
+            using (frmBaseCodes form = (frmBaseCodes)JobScreens.OpenMenu("190508"))
+            {
+                form.ShowGroup("A1");
+                ucComboBasInfo codes = JobScreens.Field<ucComboBasInfo>(form, "ucCodes");
+                UComboBox list = JobScreens.Field<UComboBox>(codes, "cboBASDList");
+                int before = list.Properties.Items.Count;
+                codes.MoveByValue(string.Empty);
+                // the code editor is answered as a user does: a name typed, save and close pressed
+                Timer answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    frmUserControl editor = Application.OpenForms.OfType<frmUserControl>().FirstOrDefault();
+                    if (editor == null) return;
+                    answer.Stop();
+                    JobScreens.Field<Control>(Editor<ucBasd>(editor), "txtName").Text = stamp;
+                    JobScreens.Field<UButton>(editor, "BtnSaveClose").PerformClick();
+                };
+                answer.Start();
+                typeof(ucComboBasInfo).GetMethod("EditItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(codes, null);
+                answer.Stop();
+                Assert.Equal(before + 1, list.Properties.Items.Count);
+                form.Close();
+            }
+            BASD stored = ((List<BASD>)new BLOption().GetData()).Single(b => b.Name_basd == stamp);
+            Assert.Equal("A1", stored.BASH_CODE);
+            Assert.Equal(5, stored.BAS_CODE.Length);
+        }
+
+        /// <summary>
+        /// K3: the receipt layout window (menu 190502) puts a format's layout on the design canvas
+        /// (one label control per stored label); a text label added on the canvas is in the layout
+        /// Save writes back.
+        /// </summary>
+        [Fact]
+        public void ReceiptLayoutDesignedOnTheCanvasIsSaved()
+        {
+            JobScreens.Login();
+            string stamp = "K3" + JobScreens.Stamp();
+            ReceiptLabelLayout layout = new ReceiptLabelLayout { ColumnLayout = 42, RowLayout = 4, PixelOfOneColumn = 8, WidthLayout = 352, HeightLayout = 120 };
+            layout.ReceiptLabelList.Add(new ReceiptLabel { LabelType = Retail.Object.ReceiptFormat.LabelType.Text, Text = stamp, Left = 8, Top = 20, Width = 336, Height = 20 });
+            System.IO.StringWriter xml = new System.IO.StringWriter();
+            new System.Xml.Serialization.XmlSerializer(typeof(ReceiptLabelLayout)).Serialize(xml, layout);
+            frmReceiptFormat.ReceiptFormatRow row = new frmReceiptFormat.ReceiptFormatRow { ReceiptName = stamp, ReceiptType = "K3", ReceiptClass = xml.ToString(), RowState = E_RowState.Insert };
+            new BLReceiptFormat().SaveData(row);
+
+            using (frmReceiptFormat form = (frmReceiptFormat)JobScreens.OpenMenu("190502"))
+            {
+                form.ShowFormat(row.ReceiptCode);
+                JobScreens.Pump(200);
+                Assert.Single(form.Layout.ReceiptLabelList);
+                Assert.Contains(form.Canvas.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()), c => c is UReceiptLabel);
+                // as the canvas's "Add Text" does at a free row
+                typeof(ucReceiptLabelLayout).GetMethod("MakeAnObject", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form.Canvas, new object[] { 8, 60, 200, Retail.Object.ReceiptFormat.LabelType.Text });
+                form.SaveFormat();
+                form.Close();
+            }
+            string saved = new Retail.DataLayer.TableStore(null, "PB_ReceiptFormat", "ReceiptCode")
+                .SelectList<frmReceiptFormat.ReceiptFormatRow>("ReceiptCode = @c", null, "@c", row.ReceiptCode).Single().ReceiptClass;
+            ReceiptLabelLayout back = (ReceiptLabelLayout)new System.Xml.Serialization.XmlSerializer(typeof(ReceiptLabelLayout)).Deserialize(new System.IO.StringReader(saved));
+            Assert.Equal(2, back.ReceiptLabelList.Count);
+            Assert.Equal(stamp, back.ReceiptLabelList[0].Text);
+        }
+    }
+}

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using Retail.BusinessLayer;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Main.POS;
+using Retail.Object;
+using Retail.Util;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>Jobs J: store, company, tax, zip and transport, opened from the back-office menu as the main window opens them.</summary>
+    public class StoreTests
+    {
+        static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>
+        /// J3: on the store window's MRA tab (menu 190404) the MRA account is saved encrypted and the
+        /// POS unit's MRA id with it; "send test cases" of the unit fiscalises the test invoices on the
+        /// MRA stand-in with that account.
+        /// </summary>
+        [Fact]
+        public void StoreMRAAccountIsSavedEncryptedAndItsTestCasesAreFiscalised()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            int port = FreePort();
+            using (MRAStandIn.MRAServer server = new MRAStandIn.MRAServer(port))
+            {
+                server.AddAccount("j3" + stamp, "pw" + stamp, "EBS" + stamp, "100");
+                server.Start();
+                Environment.SetEnvironmentVariable("RETAIL_MRA_SERVER", server.BaseAddress);
+
+                using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190404"))
+                {
+                    Store store = ((List<Store>)new BLStore().GetData()).First(s => s.Store_CODE == "0001");
+                    form.SetRecord(store);
+                    // the store's tax account number and owner, which the MRA seller carries
+                    ucStoreBase storebase = form.Editors.OfType<ucStoreBase>().Single();
+                    JobScreens.Field<Control>(storebase, "txtTaxId").Text = "12345678";
+                    EmployeesTests.SetName(storebase, "J3 Owner");
+                    ucStoreMRA mra = form.Editors.OfType<ucStoreMRA>().Single();
+                    JobScreens.Field<Control>(mra, "txtMRA_UserName").Text = "j3" + stamp;
+                    JobScreens.Field<Control>(mra, "txtMRA_Password").Text = "pw" + stamp;
+                    JobScreens.Field<Control>(mra, "txtMRA_AreaCode").Text = "100";
+                    JobScreens.Field<Control>(mra, "txtMRA_BRN").Text = "C07000001";
+
+                    // the unit's MRA id is typed into its grid row
+                    UGridView view = JobScreens.Field<UGridView>(mra, "uGridView1");
+                    Assert.True(view.RowCount >= 1);
+                    int row = Enumerable.Range(0, view.RowCount).First(r => Convert.ToString(view.GetRowCellValue(r, "POSName")) == "POS 01");
+                    view.FocusedRowHandle = row;
+                    view.SetRowCellValue(row, JobScreens.Field<DevExpress.XtraGrid.Columns.GridColumn>(mra, "colMRAID"), "EBS" + stamp);
+                    form.SaveRecord();
+
+                    UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.OK;
+                    typeof(ucStoreMRA).GetMethod("RepoSendTestCases_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mra, new object[] { mra, EventArgs.Empty });
+                    DateTime end = DateTime.Now.AddSeconds(20);
+                    while (server.Fiscalised.Count < 6 && DateTime.Now < end) JobScreens.Pump(50);
+                    JobScreens.Pump(300);
+                    form.Close();
+                }
+                Assert.True(server.Fiscalised.Count == 6, "fiscalised " + server.Fiscalised.Count + ": " + UMessageBox.LastText);
+            }
+
+            Store saved = ((List<Store>)new BLStore().GetData()).First(s => s.Store_CODE == "0001");
+            Assert.Equal("j3" + stamp, saved.MRA_UserName);
+            Assert.NotEqual("pw" + stamp, saved.MRA_Password);
+            Assert.Equal("pw" + stamp, EncryptUtil.Instance.DecryptString(saved.MRA_Password));
+            Assert.Equal("EBS" + stamp, new BLPOSUnit().GetData("0001").First(u => u.POS_CODE == "01").MRA_ID);
+        }
+
+        /// <summary>J2: the company window (menu 190405) shows the registered company and saves its contact details.</summary>
+        [Fact]
+        public void CompanyWindowSavesTheContactDetails()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190405"))
+            {
+                ucCompanyInfoBase editor = (ucCompanyInfoBase)form.Editors[0];
+                Assert.Equal(((Company)new BLCompany().GetData()).BusinessName, JobScreens.Field<Control>(editor, "txtCompanyName").Text);
+                JobScreens.Field<Control>(editor, "txtStreet").Text = "J2 street " + stamp;
+                JobScreens.Field<Control>(editor, "txtEmail").Text = "j2" + stamp + "@example.com";
+                form.SaveRecord();
+                form.Close();
+            }
+            Company saved = (Company)new BLCompany().GetData();
+            Assert.Equal("J2 street " + stamp, saved.Street);
+            Assert.Equal("j2" + stamp + "@example.com", saved.ContactEmail);
+        }
+
+        /// <summary>J6: the zip code screen (menu 190509) opens in frmUserControl and Save &amp; Close stores the zip code.</summary>
+        [Fact]
+        public void ZipScreenSavesANewZipCode()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmUserControl form = (frmUserControl)JobScreens.OpenMenu("190509"))
+            {
+                ucZip editor = JobScreens.Field<ucZip>(form, "m_UserControl");
+                JobScreens.Field<Control>(editor, "TxtZIP").Text = "Z" + stamp;
+                JobScreens.Field<Control>(editor, "TxtSIDO").Text = "J6 state";
+                JobScreens.Field<Control>(editor, "TxtGUGUN").Text = "J6 city";
+                JobScreens.Field<Control>(editor, "TxtDONG").Text = "J6 street";
+                JobScreens.Field<UButton>(form, "BtnSaveClose").PerformClick();
+                JobScreens.Pump(200);
+                Assert.True(form.IsDisposed || !form.Visible, UMessageBox.LastText);
+            }
+            ZipCode saved = Assert.Single(((System.Collections.IEnumerable)new BLZipCode().GetData("Z" + stamp)).Cast<ZipCode>().Where(z => z.ZIP == "Z" + stamp));
+            Assert.Equal("J6 city", saved.GUGUN);
+        }
+
+        /// <summary>J5: the tax code window (menu 190113) saves a new tax code with its rate, and lists it.</summary>
+        [Fact]
+        public void TaxWindowSavesANewTaxCode()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmTax form = (frmTax)JobScreens.OpenMenu("190113"))
+            {
+                JobScreens.Field<Control>(form.TaxScreen, "TxtTaxCode").Text = "J5" + stamp;
+                JobScreens.Field<Control>(form.TaxScreen, "TxtName").Text = "J5 tax " + stamp;
+                JobScreens.Field<UNumericUpDown>(form.TaxScreen, "NumRate").Value = 15m;
+                form.SaveTax();
+                Assert.Contains("J5" + stamp, JobScreens.Field<ListBox>(form, "lstTax").Items.Cast<object>().Select(o => o.ToString()).FirstOrDefault(t => t.StartsWith("J5" + stamp)) ?? string.Empty);
+                form.Close();
+            }
+
+            Tax saved = Assert.Single(((List<Tax>)new BLTax().GetData()).Where(t => t.Tax_Code == "J5" + stamp));
+            Assert.Equal("J5 tax " + stamp, saved.Name);
+            Assert.Equal(15m, decimal.Parse(saved.Rate, System.Globalization.CultureInfo.InvariantCulture));
+        }
+    }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Retail.BusinessLayer;
+using Retail.Component.Extend;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>What the tests of jobs G to P share: login, opening a menu as the main window does, controls by name.</summary>
+    internal static class JobScreens
+    {
+        internal static void Login()
+        {
+            UMessageBox.Answer = (text, caption, buttons, icon) => buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+            LoginManager.SetLogin(LoginManager.CheckLogin("0001", "1234"), LoginSystem.E_ProgramType.BackOffice);
+        }
+
+        internal static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>The menu's screen, opened as the main window opens it (not modal) and shown.</summary>
+        internal static Form OpenMenu(string menuid)
+        {
+            MenuManager menu = MenuOpener.FindMenu(menuid);
+            Assert.NotNull(menu);
+            Form form = MenuOpener.CreateWindow(MenuOpener.FindType(menu.UIClass), null);
+            form.Show();
+            Pump(300);
+            return form;
+        }
+
+        /// <summary>A field of the screen (a control, the record, ...) by name.</summary>
+        internal static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        internal static string Stamp()
+        {
+            return DateTime.Now.ToString("HHmmssfff");
+        }
+    }
+
+    /// <summary>Jobs H: vendors, opened from the back-office menu as the main window opens them.</summary>
+    public class VendorsTests
+    {
+        /// <summary>H1: the vendor window (menu 100045) saves a new vendor with what its base tab holds.</summary>
+        [Fact]
+        public void VendorWindowSavesANewVendor()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100045"))
+            {
+                ucVendorBase editor = (ucVendorBase)form.Editors[0];
+                JobScreens.Field<Control>(editor, "txtVendorName").Text = "H1 " + stamp;
+                JobScreens.Field<Control>(editor, "txtPhone").Text = "555-" + stamp;
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Vendor saved = Assert.Single(((System.Collections.Generic.List<Vendor>)new BLVendor().GetData()).Where(v => v.Name == "H1 " + stamp));
+            Assert.Equal("555-" + stamp, saved.Phone);
+            Assert.False(string.IsNullOrEmpty(saved.Vendor_CODE));
+        }
+
+        /// <summary>
+        /// H2: the quick "create vendor" dialog, opened in frmUserControl with the typed name as the
+        /// people lookup box opens it, saves the vendor on Save &amp; Close.
+        /// </summary>
+        [Fact]
+        public void QuickVendorDialogSavesTheVendor()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (ucVendorCreateBasicInfo create = new ucVendorCreateBasicInfo("H2 " + stamp))
+            using (frmUserControl form = new frmUserControl(create))
+            {
+                form.Show();
+                JobScreens.Pump(300);
+                Assert.Equal("H2 " + stamp, create.txtVendorName.Text);
+                JobScreens.Field<Retail.Component.Base.UButton>(form, "BtnSaveClose").PerformClick();
+                JobScreens.Pump(200);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            Vendor saved = Assert.Single(((System.Collections.Generic.List<Vendor>)new BLVendor().GetData()).Where(v => v.Name == "H2 " + stamp));
+            Assert.False(string.IsNullOrEmpty(saved.Vendor_CODE));
+        }
+    }
+}
