@@ -90,17 +90,43 @@ namespace Retail.Main.POS
     }
 
     /// <summary>
-    /// Item window (menu 100035): base, extra, kit, set and commission tabs. ucItemCreateBasicInfo opens it
-    /// with (name, barcode, cost, price, category) for the item it began.
+    /// Item window (menu 100035): base, extra, kit, set and commission tabs, and the style tab (shown and
+    /// saved only for style items, type I0107, as frmItemInfo shows its style page only for them).
+    /// ucItemCreateBasicInfo opens it with (name, barcode, cost, price, category) for the item it began.
     /// </summary>
     public class frmItem : frmEditorHost
     {
         private readonly object[] m_Start;
 
         public frmItem()
-            : base("Item", typeof(ucItemBase), typeof(ucItemExtend), typeof(ucItemKit), typeof(ucItemSet), typeof(ucItemCommission), typeof(ucItemWeight), typeof(ucItemBox), typeof(ucItemSerial), typeof(ucItemInventory))
+            : base("Item", typeof(ucItemBase), typeof(ucItemExtend), typeof(ucItemKit), typeof(ucItemSet), typeof(ucItemCommission), typeof(ucItemWeight), typeof(ucItemBox), typeof(ucItemSerial), typeof(ucItemInventory), typeof(ucItemStyle))
         {
             this.Name = "frmItem";
+            ucItemBase itembase = this.Editors.OfType<ucItemBase>().First();
+            itembase.OnItemTypeChange += (s, e) =>
+            {
+                DevExpress.XtraEditors.BaseEdit combo = s as DevExpress.XtraEditors.BaseEdit;
+                if (combo != null && combo.EditValue != null) ShowStyle(Convert.ToString(combo.EditValue));
+            };
+            // the style tab takes the name, barcode and prices on the base tab before it makes the members
+            this.StyleEditor.OnCreateClick += (s, e) => itembase.GetData();
+            ShowStyle(string.Empty);
+        }
+
+        public ucItemStyle StyleEditor
+        {
+            get { return this.EditorControls.OfType<ucItemStyle>().First(); }
+        }
+
+        private void ShowStyle(string itemtype)
+        {
+            this.SetEditorInUse(this.StyleEditor, itemtype == "I0107");
+        }
+
+        protected override void OnRecordShowing(object record)
+        {
+            Item item = record as Item;
+            ShowStyle(item == null ? string.Empty : item.ItemType);
         }
 
         public frmItem(string itemname, string barcode, decimal inprice, decimal outprice, string category)

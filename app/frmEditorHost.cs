@@ -25,6 +25,7 @@ namespace Retail.Main.POS
 
         private readonly List<IUserControl> m_Editors = new List<IUserControl>();
         private readonly List<Control> m_Controls = new List<Control>();
+        private readonly List<IUserControl> m_Unused = new List<IUserControl>();
         private object m_BizLayer;
         private object m_Record;
         private IContainer components = new Container();
@@ -56,6 +57,9 @@ namespace Retail.Main.POS
         #region Property
 
         public IList<IUserControl> Editors { get { return m_Editors.AsReadOnly(); } }
+
+        /// <summary>The editors' controls, in the order of Editors.</summary>
+        public IList<Control> EditorControls { get { return m_Controls.AsReadOnly(); } }
 
         public object BizLayer { get { return m_BizLayer; } }
 
@@ -126,11 +130,34 @@ namespace Retail.Main.POS
         /// <summary>Writes the record: every editor puts its part into it, the first one saves it.</summary>
         public void SaveRecord()
         {
-            for (int i = m_Editors.Count - 1; i >= 1; i--) m_Editors[i].GetData();
+            for (int i = m_Editors.Count - 1; i >= 1; i--)
+            {
+                if (!m_Unused.Contains(m_Editors[i])) m_Editors[i].GetData();
+            }
             m_Editors[0].SaveData();
             OnRecordSaved(m_Record);
             this.lblMessage.Text = LoginLanguage.Instance.GetValue("1851", "Saved.");
             RefreshList();
+        }
+
+        /// <summary>
+        /// Shows or hides an editor (as a tab page is shown only for the records it applies to): a
+        /// hidden editor still holds the record but does not write into it on Save.
+        /// </summary>
+        public void SetEditorInUse(Control control, bool inuse)
+        {
+            int i = m_Controls.IndexOf(control);
+            if (i < 1) return;
+            if (control.Parent != null) control.Parent.Visible = inuse;
+            m_Unused.Remove(m_Editors[i]);
+            if (!inuse) m_Unused.Add(m_Editors[i]);
+        }
+
+        /// <summary>Whether the editor takes part in Save (see SetEditorInUse).</summary>
+        public bool IsEditorInUse(Control control)
+        {
+            int i = m_Controls.IndexOf(control);
+            return i >= 0 && !m_Unused.Contains(m_Editors[i]);
         }
 
         /// <summary>Before the editors show the record (a new one too): a window hands its editors what goes with it.</summary>

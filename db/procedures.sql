@@ -98,18 +98,26 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_ItemImage_Get $$
 CREATE PROCEDURE sp_PB_ItemImage_Get(Item_CODE VARCHAR(50))
 BEGIN
-    SELECT G.* FROM PB_ItemImage G WHERE G.Item_CODE LIKE Item_CODE ORDER BY G.Item_CODE;
+    -- the picture (base64) both as the column and as ItemImage.Image
+    SELECT G.Item_CODE, G.ItemImage, G.ItemImage AS Image, G.ImagePath FROM PB_ItemImage G WHERE G.Item_CODE LIKE Item_CODE ORDER BY G.Item_CODE;
 END $$
 
 DROP PROCEDURE IF EXISTS sp_PB_StyleItem_Search $$
 CREATE PROCEDURE sp_PB_StyleItem_Search(SearchText VARCHAR(200), Store_CODE VARCHAR(50))
 BEGIN
-    -- style parents (items that are the parent of others) whose code or name holds the text
-    SELECT I.Item_CODE AS StyleCode, I.ItemName AS StyleName, I.*
-      FROM PB_Item I
-     WHERE EXISTS (SELECT 1 FROM PB_Item C WHERE C.ParentsItemCode = I.Item_CODE AND C.Item_CODE <> I.Item_CODE)
-       AND (SearchText = '' OR I.Item_CODE LIKE CONCAT('%', SearchText, '%') OR I.ItemName LIKE CONCAT('%', SearchText, '%'))
-     ORDER BY I.Item_CODE;
+    -- the styles of the style master whose code or name holds the text (table 0) and their values
+    -- (table 1, Level 0 = a value items are made of)
+    SELECT S.StyleCode, S.StyleName, IFNULL(S.HIDE, '0') AS HIDE
+      FROM PB_StyleItem S
+     WHERE SearchText = '' OR S.StyleCode LIKE CONCAT('%', SearchText, '%') OR S.StyleName LIKE CONCAT('%', SearchText, '%')
+     ORDER BY S.StyleCode;
+    SELECT B.StyleCode, B.DimensionCode, B.DimensionName, IFNULL(B.Level, 0) AS Level, B.SNO, IFNULL(B.NameSection, '') AS NameSection,
+           IFNULL(B.BarcodeSection, '') AS BarcodeSection, IFNULL(B.StandardSection, '') AS StandardSection, IFNULL(B.HIDE, '0') AS HIDE,
+           B.Reg_Date, B.Reg_Employee
+      FROM PB_StyleCategoryBracket B
+      JOIN PB_StyleItem S ON S.StyleCode = B.StyleCode
+     WHERE SearchText = '' OR S.StyleCode LIKE CONCAT('%', SearchText, '%') OR S.StyleName LIKE CONCAT('%', SearchText, '%')
+     ORDER BY B.StyleCode, B.SNO, B.DimensionCode;
 END $$
 
 DROP PROCEDURE IF EXISTS sp_PB_DimensionGroup_Get $$
@@ -518,6 +526,26 @@ BEGIN
        AND IFNULL(A.Customer_CODE, '') LIKE Customer_CODE AND A.PaymentType LIKE PaymentType
        AND (StartDate = '' OR A.HDATE >= StartDate) AND (EndDate = '' OR A.HDATE <= EndDate) AND IFNULL(A.LINK_ID, '') LIKE LINK_ID
      ORDER BY A.HDATE, A.HNO, A.SNO;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_POSAcount_Get $$
+CREATE PROCEDURE sp_PB_POSAcount_Get(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8))
+BEGIN
+    -- the payments taken at each POS (POS-accounts list): status "A" where the POS's day is closed
+    -- (a confirmed closing batch), else "O"
+    SELECT A.BillNumber, A.SNO, A.Store_CODE, IFNULL(S.Name, '') AS StoreName, A.POS_CODE, A.HDATE, A.HNO,
+           IFNULL(A.Customer_CODE, '') AS Customer_CODE, IFNULL(C.Name, '') AS Name, A.PaymentType, IFNULL(B.Name, '') AS PaymentTypeName,
+           CASE WHEN EXISTS (SELECT 1 FROM PB_WorkChange W WHERE W.Store_CODE = A.Store_CODE AND W.POS_CODE = A.POS_CODE AND W.HDATE = A.HDATE
+                              AND IFNULL(W.Confirm_Date, '') <> '') THEN 'A' ELSE 'O' END AS Status,
+           A.PayAmount AS CurrencyAmount, IFNULL(H.Reg_Employee, '') AS Reg_Employee, '' AS CommonMemo, IFNULL(A.HIDE, '0') AS HIDE
+      FROM PB_POSAC A
+      LEFT JOIN PB_Store S ON S.Store_CODE = A.Store_CODE
+      LEFT JOIN PB_Customer C ON C.Customer_CODE = A.Customer_CODE
+      LEFT JOIN PB_BASD B ON B.BAS_CODE = A.PaymentType
+      LEFT JOIN PB_POSH H ON H.BillNumber = A.BillNumber
+     WHERE A.Store_CODE LIKE Store_CODE AND A.POS_CODE LIKE POS_CODE AND IFNULL(A.HIDE, '0') <> '1'
+       AND (StartDate = '' OR A.HDATE >= StartDate) AND (EndDate = '' OR A.HDATE <= EndDate)
+     ORDER BY A.HDATE, A.POS_CODE, A.HNO, A.SNO;
 END $$
 
 DROP PROCEDURE IF EXISTS sp_PB_POSH_GetOrderList_FOR_ReservatinInfo $$

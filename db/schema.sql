@@ -13,6 +13,8 @@ DROP TABLE IF EXISTS `PB_Vendor`;
 DROP TABLE IF EXISTS `PB_Item`;
 DROP TABLE IF EXISTS `PB_SetItem`;
 DROP TABLE IF EXISTS `PB_ItemAlias`;
+DROP TABLE IF EXISTS `PB_StyleItem`;
+DROP TABLE IF EXISTS `PB_StyleCategoryBracket`;
 DROP TABLE IF EXISTS `PB_SubstitutesItem`;
 DROP TABLE IF EXISTS `PB_ItemImage`;
 DROP TABLE IF EXISTS `PB_ItemCategory`;
@@ -609,6 +611,28 @@ CREATE TABLE `PB_ItemAlias` (
   `Item_CODE` VARCHAR(50) NOT NULL DEFAULT '',
   `SerialNo` TEXT NULL,
   PRIMARY KEY (`Item_CODE`, `AliasCode`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `PB_StyleItem` (
+  `StyleName` VARCHAR(200) NULL,
+  `HIDE` CHAR(1) NULL DEFAULT '0',
+  `StyleCode` VARCHAR(50) NOT NULL DEFAULT '',
+  PRIMARY KEY (`StyleCode`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `PB_StyleCategoryBracket` (
+  `DimensionName` VARCHAR(200) NULL,
+  `Level` INT NULL DEFAULT 0,
+  `SNO` INT NULL DEFAULT 0,
+  `NameSection` VARCHAR(200) NULL,
+  `BarcodeSection` VARCHAR(200) NULL,
+  `StandardSection` VARCHAR(200) NULL,
+  `HIDE` CHAR(1) NULL DEFAULT '0',
+  `Reg_Date` TEXT NULL,
+  `Reg_Employee` TEXT NULL,
+  `StyleCode` VARCHAR(50) NOT NULL DEFAULT '',
+  `DimensionCode` VARCHAR(50) NOT NULL DEFAULT '',
+  PRIMARY KEY (`StyleCode`, `DimensionCode`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE `PB_SubstitutesItem` (

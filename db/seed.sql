@@ -250,7 +250,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190213', '190200', 'M', 'Member subscriptions', 'Member subscriptions', 'Retail.Component.Extend.ucSubscriptionMembers', 15, '0', '0', ''),
 ('190300', '190300', 'M', 'Sales history', 'Sales history', '', 0, '0', '1', ''),
 ('190301', '190300', 'M', 'Sales transactions', 'Sales transactions', 'Retail.Main.POS.frmSalesHistory', 1, '0', '0', ''),
-('190304', '190300', 'M', 'POS accounts', 'POS accounts', 'Retail.Component.Extend.ucPOSAcount', 4, '0', '0', ''),
+('190304', '190300', 'M', 'POS accounts', 'POS accounts', 'Retail.Main.POS.frmPOSAcount', 4, '0', '0', ''),
 ('190305', '190300', 'M', 'ZZ report', 'ZZ report', 'Retail.Component.Extend.frmZZReport', 5, '0', '0', ''),
 ('190306', '190300', 'M', 'Z report', 'Z report', 'Retail.Component.Extend.frmZReport', 6, '0', '0', ''),
 ('190307', '190300', 'M', 'Reservations report', 'Reservations report', 'Retail.Component.Extend.ucReservationsReport', 7, '0', '0', ''),
@@ -450,3 +450,17 @@ UPDATE PB_MenuManager SET AutoMailSendStrategy = '1' WHERE MenuID IN ('190301', 
 -- texts of frmUserControl's buttons (save and close, save and new, close) in the seeded employee's language
 INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 ('1936', 'LG001', 'Save and close'), ('1433', 'LG001', 'Save and new'), ('1434', 'LG001', 'Close');
+
+-- the style master (style items, menu 100035 type I0107): styles and their values; a value's name,
+-- barcode and standard sections fill the {0} {1} {2} of the style item's naming rules
+INSERT INTO PB_StyleItem (StyleCode, StyleName, HIDE) VALUES
+('COLOR', 'Colour', '0'), ('SIZE', 'Size', '0'), ('LENGTH', 'Length', '0');
+INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Level, SNO, NameSection, BarcodeSection, StandardSection, HIDE) VALUES
+('COLOR', 'RED', 'Red', 0, 1, 'Red', '01', 'RD', '0'),
+('COLOR', 'BLU', 'Blue', 0, 2, 'Blue', '02', 'BL', '0'),
+('COLOR', 'BLK', 'Black', 0, 3, 'Black', '03', 'BK', '0'),
+('SIZE', 'S', 'Small', 0, 1, 'S', '1', 'S', '0'),
+('SIZE', 'M', 'Medium', 0, 2, 'M', '2', 'M', '0'),
+('SIZE', 'L', 'Large', 0, 3, 'L', '3', 'L', '0'),
+('LENGTH', 'SH', 'Short', 0, 1, 'Short', '1', 'SH', '0'),
+('LENGTH', 'RG', 'Regular', 0, 2, 'Regular', '2', 'RG', '0');

@@ -41,19 +41,20 @@ namespace Retail.DataLayer
         public void Merge(List<Item> items, IEnumerable images)
         {
             if (items == null || images == null) return;
-            Dictionary<string, object> byCode = new Dictionary<string, object>();
+            Dictionary<string, ItemImage> byCode = new Dictionary<string, ItemImage>();
             foreach (object image in images)
             {
+                // a row of sp_PB_ItemImage_Get (Item_CODE, Image as base64) or an ItemImage made of one
                 DataRow row = image as DataRow;
-                string code = System.Convert.ToString(row != null ? row["Item_CODE"] : DataMapper.GetValue(image, "Item_CODE"));
-                object picture = row != null ? row["ItemImage"] : DataMapper.GetValue(image, "ItemImage") ?? DataMapper.GetValue(image, "Image");
-                if (!string.IsNullOrEmpty(code) && !byCode.ContainsKey(code)) byCode.Add(code, picture);
+                ItemImage picture = row != null ? DataMapper.ToObject<ItemImage>(row) : image as ItemImage;
+                if (picture == null) continue;
+                if (!string.IsNullOrEmpty(picture.Item_CODE) && !byCode.ContainsKey(picture.Item_CODE)) byCode.Add(picture.Item_CODE, picture);
             }
             foreach (Item item in items)
             {
-                object picture;
+                ItemImage picture;
                 if (item != null && item.Item_CODE != null && byCode.TryGetValue(item.Item_CODE, out picture))
-                    DataMapper.SetValue(item, "ItemImage", picture);
+                    item.ItemImage = picture;
             }
         }
     }

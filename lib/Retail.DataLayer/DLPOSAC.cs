@@ -24,6 +24,17 @@ namespace Retail.DataLayer
                 "@Customer_CODE", Any(customercode), "@PaymentType", Any(paymenttype), "@StartDate", fdate ?? string.Empty, "@EndDate", edate ?? string.Empty, "@LINK_ID", Any(linkid));
         }
 
+        /// <summary>The payments of the POS-accounts list by store, POS and date range (yyyyMMdd, "" = open).</summary>
+        public CommandParameter sp_POSAcount_Get(string storecode, string poscode, string fdate, string edate)
+        {
+            return Proc("sp_PB_POSAcount_Get", "@Store_CODE", Any(storecode), "@POS_CODE", Any(poscode), "@StartDate", fdate ?? string.Empty, "@EndDate", edate ?? string.Empty);
+        }
+
+        public List<POSAcount> FillPOSAcount(CommandParameter parameter)
+        {
+            return DataMapper.ToList<POSAcount>(FirstTable(parameter));
+        }
+
         public List<POSAC> FillData(CommandParameter parameter)
         {
             return DataMapper.ToList<POSAC>(FirstTable(parameter));

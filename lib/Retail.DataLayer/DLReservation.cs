@@ -31,7 +31,7 @@ namespace Retail.DataLayer
         public object GetData(string storecode, string itemcode, bool activeonly, string hide)
         {
             return this.Store.SelectList<Reservation>(
-                "IFNULL(AdminStore, '') LIKE @st AND Item_CODE LIKE @item AND (@active = '0' OR IFNULL(HIDE, '0') = '0') AND IFNULL(HIDE, '0') LIKE @hide",
+                "IFNULL(AdminStore, '') LIKE @st AND Item_CODE LIKE @item AND (@active = '0' OR IFNULL(NULLIF(HIDE, ''), '0') = '0') AND IFNULL(NULLIF(HIDE, ''), '0') LIKE @hide",
                 "Item_CODE", "@st", Any(storecode), "@item", Any(itemcode), "@active", activeonly ? "1" : "0", "@hide", Any(hide));
         }
     }

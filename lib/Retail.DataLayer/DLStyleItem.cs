@@ -22,9 +22,15 @@ namespace Retail.DataLayer
             return Proc("sp_PB_StyleItem_Search", "@SearchText", searchtext ?? string.Empty, "@Store_CODE", Any(storecode));
         }
 
+        /// <summary>The styles (table 0), each with its values (table 1, matched on StyleCode).</summary>
         public List<StyleItem> FillData(CommandParameter parameter)
         {
-            return DataMapper.ToList<StyleItem>(FirstTable(parameter));
+            List<StyleItem> styles = DataMapper.ToList<StyleItem>(FirstTable(parameter));
+            if (parameter == null || parameter.DataSet == null || parameter.DataSet.Tables.Count < 2) return styles;
+            List<StyleCategoryBracket> values = DataMapper.ToList<StyleCategoryBracket>(parameter.DataSet.Tables[1]);
+            foreach (StyleItem style in styles)
+                style.StyleCategoryBracketList = values.FindAll(v => v.StyleCode == style.StyleCode);
+            return styles;
         }
 
         public List<StyleItem> FillData(DataTable table)

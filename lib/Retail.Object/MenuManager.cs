@@ -6,7 +6,14 @@ namespace Retail.Object
 {
     public class MenuManager
     {
-        public string TitleFromLang { get; set; } = string.Empty;
+        private string m_TitleFromLang = string.Empty;
+
+        /// <summary>The menu's title in the login language (its LanguageID looked up; the title where the table has no text).</summary>
+        public string TitleFromLang
+        {
+            get { return !string.IsNullOrEmpty(m_TitleFromLang) ? m_TitleFromLang : LoginLanguage.Instance.GetValue(this.LanguageID, this.TitleName); }
+            set { m_TitleFromLang = value ?? string.Empty; }
+        }
         public string AutoMailSendStrategy { get; set; } = string.Empty;
         public string AutoMailFailCounter { get; set; } = string.Empty;
         public string AutoSucessSentCounter { get; set; } = string.Empty;

@@ -14,7 +14,7 @@ namespace Retail.Object
         public string DimensionCode { get; set; } = string.Empty;
         public string DimensionName { get; set; } = string.Empty;
         public string HIDE { get; set; } = string.Empty;
-        public string Level { get; set; } = string.Empty;
+        public int Level { get; set; }
         public string BarcodeSection { get; set; } = string.Empty;
         public bool CheckSelect { get; set; }
         public string NameSection { get; set; } = string.Empty;

@@ -90,6 +90,8 @@ namespace Retail.Tests
             AutoMailLayoutOptionsGroup saved = Stored(record.Group_Code);
             Assert.Equal(new[] { "190301", "190307" }, saved.MenuManagers.Select(m => m.MenuID).ToArray());
             Assert.All(saved.MenuManagers, m => Assert.Equal("0", m.AutoMailFailCounter));
+            // the grid's name column shows the menu's title
+            Assert.Equal("Sales transactions", saved.MenuManagers[0].TitleFromLang);
         }
     }
 }

@@ -14,20 +14,107 @@ namespace Retail.Tests
     /// </summary>
     public class BioStarTests
     {
-        [Fact]
-        public void MemberUploadedFromTheHubAppearsOnTheBioStarServer()
+        /// <summary>The hub, shown, once its login dialog (filled as the user fills it) logged in to the server.</summary>
+        internal static frmBioStar OpenHub(string address)
         {
-            UploadMember();
+            // the dialog shows where the stored settings do not log in (the first time here)
+            System.Windows.Forms.Timer dialog = POSPopupTests.OnDialog("frmBioStarLogin", dialog =>
+            {
+                POSPopupTests.Find(dialog, "txtIP").Text = address;
+                POSPopupTests.Find(dialog, "txtUserID").Text = "admin";
+                POSPopupTests.Find(dialog, "txtPasswod").Text = "secret";
+                ((UToggleSwitch)POSPopupTests.Find(dialog, "togIsActive")).IsOn = true;
+                POSPopupTests.Click(dialog, "btnSave");
+            });
+            frmBioStar form = new frmBioStar();
+            form.Show();
+            Assert.True(POSPopupTests.WaitFor(() => Retail.Object.LoginBioStarServer.APIServerOptions.Address == address, 15000), "not logged in");
+            POSPopupTests.Pump(4000);
+            dialog.Stop();
+            return form;
         }
 
-        private static void UploadMember()
+        private static BioStarStandIn.BioStarServer s_Server;
+
+        /// <summary>
+        /// The BioStar stand-in of these tests, one for the whole run: the program keeps its login to
+        /// the server (and the stored settings) from one hub to the next, as it does in one session.
+        /// </summary>
+        internal static string ServerAddress()
         {
-            POSPopupTests.Login(LoginSystem.E_ProgramType.BackOffice);
+            if (s_Server == null)
+            {
+                string address = FreeAddress();
+                s_Server = new BioStarStandIn.BioStarServer(new Uri(address).Port, "admin", "secret");
+                s_Server.Start();
+            }
+            return s_Server.BaseAddress;
+        }
+
+        internal static string FreeAddress()
+        {
             System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             probe.Start();
             int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            string address = "http://127.0.0.1:" + port + "/";
+            return "http://127.0.0.1:" + port + "/";
+        }
+
+        /// <summary>M5: the sync options saved on the hub's options page are stored (BASD A0224).</summary>
+        [Fact]
+        public void SyncOptionsSavedOnTheHubAreStored()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.BackOffice);
+            string address = ServerAddress();
+            int days = 10 + DateTime.Now.Second;
+            {
+                using (frmBioStar form = OpenHub(address))
+                {
+                    // the user opens the options page from the hub's navigation
+                    ClickNavigation(form, "tabSyncOptions");
+                    POSPopupTests.Pump(500);
+                    ucBioStarSyncOptions options = (ucBioStarSyncOptions)POSPopupTests.Find(form, "ucBioStarSyncOptions1");
+                    ((UToggleSwitch)POSPopupTests.Find(options, "togSync")).IsOn = true;
+                    ((DevExpress.XtraEditors.BaseEdit)POSPopupTests.Find(options, "numCustomerActiveDays")).EditValue = days;
+                    POSPopupTests.Click(options, "btnSave");
+                    POSPopupTests.Pump(300);
+                    form.Close();
+                }
+            }
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT Field1, Field5 FROM PB_BASD WHERE BAS_CODE = 'A0224'", System.Data.CommandType.Text);
+            System.Data.DataRow row = Retail.DataLayer.VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0];
+            Assert.True(ConvertUtilTrue(row["Field1"]), "sync not switched on; last message: " + UMessageBox.LastText);
+            Assert.Equal(days.ToString(), Convert.ToString(row["Field5"]));
+        }
+
+        /// <summary>A click on the hub's navigation link whose item has the hint.</summary>
+        private static void ClickNavigation(frmBioStar form, string hint)
+        {
+            DevExpress.XtraNavBar.NavBarControl navbar = (DevExpress.XtraNavBar.NavBarControl)POSPopupTests.Find(form, "uNavBar1");
+            foreach (DevExpress.XtraNavBar.NavBarGroup group in navbar.Groups)
+            {
+                foreach (DevExpress.XtraNavBar.NavBarItemLink link in group.ItemLinks)
+                {
+                    if (link.Item.Hint != hint) continue;
+                    // as the navigation bar raises it for a click on the link
+                    Delegate handler = (Delegate)typeof(DevExpress.XtraNavBar.NavBarControl).GetField("LinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(navbar);
+                    handler.DynamicInvoke(navbar, new DevExpress.XtraNavBar.NavBarLinkEventArgs(link));
+                    return;
+                }
+            }
+            Assert.True(false, "no navigation link " + hint);
+        }
+
+        private static bool ConvertUtilTrue(object value)
+        {
+            return Retail.Util.ConvertUtil.Instance.ToBoolean(Convert.ToString(value));
+        }
+
+        [Fact]
+        public void MemberUploadedFromTheHubAppearsOnTheBioStarServer()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.BackOffice);
+            string address = ServerAddress();
 
             string code = "BS" + DateTime.Now.ToString("HHmmssfff");
             BLMember blmember = new BLMember();
@@ -38,24 +125,10 @@ namespace Retail.Tests
             member.Phone = "77" + code.Substring(2);
             blmember.SaveData(member);
 
-            using (BioStarStandIn.BioStarServer server = new BioStarStandIn.BioStarServer(port, "admin", "secret"))
             {
-                server.Start();
                 // the server settings are entered and saved in the login dialog the hub opens
-                POSPopupTests.OnDialog("frmBioStarLogin", dialog =>
+                using (frmBioStar form = OpenHub(address))
                 {
-                    POSPopupTests.Find(dialog, "txtIP").Text = address;
-                    POSPopupTests.Find(dialog, "txtUserID").Text = "admin";
-                    POSPopupTests.Find(dialog, "txtPasswod").Text = "secret";
-                    ((UToggleSwitch)POSPopupTests.Find(dialog, "togIsActive")).IsOn = true;
-                    POSPopupTests.Click(dialog, "btnSave");
-                });
-                using (frmBioStar form = new frmBioStar())
-                {
-                    form.Show();
-                    // logged in once the hub's login (stored settings or the dialog) has run
-                    Assert.True(POSPopupTests.WaitFor(() => Retail.Object.LoginBioStarServer.APIServerOptions.Address == address, 15000), "not logged in");
-                    POSPopupTests.Pump(4000);
                     ucBioStarUploadMembers upload = (ucBioStarUploadMembers)POSPopupTests.Find(form, "ucBioStarUploadMembers1");
 
                     ((UComboBox)POSPopupTests.Find(upload, "cboSearch")).MovebyValue("Phone");

@@ -54,6 +54,42 @@ namespace Retail.Tests
             Assert.False(string.IsNullOrEmpty(saved.Item_CODE));
         }
 
+        /// <summary>E2: the picture put on the extra tab is saved with the item and shows again when the item is opened.</summary>
+        [Fact]
+        public void ItemPictureIsSavedAndShownAgain()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                ((Control)typeof(ucItemBase).GetField("txtItemName", flags).GetValue(editor)).Text = "E2 " + stamp;
+                ((Control)typeof(ucItemBase).GetField("txtBarcode", flags).GetValue(editor)).Text = "E2" + stamp;
+                ucItemExtend extend = form.Editors.OfType<ucItemExtend>().Single();
+                using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(40, 30))
+                {
+                    picture.SetPixel(3, 4, System.Drawing.Color.Red);
+                    ((DevExpress.XtraEditors.PictureEdit)typeof(ucItemExtend).GetField("picItemImage", flags).GetValue(extend)).Image = (System.Drawing.Image)picture.Clone();
+                }
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Item saved = Assert.Single(((System.Collections.Generic.List<Item>)new BLItem().GetData()).Where(i => i.Barcode == "E2" + stamp));
+            Assert.NotNull(saved.ItemImage.Image);
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(saved);
+                ucItemExtend extend = form.Editors.OfType<ucItemExtend>().Single();
+                System.Drawing.Image shown = ((DevExpress.XtraEditors.PictureEdit)typeof(ucItemExtend).GetField("picItemImage", flags).GetValue(extend)).Image;
+                Assert.NotNull(shown);
+                Assert.Equal(new System.Drawing.Size(40, 30), shown.Size);
+                Assert.Equal(System.Drawing.Color.Red.ToArgb(), ((System.Drawing.Bitmap)shown).GetPixel(3, 4).ToArgb());
+                form.Close();
+            }
+        }
+
         /// <summary>E4: a kit item saved from the item window keeps the member item picked on its kit tab.</summary>
         [Fact]
         public void KitItemKeepsItsMembers()

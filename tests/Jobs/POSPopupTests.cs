@@ -102,6 +102,164 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C1: the sale screen's customer search (as frmPOS.SearchCustomer calls it) finds a member by the code keyed in.</summary>
+        [Fact]
+        public void CustomerSearchAtThePOSFindsAMemberByCode()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            string code = "C1" + DateTime.Now.ToString("HHmmssfff");
+            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
+            Member member = (Member)blmember.NewItem();
+            member.Member_CODE = code;
+            member.Customer_CODE = code;
+            member.Name = "Search " + code;
+            member.Phone = "91" + code.Substring(2);
+            blmember.SaveData(member);
+
+            using (frmPOSCustomerSearch form = new frmPOSCustomerSearch("M"))
+            {
+                Customer found = form.SearchCustomer(code, "S", "C", "M", "E", false);
+                Assert.NotNull(found);
+                Assert.Equal(code, found.Customer_CODE);
+                Assert.Equal("Search " + code, found.Name);
+            }
+        }
+
+        /// <summary>C13: the item information window (as frmPOS.ShowItemInfo opens it) shows the saved item.</summary>
+        [Fact]
+        public void ItemInfoShowsTheSavedItem()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            Retail.BusinessLayer.BLItem blitem = new Retail.BusinessLayer.BLItem();
+            Item item = (Item)blitem.NewItem();
+            item.ItemName = "C13 item " + DateTime.Now.ToString("HHmmssfff");
+            item.ItemType = "I0100";
+            item.OutPrice = "3.25";
+            blitem.SaveData(item);
+
+            using (frmItemInfo form = new frmItemInfo(item.Item_CODE))
+            {
+                form.Show();
+                Pump(800);
+                Assert.Equal(item.ItemName, Find(form, "txtItemName").Text);
+                form.Close();
+            }
+        }
+
+        /// <summary>C8: serial numbers keyed in for an item come back to the caller as new entries of that item.</summary>
+        [Fact]
+        public void SerialNumbersKeyedInComeBackForTheItem()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            using (frmPOSSerailItemRegister form = new frmPOSSerailItemRegister())
+            {
+                // as a caller hands it the item and its (still empty) serial list
+                form.m_StoreCode = LoginStore.Instance.Store_CODE;
+                form.m_ItemCode = "C8ITEM";
+                form.m_ItemName = "Serial item";
+                form.m_SerialMultiSection = "1";
+                form.m_SerialItemTransactionList = new System.Collections.Generic.List<SerialItemTransaction>();
+                form.Show();
+                Pump(500);
+                Find(form, "txtSN1").Text = "SN-0001";
+                Click(form, "btnInsert");
+                Find(form, "txtSN1").Text = "SN-0002";
+                Click(form, "btnInsert");
+                // the same number again is refused
+                Find(form, "txtSN1").Text = "SN-0001";
+                Click(form, "btnInsert");
+                Click(form, "btnSave");
+
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                System.Collections.Generic.List<SerialItemTransaction> serials = form.GetSerialItem();
+                Assert.Equal(new[] { "SN-0001", "SN-0002" }, serials.Select(p => p.SerialNo1).ToArray());
+                Assert.All(serials, p => Assert.Equal("C8ITEM", p.Item_CODE));
+                form.Close();
+            }
+        }
+
+        /// <summary>C5: refund from the receipt options turns the saved bill into a return bill on the sale screen.</summary>
+        [Fact]
+        public void RefundFromTheReceiptOptionsStartsAReturnOfTheBill()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "C5", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Total = "5.00", Amount = "5.00", Reg_Employee = "0001" };
+            posh.POSDList.Add(new POSD { SNO = 1, Item_CODE = "C5ITEM", Quantity = "2", SalesPrice = "2.50", Amount = "5.00" });
+            posh.POSACList.Add(new POSAC { PaymentType = "PF001", PayAmount = "5.00" });
+            POSBillStore store = new POSBillStore(VarDataLayer.Default);
+            store.SaveBill(posh);
+
+            POSMainBiz biz = new POSMainBiz(null, store);
+            using (frmPOSReceiptOption form = new frmPOSReceiptOption(((Retail.IPOSMainBiz)biz).IPOSMainHBiz, posh.BillNumber))
+            {
+                form.Show();
+                Pump(500);
+                Click(form, "btnRefund");
+                Pump(200);
+            }
+            POSH bill = ((Retail.IPOSMainBiz)biz).IPOSMainHBiz.POSH;
+            Assert.Equal(posh.BillNumber, bill.LINK_ID);
+            Assert.Equal("1", bill.ReturnCHK);
+            POSD line = Assert.Single(bill.POSDList);
+            Assert.Equal("C5ITEM", line.Item_CODE);
+            Assert.Equal(-2m, decimal.Parse(line.Quantity, System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>C3: a shipping address added for a member at the POS is stored under the member.</summary>
+        [Fact]
+        public void ShippingAddressAddedForAMemberIsStored()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            string code = "C3" + DateTime.Now.ToString("HHmmssfff");
+            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
+            Member member = (Member)blmember.NewItem();
+            member.Member_CODE = code;
+            member.Customer_CODE = code;
+            member.Name = "Ship " + code;
+            blmember.SaveData(member);
+
+            using (frmPOSMemberShppingAddress form = new frmPOSMemberShppingAddress(member))
+            {
+                form.Show();
+                Pump(500);
+                Click(form, "btnNew");
+                Find(form, "txtName").Text = "Home " + code;
+                Find(form, "txtPhone").Text = "555-0103";
+                Click(form, "btnSave");
+                Pump(200);
+                form.Close();
+            }
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT Name, Phone FROM PB_ShippingAddress WHERE Customer_CODE = @c", System.Data.CommandType.Text);
+            p.AddParameter("@c", code);
+            System.Data.DataTable rows = VarDataLayer.Default.GetProc(ref p).Tables[0];
+            System.Data.DataRow row = Assert.Single(rows.Rows.Cast<System.Data.DataRow>());
+            Assert.Equal("Home " + code, Convert.ToString(row["Name"]));
+            Assert.Equal("555-0103", Convert.ToString(row["Phone"]));
+        }
+
+        /// <summary>C9: a known batch brings its dates back (locked); the dates saved are handed to the caller.</summary>
+        [Fact]
+        public void ExpiryDatesOfAKnownBatchComeBackToTheCaller()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            PurchaseBillDetail detail = new PurchaseBillDetail { ItemName = "Milk" };
+            detail.Batches.Add(new BatchExpiry { batchDetails = "LOT-7", ProductionDate = new DateTime(2026, 11, 1), ExpiryDate = new DateTime(2027, 1, 31) });
+            using (frmPOSEnterExpirationDate form = new frmPOSEnterExpirationDate(detail))
+            {
+                form.Show();
+                Pump(300);
+                ((DevExpress.XtraEditors.BaseEdit)Find(form, "uTextBoxbatchDetails")).EditValue = "LOT-7";
+                Pump(100);
+                Assert.False(Find(form, "uTextBoxExpiration").Enabled);
+                Click(form, "uButtonSave");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("LOT-7", form.batchDetails);
+                Assert.Equal(new DateTime(2027, 1, 31), form.ExpiryDate.Date);
+                Assert.Equal(new DateTime(2026, 11, 1), form.ProductionDate.Date);
+                form.Close();
+            }
+        }
+
         [Fact]
         public void ReceiptMailedFromThePreviewArrivesWithItsPicture()
         {

@@ -69,5 +69,30 @@ namespace Retail.Tests
                 form.Close();
             }
         }
+
+        /// <summary>D2: the POS accounts list (menu 190304) shows the payments a POS took.</summary>
+        [Fact]
+        public void POSAccountsListShowsThePaymentsOfAPOS()
+        {
+            Login();
+            string pos = "PA" + DateTime.Now.ToString("HHmmssfff");
+            POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = pos, HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Total = "8.40", Amount = "8.40", Reg_Employee = "0001" };
+            posh.POSDList.Add(new POSD { SNO = 1, Item_CODE = "D2ITEM", Quantity = "1", SalesPrice = "8.40", Amount = "8.40" });
+            posh.POSACList.Add(new POSAC { PaymentType = "PF001", PayAmount = "8.40" });
+            new POSBillStore(VarDataLayer.Default).SaveBill(posh);
+
+            using (frmPOSAcount form = (frmPOSAcount)OpenMenu("190304"))
+            {
+                form.POSCode = pos;
+                form.Search();
+                DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(Retail.Component.Extend.ucPOSAcount)
+                    .GetField("gvPurchasePaymentList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form.POSAcount);
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal(pos, Convert.ToString(grid.GetRowCellValue(0, "POS_CODE")));
+                Assert.Equal(8.4m, Convert.ToDecimal(grid.GetRowCellValue(0, "CurrencyAmount")));
+                Assert.Equal("O", Convert.ToString(grid.GetRowCellValue(0, "Status")));
+                form.Close();
+            }
+        }
     }
 }

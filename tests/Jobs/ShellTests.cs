@@ -224,7 +224,8 @@ namespace Retail.Tests
                     return;
                 }
                 answer.Stop();
-                box.Text = "  A6 text ";
+                // typed into the box
+                box.MaskBox.Text = "  A6 text ";
                 frmInputData.RaiseDoconfirmEvent();
             };
             answer.Start();

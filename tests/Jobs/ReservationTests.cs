@@ -1,0 +1,56 @@
+using System;
+using System.Data;
+using System.Linq;
+using Retail.Component.Extend;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>
+    /// Section N, reservations: a reservation item saved as the item master saves it is booked in the
+    /// POS reservation dialog (on the sale screen's business object) for a walk-in customer and saved
+    /// without a receipt (N1, N4).
+    /// </summary>
+    public class ReservationTests
+    {
+        [Fact]
+        public void ReservationSavedWithoutReceiptIsStored()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            Reservation room = new Reservation { ItemName = "Room " + stamp, OutPrice = "20", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
+            new Retail.BusinessLayer.BLItem().SaveData(room);
+            Assert.False(string.IsNullOrEmpty(room.Item_CODE));
+
+            using (frmPOS pos = frmPOS.Create(LoginEmployee.Instance))
+            using (frmPOSReservationInfo2 form = new frmPOSReservationInfo2(room.Item_CODE, pos.Biz, true, null, null))
+            {
+                form.Show();
+                POSPopupTests.Pump(800);
+                // no member chosen in the search: a walk-in customer keyed in by hand
+                POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => dialog.Close());
+                POSPopupTests.Click(form, "btnSelectWorkOrderMember");
+                POSPopupTests.Pump(300);
+                POSPopupTests.Find(form, "txtCustomerName").Text = "Walk in " + stamp;
+                POSPopupTests.Find(form, "txtPhone").Text = "558" + stamp;
+                POSPopupTests.Click(form, "btnSaveWithNoRecipt");
+                POSPopupTests.Pump(300);
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
+                form.Close();
+                pos.Close();
+            }
+
+            CommandParameter p = new CommandParameter("SELECT D_Item_CODE, H_PhoneNumber, A_Price FROM PB_Appointment WHERE H_MemberName = @n", CommandType.Text);
+            p.AddParameter("@n", "Walk in " + stamp);
+            DataTable rows = VarDataLayer.Default.GetProc(ref p).Tables[0];
+            DataRow row = Assert.Single(rows.Rows.Cast<DataRow>());
+            Assert.Equal(room.Item_CODE, Convert.ToString(row["D_Item_CODE"]));
+            Assert.Equal("558" + stamp, Convert.ToString(row["H_PhoneNumber"]));
+            Assert.Equal(20m, Convert.ToDecimal(row["A_Price"], System.Globalization.CultureInfo.InvariantCulture));
+        }
+    }
+}
