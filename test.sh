@@ -18,7 +18,7 @@ export MONO_IOMAP=all
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 rm -f bin/test-results.xml
 set +e
-timeout 1800 xvfb-run -a mono "$runner" bin/Retail.Tests.dll -noshadow -xml bin/test-results.xml
+timeout 1800 xvfb-run -a mono "$runner" bin/Retail.Tests.dll -noshadow -parallel none -xml bin/test-results.xml
 rc=$?
 set -e
 if [ -f bin/test-results.xml ]; then

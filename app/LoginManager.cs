@@ -82,6 +82,9 @@ namespace Retail.Main.POS
             LoginPOS.Instance.POSCode = SystemSetting.Get("POSCode", "01");
             LoginPOS.Instance.POSName = SystemSetting.Get("POSName", "POS " + LoginPOS.Instance.POSCode);
             LoginPOS.Instance.IsBackOffice = programtype == LoginSystem.E_ProgramType.BackOffice;
+            // the registration of this POS unit (product key, business) that the licence form shows
+            LoginPOS.Instance.RegInfo = new TableStore(layer, "PB_Registration", "Store_CODE", "POS_CODE")
+                .SelectBy<RegistrationInfo>(null, "Store_CODE", LoginPOS.Instance.StoreCode, "POS_CODE", LoginPOS.Instance.POSCode).FirstOrDefault();
 
             VarObject.g_EmployeeInfo.m_EmployeeList = employees;
             VarObject.g_EmployeeInfo.m_LoginEmployee = employee;

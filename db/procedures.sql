@@ -533,7 +533,7 @@ CREATE PROCEDURE sp_PB_POSAcount_Get(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50
 BEGIN
     -- the payments taken at each POS (POS-accounts list): status "A" where the POS's day is closed
     -- (a confirmed closing batch), else "O"
-    SELECT A.BillNumber, A.SNO, A.Store_CODE, IFNULL(S.Name, '') AS StoreName, A.POS_CODE, A.HDATE, A.HNO,
+    SELECT A.BillNumber, A.SNO, A.Store_CODE, IFNULL(S.Name, '') AS StoreName, A.POS_CODE, A.HDATE, DATE_FORMAT(STR_TO_DATE(A.HDATE, '%Y%m%d'), '%Y-%m-%d') AS FORMAT_HDATE, A.HNO,
            IFNULL(A.Customer_CODE, '') AS Customer_CODE, IFNULL(C.Name, '') AS Name, A.PaymentType, IFNULL(B.Name, '') AS PaymentTypeName,
            CASE WHEN EXISTS (SELECT 1 FROM PB_WorkChange W WHERE W.Store_CODE = A.Store_CODE AND W.POS_CODE = A.POS_CODE AND W.HDATE = A.HDATE
                               AND IFNULL(W.Confirm_Date, '') <> '') THEN 'A' ELSE 'O' END AS Status,

@@ -5,6 +5,7 @@ SET NAMES utf8mb4;
 SET FOREIGN_KEY_CHECKS = 0;
 DROP TABLE IF EXISTS `PB_Store`;
 DROP TABLE IF EXISTS `PB_POSUnit`;
+DROP TABLE IF EXISTS `PB_Registration`;
 DROP TABLE IF EXISTS `PB_POSDevice`;
 DROP TABLE IF EXISTS `PB_Employee`;
 DROP TABLE IF EXISTS `PB_Customer`;
@@ -167,6 +168,17 @@ CREATE TABLE `PB_POSUnit` (
   `MRA_UsePrivateKey` TEXT NULL,
   `POS_CODE` VARCHAR(50) NOT NULL DEFAULT '',
   `Store_CODE` VARCHAR(50) NOT NULL DEFAULT '',
+  PRIMARY KEY (`Store_CODE`, `POS_CODE`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- registration of a POS unit (LoginPOS.RegInfo: product key and business, shown by the licence form)
+CREATE TABLE `PB_Registration` (
+  `Store_CODE` VARCHAR(50) NOT NULL DEFAULT '',
+  `POS_CODE` VARCHAR(50) NOT NULL DEFAULT '',
+  `Product_Key` VARCHAR(100) NULL,
+  `BusinessName` TEXT NULL,
+  `BusinessPhone` TEXT NULL,
+  `ExpiryDate` DATETIME NULL,
   PRIMARY KEY (`Store_CODE`, `POS_CODE`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

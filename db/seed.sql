@@ -9,6 +9,8 @@ VALUES ('0001', 'Main Store', 'Main Store', '', '', '', '0'),
 -- store 1000 is the head office: public items and members without a managing store belong to it
        ('1000', 'Head Office', 'Head Office', '', '', '', '0');
 INSERT INTO PB_POSUnit (Store_CODE, POS_CODE, POSName, HIDE) VALUES ('0001', '01', 'POS 01', '0');
+-- the demo registration of POS 01 (the licence server refuses every key: the program stays a demo)
+INSERT INTO PB_Registration (Store_CODE, POS_CODE, Product_Key, BusinessName, BusinessPhone) VALUES ('0001', '01', 'DEMO-0001-01', 'Main Store', '');
 INSERT INTO PB_WareHouse (Store_CODE, Warehouse_CODE, WareHouseName, BasicWareHouse, HIDE) VALUES ('0001', '01', 'Main Warehouse', '1', '0'), ('1000', '01', 'Head Office Warehouse', '1', '0');
 -- the registered name and phone: the company screen keeps both as registered
 INSERT INTO PB_Company (CompanyID, BusinessName, BusinessPhone, HIDE) VALUES ('1', 'Main Store', '2000-0000', '0');
@@ -253,7 +255,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190304', '190300', 'M', 'POS accounts', 'POS accounts', 'Retail.Main.POS.frmPOSAcount', 4, '0', '0', ''),
 ('190305', '190300', 'M', 'ZZ report', 'ZZ report', 'Retail.Component.Extend.frmZZReport', 5, '0', '0', ''),
 ('190306', '190300', 'M', 'Z report', 'Z report', 'Retail.Component.Extend.frmZReport', 6, '0', '0', ''),
-('190307', '190300', 'M', 'Reservations report', 'Reservations report', 'Retail.Component.Extend.ucReservationsReport', 7, '0', '0', ''),
+('190307', '190300', 'M', 'Reservations report', 'Reservations report', 'Retail.Main.POS.frmReservationsReport', 7, '0', '0', ''),
 ('190308', '190300', 'M', 'Serial number register', 'Serial number register', 'Retail.Component.Extend.frmPOSSerailItemRegister', 8, '0', '0', ''),
 ('190309', '190300', 'M', 'Receiving by barcode', 'Receiving by barcode', 'Retail.Component.Extend.frmPOSReceivingBarcode', 9, '0', '0', ''),
 ('190310', '190300', 'M', 'Purchase orders', 'Purchase orders', 'Retail.Component.Extend.frmPOSHelpPurchaseOrder', 10, '0', '0', ''),

@@ -192,7 +192,7 @@ namespace Retail.Component.Extend
             this.colFORMAT_HDATE.AppearanceCell.Options.UseTextOptions = true;
             this.colFORMAT_HDATE.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.colFORMAT_HDATE.Caption = "일자";
-            this.colFORMAT_HDATE.FieldName = "colFORMAT_HDATE";
+            this.colFORMAT_HDATE.FieldName = "FORMAT_HDATE";
             this.colFORMAT_HDATE.ImageIndex = 3692;
             this.colFORMAT_HDATE.Name = "colFORMAT_HDATE";
             this.colFORMAT_HDATE.OptionsColumn.AllowEdit = false;

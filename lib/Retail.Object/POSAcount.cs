@@ -16,6 +16,8 @@ namespace Retail.Object
         public string StoreName { get; set; } = string.Empty;
         public string POS_CODE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
+        /// <summary>The day as yyyy-MM-dd.</summary>
+        public string FORMAT_HDATE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
         public string Name { get; set; } = string.Empty;

@@ -93,5 +93,22 @@ namespace Retail.Tests
             // the grid's name column shows the menu's title
             Assert.Equal("Sales transactions", saved.MenuManagers[0].TitleFromLang);
         }
+
+        /// <summary>
+        /// Q2: "Edit Layout" creates a mailable report menu's UIClass from the start program without
+        /// arguments, as a UForm; every report the picker offers must be such a window.
+        /// </summary>
+        [Fact]
+        public void MailableReportsOpenAsWindowsOfTheStartProgram()
+        {
+            JobScreens.Login();
+            List<MenuManager> reports = new BLMenuManager().GetData("M").Where(m => !string.IsNullOrWhiteSpace(m.UIClass) && !string.IsNullOrWhiteSpace(m.AutoMailSendStrategy) && m.AutoMailSendStrategy != "0").ToList();
+            Assert.Contains(reports, m => m.MenuID == "190307");
+            foreach (MenuManager m in reports)
+            {
+                using (UForm form = Activator.CreateInstance(typeof(frmAutoMail).Assembly.GetType(m.UIClass), null) as UForm)
+                    Assert.NotNull(form);
+            }
+        }
     }
 }

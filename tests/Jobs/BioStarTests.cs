@@ -28,6 +28,12 @@ namespace Retail.Tests
             });
             frmBioStar form = new frmBioStar();
             form.Show();
+            // where the program was already logged in elsewhere, the user opens the server settings
+            if (!POSPopupTests.WaitFor(() => Retail.Object.LoginBioStarServer.APIServerOptions.Address == address, 5000))
+            {
+                if (!dialog.Enabled) dialog.Start();
+                ClickNavigation(form, "ServerSettings");
+            }
             Assert.True(POSPopupTests.WaitFor(() => Retail.Object.LoginBioStarServer.APIServerOptions.Address == address, 15000), "not logged in");
             POSPopupTests.Pump(4000);
             dialog.Stop();
@@ -137,7 +143,7 @@ namespace Retail.Tests
                     POSPopupTests.Click(upload, "btnSearch");
                     POSPopupTests.Pump(500);
                     DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)((UGridControl)POSPopupTests.Find(upload, "GridMemberList")).MainView;
-                    Assert.Equal(1, grid.RowCount);
+                    Assert.True(grid.RowCount == 1, "rows " + grid.RowCount + " search " + ((UComboBox)POSPopupTests.Find(upload, "cboSearch")).EditValue + " last message: " + UMessageBox.LastText);
 
                     // the user groups of the server
                     UComboBox groups = (UComboBox)POSPopupTests.Find(upload, "cboUserGroup");

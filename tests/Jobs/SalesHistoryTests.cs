@@ -91,6 +91,7 @@ namespace Retail.Tests
                 Assert.Equal(pos, Convert.ToString(grid.GetRowCellValue(0, "POS_CODE")));
                 Assert.Equal(8.4m, Convert.ToDecimal(grid.GetRowCellValue(0, "CurrencyAmount")));
                 Assert.Equal("O", Convert.ToString(grid.GetRowCellValue(0, "Status")));
+                Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), Convert.ToString(grid.GetRowCellValue(0, "FORMAT_HDATE")));
                 form.Close();
             }
         }

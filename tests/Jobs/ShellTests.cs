@@ -111,7 +111,6 @@ namespace Retail.Tests
             {
                 server.Start();
                 Environment.SetEnvironmentVariable("RETAIL_LICENCE_SERVER", server.BaseAddress);
-                LoginPOS.Instance.RegInfo = new RegistrationInfo { Product_Key = "demo-key", BusinessName = "Main Store", BusinessPhone = "555" };
                 List<string> messages = new List<string>();
                 UMessageBox.Answer = (text, caption, buttons, icon) => { messages.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
                 // the reason dialog is answered as a user does: a reason typed, OK pressed
@@ -128,7 +127,8 @@ namespace Retail.Tests
                 {
                     JobScreens.Pump(300);
                     Assert.False(JobScreens.Field<UButton>(form, "btnRelease").Visible);
-                    Assert.Equal("DEMO-KEY", JobScreens.Field<Control>(form, "txtProductKey").Text);
+                    // the login read the POS unit's registration (seeded demo row)
+                    Assert.Equal("DEMO-0001-01", JobScreens.Field<Control>(form, "txtProductKey").Text);
                     Assert.NotNull(JobScreens.Field<Control>(form, "picQR").BackgroundImage);
                     int refused = server.Refused;
                     answer.Start();

@@ -72,8 +72,9 @@ namespace DevExpress.XtraEditors
             CloseUp?.Invoke(this, cu); Properties.RaiseCloseUp(this, cu);
             var ce = new ClosedEventArgs(closeMode);
             Closed?.Invoke(this, ce); Properties.RaiseClosed(this, ce);
-            var dd = dropDown; dropDown = null; popupContent = null;
-            if (dd != null) BeginInvokeSafe(() => dd.Dispose());
+            // The closed drop-down is left to the collector: Mono's message loop can still hold it
+            // (keyboard capture) after Closed, and a disposed one there ends the program.
+            dropDown = null; popupContent = null;
             if (MaskBox.CanFocus) MaskBox.Focus();
         }
         void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }

@@ -60,7 +60,13 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get { return MaskBox == null ? "" : showingNullText ? "" : MaskBox.Text; }
-            set { EditValue = value; }
+            set
+            {
+                // setting the text in code raises TextChanged (once) as typing does
+                string old = Text;
+                EditValue = value;
+                if (Text != old) OnTextChanged(EventArgs.Empty);
+            }
         }
         public int SelectionStart { get { return MaskBox.SelectionStart; } set { MaskBox.SelectionStart = value; } }
         public int SelectionLength { get { return MaskBox.SelectionLength; } set { MaskBox.SelectionLength = value; } }
