@@ -16,9 +16,44 @@ namespace Retail.Main.POS
         private readonly string m_UserGroup;
 
         public frmVendor()
-            : base("Vendor", typeof(ucVendorBase), typeof(ucVendorExtends))
+            : base("Vendor", typeof(ucVendorBase), typeof(ucVendorExtends), typeof(ucCustomerCommissionManager))
         {
             this.Name = "frmVendor";
+            // the commission tab is written after the vendor (OnRecordSaved), under the vendor's code
+            this.SetEditorInUse(this.CommissionEditor, false);
+            this.CommissionEditor.Parent.Visible = true;
+        }
+
+        public ucCustomerCommissionManager CommissionEditor
+        {
+            get { return this.EditorControls.OfType<ucCustomerCommissionManager>().First(); }
+        }
+
+        /// <summary>Once every tab has the vendor, the commission tab shows the vendor's stored setting.</summary>
+        protected override void OnRecordShowing(object record)
+        {
+            Customer vendor = record as Customer;
+            if (vendor == null || string.IsNullOrEmpty(vendor.Customer_CODE) || !this.IsHandleCreated) return;
+            this.BeginInvoke(new Action(() =>
+            {
+                try
+                {
+                    List<Retail.DataAccess.CommandParameter> list = this.CommissionEditor.GetParamRefresh(vendor.Customer_CODE);
+                    new Retail.DataLayer.CDataLayerBase().GetDataSetProc(ref list);
+                    this.CommissionEditor.SetParamRefresh();
+                }
+                catch (Exception ex)
+                {
+                    UMessageBox.NotifyErrorStatus(ex);
+                }
+            }));
+        }
+
+        protected override void OnRecordSaved(object record)
+        {
+            CommissionManager commission = (CommissionManager)this.CommissionEditor.GetData();
+            commission.Customer_CODE = ((Customer)record).Customer_CODE;
+            if (!string.IsNullOrEmpty(commission.Customer_CODE)) new Retail.DataLayer.DLCommissionManager().SaveData(commission);
         }
 
         public frmVendor(string vendorcode, string usergroup)
@@ -83,9 +118,38 @@ namespace Retail.Main.POS
     public class frmMember : frmEditorHost
     {
         public frmMember()
-            : base("Member", typeof(ucMemberBase), typeof(ucMemberBaseExtends), typeof(ucMemberExtend), typeof(ucMemberPoint), typeof(ucMemberStoreCredit))
+            : base("Member", typeof(ucMemberBase), typeof(ucMemberBaseExtends), typeof(ucMemberExtend), typeof(ucMemberPoint), typeof(ucMemberStoreCredit), typeof(ucMemberShppingAddress))
         {
             this.Name = "frmMember";
+            // the shipping addresses tab saves through its own command bar, not with the member
+            this.SetEditorInUse(this.ShippingEditor, false);
+            this.ShippingEditor.Parent.Visible = true;
+        }
+
+        public ucMemberShppingAddress ShippingEditor
+        {
+            get { return this.EditorControls.OfType<ucMemberShppingAddress>().First(); }
+        }
+
+        /// <summary>Once every tab has the member, the shipping tab lists the member's addresses and starts a new one.</summary>
+        protected override void OnRecordShowing(object record)
+        {
+            Customer member = record as Customer;
+            if (member == null || string.IsNullOrEmpty(member.Customer_CODE) || !this.IsHandleCreated) return;
+            this.BeginInvoke(new Action(() =>
+            {
+                try
+                {
+                    List<Retail.DataAccess.CommandParameter> list = this.ShippingEditor.GetParamRefresh(member.Customer_CODE);
+                    new Retail.DataLayer.CDataLayerBase().GetDataSetProc(ref list);
+                    this.ShippingEditor.SetParamRefresh();
+                    this.ShippingEditor.NewItem();
+                }
+                catch (Exception ex)
+                {
+                    UMessageBox.NotifyErrorStatus(ex);
+                }
+            }));
         }
     }
 

@@ -1445,6 +1445,7 @@ CREATE TABLE `PB_CommissionManager` (
   `FixAmount` DECIMAL(18,4) NULL DEFAULT 0,
   `MaxAmount` DECIMAL(18,4) NULL DEFAULT 0,
   `ExtraAmount` DECIMAL(18,4) NULL DEFAULT 0,
+  `HIDE` VARCHAR(1) NULL DEFAULT '0',
   PRIMARY KEY (`Store_CODE`, `Target_CODE`, `Section`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

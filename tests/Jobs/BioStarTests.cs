@@ -93,6 +93,59 @@ namespace Retail.Tests
             Assert.Equal(days.ToString(), Convert.ToString(row["Field5"]));
         }
 
+        /// <summary>M6: on the hub's member and sales sync histories a failed row's fail counter is reset, then the member row is deleted.</summary>
+        [Fact]
+        public void SyncHistoriesResetTheFailCounterAndDelete()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.BackOffice);
+            string address = ServerAddress();
+            string code = "SH" + DateTime.Now.ToString("HHmmssfff");
+            foreach (string table in new[] { "PB_BioStarUserSync", "PB_BioStarAccess" })
+            {
+                Retail.DataAccess.CommandParameter insert = new Retail.DataAccess.CommandParameter("INSERT INTO " + table + " (Customer_Code, GenerationType, OperationType, FaileCounter, OperationFinished) VALUES (@c, 'M', 'A', 3, '1')", System.Data.CommandType.Text);
+                insert.AddParameter("@c", code);
+                Retail.DataLayer.VarDataLayer.Default.GetProc(ref insert);
+            }
+            using (frmBioStar form = OpenHub(address))
+            {
+                foreach (string page in new[] { "tabucBioStarMemberSyncHistory", "tabSalesSynchistory" })
+                {
+                    ClickNavigation(form, page);
+                    POSPopupTests.Pump(500);
+                    Control history = page == "tabSalesSynchistory" ? POSPopupTests.Find(form, "ucBioStarSalesSyncHystory1") : POSPopupTests.Find(form, "ucBioStarMemberSyncHistory1");
+                    ((ucCustomerSearch_Simple)POSPopupTests.Find(history, "ucCustomerSearch_Customer")).CustomerCode = code;
+                    POSPopupTests.Click(history, "btnRefresh");
+                    POSPopupTests.Pump(300);
+                    DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)((UGridControl)POSPopupTests.Find(history, "gridLogs")).MainView;
+                    Assert.True(grid.RowCount == 1, page + " rows " + grid.RowCount + "; last message: " + UMessageBox.LastText);
+                    grid.SelectRow(0);
+                    POSPopupTests.Click(history, "btnResetFaileCounter");
+                    POSPopupTests.Pump(300);
+                    Assert.True(grid.RowCount == 1 && Convert.ToInt32(grid.GetRowCellValue(0, "FaileCounter")) == 0, page + " not reset; last message: " + UMessageBox.LastText);
+                }
+                Assert.Equal("0", Scalar("SELECT FaileCounter FROM PB_BioStarUserSync WHERE Customer_Code = @c", code));
+                Assert.Equal("0", Scalar("SELECT FaileCounter FROM PB_BioStarAccess WHERE Customer_Code = @c", code));
+
+                ClickNavigation(form, "tabucBioStarMemberSyncHistory");
+                POSPopupTests.Pump(300);
+                Control members = POSPopupTests.Find(form, "ucBioStarMemberSyncHistory1");
+                DevExpress.XtraGrid.Views.Grid.GridView logs = (DevExpress.XtraGrid.Views.Grid.GridView)((UGridControl)POSPopupTests.Find(members, "gridLogs")).MainView;
+                logs.SelectRow(0);
+                POSPopupTests.Click(members, "btnDelete");
+                POSPopupTests.Pump(300);
+                form.Close();
+            }
+            Assert.Equal("0", Scalar("SELECT COUNT(*) FROM PB_BioStarUserSync WHERE Customer_Code = @c", code));
+        }
+
+        private static string Scalar(string sql, string code)
+        {
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter(sql, System.Data.CommandType.Text);
+            p.AddParameter("@c", code);
+            System.Data.DataTable table = Retail.DataLayer.VarDataLayer.Default.GetProc(ref p).Tables[0];
+            return table.Rows.Count == 0 ? null : Convert.ToString(table.Rows[0][0]);
+        }
+
         /// <summary>A click on the hub's navigation link whose item has the hint.</summary>
         private static void ClickNavigation(frmBioStar form, string hint)
         {

@@ -69,5 +69,88 @@ namespace Retail.Tests
                 .SelectList<POINT>("Customer_CODE = @c", null, "@c", "G2" + stamp);
             Assert.Equal(25m, Retail.Util.ConvertUtil.Instance.ToDecimal(Assert.Single(moves).UpPoint));
         }
+
+        /// <summary>
+        /// G4: in the member window a stored member's shipping addresses tab saves a new address
+        /// through its own Save; the row is stored and listed again when the member is shown again.
+        /// </summary>
+        [Fact]
+        public void ShippingAddressTabSavesAndListsTheAddress()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            BLMember blmember = new BLMember();
+            Member member = (Member)blmember.NewItem();
+            member.Member_CODE = "G4" + stamp;
+            member.Customer_CODE = "G4" + stamp;
+            member.Name = "G4 " + stamp;
+            blmember.SaveData(member);
+
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                form.SetRecord(((List<Member>)blmember.GetData()).Single(m => m.Member_CODE == "G4" + stamp));
+                JobScreens.Pump(200);
+                ucMemberShppingAddress shipping = form.EditorControls.OfType<ucMemberShppingAddress>().Single();
+                JobScreens.Field<Control>(shipping, "txtName").Text = "Ship " + stamp;
+                JobScreens.Field<Control>(shipping, "txtPhone").Text = "555" + stamp;
+                shipping.SaveData();
+
+                form.SetRecord(((List<Member>)blmember.GetData()).Single(m => m.Member_CODE == "G4" + stamp));
+                JobScreens.Pump(200);
+                List<ShippingAddress> listed = JobScreens.Field<List<ShippingAddress>>(shipping, "m_ShippingAddressList");
+                Assert.Equal("555" + stamp, Assert.Single(listed).Phone);
+                form.Close();
+            }
+
+            List<ShippingAddress> rows = new Retail.DataLayer.TableStore(Retail.DataLayer.VarDataLayer.Default, "PB_ShippingAddress", "Customer_CODE")
+                .SelectList<ShippingAddress>("Customer_CODE = @c", null, "@c", "G4" + stamp);
+            Assert.Equal("Ship " + stamp, Assert.Single(rows).Name);
+        }
+
+        /// <summary>
+        /// G5: the people lookup box set to members, given part of a name two members share, opens its
+        /// help dialog with both; the one picked there lands in the box with its code.
+        /// </summary>
+        [Fact]
+        public void LookupBoxFindsAndPicksAMemberByName()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            BLMember blmember = new BLMember();
+            foreach (string suffix in new[] { "A", "B" })
+            {
+                Member member = (Member)blmember.NewItem();
+                member.Member_CODE = "G5" + stamp + suffix;
+                member.Customer_CODE = "G5" + stamp + suffix;
+                member.Name = "G5 " + stamp + " " + suffix;
+                blmember.SaveData(member);
+            }
+
+            using (Form host = new Form())
+            using (ucCustomerSearch search = new ucCustomerSearch())
+            {
+                search.CustomerType = E_CustomerType.Member;
+                host.Controls.Add(search);
+                host.Show();
+                JobScreens.Pump(200);
+                int shown = -1;
+                POSPopupTests.OnDialog("frmHelpCustomerSearch", dialog =>
+                {
+                    Retail.Component.Base.UGridView grid = JobScreens.Field<Retail.Component.Base.UGridView>(dialog, "gvSearch");
+                    shown = grid.RowCount;
+                    for (int i = 0; i < grid.RowCount; i++)
+                    {
+                        if (((Customer)grid.GetRow(i)).Name.EndsWith(" B")) grid.FocusedRowHandle = i;
+                    }
+                    POSPopupTests.Click(dialog, "btnSave");
+                });
+                search.txtSearch.Text = "G5 " + stamp;
+                typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(search.txtSearch, new object[] { EventArgs.Empty });
+                JobScreens.Pump(200);
+                Assert.Equal(2, shown);
+                Assert.Equal("G5 " + stamp + " B", search.txtSearch.Text);
+                Assert.Equal("G5" + stamp + "B", search.CustomerCode);
+            }
+        }
     }
 }

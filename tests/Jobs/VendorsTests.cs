@@ -103,5 +103,38 @@ namespace Retail.Tests
             Vendor saved = Assert.Single(((System.Collections.Generic.List<Vendor>)new BLVendor().GetData()).Where(v => v.Name == "H2 " + stamp));
             Assert.False(string.IsNullOrEmpty(saved.Vendor_CODE));
         }
+
+        /// <summary>
+        /// H3: the vendor window's commission tab is saved with a new vendor under its code and shown
+        /// again when the stored vendor is opened.
+        /// </summary>
+        [Fact]
+        public void VendorCommissionIsSavedAndLoadedBack()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100045"))
+            {
+                JobScreens.Field<Control>((Control)form.Editors[0], "txtVendorName").Text = "H3 " + stamp;
+                ucCustomerCommissionManager commission = form.EditorControls.OfType<ucCustomerCommissionManager>().Single();
+                JobScreens.Field<Retail.Component.Base.UCheckBox>(commission, "chkCommission").Checked = true;
+                JobScreens.Field<Retail.Component.Base.UNumericUpDown>(commission, "numSaleRate").Value = 7.5m;
+                form.SaveRecord();
+
+                Vendor saved = Assert.Single(((System.Collections.Generic.List<Vendor>)new BLVendor().GetData()).Where(v => v.Name == "H3 " + stamp));
+                System.Data.DataTable rows = new Retail.DataLayer.TableStore(Retail.DataLayer.VarDataLayer.Default, "PB_CommissionManager", "Target_CODE")
+                    .Select("Target_CODE = @c", null, "@c", saved.Customer_CODE);
+                Assert.Equal(7.5m, Convert.ToDecimal(Assert.Single(rows.Rows.Cast<System.Data.DataRow>())["SaleRate"]));
+
+                form.NewRecord();
+                JobScreens.Pump(100);
+                Assert.Equal(0m, JobScreens.Field<Retail.Component.Base.UNumericUpDown>(commission, "numSaleRate").Value);
+                form.SetRecord(saved);
+                JobScreens.Pump(200);
+                Assert.Equal(7.5m, JobScreens.Field<Retail.Component.Base.UNumericUpDown>(commission, "numSaleRate").Value);
+                Assert.True(JobScreens.Field<Retail.Component.Base.UCheckBox>(commission, "chkCommission").Checked);
+                form.Close();
+            }
+        }
     }
 }

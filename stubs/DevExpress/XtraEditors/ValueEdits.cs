@@ -152,7 +152,7 @@ namespace DevExpress.XtraEditors
         public decimal Value
         {
             get { var v = RepositoryItemSpinEdit.ToDecimal(EditValue); return v is decimal ? (decimal)v : 0m; }
-            set { EditValue = Properties.CheckValue(value); }
+            set { EditValue = value; } // values set in code stay as given; only typing/spinning is limited
         }
         public override object EditValue
         {

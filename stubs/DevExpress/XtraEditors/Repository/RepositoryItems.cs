@@ -183,7 +183,7 @@ namespace DevExpress.XtraEditors.Repository
         public decimal Increment { get { return increment; } set { increment = value; } }
         public bool IsFloatValue { get { return isFloatValue; } set { isFloatValue = value; OnPropertiesChanged(); } }
 
-        /// <summary>The value limited to MinValue..MaxValue (no limit where both are 0) and to whole numbers where !IsFloatValue.</summary>
+        /// <summary>The value limited to MinValue..MaxValue (no limit where both are 0) and to whole numbers where !IsFloatValue; used for what the user types or spins.</summary>
         public decimal CheckValue(decimal value)
         {
             if (!isFloatValue) value = Math.Round(value, 0, MidpointRounding.AwayFromZero);
