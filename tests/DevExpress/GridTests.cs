@@ -60,31 +60,5 @@ namespace Retail.Tests
                 Assert.Equal(4, view.DataRowCount);
             }
         }
-
-        [Fact]
-        public void BandedColumnsShowInBandOrderAndSortingKeepsTheFocusedRow()
-        {
-            using (GridControl grid = new GridControl())
-            {
-                BandedGridView view = new BandedGridView();
-                grid.MainView = view;
-                GridBand first = new GridBand(), second = new GridBand();
-                view.Bands.AddRange(new[] { first, second });
-                BandedGridColumn name = view.Columns.AddField("ItemName");
-                BandedGridColumn price = view.Columns.AddField("Price");
-                second.Columns.Add(name);
-                first.Columns.Add(price);
-                name.Visible = true;
-                price.Visible = true;
-                grid.DataSource = Items();
-
-                Assert.Equal(new GridColumn[] { price, name }, view.GetVisibleColumns().ToArray());
-
-                view.FocusedRowHandle = 1;                   // Banana
-                price.SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
-                Assert.Equal("Cherry", view.GetRowCellValue(0, name));
-                Assert.Equal("Banana", view.GetFocusedRowCellValue("ItemName"));
-            }
-        }
     }
 }

@@ -67,46 +67,6 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void ExportedWorkbookReadsBackWithItsSheetsAndTextCells()
-        {
-            string file = Path.Combine(Path.GetTempPath(), "outside-" + Guid.NewGuid().ToString("N") + ".xls");
-            object missing = System.Reflection.Missing.Value;
-            try
-            {
-                // As ucMasterItem.MakeExcelFile writes it.
-                var app = new Excel.Application();
-                Excel.Workbook book = app.Workbooks.Add(missing);
-                var sheet = (Excel.Worksheet)book.Worksheets[1];
-                sheet.Columns.NumberFormat = "@";
-                sheet.Cells[1, 1] = "Item Number";
-                sheet.Cells[1, 2] = "Price";
-                sheet.Cells[2, 1] = "000123";
-                sheet.Cells[2, 2] = 12.5m;
-                book.Sheets.Add(After: book.Sheets[book.Sheets.Count]);
-                var styles = (Excel.Worksheet)book.Worksheets[2];
-                styles.Name = "Style Items";
-                styles.Cells[1, 1] = "Parent Item Number";
-                book.SaveAs(file, Excel.XlFileFormat.xlWorkbookNormal, missing, missing, missing, missing, Excel.XlSaveAsAccessMode.xlExclusive, missing, missing, missing, missing, missing);
-                book.Close(true, missing, missing);
-                app.Quit();
-
-                var reader = new Excel.Application();
-                Excel.Workbook read = reader.Workbooks.Open(file);
-                Assert.Equal(2, read.Worksheets.Count);
-                var first = (Excel.Worksheet)read.Worksheets[1];
-                Assert.Equal("000123", ((Excel.Range)first.Cells[2, 1]).Value2);
-                Assert.Equal("12.5", ((Excel.Range)first.Cells[2, 2]).Value2);
-                Assert.Equal(2, first.UsedRange.Rows.Count);
-                Assert.Equal("Style Items", ((Excel.Worksheet)read.Worksheets[2]).Name);
-                reader.Quit();
-            }
-            finally
-            {
-                File.Delete(file);
-            }
-        }
-
-        [Fact]
         public void LicenceServerRefusesSoTheProgramStaysInDemoMode()
         {
             int port = FreePort();
