@@ -699,4 +699,26 @@ BEGIN
     HAVING COUNT(*) > 0;
 END $$
 
+-- ==== issue 12 ====
+
+-- ==== issue 13 ====
+
+-- ==== issue 14 ====
+
+-- ==== issue 15 ====
+
+-- ==== issue 16 ====
+
+-- ==== issue 17 ====
+
+-- ==== issue 18 ====
+
+-- ==== issue 19 ====
+
+-- ==== issue 20 ====
+
+-- ==== issue 21 ====
+
+-- ==== issue 22 ====
+
 DELIMITER ;

@@ -1636,3 +1636,25 @@ CREATE TABLE `PB_ItemUnit` (
   `Quantity` DECIMAL(18,4) NULL DEFAULT 0,
   PRIMARY KEY (`Store_CODE`, `Item_CODE`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- ==== issue 12 ====
+
+-- ==== issue 13 ====
+
+-- ==== issue 14 ====
+
+-- ==== issue 15 ====
+
+-- ==== issue 16 ====
+
+-- ==== issue 17 ====
+
+-- ==== issue 18 ====
+
+-- ==== issue 19 ====
+
+-- ==== issue 20 ====
+
+-- ==== issue 21 ====
+
+-- ==== issue 22 ====

@@ -466,3 +466,25 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 ('SIZE', 'L', 'Large', 0, 3, 'L', '3', 'L', '0'),
 ('LENGTH', 'SH', 'Short', 0, 1, 'Short', '1', 'SH', '0'),
 ('LENGTH', 'RG', 'Regular', 0, 2, 'Regular', '2', 'RG', '0');
+
+-- ==== issue 12 ====
+
+-- ==== issue 13 ====
+
+-- ==== issue 14 ====
+
+-- ==== issue 15 ====
+
+-- ==== issue 16 ====
+
+-- ==== issue 17 ====
+
+-- ==== issue 18 ====
+
+-- ==== issue 19 ====
+
+-- ==== issue 20 ====
+
+-- ==== issue 21 ====
+
+-- ==== issue 22 ====
