@@ -302,7 +302,9 @@ BEGIN
     DECLARE v_AllTypes INT DEFAULT (StoreType IN ('', '0') AND VendorType IN ('', '0') AND MemberType IN ('', '0') AND EmployeeType IN ('', '0'));
     DECLARE v_AllFields INT DEFAULT (ChkName <> '1' AND ChkIDNO <> '1' AND ChkPhone <> '1' AND ChkMobile <> '1' AND ChkZIP <> '1');
     DECLARE v_Like VARCHAR(210) DEFAULT IF(ExactMatch = '1', SearchText, CONCAT('%', SearchText, '%'));
-    SELECT B.*, B.CustomerType AS Type, B.Store_CODE_Dummy AS StoreCode
+    -- Type and Address come before B.*: PB_Customer's own Type and Address columns are never
+    -- written, and of two columns of one name the first is read
+    SELECT B.CustomerType AS Type, CONCAT_WS(' ', B.Address1, B.Address2) AS Address, B.*, B.Store_CODE_Dummy AS StoreCode
       FROM (SELECT C.*, C.AdminStore AS Store_CODE_Dummy FROM PB_Customer C) B
      WHERE IFNULL(B.HIDE, '0') = '0'
        AND (v_AllTypes = 1 OR (StoreType = 'S' AND B.CustomerType = 'S') OR (VendorType = 'C' AND B.CustomerType = 'C')

@@ -472,6 +472,11 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 -- ==== issue 13 ====
 
 -- ==== issue 14 ====
+-- The POS functions of issue 14: a new member from the customer search, the receipt options of a
+-- bill and the POS closing; the administrator role may use them.
+INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
+('100403', '190900', 'F', 'New member', 'New member', '', 36, '0', '0', '');
+INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100403', '1', '0');
 
 -- ==== issue 15 ====
 

@@ -125,6 +125,35 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C1: a member found in the POS customer search shows as a member and opens for editing.</summary>
+        [Fact]
+        public void MemberFoundInTheCustomerSearchOpensForEditing()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            string code = "E1" + DateTime.Now.ToString("HHmmssfff");
+            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
+            Member member = (Member)blmember.NewItem();
+            member.Member_CODE = code;
+            member.Customer_CODE = code;
+            member.Name = "Edit " + code;
+            blmember.SaveData(member);
+
+            using (frmPOSCustomerSearch form = new frmPOSCustomerSearch("M"))
+            {
+                form.Show();
+                Pump(500);
+                Find(form, "txtSearch").Text = code;
+                Click(form, "btnImgSearch");
+                Pump(300);
+                Assert.Equal("M", form.m_Customer.Type);
+                bool opened = false;
+                OnDialog("frmMemberInformation", dialog => { opened = true; dialog.Close(); });
+                Click(form, "btnImgUpdate");
+                Assert.True(opened);
+                form.Close();
+            }
+        }
+
         /// <summary>C13: the item information window (as frmPOS.ShowItemInfo opens it) shows the saved item.</summary>
         [Fact]
         public void ItemInfoShowsTheSavedItem()
