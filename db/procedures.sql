@@ -343,7 +343,8 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_Member_GetNew $$
 CREATE PROCEDURE sp_PB_Member_GetNew(Store_CODE VARCHAR(50), Member_CODE VARCHAR(50))
 BEGIN
-    SELECT B.*, A.*, A.Member_CODE AS Customer_CODE,
+    -- the note is PB_Member's (PB_Customer has none written); of two columns of one name the first is read
+    SELECT A.Note, B.*, A.*, A.Member_CODE AS Customer_CODE,
            IFNULL((SELECT SUM(H.Total) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), 0) AS TotalAmount,
            IFNULL((SELECT COUNT(*) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), 0) AS VisitCount,
            IFNULL((SELECT MAX(H.HDATE) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), '') AS LastVisitDate,

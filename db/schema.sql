@@ -364,6 +364,7 @@ CREATE TABLE `PB_Member` (
   `RemainPoint` DECIMAL(18,4) NULL DEFAULT 0,
   `RemainPointDecimal` TEXT NULL,
   `RemainStoreCredit` DECIMAL(18,4) NULL DEFAULT 0,
+  `BasicStoreCredit` DECIMAL(18,4) NULL DEFAULT 0,
   `SNO` TEXT NULL,
   `TotalAmount` DECIMAL(18,4) NULL DEFAULT 0,
   `VisitCount` DECIMAL(18,4) NULL DEFAULT 0,

@@ -475,8 +475,9 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 -- The POS functions of issue 14: a new member from the customer search, the receipt options of a
 -- bill and the POS closing; the administrator role may use them.
 INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
-('100403', '190900', 'F', 'New member', 'New member', '', 36, '0', '0', '');
-INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100403', '1', '0');
+('100390', '190900', 'F', 'Save member', 'Save member', '', 36, '0', '0', ''),
+('100403', '190900', 'F', 'New member', 'New member', '', 37, '0', '0', '');
+INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100390', '1', '0'), ('001', '100403', '1', '0');
 
 -- ==== issue 15 ====
 

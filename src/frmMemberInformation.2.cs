@@ -160,8 +160,9 @@ namespace Retail.Component.Extend
                     throw new JalvaNiaException(string.Empty);
 
                 this.ValidateAuthority("100733");
-                this.StoreCredit.Enabled = true;
             }
+            // the field is read-only (designer): allowed or approved, it takes input
+            this.StoreCredit.Properties.ReadOnly = false;
         }
         private void HousingCredit_Focus(object sender, EventArgs e)
         {
@@ -174,8 +175,9 @@ namespace Retail.Component.Extend
                     throw new JalvaNiaException(string.Empty);
 
                 this.ValidateAuthority("100734");
-                this.HousingCredit.Enabled = true;
             }
+            // the field is read-only (designer): allowed or approved, it takes input
+            this.HousingCredit.Properties.ReadOnly = false;
         }
 
 

@@ -192,6 +192,8 @@ namespace Retail.Component.Extend
                 cboOutContractSection.SelectedIndexChanged += new System.EventHandler(this.cboOutContractSection_SelectedIndexChanged);
                 txtPhone.TextChanged += TxtPhone_TextChanged;
                 btnFingerPrint.Click += BtnFingerPrint_Click;
+                StoreCredit.Enter += StoreCredit_Focus;
+                HousingCredit.Enter += HousingCredit_Focus;
             }
             catch
             {

@@ -42,7 +42,19 @@ namespace Retail.DataLayer
 
         public List<Member> FillData(CommandParameter parameter)
         {
-            return this.FillData(FirstTable(parameter));
+            List<Member> list = this.FillData(FirstTable(parameter));
+            // the one member of the member window comes with its shipping addresses and fingerprints
+            if (parameter != null && parameter.CommandText == "sp_PB_Member_GetNew")
+            {
+                foreach (Member m in list)
+                {
+                    m.ShippingAddressList = this.Table("PB_ShippingAddress", "Customer_CODE", "SNO").SelectBy<ShippingAddress>("SNO", "Customer_CODE", m.Member_CODE, "HIDE", "0");
+                    m.FingerPrintList = this.Table("PB_FingerPrint", "Customer_CODE", "F_Index").SelectBy<FingerPrint>("F_Index", "Customer_CODE", m.Member_CODE);
+                    m.ShippingAddressList.ForEach(a => DataMapper.MarkRead(a));
+                    m.FingerPrintList.ForEach(f => DataMapper.MarkRead(f));
+                }
+            }
+            return list;
         }
 
         public List<Member> FillData(DataTable table)
@@ -67,6 +79,17 @@ namespace Retail.DataLayer
                 member.Member_CODE = this.Table(TableName, "Member_CODE").NextCode("Member_CODE", 8, null);
             list.Add(this.Table(TableName, "Member_CODE").SaveParameter(member));
             list.Add(new DLCustomer(this.AccessLayer).GetSyncParam(member.Member_CODE, "M", member));
+            // the store credit of the member window, its shipping addresses (the default one it adds) and fingerprints
+            list.Add(this.Table(TableName, "Member_CODE").UpsertParameter(new { member.Member_CODE, member.CustomerSaleTotal.BasicStoreCredit }));
+            DLShippingAddress shipping = new DLShippingAddress(this.AccessLayer);
+            foreach (ShippingAddress address in member.ShippingAddressList)
+            {
+                address.Customer_CODE = member.Member_CODE;
+                list.Add(shipping.GetSaveParam(address));
+            }
+            TableStore fingerprints = this.Table("PB_FingerPrint", "Customer_CODE", "F_Index");
+            foreach (FingerPrint fingerprint in member.FingerPrintList)
+                list.Add(fingerprints.SaveParameter(fingerprint, new Dictionary<string, object> { { "Customer_CODE", member.Member_CODE } }));
             return list;
         }
 

@@ -154,6 +154,40 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C2: the store credit changed in the member window is saved with the member's default shipping address.</summary>
+        [Fact]
+        public void StoreCreditChangedInTheMemberWindowIsSaved()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            string code = "E2" + DateTime.Now.ToString("HHmmssfff");
+            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
+            Member member = (Member)blmember.NewItem();
+            member.Member_CODE = code;
+            member.Customer_CODE = code;
+            member.Name = "Credit " + code;
+            member.Note = "Note " + code;
+            blmember.SaveData(member);
+
+            using (frmMemberInformation form = new frmMemberInformation("update", code))
+            {
+                form.Show();
+                Pump(500);
+                Assert.Equal("Note " + code, Find(form, "txtNote").Text);
+                DevExpress.XtraEditors.BaseEdit credit = (DevExpress.XtraEditors.BaseEdit)Find(form, "StoreCredit");
+                typeof(Control).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(credit, new object[] { EventArgs.Empty });
+                Assert.False(credit.Properties.ReadOnly);
+                credit.EditValue = 25m;
+                Click(form, "btnUpdateInfo");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                form.Close();
+            }
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT M.BasicStoreCredit, (SELECT COUNT(*) FROM PB_ShippingAddress S WHERE S.Customer_CODE = M.Member_CODE) AS Addresses FROM PB_Member M WHERE M.Member_CODE = @c", System.Data.CommandType.Text);
+            p.AddParameter("@c", code);
+            System.Data.DataRow row = VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0];
+            Assert.Equal(25m, Convert.ToDecimal(row["BasicStoreCredit"]));
+            Assert.Equal(1L, Convert.ToInt64(row["Addresses"]));
+        }
+
         /// <summary>C13: the item information window (as frmPOS.ShowItemInfo opens it) shows the saved item.</summary>
         [Fact]
         public void ItemInfoShowsTheSavedItem()
