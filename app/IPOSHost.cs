@@ -47,5 +47,8 @@ namespace Retail.Main.POS
 
         /// <summary>Prints the receipt of a saved bill.</summary>
         void PrintReceipt(POSH posh);
+
+        /// <summary>Opens the receipt options (refund, delivery, member) of a saved bill.</summary>
+        void ShowReceiptOption(string billnumber);
     }
 }

@@ -109,6 +109,14 @@ namespace Retail.Main.POS
             return posh;
         }
 
+        /// <summary>The number of the bill saved last at the POS; null when there is none.</summary>
+        public virtual string LastBillNumber(string storecode, string poscode)
+        {
+            POSH posh = new TableStore(AccessLayer, TablePOSH, "BillNumber")
+                .SelectList<POSH>("`Store_CODE` = @store AND `POS_CODE` = @pos", "`BillNumber` DESC LIMIT 1", "@store", storecode, "@pos", poscode).FirstOrDefault();
+            return posh == null ? null : posh.BillNumber;
+        }
+
         #endregion
 
         #region Write

@@ -455,6 +455,16 @@ namespace Retail.Main.POS
                         ReceiptAction(functionCode, posh);
                     }
                     break;
+                case POSFunctionCode.ReceiptOption:
+                    {
+                        // the bill number keyed in, else the bill saved last at this POS
+                        string billnumber = ValueText(values, 1, null);
+                        if (string.IsNullOrWhiteSpace(billnumber)) billnumber = m_Store.LastBillNumber(m_POSH.Store_CODE, m_POSH.POS_CODE);
+                        if (string.IsNullOrWhiteSpace(billnumber)) throw new JalvaNiaException("No bill is saved yet.");
+                        InputString = string.Empty;
+                        if (m_Host != null) m_Host.ShowReceiptOption(billnumber.Trim());
+                    }
+                    break;
                 case POSFunctionCode.ReservationRole:
                     RoleAction(functionCode, values.Length > 0 ? values[0] as List<Employee> : null, values.Length > 1 ? Convert.ToString(values[1]) : string.Empty);
                     break;

@@ -295,6 +295,14 @@ namespace Retail.Main.POS
             }
         }
 
+        public void ShowReceiptOption(string billnumber)
+        {
+            using (frmPOSReceiptOption form = new frmPOSReceiptOption(m_Biz, billnumber))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
         #endregion
     }
 

@@ -476,8 +476,13 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 -- bill and the POS closing; the administrator role may use them.
 INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
 ('100390', '190900', 'F', 'Save member', 'Save member', '', 36, '0', '0', ''),
-('100403', '190900', 'F', 'New member', 'New member', '', 37, '0', '0', '');
-INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100390', '1', '0'), ('001', '100403', '1', '0');
+('100403', '190900', 'F', 'New member', 'New member', '', 37, '0', '0', ''),
+('100602', '190900', 'F', 'Receipt options', 'Receipt options', '', 38, '0', '0', '');
+INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100390', '1', '0'), ('001', '100403', '1', '0'), ('001', '100602', '1', '0');
+-- the transaction page F03 takes the receipt options in its free place
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
+    '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>3</Row><ButtonText>Receipt options</ButtonText><ButtonValue>100602</ButtonValue></POSButton></POSButtonList>')
+ WHERE DisplayCode = 'F03';
 
 -- ==== issue 15 ====
 

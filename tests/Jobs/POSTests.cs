@@ -141,6 +141,30 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C5: the receipt options key opens the last bill; its refund is paid back and saved as a return bill.</summary>
+        [Fact]
+        public void ReceiptOptionsKeyRefundsTheLastBill()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Scan(box, NewItem("POS refund", "6", "T01").Item_CODE);
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+                POSH sold = pos.Biz.LastSavedBill;
+
+                // page F03 in the Transaction tab: Receipt options (100602) in its last cell
+                POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_3_1");
+                Assert.Equal(sold.BillNumber, pos.Biz.POSH.LINK_ID);
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+
+                DataTable h = Query("SELECT Total, ReturnCHK FROM PB_POSH WHERE LINK_ID = @v", sold.BillNumber);
+                Assert.Equal(-6m, Convert.ToDecimal(h.Rows[0]["Total"]));
+                Assert.Equal("1", Convert.ToString(h.Rows[0]["ReturnCHK"]));
+                pos.Close();
+            }
+        }
+
         /// <summary>B1: the layout's control list swaps a part by its type name and hands it the business object.</summary>
         [Fact]
         public void ReplaceControlSwapsAPartByTypeName()
