@@ -289,7 +289,8 @@ namespace Retail.Main.POS
 
         public void PrintReceipt(POSH posh)
         {
-            using (frmPOSReceipt form = new frmPOSReceipt(posh.BillNumber))
+            // the sale just made: its own receipt (by the bill number it would be shown as a copy)
+            using (frmPOSReceipt form = new frmPOSReceipt(posh, posh.BillType))
             {
                 form.ShowDialog(this);
             }

@@ -454,7 +454,8 @@ BEGIN
     SELECT D.*, I.ItemName, I.Barcode, I.ItemType, I.UnitCodeName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName
       FROM PB_POSD D LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE
      WHERE D.BillNumber = v_Bill ORDER BY D.SNO;
-    SELECT A.*, B.Name AS PaymentTypeName
+    -- the payment type's name before A.*: of two columns of one name the first is read
+    SELECT IFNULL(B.Name, A.PaymentTypeName) AS PaymentTypeName, A.*
       FROM PB_POSAC A LEFT JOIN PB_BASD B ON B.BAS_CODE = A.PaymentType
      WHERE A.BillNumber = v_Bill ORDER BY A.SNO;
 END $$

@@ -274,6 +274,31 @@ namespace Retail.Component.Base
         [Category("JalvaNiaProperty"), DefaultValue(0f)]
         public float MinHeightFactor { get; set; }
 
+        /// <summary>
+        /// As Control.DrawToBitmap, with the child controls drawn over the panel (Mono's draws the
+        /// panel alone).
+        /// </summary>
+        public new void DrawToBitmap(Bitmap bitmap, Rectangle targetBounds)
+        {
+            base.DrawToBitmap(bitmap, targetBounds);
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                // the last control is the bottom one: drawn first
+                for (int i = this.Controls.Count - 1; i >= 0; i--)
+                {
+                    Control child = this.Controls[i];
+                    if (!child.Visible) continue;
+                    System.Drawing.Drawing2D.GraphicsState state = graphics.Save();
+                    graphics.TranslateTransform(targetBounds.X + child.Left, targetBounds.Y + child.Top);
+                    graphics.SetClip(new Rectangle(0, 0, child.Width, child.Height));
+                    PaintEventArgs e = new PaintEventArgs(graphics, new Rectangle(0, 0, child.Width, child.Height));
+                    this.InvokePaintBackground(child, e);
+                    this.InvokePaint(child, e);
+                    graphics.Restore(state);
+                }
+            }
+        }
+
         /// <summary>The designer's BeginInit: layout waits until EndInit.</summary>
         void ISupportInitialize.BeginInit()
         {

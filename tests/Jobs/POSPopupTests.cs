@@ -346,7 +346,11 @@ namespace Retail.Tests
                 form.Show();
                 Pump(500);
                 // the preview shows the bill: its number is on the made receipt
-                Assert.NotNull(((ucReceiptLabelLayoutPreview)Find(form, "ucReceipt")).ReceiptLayout);
+                Retail.Object.ReceiptLabelLayout layout = (Retail.Object.ReceiptLabelLayout)((ucReceiptLabelLayoutPreview)Find(form, "ucReceipt")).ReceiptLayout;
+                Assert.Contains(layout.ReceiptLabelList, l => l.Text == "Cash");
+                // the picture mailed has the labels' text on it (dark pixels on the white receipt)
+                using (System.Drawing.Bitmap image = ucReceiptLabelLayout.MakeReceiptIamge(layout))
+                    Assert.Contains(Enumerable.Range(0, image.Width * image.Height), i => image.GetPixel(i % image.Width, i / image.Width).GetBrightness() < 0.3f);
 
                 OnDialog("frmInputEmail", dialog =>
                 {
