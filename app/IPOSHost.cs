@@ -48,6 +48,9 @@ namespace Retail.Main.POS
         /// <summary>Prints the receipt of a saved bill.</summary>
         void PrintReceipt(POSH posh);
 
+        /// <summary>Lets the user pick one of the customer's shipping addresses; null when cancelled.</summary>
+        ShippingAddress SelectShippingAddress(Customer customer);
+
         /// <summary>Opens the receipt options (refund, delivery, member) of a saved bill.</summary>
         void ShowReceiptOption(string billnumber);
     }

@@ -128,6 +128,7 @@ namespace Retail.Main.POS
             bill.Mail = posh.Mail;
             bill.MailChk = posh.MailChk;
             bill.LINK_ID = posh.BillNumber;
+            bill.ShippingAddress = posh.ShippingAddress;
 
             switch (functionCode)
             {
@@ -451,6 +452,12 @@ namespace Retail.Main.POS
                 case POSFunctionCode.Delivery:
                     {
                         POSH posh = values.Length > 0 ? values[0] as POSH : null;
+                        // the delivery key of the sale screen: where the bill in progress goes
+                        if (posh == null && functionCode == POSFunctionCode.Delivery)
+                        {
+                            SelectShippingAddress();
+                            break;
+                        }
                         if (posh == null) throw new JalvaNiaException("No bill given.");
                         ReceiptAction(functionCode, posh);
                     }
@@ -607,6 +614,17 @@ namespace Retail.Main.POS
             m_SelectPOSD.SalesPrice = Str(Dec(item.OutPrice));
             ModifyPOSH();
             Raise(OnGridViewRowChangePress, EventArgs.Empty);
+        }
+
+        /// <summary>One of the shipping addresses of the bill's member, picked, goes on the bill.</summary>
+        private void SelectShippingAddress()
+        {
+            if (string.IsNullOrEmpty(m_POSH.Customer_CODE)) throw new JalvaNiaException("No member on the bill.");
+            ShippingAddress address = m_Host == null ? null : m_Host.SelectShippingAddress(m_POSH.Customer);
+            if (address == null) return;
+            m_POSH.ShippingAddress = string.Join(", ", new[] { address.Name, address.Phone, address.Address1, address.Address2, address.CITY, address.STATE, address.ZIP }
+                .Where(p => !string.IsNullOrWhiteSpace(p)));
+            Raise(OnChangePOSH, EventArgs.Empty);
         }
 
         /// <summary>Puts the bill in progress aside (RecallBill brings it back) and starts a new one.</summary>

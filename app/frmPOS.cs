@@ -296,6 +296,14 @@ namespace Retail.Main.POS
             }
         }
 
+        public ShippingAddress SelectShippingAddress(Customer customer)
+        {
+            using (frmPOSMemberShppingAddress form = new frmPOSMemberShppingAddress(customer))
+            {
+                return form.ShowDialog(this) == DialogResult.OK ? form.SelectShippingAddress : null;
+            }
+        }
+
         public void ShowReceiptOption(string billnumber)
         {
             using (frmPOSReceiptOption form = new frmPOSReceiptOption(m_Biz, billnumber))

@@ -745,6 +745,7 @@ CREATE TABLE `PB_POSH` (
   `TenderAmount` DECIMAL(18,4) NULL DEFAULT 0,
   `VoucherAmount` DECIMAL(18,4) NULL DEFAULT 0,
   `ShipAmount` DECIMAL(18,4) NULL DEFAULT 0,
+  `ShippingAddress` TEXT NULL,
   `StoreCreditPayment` DECIMAL(18,4) NULL DEFAULT 0,
   `Status` VARCHAR(10) NULL DEFAULT '0',
   `ReturnCHK` CHAR(1) NULL DEFAULT '0',

@@ -483,6 +483,10 @@ INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('
 UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
     '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>3</Row><ButtonText>Receipt options</ButtonText><ButtonValue>100602</ButtonValue></POSButton></POSButtonList>')
  WHERE DisplayCode = 'F03';
+-- the item page F02 takes the delivery key (the shipping address of the bill's member) in its free place
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
+    '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>3</Row><ButtonText>Delivery</ButtonText><ButtonValue>100415</ButtonValue></POSButton></POSButtonList>')
+ WHERE DisplayCode = 'F02';
 
 -- ==== issue 15 ====
 

@@ -48,6 +48,8 @@ namespace Retail.Object
         public string SaleDate { get; set; } = string.Empty;
         public string SaleDueDate { get; set; } = string.Empty;
         public string ShipAmount { get; set; } = string.Empty;
+        /// <summary>The shipping address picked for the bill (name, phone, address on one line).</summary>
+        public string ShippingAddress { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
         public string StatusName { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;

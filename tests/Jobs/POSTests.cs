@@ -165,6 +165,34 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C3: the delivery key picks a shipping address of the bill's member; the paid bill keeps it.</summary>
+        [Fact]
+        public void DeliveryKeyPutsTheMembersShippingAddressOnTheBill()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                string code = "E3" + DateTime.Now.ToString("HHmmssfff");
+                Member member = (Member)new BLMember().NewItem();
+                member.Member_CODE = code;
+                member.Customer_CODE = code;
+                member.Name = "Ship " + code;
+                member.ShippingAddressList.Add(new ShippingAddress { Name = "Office " + code, Phone = "555-0199", Address1 = "1 Main St", RowState = E_RowState.New });
+                new BLMember().SaveData(member);
+                pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS parcel", "8", "T01").Item_CODE);
+
+                // page F02 in the Item tab: Delivery (100415) in its last cell
+                POSPopupTests.OnDialog("frmPOSMemberShppingAddress", dialog => POSPopupTests.Click(dialog, "btnSelect"));
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode2"), "btnPOS_3_1");
+                Assert.Equal("Office " + code + ", 555-0199, 1 Main St", pos.Biz.POSH.ShippingAddress);
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+
+                DataTable h = Query("SELECT ShippingAddress FROM PB_POSH WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber);
+                Assert.Equal("Office " + code + ", 555-0199, 1 Main St", Convert.ToString(h.Rows[0]["ShippingAddress"]));
+                pos.Close();
+            }
+        }
+
         /// <summary>B1: the layout's control list swaps a part by its type name and hands it the business object.</summary>
         [Fact]
         public void ReplaceControlSwapsAPartByTypeName()
