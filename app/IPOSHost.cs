@@ -51,6 +51,12 @@ namespace Retail.Main.POS
         /// <summary>Lets the user pick one of the customer's shipping addresses; null when cancelled.</summary>
         ShippingAddress SelectShippingAddress(Customer customer);
 
+        /// <summary>The POS closing: counts the drawer, writes the batch and shows its Z report.</summary>
+        void CloseWork();
+
+        /// <summary>Opens the ZZ report (the closings of a date).</summary>
+        void ShowZZReport();
+
         /// <summary>Opens the receipt options (refund, delivery, member) of a saved bill.</summary>
         void ShowReceiptOption(string billnumber);
     }

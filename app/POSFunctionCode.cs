@@ -37,6 +37,8 @@ namespace Retail.Main.POS
         public const string GeneralMember = "100583";
         public const string PrintReceipt = "100601";
         public const string ReceiptOption = "100602";
+        public const string Closing = "100438";
+        public const string ZZReport = "100440";
         public const string ReservationRole = "100715";
         public const string LinePrev = "100430";
         public const string LineNext = "100431";

@@ -462,6 +462,14 @@ namespace Retail.Main.POS
                         ReceiptAction(functionCode, posh);
                     }
                     break;
+                case POSFunctionCode.Closing:
+                    CheckFunctionRole(functionCode);
+                    if (m_Host != null) m_Host.CloseWork();
+                    break;
+                case POSFunctionCode.ZZReport:
+                    CheckFunctionRole(functionCode);
+                    if (m_Host != null) m_Host.ShowZZReport();
+                    break;
                 case POSFunctionCode.ReceiptOption:
                     {
                         // the bill number keyed in, else the bill saved last at this POS

@@ -304,6 +304,28 @@ namespace Retail.Main.POS
             }
         }
 
+        public void CloseWork()
+        {
+            WorkChange batch;
+            using (frmPOSClosing form = new frmPOSClosing())
+            {
+                if (form.ShowDialog(this) != DialogResult.OK) return;
+                batch = form.Batch;
+            }
+            using (frmZReport form = new frmZReport(batch.POS_CODE, batch.HDATE, batch.HDATE, batch.BatchNumber))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public void ShowZZReport()
+        {
+            using (frmZZReport form = new frmZZReport(LoginPOS.Instance.StoreCode))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
         public void ShowReceiptOption(string billnumber)
         {
             using (frmPOSReceiptOption form = new frmPOSReceiptOption(m_Biz, billnumber))

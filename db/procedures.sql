@@ -656,7 +656,8 @@ END $$
 DROP PROCEDURE IF EXISTS spView_PB_BatchNumber_GetByDate $$
 CREATE PROCEDURE spView_PB_BatchNumber_GetByDate(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8))
 BEGIN
-    SELECT W.BatchNumber, W.HDATE, W.Employee_CODE, E.Name AS EmployeeName, W.StartDateTime, W.EndDateTime
+    SELECT W.BatchNumber, W.HDATE, W.Employee_CODE, E.Name AS EmployeeName, W.StartDateTime, W.EndDateTime,
+           W.StartDateTime AS StartTime, W.EndDateTime AS EndTime
       FROM PB_WorkChange W LEFT JOIN PB_Employee E ON E.Employee_CODE = W.Employee_CODE
      WHERE W.Store_CODE LIKE Store_CODE AND W.POS_CODE LIKE POS_CODE AND W.HDATE BETWEEN StartDate AND EndDate
      ORDER BY W.HDATE, W.BatchNumber;
@@ -665,8 +666,9 @@ END $$
 DROP PROCEDURE IF EXISTS spView_PB_WorkChange_GetZ $$
 CREATE PROCEDURE spView_PB_WorkChange_GetZ(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), HDATE VARCHAR(8), BatchNumber VARCHAR(50))
 BEGIN
-    SELECT W.*, E.Name AS EmployeeName
+    SELECT W.*, E.Name AS EmployeeName, T.CashAmount AS CountedCashAmount
       FROM PB_WorkChange W LEFT JOIN PB_Employee E ON E.Employee_CODE = W.Employee_CODE
+      LEFT JOIN PB_EmployeeChangeTotal T ON T.Store_CODE = W.Store_CODE AND T.POS_CODE = W.POS_CODE AND T.HDATE = W.HDATE AND T.BatchNumber = W.BatchNumber
      WHERE W.Store_CODE LIKE Store_CODE AND W.POS_CODE LIKE POS_CODE AND W.HDATE = HDATE AND W.BatchNumber = BatchNumber;
 END $$
 
@@ -683,8 +685,10 @@ END $$
 DROP PROCEDURE IF EXISTS spView_PB_WorkChangeList_GetZZ $$
 CREATE PROCEDURE spView_PB_WorkChangeList_GetZZ(Store_CODE VARCHAR(50), Confirm_Employee VARCHAR(50), Confirm_Date VARCHAR(50))
 BEGIN
-    SELECT T.*, E.Name AS EmployeeName
+    SELECT T.*, E.Name AS EmployeeName, P.POSName, W.StartDateTime
       FROM PB_EmployeeChangeTotal T LEFT JOIN PB_Employee E ON E.Employee_CODE = T.Employee_CODE
+      LEFT JOIN PB_POSUnit P ON P.Store_CODE = T.Store_CODE AND P.POS_CODE = T.POS_CODE
+      LEFT JOIN PB_WorkChange W ON W.Store_CODE = T.Store_CODE AND W.POS_CODE = T.POS_CODE AND W.HDATE = T.HDATE AND W.BatchNumber = T.BatchNumber
      WHERE T.Store_CODE LIKE Store_CODE AND T.Confirm_Employee = Confirm_Employee AND T.Confirm_Date = Confirm_Date
      ORDER BY T.Employee_CODE, T.POS_CODE, T.BatchNumber;
 END $$
@@ -708,6 +712,40 @@ END $$
 -- ==== issue 13 ====
 
 -- ==== issue 14 ====
+DROP PROCEDURE IF EXISTS sp_PB_WorkChange_Close $$
+CREATE PROCEDURE sp_PB_WorkChange_Close(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), HDATE VARCHAR(8), Employee_CODE VARCHAR(50),
+    CountedCashAmount DECIMAL(18,4), CashType VARCHAR(50), CardType VARCHAR(50))
+BEGIN
+    -- the POS closing: one batch (PB_WorkChange) of the bills saved since the POS's last batch ended,
+    -- with their cash and card payments, and the employee's settlement of the cash counted in the
+    -- drawer (PB_EmployeeChangeTotal), confirmed by that employee at once; returns the batch
+    DECLARE v_Start DATETIME;
+    DECLARE v_First DATETIME;
+    DECLARE v_End DATETIME DEFAULT NOW();
+    DECLARE v_Batch VARCHAR(50);
+    DECLARE v_Count INT;
+    DECLARE v_Sale, v_Return, v_Cash, v_Card DECIMAL(18,4);
+    SELECT MAX(W.EndDateTime) INTO v_Start FROM PB_WorkChange W WHERE W.Store_CODE = Store_CODE AND W.POS_CODE = POS_CODE;
+    SELECT LPAD(IFNULL(MAX(CAST(W.BatchNumber AS UNSIGNED)), 0) + 1, 3, '0') INTO v_Batch
+      FROM PB_WorkChange W WHERE W.Store_CODE = Store_CODE AND W.POS_CODE = POS_CODE AND W.HDATE = HDATE;
+    SELECT COUNT(*), IFNULL(SUM(IF(H.Total > 0, H.Total, 0)), 0), IFNULL(SUM(IF(H.Total < 0, -H.Total, 0)), 0), MIN(STR_TO_DATE(H.Reg_Date, '%Y%m%d%H%i%s'))
+      INTO v_Count, v_Sale, v_Return, v_First
+      FROM PB_POSH H
+     WHERE H.Store_CODE = Store_CODE AND H.POS_CODE = POS_CODE AND IFNULL(H.HIDE, '0') <> '1'
+       AND STR_TO_DATE(H.Reg_Date, '%Y%m%d%H%i%s') > IFNULL(v_Start, '1000-01-01') AND STR_TO_DATE(H.Reg_Date, '%Y%m%d%H%i%s') <= v_End;
+    SELECT IFNULL(SUM(IF(A.PaymentType = CashType, A.PayAmount, 0)), 0), IFNULL(SUM(IF(A.PaymentType = CardType, A.PayAmount, 0)), 0)
+      INTO v_Cash, v_Card
+      FROM PB_POSAC A JOIN PB_POSH H ON H.BillNumber = A.BillNumber
+     WHERE H.Store_CODE = Store_CODE AND H.POS_CODE = POS_CODE AND IFNULL(H.HIDE, '0') <> '1'
+       AND STR_TO_DATE(H.Reg_Date, '%Y%m%d%H%i%s') > IFNULL(v_Start, '1000-01-01') AND STR_TO_DATE(H.Reg_Date, '%Y%m%d%H%i%s') <= v_End;
+    INSERT INTO PB_WorkChange (Store_CODE, POS_CODE, HDATE, BatchNumber, Employee_CODE, StartDateTime, EndDateTime, CashAmount, CardAmount,
+                               SaleAmount, ReturnAmount, BillCount, Confirm_Date, Confirm_Employee)
+    VALUES (Store_CODE, POS_CODE, HDATE, v_Batch, Employee_CODE, IFNULL(v_Start, IFNULL(v_First, v_End)), v_End, v_Cash, v_Card,
+            v_Sale, v_Return, v_Count, DATE_FORMAT(v_End, '%Y%m%d%H%i%s'), Employee_CODE);
+    INSERT INTO PB_EmployeeChangeTotal (Store_CODE, POS_CODE, HDATE, BatchNumber, Employee_CODE, CashAmount, Confirm_Date, Confirm_Employee, EndDateTime)
+    VALUES (Store_CODE, POS_CODE, HDATE, v_Batch, Employee_CODE, CountedCashAmount, DATE_FORMAT(v_End, '%Y%m%d%H%i%s'), Employee_CODE, v_End);
+    CALL spView_PB_WorkChange_GetZ(Store_CODE, POS_CODE, HDATE, v_Batch);
+END $$
 
 -- ==== issue 15 ====
 

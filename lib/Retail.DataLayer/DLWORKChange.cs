@@ -47,7 +47,18 @@ namespace Retail.DataLayer
         }
 
         /// <summary>
-        /// After spView_WorkChangeList_GetZZ: the counted cash rows grouped per employee
+        /// Closes a batch of the POS: the bills saved since its last batch with their cash and card
+        /// payments (of the payment type codes given), and the cash counted, confirmed by the
+        /// employee. Table 0 is the batch as spView_WorkChange_GetZ gives it.
+        /// </summary>
+        public CommandParameter sp_WorkChange_Close(string storecode, string poscode, string hdate, string employeecode, decimal countedcash, string cashtype, string cardtype)
+        {
+            return Proc("sp_PB_WorkChange_Close", "@Store_CODE", storecode ?? string.Empty, "@POS_CODE", poscode ?? string.Empty, "@HDATE", hdate ?? string.Empty,
+                "@Employee_CODE", employeecode ?? string.Empty, "@CountedCashAmount", countedcash, "@CashType", cashtype ?? string.Empty, "@CardType", cardtype ?? string.Empty);
+        }
+
+        /// <summary>
+        /// After spView_WorkChangeList_GetZZ: the counted cash rows grouped per POS
         /// (List of EmployeeChangeTotalGroup). After the other procedures: the close (WorkChange) of
         /// the first row, or null.
         /// </summary>
@@ -57,19 +68,23 @@ namespace Retail.DataLayer
             if (parameter != null && string.Equals(parameter.CommandText, "spView_PB_WorkChangeList_GetZZ", StringComparison.OrdinalIgnoreCase))
             {
                 List<EmployeeChangeTotalGroup> groups = new List<EmployeeChangeTotalGroup>();
-                Dictionary<string, EmployeeChangeTotalGroup> byEmployee = new Dictionary<string, EmployeeChangeTotalGroup>();
+                Dictionary<string, EmployeeChangeTotalGroup> byPOS = new Dictionary<string, EmployeeChangeTotalGroup>();
                 foreach (DataRow row in table.Rows)
                 {
-                    string employee = table.Columns.Contains("Employee_CODE") ? Convert.ToString(row["Employee_CODE"]) : string.Empty;
+                    // the ZZ report groups the closings by terminal (POS_CODE, POSName, POSCount)
+                    string pos = table.Columns.Contains("POS_CODE") ? Convert.ToString(row["POS_CODE"]) : string.Empty;
                     EmployeeChangeTotalGroup group;
-                    if (!byEmployee.TryGetValue(employee, out group))
+                    if (!byPOS.TryGetValue(pos, out group))
                     {
                         group = DataMapper.ToObject<EmployeeChangeTotalGroup>(row);
                         if (group.EmployeeChangeTotalList == null) group.EmployeeChangeTotalList = new List<EmployeeChangeTotal>();
-                        byEmployee.Add(employee, group);
+                        byPOS.Add(pos, group);
                         groups.Add(group);
                     }
-                    group.EmployeeChangeTotalList.Add(DataMapper.ToObject<EmployeeChangeTotal>(row));
+                    EmployeeChangeTotal total = DataMapper.ToObject<EmployeeChangeTotal>(row);
+                    group.EmployeeChangeTotalList.Add(total);
+                    group.POSCount = group.EmployeeChangeTotalList.Count;
+                    if (total.EndDateTime > group.EndDateTime) group.EndDateTime = total.EndDateTime;
                 }
                 return groups;
             }

@@ -193,6 +193,56 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C6, C7: after two sales the closing key writes a batch whose Z report shows their totals; the ZZ report lists it.</summary>
+        [Fact]
+        public void ClosingWritesABatchShownInTheZAndZZReports()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control system = POSPopupTests.Find(pos, "ucPOSFunctionMode3");
+                WorkChange batch = null;
+                List<string> z = null;
+                // page F04 in the System tab: Closing (100438) in its third row; its Z report follows
+                Action close = () =>
+                {
+                    POSPopupTests.OnDialog("frmPOSClosing", dialog => { POSPopupTests.Click(dialog, "btnClosing"); batch = ((frmPOSClosing)dialog).Batch; });
+                    POSPopupTests.OnDialog("frmZReport", dialog =>
+                    {
+                        z = ((ReceiptLabelLayout)((ucReceiptLabelLayoutPreview)POSPopupTests.Find(dialog, "ucReceipt")).ReceiptLayout).ReceiptLabelList.Select(l => l.Text).ToList();
+                        dialog.Close();
+                    });
+                    POSPopupTests.Click(system, "btnPOS_2_0");
+                };
+                close();
+                System.Threading.Thread.Sleep(1100);
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Control payment = POSPopupTests.Find(pos, "ucPOSFunctionMode4");
+                Scan(box, NewItem("POS tea", "3", "T01").Item_CODE);
+                POSPopupTests.Click(payment, "btnPOS_0_0");
+                Scan(box, NewItem("POS jam", "4.5", "T01").Item_CODE);
+                POSPopupTests.Click(payment, "btnPOS_0_0");
+                close();
+
+                Assert.Equal(2, batch.BillCount);
+                Assert.Equal(7.5m, batch.CashAmount);
+                Assert.Contains(batch.BatchNumber, z);
+                Assert.Equal(2, z.Count(t => t == "7.5"));
+
+                List<EmployeeChangeTotal> listed = null;
+                POSPopupTests.OnDialog("frmZZReport", dialog =>
+                {
+                    ((UMonthCalender)POSPopupTests.Find(dialog, "dtpDate")).DateTime = DateTime.Today;
+                    ((UComboBox)POSPopupTests.Find(dialog, "cboConfirm")).MovebyValue(batch.Confirm_Date + LoginSystem.Instance.SpliterChar + batch.Confirm_Employee);
+                    POSPopupTests.Click(dialog, "btnSearch");
+                    listed = ((IEnumerable<EmployeeChangeTotal>)((UGridControl)POSPopupTests.Find(dialog, "gridTotal")).DataSource).ToList();
+                    dialog.Close();
+                });
+                POSPopupTests.Click(system, "btnPOS_2_1");
+                Assert.Contains(listed, t => t.BatchNumber == batch.BatchNumber && t.POS_CODE == batch.POS_CODE);
+                pos.Close();
+            }
+        }
+
         /// <summary>B1: the layout's control list swaps a part by its type name and hands it the business object.</summary>
         [Fact]
         public void ReplaceControlSwapsAPartByTypeName()

@@ -28,6 +28,13 @@ namespace DevExpress.XtraEditors
         public DateTime DateTimeOffset { get { return DateTime; } }
 
         protected override void OnEditValueChangedCore() { base.OnEditValueChangedCore(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>As DevExpress's: a new date shown (set in code or picked from the calendar) raises TextChanged.</summary>
+        public override void UpdateDisplayText()
+        {
+            string old = MaskBox.Text;
+            base.UpdateDisplayText();
+            if (MaskBox.Text != old) OnTextChanged(EventArgs.Empty);
+        }
         protected override string GetEditingText()
         {
             var v = EditValue;
