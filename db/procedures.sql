@@ -304,7 +304,8 @@ BEGIN
     DECLARE v_Like VARCHAR(210) DEFAULT IF(ExactMatch = '1', SearchText, CONCAT('%', SearchText, '%'));
     -- Type and Address come before B.*: PB_Customer's own Type and Address columns are never
     -- written, and of two columns of one name the first is read
-    SELECT B.CustomerType AS Type, CONCAT_WS(' ', B.Address1, B.Address2) AS Address, B.*, B.Store_CODE_Dummy AS StoreCode
+    SELECT B.CustomerType AS Type, CONCAT_WS(' ', B.Address1, B.Address2) AS Address, B.*, B.Store_CODE_Dummy AS StoreCode,
+           CASE B.CustomerType WHEN 'S' THEN 'Store' WHEN 'C' THEN 'Vendor' WHEN 'M' THEN 'Member' WHEN 'E' THEN 'Employee' END AS TypeName
       FROM (SELECT C.*, C.AdminStore AS Store_CODE_Dummy FROM PB_Customer C) B
      WHERE IFNULL(B.HIDE, '0') = '0'
        AND (v_AllTypes = 1 OR (StoreType = 'S' AND B.CustomerType = 'S') OR (VendorType = 'C' AND B.CustomerType = 'C')

@@ -42,6 +42,8 @@ namespace Retail.Object
         public string Store_CODE { get; set; } = string.Empty;
         public string TaxID { get; set; } = string.Empty;
         public string Type { get; set; } = string.Empty;
+        /// <summary>The name of the kind (Type) the search grids show.</summary>
+        public string TypeName { get; set; } = string.Empty;
         public string UserGroupName { get; set; } = string.Empty;
         public string ZIP { get; set; } = string.Empty;
         public string Address { get; set; } = string.Empty;

@@ -15,6 +15,8 @@ namespace Retail.Object
         public string StoreCode { get; set; } = string.Empty;
         public string TaxID { get; set; } = string.Empty;
         public string Type { get; set; } = string.Empty;
+        /// <summary>The name of the kind (Type) the search grids show.</summary>
+        public string TypeName { get; set; } = string.Empty;
         public string UserGroup { get; set; } = string.Empty;
     }
 }

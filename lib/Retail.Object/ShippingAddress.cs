@@ -7,6 +7,8 @@ namespace Retail.Object
     public class ShippingAddress : IHideField
     {
         public string Address { get; set; } = string.Empty;
+        /// <summary>The number of the address among its customer's (DLShippingAddress gives the next).</summary>
+        public int SNO { get; set; }
         public string INO { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;
         public bool _DefaultValue { get; set; }

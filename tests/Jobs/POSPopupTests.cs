@@ -146,6 +146,7 @@ namespace Retail.Tests
                 Click(form, "btnImgSearch");
                 Pump(300);
                 Assert.Equal("M", form.m_Customer.Type);
+                Assert.Equal("Member", form.m_Customer.TypeName);
                 bool opened = false;
                 OnDialog("frmMemberInformation", dialog => { opened = true; dialog.Close(); });
                 Click(form, "btnImgUpdate");
