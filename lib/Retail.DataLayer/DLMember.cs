@@ -48,7 +48,7 @@ namespace Retail.DataLayer
             {
                 foreach (Member m in list)
                 {
-                    m.ShippingAddressList = this.Table("PB_ShippingAddress", "Customer_CODE", "SNO").SelectBy<ShippingAddress>("SNO", "Customer_CODE", m.Member_CODE, "HIDE", "0");
+                    m.ShippingAddressList = this.Table("PB_ShippingAddress", "Customer_CODE", "SNO").SelectList<ShippingAddress>("Customer_CODE = @c AND IFNULL(HIDE, '0') <> '1'", "SNO", "@c", m.Member_CODE);
                     m.FingerPrintList = this.Table("PB_FingerPrint", "Customer_CODE", "F_Index").SelectBy<FingerPrint>("F_Index", "Customer_CODE", m.Member_CODE);
                     m.ShippingAddressList.ForEach(a => DataMapper.MarkRead(a));
                     m.FingerPrintList.ForEach(f => DataMapper.MarkRead(f));

@@ -155,7 +155,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>C2: the store credit changed in the member window is saved with the member's default shipping address.</summary>
+        /// <summary>C2: the store credit changed in the member window is saved; the member's shipping address stays the one.</summary>
         [Fact]
         public void StoreCreditChangedInTheMemberWindowIsSaved()
         {
@@ -167,6 +167,7 @@ namespace Retail.Tests
             member.Customer_CODE = code;
             member.Name = "Credit " + code;
             member.Note = "Note " + code;
+            member.ShippingAddressList.Add(new ShippingAddress { Name = "Home " + code, RowState = E_RowState.New });
             blmember.SaveData(member);
 
             using (frmMemberInformation form = new frmMemberInformation("update", code))
