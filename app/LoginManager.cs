@@ -65,6 +65,9 @@ namespace Retail.Main.POS
             // Settings first: the texts and formats below read them.
             LoginSystem.Instance.ProgramType = programtype;
             LoadSettings(layer);
+            // the local currency: the first of the currencies (BASD "CA"); payments and the cash count take it
+            BASD currency = VarObject.g_BasInfo.GetBASDList("CA").FirstOrDefault();
+            LoginSystem.Instance.DefaultCurrencyBAS = currency == null ? string.Empty : currency.BAS_CODE;
 
             LoginEmployee login = new LoginEmployee();
             ObjectCopy(employee, login);
