@@ -472,8 +472,9 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 -- ==== issue 13 ====
 
 -- ==== issue 14 ====
--- The POS functions of issue 14: a new member from the customer search, the receipt options of a
--- bill and the POS closing; the administrator role may use them.
+-- The POS functions of issue 14: saving a member and a new member from the customer search (the
+-- member window checks 100390, the search 100403), the receipt options of a bill, the POS closing and
+-- the Z (100439, frmZZReport's menu) and ZZ reports; the administrator role may use them.
 INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
 ('100390', '190900', 'F', 'Save member', 'Save member', '', 36, '0', '0', ''),
 ('100403', '190900', 'F', 'New member', 'New member', '', 37, '0', '0', ''),
