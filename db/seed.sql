@@ -104,15 +104,15 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, HI
 SELECT CONCAT('A0', c.code), 'A0', c.code, CONCAT('Option ', c.code), CONCAT('Option ', c.code), c.val, '0'
   FROM (SELECT '111' AS code, '0' AS val UNION ALL SELECT '112', '0' UNION ALL SELECT '113', '0'
         UNION ALL SELECT '114', '0' UNION ALL SELECT '115', '0' UNION ALL SELECT '116', '0' UNION ALL SELECT '117', '0'
-        UNION ALL SELECT '120', '0' UNION ALL SELECT '121', '0' UNION ALL SELECT '122', '0' UNION ALL SELECT '123', 'I2001'
-        UNION ALL SELECT '127', '0' UNION ALL SELECT '128', '0' UNION ALL SELECT '129', '0' UNION ALL SELECT '130', '0'
-        UNION ALL SELECT '132', 'LG001' UNION ALL SELECT '135', '0' UNION ALL SELECT '139', 'T01' UNION ALL SELECT '140', 'T01'
+        UNION ALL SELECT '120', '0' UNION ALL SELECT '121', '001' UNION ALL SELECT '122', '' UNION ALL SELECT '123', 'I2001'
+        UNION ALL SELECT '127', 'A5001' UNION ALL SELECT '128', 'A6001' UNION ALL SELECT '129', 'TL01' UNION ALL SELECT '130', '0'
+        UNION ALL SELECT '132', 'LG001' UNION ALL SELECT '135', '20' UNION ALL SELECT '139', 'T01' UNION ALL SELECT '140', 'T01'
         UNION ALL SELECT '142', '0' UNION ALL SELECT '147', '0' UNION ALL SELECT '148', '0' UNION ALL SELECT '158', '0'
-        UNION ALL SELECT '169', '0' UNION ALL SELECT '175', '0' UNION ALL SELECT '178', '0' UNION ALL SELECT '183', '0'
+        UNION ALL SELECT '169', '0' UNION ALL SELECT '175', '0' UNION ALL SELECT '178', 'LA001' UNION ALL SELECT '183', '0'
         UNION ALL SELECT '184', '0' UNION ALL SELECT '185', '0' UNION ALL SELECT '186', '0' UNION ALL SELECT '187', '0'
         UNION ALL SELECT '188', '0' UNION ALL SELECT '189', '0' UNION ALL SELECT '190', '0' UNION ALL SELECT '191', '0'
-        UNION ALL SELECT '192', '0' UNION ALL SELECT '193', '0' UNION ALL SELECT '194', '0' UNION ALL SELECT '195', '0'
-        UNION ALL SELECT '196', '0' UNION ALL SELECT '197', '0' UNION ALL SELECT '199', '0' UNION ALL SELECT '203', '0'
+        UNION ALL SELECT '192', '' UNION ALL SELECT '193', '' UNION ALL SELECT '194', '0' UNION ALL SELECT '195', '0'
+        UNION ALL SELECT '196', '0||||' UNION ALL SELECT '197', '0' UNION ALL SELECT '199', '0' UNION ALL SELECT '203', '0'
         UNION ALL SELECT '204', '0' UNION ALL SELECT '205', '0' UNION ALL SELECT '207', '0' UNION ALL SELECT '223', '0'
         UNION ALL SELECT '224', '0') c;
 
@@ -409,10 +409,10 @@ INSERT IGNORE INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Fie
 ('A0102', 'A0', '102', 'Price digits', 'Price digits', '2', '2', '0', '0', '', '', '', '', '', '', '', '0'),
 ('A0103', 'A0', '103', 'VAT digits', 'VAT digits', '2', '2', '', '', '', '', '', '', '', '', '', '0'),
 ('A0104', 'A0', '104', 'Tax rate digits', 'Tax rate digits', '2', '2', '', '', '', '', '', '', '', '', '', '0'),
-('A0119', 'A0', '119', 'Barcode type', 'Barcode type', '', '0', '0', '0', '', '', '', '', '', '', '', '0'),
+('A0119', 'A0', '119', 'Barcode type', 'Barcode type', '', '0', '', '', '', '', '', '', '', '', '', '0'),
 ('A0124', 'A0', '124', 'Back-office logout minutes', 'Back-office logout minutes', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0125', 'A0', '125', 'POS logout minutes', 'POS logout minutes', '0', '', '', '', '', '', '', '', '', '', '', '0'),
-('A0133', 'A0', '133', 'Reasons', 'Reasons', '', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0133', 'A0', '133', 'Reasons', 'Reasons', '1', '1', '1', '1', '1', '1', '1', '1', '1', '1', '1', '0'),
 ('A0141', 'A0', '141', 'Delivery tax', 'Delivery tax', 'T01', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0143', 'A0', '143', 'Scale price rounding', 'Scale price rounding', '0', '0', '0', '0', '', '', '', '', '', '', '', '0'),
 ('A0145', 'A0', '145', 'Member card prefix', 'Member card prefix', '', '', '', '', '', '', '', '', '', '', '', '0'),
@@ -423,14 +423,14 @@ INSERT IGNORE INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Fie
 ('A0155', 'A0', '155', 'Next payment days', 'Next payment days', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0156', 'A0', '156', 'Layaway deposit %', 'Layaway deposit %', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
 ('A0159', 'A0', '159', 'Closing type', 'Closing type', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
-('A0160', 'A0', '160', 'Closing time', 'Closing time', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0160', 'A0', '160', 'Closing time', 'Closing time', '00', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0170', 'A0', '170', 'Barcode digits', 'Barcode digits', '13', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0172', 'A0', '172', 'Update checks', 'Update checks', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
-('A0179', 'A0', '179', 'POS screen location', 'POS screen location', '', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0179', 'A0', '179', 'POS screen location', 'POS screen location', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0180', 'A0', '180', 'Login at cashier change', 'Login at cashier change', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0182', 'A0', '182', 'Update server', 'Update server', '', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0198', 'A0', '198', 'Return within days', 'Return within days', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
-('A0201', 'A0', '201', 'Cashier-in maximum', 'Cashier-in maximum', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0201', 'A0', '201', 'Cashier-in maximum', 'Cashier-in maximum', '0.00', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0206', 'A0', '206', 'Refund type', 'Refund type', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0208', 'A0', '208', 'Expiry warning days', 'Expiry warning days', '0', '0', '0', '', '', '', '', '', '', '', '', '0'),
 ('A0210', 'A0', '210', 'Delivery schedule', 'Delivery schedule', '0', '', '', '', '', '', '', '', '', '', '', '0'),
@@ -438,7 +438,7 @@ INSERT IGNORE INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Fie
 ('A0213', 'A0', '213', 'Invoice QR code', 'Invoice QR code', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0217', 'A0', '217', 'Auto refresh', 'Auto refresh', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
 ('A0218', 'A0', '218', 'Batch number separator', 'Batch number separator', '+', '', '', '', '', '', '', '', '', '', '', '0'),
-('A0225', 'A0', '225', 'Points per voucher', 'Points per voucher', '0', '0', '0', '0', '0', '0', '0', '0', '0', '', '', '0'),
+('A0225', 'A0', '225', 'Points per voucher', 'Points per voucher', '0', '0', '0', '0', '0', '0', '0', '', '0', '', '', '0'),
 ('A0161', 'A0', '161', 'Item scan sequence', 'Item scan sequence', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0162', 'A0', '162', 'Item quantity sequence', 'Item quantity sequence', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0202', 'A0', '202', 'Sale policies', 'Sale policies', '0', '0', '0', '0', '0', '0', '0', '0', '', '', '', '0');
@@ -690,6 +690,24 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 -- ==== issue 16 ====
 
 -- ==== issue 17 ====
+-- The further fields of option rows seeded above, as the options console shows them, so that its Save with
+-- nothing changed writes them back unchanged (contract types and levels of vendors, staff and members, ...).
+UPDATE PB_BASD SET Field2 = '1', Field3 = '0', Field4 = '1', Field5 = '1', Field6 = '1', Field7 = '1', Field8 = '0', Field9 = '0', Field10 = '0', Field11 = '0' WHERE BAS_CODE = 'A0122';
+UPDATE PB_BASD SET Field2 = 'A5001', Field3 = 'A5001', Field4 = 'A5001' WHERE BAS_CODE = 'A0127';
+UPDATE PB_BASD SET Field2 = 'A6001', Field3 = 'A6001', Field4 = 'A6001' WHERE BAS_CODE = 'A0128';
+UPDATE PB_BASD SET Field2 = '0' WHERE BAS_CODE = 'A0158';
+UPDATE PB_BASD SET Field3 = '0', Field4 = '0', Field5 = '1' WHERE BAS_CODE = 'A0178';
+UPDATE PB_BASD SET Field10 = '0', Field11 = '0' WHERE BAS_CODE = 'A0189';
+UPDATE PB_BASD SET Field2 = '0', Field3 = '0', Field7 = '0', Field8 = '0', Field9 = '0', Field10 = '0', Field11 = '0', Field13 = '0', Field14 = '0', Field15 = '0' WHERE BAS_CODE = 'A0194';
+UPDATE PB_BASD SET Field2 = '0||||', Field3 = '0||||' WHERE BAS_CODE = 'A0196';
+UPDATE PB_BASD SET Field2 = '0', Field3 = '0', Field4 = '1', Field5 = '0', Field6 = '0', Field7 = '0' WHERE BAS_CODE = 'A0199';
+-- The code combos (ucComboBasInfo) show their add and delete buttons to a role that modifies the
+-- members group (menu 100002, a parent row the grant of every screen above leaves out).
+INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100002', '2', '0');
+-- the code groups of the member window's categorized-group combos (ucMemberBaseExtends), whose "..." adds a code
+INSERT IGNORE INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES
+('C1', 'Member categorized group 1', '', '0'), ('C2', 'Member categorized group 2', '', '0'),
+('C3', 'Member categorized group 3', '', '0'), ('C4', 'Member categorized group 4', '', '0');
 
 -- ==== issue 18 ====
 

@@ -55,6 +55,26 @@ namespace Retail.Tests
             Assert.Equal(server, Setting("A0182").Field1);
         }
 
+        static string OptionRows()
+        {
+            return string.Join("\n", ((List<BASD>)new BLOption().GetData()).Where(b => b.BASH_CODE == "A0").OrderBy(b => b.BAS_CODE)
+                .Select(b => b.BAS_CODE + ":" + string.Join("|", typeof(BASD).GetProperties().Where(p => p.Name.StartsWith("Field")).OrderBy(p => p.Name).Select(p => p.GetValue(b)))));
+        }
+
+        /// <summary>K1: Save&amp;Close of the options console with nothing changed leaves every option row as it was.</summary>
+        [Fact]
+        public void OptionsSavedUnchangedKeepTheirRows()
+        {
+            JobScreens.Login();
+            string before = OptionRows();
+            using (Form form = JobScreens.OpenMenu("190501"))
+            {
+                Click(form, "BtnSaveClose");
+                Assert.False(form.Visible, UMessageBox.LastText);
+            }
+            Assert.Equal(before, OptionRows());
+        }
+
         /// <summary>
         /// K2: in the base-codes window (menu 190508) the customer-group codes (A1) are listed by
         /// ucComboBasInfo; its edit button with no code chosen opens ucBasd in frmUserControl, where the
@@ -91,6 +111,23 @@ namespace Retail.Tests
             BASD stored = ((List<BASD>)new BLOption().GetData()).Single(b => b.Name_basd == stamp);
             Assert.Equal("A1", stored.BASH_CODE);
             Assert.Equal(5, stored.BAS_CODE.Length);
+        }
+
+        /// <summary>
+        /// K2: the code combos of the other editors (the member window's customer groups) offer the
+        /// add and delete buttons to the administrator role, which modifies the members group (100002).
+        /// </summary>
+        [Fact]
+        public void CodeCombosOfTheMemberWindowOfferTheEditButton()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                ucComboBasInfo groups = JobScreens.Field<ucComboBasInfo>(form.Editors.OfType<ucMemberBaseExtends>().Single(), "cboConsumerGroup1");
+                Assert.True(groups.ButtonEdit);
+                Assert.True(groups.ButtonDelete);
+                form.Close();
+            }
         }
 
         /// <summary>
