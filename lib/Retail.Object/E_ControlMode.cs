@@ -14,8 +14,6 @@ namespace Retail.Object
         Design,
         Disable,
         Expand,
-        Extend,
-        Input,
         None,
         NONE,
         Normal,
@@ -30,8 +28,11 @@ namespace Retail.Object
         View,
 
         // The sale-screen parts name the run mode (the mode in which a part hooks its events) by
-        // many names: one value. The design mode is Design or Designtime.
+        // many names: one value (the POS dialogs set their keypads to Extend or Input). The design
+        // mode is Design or Designtime.
         RunMode = Run,
+        Extend = Run,
+        Input = Run,
         Runtime = Run,
         E_디자인 = Run,
         POSMain = Run,

@@ -31,24 +31,6 @@ namespace Retail.Tests
             return VarDataLayer.Default.GetProc(ref p).Tables[0];
         }
 
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revert, IntPtr time);
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XSync(IntPtr display, bool discard);
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XCloseDisplay(IntPtr display);
-
-        /// <summary>
-        /// Gives the window the X input focus, as a window manager does when the window is clicked
-        /// (Xvfb runs none): the pads' keys go to the focused window.
-        /// </summary>
-        static void GiveInputFocus(Form form)
-        {
-            IntPtr display = XOpenDisplay(IntPtr.Zero);
-            XSetInputFocus(display, form.Handle, 2, IntPtr.Zero);
-            XSync(display, false);
-            XCloseDisplay(display);
-            POSPopupTests.Pump(200);
-        }
-
         static int s_Items;
 
         /// <summary>An item of this test (its own row, so other tests' changes to items don't touch it).</summary>
@@ -403,7 +385,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B9: the sale screen's number pad types a barcode into the barcode box; its Enter rings the item up.</summary>
+        /// <summary>B9: the sale screen's number pad types a barcode into the barcode box, its Enter rings the item up; a dialog's keypad types too.</summary>
         [Fact]
         public void NumberPadTypesABarcodeAndRingsItUp()
         {
@@ -411,7 +393,6 @@ namespace Retail.Tests
             {
                 Item item = NewItem("POS pad item", "3.5", "T01");
                 Control box = POSPopupTests.Find(pos, "txtBarcode");
-                GiveInputFocus(pos);
                 box.Focus();
                 Control pad = POSPopupTests.Find(pos, "ucPOSMainNumericPad11");
                 foreach (char digit in item.Barcode)
@@ -424,6 +405,21 @@ namespace Retail.Tests
                 POSPopupTests.Click(pad, "btnEnter");
                 POSPopupTests.Pump(200);
                 Assert.Equal(item.Item_CODE, Assert.Single(pos.Biz.POSH.POSDList).Item_CODE);
+
+                // the English keypad of the customer search types into its search box
+                string typed = null;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog =>
+                {
+                    POSPopupTests.Find(dialog, "txtSearch").Focus();
+                    POSPopupTests.Click(dialog, "btnKeyV");
+                    POSPopupTests.Click(dialog, "btnKeyB");
+                    POSPopupTests.Pump(200);
+                    typed = POSPopupTests.Find(dialog, "txtSearch").Text;
+                    dialog.Close();
+                });
+                pos.Biz.Action("100383");
+                timer.Stop();
+                Assert.Equal("VB", typed);
                 pos.Biz.RaiseClearAll();
                 pos.Close();
             }
