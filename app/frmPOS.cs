@@ -289,7 +289,24 @@ namespace Retail.Main.POS
 
         public void PrintReceipt(POSH posh)
         {
-            using (frmPOSReceipt form = new frmPOSReceipt(posh.BillNumber))
+            // the sale just made: its own receipt (by the bill number it would be shown as a copy)
+            using (frmPOSReceipt form = new frmPOSReceipt(posh, posh.BillType))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public ShippingAddress SelectShippingAddress(Customer customer)
+        {
+            using (frmPOSMemberShppingAddress form = new frmPOSMemberShppingAddress(customer))
+            {
+                return form.ShowDialog(this) == DialogResult.OK ? form.SelectShippingAddress : null;
+            }
+        }
+
+        public void ShowReceiptOption(string billnumber)
+        {
+            using (frmPOSReceiptOption form = new frmPOSReceiptOption(m_Biz, billnumber))
             {
                 form.ShowDialog(this);
             }

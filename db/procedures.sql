@@ -302,7 +302,9 @@ BEGIN
     DECLARE v_AllTypes INT DEFAULT (StoreType IN ('', '0') AND VendorType IN ('', '0') AND MemberType IN ('', '0') AND EmployeeType IN ('', '0'));
     DECLARE v_AllFields INT DEFAULT (ChkName <> '1' AND ChkIDNO <> '1' AND ChkPhone <> '1' AND ChkMobile <> '1' AND ChkZIP <> '1');
     DECLARE v_Like VARCHAR(210) DEFAULT IF(ExactMatch = '1', SearchText, CONCAT('%', SearchText, '%'));
-    SELECT B.*, B.CustomerType AS Type, B.Store_CODE_Dummy AS StoreCode
+    -- Type and Address come before B.*: PB_Customer's own Type and Address columns are never
+    -- written, and of two columns of one name the first is read
+    SELECT B.CustomerType AS Type, CONCAT_WS(' ', B.Address1, B.Address2) AS Address, B.*, B.Store_CODE_Dummy AS StoreCode
       FROM (SELECT C.*, C.AdminStore AS Store_CODE_Dummy FROM PB_Customer C) B
      WHERE IFNULL(B.HIDE, '0') = '0'
        AND (v_AllTypes = 1 OR (StoreType = 'S' AND B.CustomerType = 'S') OR (VendorType = 'C' AND B.CustomerType = 'C')
@@ -341,7 +343,8 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_Member_GetNew $$
 CREATE PROCEDURE sp_PB_Member_GetNew(Store_CODE VARCHAR(50), Member_CODE VARCHAR(50))
 BEGIN
-    SELECT B.*, A.*, A.Member_CODE AS Customer_CODE,
+    -- the note is PB_Member's (PB_Customer has none written); of two columns of one name the first is read
+    SELECT A.Note, B.*, A.*, A.Member_CODE AS Customer_CODE,
            IFNULL((SELECT SUM(H.Total) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), 0) AS TotalAmount,
            IFNULL((SELECT COUNT(*) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), 0) AS VisitCount,
            IFNULL((SELECT MAX(H.HDATE) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), '') AS LastVisitDate,
@@ -451,7 +454,8 @@ BEGIN
     SELECT D.*, I.ItemName, I.Barcode, I.ItemType, I.UnitCodeName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName
       FROM PB_POSD D LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE
      WHERE D.BillNumber = v_Bill ORDER BY D.SNO;
-    SELECT A.*, B.Name AS PaymentTypeName
+    -- the payment type's name before A.*: of two columns of one name the first is read
+    SELECT IFNULL(B.Name, A.PaymentTypeName) AS PaymentTypeName, A.*
       FROM PB_POSAC A LEFT JOIN PB_BASD B ON B.BAS_CODE = A.PaymentType
      WHERE A.BillNumber = v_Bill ORDER BY A.SNO;
 END $$
