@@ -51,6 +51,7 @@ namespace Retail.Main.POS
         public ucPOSDList POSDList { get { return ucPOSDList1; } }
         public ucPOSACList POSACList { get { return ucPOSACList1; } }
         public ucPOSHBillType BillType { get { return ucBillType; } }
+        public ucCostMethod CostMethod { get { return ucCostMethod1; } }
         public TabControl Pages { get { return tabLists; } }
 
         /// <summary>Filters, as the lists take them (dates yyyyMMdd, "" = any).</summary>

@@ -505,10 +505,13 @@ DROP PROCEDURE IF EXISTS sp_PB_POSD_Get $$
 CREATE PROCEDURE sp_PB_POSD_Get(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8), BillType VARCHAR(10),
     HNO VARCHAR(50), Customer_CODE VARCHAR(50), LINK_ID VARCHAR(50))
 BEGIN
-    SELECT D.*, I.ItemName, I.Barcode, I.ItemType, I.UnitCodeName, H.Customer_CODE, H.LINK_ID
+    -- HDATE1 (the bill's date) comes before D.*: the first of two columns of one name is the one read
+    SELECT DATE_FORMAT(STR_TO_DATE(H.HDATE, '%Y%m%d'), '%Y-%m-%d') AS HDATE1,
+           D.*, I.ItemName, I.Barcode, I.ItemType, I.Standard, I.UnitCodeName, IFNULL(NULLIF(I.UnitCodeName, ''), U.Name) AS UnitName, H.Customer_CODE, H.LINK_ID
       FROM PB_POSD D
       JOIN PB_POSH H ON H.BillNumber = D.BillNumber
       LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE
+      LEFT JOIN PB_BASD U ON U.BAS_CODE = I.UnitCode
      WHERE H.Store_CODE LIKE Store_CODE AND H.POS_CODE LIKE POS_CODE
        AND (StartDate = '' OR H.HDATE >= StartDate) AND (EndDate = '' OR H.HDATE <= EndDate)
        AND H.BillType LIKE BillType AND H.HNO LIKE HNO AND IFNULL(H.Customer_CODE, '') LIKE Customer_CODE AND IFNULL(H.LINK_ID, '') LIKE LINK_ID
@@ -519,9 +522,16 @@ DROP PROCEDURE IF EXISTS sp_PB_POSAC_Get $$
 CREATE PROCEDURE sp_PB_POSAC_Get(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), BillType VARCHAR(10), HNO VARCHAR(50), Customer_CODE VARCHAR(50),
     PaymentType VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8), LINK_ID VARCHAR(50))
 BEGIN
-    SELECT A.*, B.Name AS PaymentTypeName
+    -- HDATE1 (the bill's date) comes before A.*: the first of two columns of one name is the one read;
+    -- Amount and Tax are the bill's total and tax
+    SELECT DATE_FORMAT(STR_TO_DATE(A.HDATE, '%Y%m%d'), '%Y-%m-%d') AS HDATE1,
+           A.*, B.Name AS PaymentTypeName, S.Name AS StoreName, U.POSName, H.Total AS Amount, H.Tax, E.Name AS Reg_EmployeeName
       FROM PB_POSAC A
       LEFT JOIN PB_BASD B ON B.BAS_CODE = A.PaymentType
+      LEFT JOIN PB_Store S ON S.Store_CODE = A.Store_CODE
+      LEFT JOIN PB_POSUnit U ON U.Store_CODE = A.Store_CODE AND U.POS_CODE = A.POS_CODE
+      LEFT JOIN PB_POSH H ON H.BillNumber = A.BillNumber
+      LEFT JOIN PB_Employee E ON E.Employee_CODE = H.Reg_Employee
      WHERE A.Store_CODE LIKE Store_CODE AND A.POS_CODE LIKE POS_CODE AND A.BillType LIKE BillType AND A.HNO LIKE HNO
        AND IFNULL(A.Customer_CODE, '') LIKE Customer_CODE AND A.PaymentType LIKE PaymentType
        AND (StartDate = '' OR A.HDATE >= StartDate) AND (EndDate = '' OR A.HDATE <= EndDate) AND IFNULL(A.LINK_ID, '') LIKE LINK_ID

@@ -23,6 +23,12 @@ namespace Retail.Object
         public string PayAmount { get; set; } = string.Empty;
         public string PaymentType { get; set; } = string.Empty;
         public string PaymentTypeName { get; set; } = string.Empty;
+        // the store, POS, bill total and tax and the employee of the bill, as the payment lists give them
+        public string StoreName { get; set; } = string.Empty;
+        public string POSName { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
+        public string Reg_EmployeeName { get; set; } = string.Empty;
         public class UnitCodePaymentType
         {
             // The payment type codes (BAS_CODE of group "PF") that payments carry and are compared with.

@@ -45,5 +45,10 @@ namespace Retail.Object
         /// <summary>The line's amount to pay: after its discount, with tax added where prices exclude it.</summary>
         public string TotalAmount { get; set; } = string.Empty;
         public string Warehouse_CODE { get; set; } = string.Empty;
+        // the item's barcode, name, standard and unit, as the bill lists give them
+        public string Barcode { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
     }
 }

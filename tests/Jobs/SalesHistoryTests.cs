@@ -95,5 +95,67 @@ namespace Retail.Tests
                 form.Close();
             }
         }
+
+        /// <summary>D2: the lines show the item's date, barcode, name and unit; the payments the store, POS, date, bill amount, tax and employee.</summary>
+        [Fact]
+        public void LinesAndPaymentsShowTheItemAndBillColumns()
+        {
+            Login();
+            string pos = "PL" + DateTime.Now.ToString("HHmmssfff");
+            POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = pos, HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Total = "12.50", Amount = "11.36", Tax = "1.14", Reg_Employee = "0001" };
+            posh.POSDList.Add(new POSD { SNO = 1, Item_CODE = "SALE001", Quantity = "1", SalesPrice = "12.50", Amount = "12.50" });
+            posh.POSACList.Add(new POSAC { PaymentType = "PF001", PayAmount = "12.50" });
+            new POSBillStore(VarDataLayer.Default).SaveBill(posh);
+
+            using (frmSalesHistory form = (frmSalesHistory)OpenMenu("190301"))
+            {
+                form.BillNumber = posh.BillNumber;
+                form.Search();
+                form.Pages.SelectedIndex = 1;
+                Pump(300);
+                POSD line = Assert.Single(form.POSDList.GetType().GetField("m_POSDList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form.POSDList) as System.Collections.Generic.IEnumerable<POSD>);
+                Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), line.HDATE1);
+                Assert.Equal("8800000000011", line.Barcode);
+                Assert.Equal("Coffee beans 500g", line.ItemName);
+                Assert.Equal("EA", line.UnitName);
+
+                form.Pages.SelectedIndex = 2;
+                Pump(300);
+                POSAC pay = Assert.Single(form.POSACList.GetType().GetField("m_POSACList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form.POSACList) as System.Collections.Generic.IEnumerable<POSAC>);
+                Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), pay.HDATE1);
+                Assert.False(string.IsNullOrEmpty(pay.StoreName));
+                Assert.Equal(12.5m, Convert.ToDecimal(pay.Amount));
+                Assert.Equal(1.14m, Convert.ToDecimal(pay.Tax));
+                Assert.False(string.IsNullOrEmpty(pay.Reg_EmployeeName));
+                form.Close();
+            }
+        }
+
+        /// <summary>D1: the cost method switches the field of the bills' cost column.</summary>
+        [Fact]
+        public void CostMethodSwitchesTheCostColumn()
+        {
+            Login();
+            new Retail.BusinessLayer.BLItem().SaveData(new Item { Item_CODE = "D1COST", ItemName = "Cost item", InPrice = "1", StandardCost = "2", LastBuyingPrice = "3", AvgCost = "4" });
+            POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "D1", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Total = "10", Amount = "10", Reg_Employee = "0001" };
+            posh.POSDList.Add(new POSD { SNO = 1, Item_CODE = "D1COST", Quantity = "2", SalesPrice = "5", Amount = "10" });
+            new POSBillStore(VarDataLayer.Default).SaveBill(posh);
+
+            using (frmSalesHistory form = (frmSalesHistory)OpenMenu("190301"))
+            {
+                form.BillNumber = posh.BillNumber;
+                form.Search();
+                Retail.Component.Base.UGridView grid = form.POSHList.gvList;
+                DevExpress.XtraGrid.Columns.GridColumn cost = grid.Columns.ColumnByName("colItemCost");
+                form.CostMethod.SetCostMethod(CostMethod.Last);
+                Pump(100);
+                Assert.Equal("LastBuyingPrice", cost.FieldName);
+                Assert.Equal(6m, Convert.ToDecimal(grid.GetRowCellValue(0, cost)));
+                form.CostMethod.SetCostMethod(CostMethod.Average);
+                Pump(100);
+                Assert.Equal(8m, Convert.ToDecimal(grid.GetRowCellValue(0, cost)));
+                form.Close();
+            }
+        }
     }
 }

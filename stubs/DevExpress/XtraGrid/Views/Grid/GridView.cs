@@ -104,7 +104,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 CheckedListBox lb = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
                 List<GridColumn> cols = new List<GridColumn>();
                 foreach (GridColumn c in Columns) if (c.OptionsColumn.ShowInCustomizationForm) { cols.Add(c); lb.Items.Add(c.Caption, c.Visible); }
-                lb.ItemCheck += (s, e) => { cols[e.Index].Visible = e.NewValue == CheckState.Checked; };
+                lb.ItemCheck += (s, e) =>
+                {
+                    // A banded column outside every band lands in the last band, as one dropped on the header does.
+                    DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bc = cols[e.Index] as DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn;
+                    DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bv = this as DevExpress.XtraGrid.Views.BandedGrid.BandedGridView;
+                    List<DevExpress.XtraGrid.Views.BandedGrid.GridBand> bands = bv == null ? null : bv.GetVisibleLeafBands();
+                    if (e.NewValue == CheckState.Checked && bc != null && bc.OwnerBand == null && bands != null && bands.Count > 0)
+                        bc.OwnerBand = bands[bands.Count - 1];
+                    cols[e.Index].Visible = e.NewValue == CheckState.Checked;
+                };
                 f.Controls.Add(lb);
                 f.ShowDialog(GridControl == null ? null : GridControl.FindForm());
             }
