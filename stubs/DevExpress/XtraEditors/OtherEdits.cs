@@ -252,6 +252,7 @@ namespace DevExpress.XtraEditors
             SetEditValue(Properties.GetCheckedValuesText(), true);
             UpdateDisplayText();
         }
+        protected override bool AcceptsImmediateClose { get { return true; } }
         protected override void OnTextAreaClick() { ShowPopup(); }
     }
 

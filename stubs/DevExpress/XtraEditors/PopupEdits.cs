@@ -33,6 +33,8 @@ namespace DevExpress.XtraEditors
         protected virtual Control CreatePopupControl() { return null; }
         /// <summary>Takes the value chosen in the popup (on a normal close).</summary>
         protected virtual void AcceptPopupValue(Control content) { }
+        /// <summary>Whether a close by a click outside (Immediate) takes the popup's value too.</summary>
+        protected virtual bool AcceptsImmediateClose { get { return false; } }
         protected virtual void OnPopupShown(Control content) { }
 
         public virtual void ShowPopup()
@@ -49,6 +51,12 @@ namespace DevExpress.XtraEditors
             dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = true };
             dropDown.Items.Add(host);
             closeMode = PopupCloseMode.Cancel;
+            // a close the code did not ask for: Escape cancels, Enter on the list is a choice, a click outside Immediate
+            dropDown.Closing += (s, e) =>
+            {
+                if (e.CloseReason == ToolStripDropDownCloseReason.Keyboard) closeMode = PopupCloseMode.Cancel;
+                else if (e.CloseReason != ToolStripDropDownCloseReason.CloseCalled) closeMode = e.CloseReason == ToolStripDropDownCloseReason.ItemClicked ? PopupCloseMode.Normal : PopupCloseMode.Immediate;
+            };
             dropDown.Closed += (s, e) => OnDropDownClosed();
             dropDown.Show(this, new Point(0, Height));
             OnPopupShown(popupContent);
@@ -66,7 +74,7 @@ namespace DevExpress.XtraEditors
         void OnDropDownClosed()
         {
             var content = popupContent;
-            bool accept = closeMode != PopupCloseMode.Cancel;
+            bool accept = closeMode != PopupCloseMode.Cancel && (closeMode != PopupCloseMode.Immediate || AcceptsImmediateClose);
             var cu = new CloseUpEventArgs(EditValue, accept, closeMode);
             if (accept) AcceptPopupValue(content);
             CloseUp?.Invoke(this, cu); Properties.RaiseCloseUp(this, cu);
