@@ -187,10 +187,26 @@ namespace Retail.Main.POS
             this.SetEditorInUse(this.StyleEditor, itemtype == "I0107");
         }
 
+        /// <summary>The style tab for style items; once every tab has the item, the commission tab shows its stored setting.</summary>
         protected override void OnRecordShowing(object record)
         {
             Item item = record as Item;
             ShowStyle(item == null ? string.Empty : item.ItemType);
+            if (item == null || string.IsNullOrEmpty(item.Item_CODE) || !this.IsHandleCreated) return;
+            ucItemCommission commission = this.EditorControls.OfType<ucItemCommission>().First();
+            this.BeginInvoke(new Action(() =>
+            {
+                try
+                {
+                    List<Retail.DataAccess.CommandParameter> list = commission.GetParamRefresh(item.Item_CODE);
+                    new Retail.DataLayer.CDataLayerBase().GetDataSetProc(ref list);
+                    commission.SetParamRefresh();
+                }
+                catch (Exception ex)
+                {
+                    UMessageBox.NotifyErrorStatus(ex);
+                }
+            }));
         }
 
         public frmItem(string itemname, string barcode, decimal inprice, decimal outprice, string category)

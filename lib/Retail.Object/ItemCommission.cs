@@ -17,6 +17,8 @@ namespace Retail.Object
         {
             public static UnitCodeValue Rate { get; } = new UnitCodeValue("Code.CommissionRate", "0");
             public static UnitCodeValue Amount { get; } = new UnitCodeValue("Code.CommissionAmount", "1");
+            // the item's own rates and amounts (the commission tab enables its boxes for this one)
+            public static UnitCodeValue Custom { get; } = new UnitCodeValue("Code.CommissionCustom", "2");
             public static List<UnitCodeValue> GetMembers() { return UnitCode<UnitCodeCommissionProcessTypeValue>.GetMembers(); }
         }
     }

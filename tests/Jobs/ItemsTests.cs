@@ -129,6 +129,65 @@ namespace Retail.Tests
             Assert.Equal(member.Item_CODE, Convert.ToString(rows.Rows[0][0]));
         }
 
+        static DataTable Rows(string sql, string code)
+        {
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter(sql, CommandType.Text);
+            p.AddParameter("@c", code);
+            return Retail.DataLayer.VarDataLayer.Default.GetProc(ref p).Tables[0];
+        }
+
+        /// <summary>E2, E4, E5: a kit item with two members, an alias and its own commission, opened again and saved again, keeps them all.</summary>
+        [Fact]
+        public void KitAliasAndCommissionSurviveASecondSave()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            BLItem bl = new BLItem();
+            System.Collections.Generic.List<Item> members = new System.Collections.Generic.List<Item>();
+            for (int i = 1; i <= 2; i++)
+            {
+                Item member = (Item)bl.NewItem();
+                member.ItemName = "E4R member " + i + " " + stamp;
+                member.Barcode = "E4R" + i + stamp;
+                member.ItemType = "I0100";
+                member.UnitCode = "I2001";
+                bl.SaveData(member);
+                members.Add(member);
+            }
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                ((Control)typeof(ucItemBase).GetField("txtItemName", flags).GetValue(editor)).Text = "E4R kit " + stamp;
+                ((Control)typeof(ucItemBase).GetField("txtBarcode", flags).GetValue(editor)).Text = "E4RK" + stamp;
+                ((ucComboBasInfo)typeof(ucItemBase).GetField("cboItemTypeInfo", flags).GetValue(editor)).MoveByValue("I0102");
+                ucItemKit kit = form.Editors.OfType<ucItemKit>().Single();
+                typeof(ucItemKit).GetMethod("SetItem_Modify", flags).Invoke(kit, new object[] { members });
+                // as the alias grid's new row adds it
+                ((Item)form.Record).ItemAliasList.Add(new ItemAlias { AliasCode = "E4RA" + stamp, HIDE = "0", SerialNo = Guid.NewGuid().ToString(), RowState = E_RowState.Inserted });
+                ucItemCommission commission = form.Editors.OfType<ucItemCommission>().Single();
+                ((DevExpress.XtraEditors.ComboBoxEdit)typeof(ucItemCommission).GetField("cboCommisionProcessType", flags).GetValue(commission)).SelectedIndex = 2;
+                ((DevExpress.XtraEditors.BaseEdit)typeof(ucItemCommission).GetField("numSaleRate", flags).GetValue(commission)).EditValue = 4m;
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Item saved = Assert.Single(((System.Collections.Generic.List<Item>)bl.GetData()).Where(i => i.Barcode == "E4RK" + stamp));
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(saved);
+                SalesHistoryTests.Pump(300);
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Assert.Equal(new[] { members[0].Item_CODE, members[1].Item_CODE }, Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c ORDER BY SNO", saved.Item_CODE).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+            Assert.Equal("E4RA" + stamp, Convert.ToString(Assert.Single(Rows("SELECT AliasCode FROM PB_ItemAlias WHERE Item_CODE = @c", saved.Item_CODE).Rows.Cast<DataRow>())[0]));
+            Assert.Equal(4m, decimal.Parse(Convert.ToString(Assert.Single(Rows("SELECT SaleRate FROM PB_ItemCommision WHERE Item_CODE = @c", saved.Item_CODE).Rows.Cast<DataRow>())[0]), System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal("2", Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == saved.Item_CODE)).CommissionProcessType);
+        }
+
         /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>
         [Fact]
         public void ItemCommissionIsSavedWithTheItem()
