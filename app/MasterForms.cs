@@ -209,6 +209,12 @@ namespace Retail.Main.POS
             }));
         }
 
+        /// <summary>The base tab puts its part in first: the box tab hands the item's type, category and taxes on to its packs.</summary>
+        protected override void OnRecordSaving(object record)
+        {
+            this.Editors[0].GetData();
+        }
+
         public frmItem(string itemname, string barcode, decimal inprice, decimal outprice, string category)
             : this()
         {

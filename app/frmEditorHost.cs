@@ -130,6 +130,7 @@ namespace Retail.Main.POS
         /// <summary>Writes the record: every editor puts its part into it, the first one saves it.</summary>
         public void SaveRecord()
         {
+            OnRecordSaving(m_Record);
             for (int i = m_Editors.Count - 1; i >= 1; i--)
             {
                 if (!m_Unused.Contains(m_Editors[i])) m_Editors[i].GetData();
@@ -162,6 +163,11 @@ namespace Retail.Main.POS
 
         /// <summary>Before the editors show the record (a new one too): a window hands its editors what goes with it.</summary>
         protected virtual void OnRecordShowing(object record)
+        {
+        }
+
+        /// <summary>Before the editors put their parts into the record.</summary>
+        protected virtual void OnRecordSaving(object record)
         {
         }
 

@@ -188,6 +188,35 @@ namespace Retail.Tests
             Assert.Equal("2", Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == saved.Item_CODE)).CommissionProcessType);
         }
 
+        /// <summary>E1: a box pack put on the box tab is saved as an item of its own under the box item, and shows again.</summary>
+        [Fact]
+        public void BoxItemSavesItsPack()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                ((Control)typeof(ucItemBase).GetField("txtItemName", flags).GetValue(editor)).Text = "E1B water " + stamp;
+                ((Control)typeof(ucItemBase).GetField("txtBarcode", flags).GetValue(editor)).Text = "E1B" + stamp;
+                ((ucComboBasInfo)typeof(ucItemBase).GetField("cboItemTypeInfo", flags).GetValue(editor)).MoveByValue("I0105");
+                // as the box tab's new row starts a pack and the user fills it in
+                Item pack = new Item { ItemName = "E1B box of 6 " + stamp, Barcode = "E1BP" + stamp, UnitCode = "I2002", OutPrice = "80", ParentsItemSection = "1", RowState = E_RowState.Inserted };
+                ((Item)form.Record).BoxItemList.Add(new SetItem { MemberQty = "6", MemberItemObject = pack, HIDE = "0", RowState = E_RowState.Inserted });
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Item box = Assert.Single(((System.Collections.Generic.List<Item>)new BLItem().GetData()).Where(i => i.Barcode == "E1B" + stamp));
+            SetItem row = Assert.Single(box.BoxItemList);
+            Assert.Equal(6m, decimal.Parse(row.MemberQty, System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal("E1BP" + stamp, row.MemberItemObject.Barcode);
+            Assert.Equal(box.Item_CODE, row.MemberItemObject.ParentsItemCode);
+            Assert.Equal("I0105", row.MemberItemObject.ItemType);
+            Assert.Equal(80m, decimal.Parse(row.MemberItemObject.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
+        }
+
         /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>
         [Fact]
         public void ItemCommissionIsSavedWithTheItem()
