@@ -93,7 +93,8 @@ namespace Retail.Object
         public string MSRP { get; set; } = string.Empty;
         public bool NotRefund { get; set; }
         public bool OpenPrice { get; set; }
-        public string OutPrice { get; set; } = string.Empty;
+        // a number from the start: the box tab converts a new pack's price with Convert.ToDecimal
+        public string OutPrice { get; set; } = "0";
         public string OutRateBracket { get; set; } = string.Empty;
         public string OutRateBracketName { get; set; } = string.Empty;
         public int ParentItemNumber { get; set; }

@@ -204,12 +204,15 @@ namespace Retail.Tests
                 // as the box tab's new row starts a pack and the user fills it in
                 Item pack = new Item { ItemName = "E1B box of 6 " + stamp, Barcode = "E1BP" + stamp, UnitCode = "I2002", OutPrice = "80", ParentsItemSection = "1", RowState = E_RowState.Inserted };
                 ((Item)form.Record).BoxItemList.Add(new SetItem { MemberQty = "6", MemberItemObject = pack, HIDE = "0", RowState = E_RowState.Inserted });
+                // a second pack whose price was left empty
+                ((Item)form.Record).BoxItemList.Add(new SetItem { MemberQty = "12", MemberItemObject = new Item { ItemName = "E1B box of 12 " + stamp, UnitCode = "I2002", RowState = E_RowState.Inserted }, HIDE = "0", RowState = E_RowState.Inserted });
                 form.SaveRecord();
                 form.Close();
             }
 
             Item box = Assert.Single(((System.Collections.Generic.List<Item>)new BLItem().GetData()).Where(i => i.Barcode == "E1B" + stamp));
-            SetItem row = Assert.Single(box.BoxItemList);
+            Assert.Equal(2, box.BoxItemList.Count);
+            SetItem row = box.BoxItemList[0];
             Assert.Equal(6m, decimal.Parse(row.MemberQty, System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal("E1BP" + stamp, row.MemberItemObject.Barcode);
             Assert.Equal(box.Item_CODE, row.MemberItemObject.ParentsItemCode);
