@@ -94,6 +94,8 @@ namespace Retail.Main.POS
             VarObject.g_StoreInfo.m_StoreList = (new BLStore().GetData() as List<Store>) ?? new List<Store>();
             // the sales tax codes (prices, imports and the POS read their rates)
             StoreTax.Instance.TaxSalesHList = (new BLTaxSalesH().GetData() as List<TaxSalesH>) ?? new List<TaxSalesH>();
+            // the item categories (the category drop-downs of the item screens list them)
+            new BLItemCategory().GetData();
 
             LoadLanguage(layer, employee.UseLanguage, employee.UseLanguageField);
         }

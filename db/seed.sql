@@ -480,6 +480,19 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 -- ==== issue 17 ====
 
 -- ==== issue 18 ====
+-- item categories: the names, and the large / middle / small combinations ("10000" an unused level;
+-- the combination's code is a plain number); the items to sell are groceries
+INSERT INTO PB_CategoryItem (CategoryItemCode, CategoryItemName, HIDE) VALUES
+('10001', 'Groceries', '0'), ('10002', 'Drinks', '0'), ('10003', 'Coffee', '0'), ('10004', 'Milk', '0');
+INSERT INTO PB_ItemCategory (CategoryCode, LargeCategory, LargeCategorySNO, MiddleCategory, MiddleCategorySNO, SmallCategory, SmallCategorySNO, HIDE) VALUES
+('1', '10001', '0', '10000', '0', '10000', '0', '0'),
+('2', '10001', '0', '10002', '0', '10000', '0', '0'),
+('3', '10001', '0', '10002', '0', '10003', '0', '0'),
+('4', '10001', '0', '10002', '0', '10004', '1', '0');
+UPDATE PB_Item SET CategoryCode = IF(Item_CODE = 'SALE003', '4', '3'), LargeCategoryCode = '10001', MiddleCategoryCode = '10002',
+       SmallCategoryCode = IF(Item_CODE = 'SALE003', '10004', '10003'), LargeCategoryName = 'Groceries', MiddleCategoryName = 'Drinks',
+       SmallCategoryName = IF(Item_CODE = 'SALE003', 'Milk', 'Coffee')
+ WHERE Item_CODE IN ('SALE001', 'SALE002', 'SALE003');
 
 -- ==== issue 19 ====
 

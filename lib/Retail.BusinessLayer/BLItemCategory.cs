@@ -80,7 +80,8 @@ namespace Retail.BusinessLayer
 
         protected override void BeforeSave(ItemCategory item)
         {
-            this.EnsureCode(item, this.TableName, "CategoryCode", 6);
+            // a plain number: the small category drop-down carries it as its items' image index
+            this.EnsureCode(item, this.TableName, "CategoryCode", 1);
         }
     }
 }

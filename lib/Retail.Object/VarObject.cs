@@ -122,8 +122,7 @@ namespace Retail.Object
                     ItemCategoryCode = p.CategoryCode,
                     ItemCode = code(p),
                     ItemName = this.GetCategoryItemName(code(p)),
-                    HIDE = p.HIDE,
-                    ViewSection = sno(p)
+                    HIDE = p.HIDE
                 }).ToList();
         }
     }

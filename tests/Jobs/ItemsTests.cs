@@ -220,6 +220,27 @@ namespace Retail.Tests
             Assert.Equal(80m, decimal.Parse(row.MemberItemObject.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        /// <summary>E10: from the login on, the item window's category drop-downs list the seeded categories and show an item's own.</summary>
+        [Fact]
+        public void ItemWindowListsTheSeededCategories()
+        {
+            VarObject.g_CategoryInfo.m_ItemCategoryList = new System.Collections.Generic.List<ItemCategory>();
+            SalesHistoryTests.Login();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            Item milk = Assert.Single(new BLItem().GetData("%", "SALE003"));
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(milk);
+                ucItemCategory category = (ucItemCategory)typeof(ucItemBase).GetField("ucItemCategory1", flags).GetValue(form.Editors[0]);
+                Assert.Equal("Groceries", category.cboLargeCategory.Text);
+                Assert.Equal(new[] { "Coffee", "Milk" }, category.cboSmallCategory.Properties.Items.Cast<object>().Select(i => i.ToString()));
+                Assert.Equal("Milk", category.cboSmallCategory.Text);
+                form.Editors[0].GetData();
+                Assert.Equal("4", milk.CategoryCode);
+                form.Close();
+            }
+        }
+
         /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>
         [Fact]
         public void ItemCommissionIsSavedWithTheItem()
