@@ -147,11 +147,32 @@ namespace Retail.Main.POS
         /// </summary>
         private void BindInputBox()
         {
-            foreach (Control box in m_Screen.Controls.Find("txtBarcode", true))
+            Control[] boxes = m_Screen.Controls.Find("txtBarcode", true);
+            foreach (Control box in boxes)
             {
                 Control input = box;
                 m_Biz.OnInputStringChange += (s, e) => { if (input.Text != m_Biz.InputString) input.Text = m_Biz.InputString; };
             }
+            // A screen without a barcode box (ucPOSMain8) takes the scanner as a keyboard: the
+            // keys pressed anywhere in the window make the code, Enter rings it up.
+            if (boxes.Length == 0)
+            {
+                this.KeyPreview = true;
+                this.KeyPress += (s, e) => TakeScannerKey(e.KeyChar);
+            }
+        }
+
+        /// <summary>A key of the keyboard scanner: Enter sells one of the code keyed so far.</summary>
+        private void TakeScannerKey(char key)
+        {
+            if (key != '\r')
+            {
+                if (!char.IsControl(key)) m_Biz.InputString += key;
+                return;
+            }
+            string code = m_Biz.InputString.Trim();
+            m_Biz.InputString = string.Empty;
+            if (code.Length > 0) m_Biz.SearchCode(code, 0, null);
         }
 
         #endregion

@@ -116,8 +116,55 @@ namespace Retail.Component.Base
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
+            MoveSharedCells();
             base.OnLayout(levent);
             ShareCellPositions();
+        }
+
+        /// <summary>
+        /// Where the designer put several controls into one cell, .NET gives the cell to the one
+        /// added last and moves the others, last first, to the next free cells; Mono gives it to
+        /// the first. The others are moved here as .NET moves them.
+        /// </summary>
+        void MoveSharedCells()
+        {
+            if (this.ColumnCount < 1) return;
+            HashSet<int> taken = new HashSet<int>();
+            List<Control> moved = new List<Control>();
+            for (int i = this.Controls.Count - 1; i >= 0; i--)
+            {
+                Control control = this.Controls[i];
+                TableLayoutPanelCellPosition cell = this.GetCellPosition(control);
+                if (cell.Column < 0 || cell.Row < 0) continue;
+                if (!Take(taken, cell.Column, cell.Row, control, true)) moved.Add(control);
+            }
+            foreach (Control control in moved)
+            {
+                TableLayoutPanelCellPosition cell = this.GetCellPosition(control);
+                for (int index = cell.Row * this.ColumnCount + cell.Column; ; index++)
+                {
+                    int column = index % this.ColumnCount, row = index / this.ColumnCount;
+                    if (Take(taken, column, row, control, false))
+                    {
+                        this.SetCellPosition(control, new TableLayoutPanelCellPosition(column, row));
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>Marks the cells the control spans from (column, row) as taken, if all are free.</summary>
+        bool Take(HashSet<int> taken, int column, int row, Control control, bool fixedcell)
+        {
+            int columns = Math.Max(1, this.GetColumnSpan(control)), rows = Math.Max(1, this.GetRowSpan(control));
+            if (!fixedcell && column + columns > this.ColumnCount) return false;
+            for (int r = row; r < row + rows; r++)
+                for (int c = column; c < column + columns; c++)
+                    if (taken.Contains(r * 10000 + c)) return false;
+            for (int r = row; r < row + rows; r++)
+                for (int c = column; c < column + columns; c++)
+                    taken.Add(r * 10000 + c);
+            return true;
         }
 
         /// <summary>

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Retail.BusinessLayer;
+using Retail.Component.Extend;
+using Retail.DataLayer;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>B2: the sale-screen layouts that have no barcode box or use the two-line top bar, started as frmPOS starts them.</summary>
+    public class SaleLayoutsTests
+    {
+        static frmPOS Open(Type layout)
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            LoginDevice.Instance.IsPrintCheck = false;
+            frmPOS pos = new frmPOS((ucPOSMainBase)Activator.CreateInstance(layout), new POSMainControlLayout { MainAssembly = layout.FullName }, new List<POSWorkDisplay>());
+            pos.WindowState = FormWindowState.Normal;
+            pos.Show();
+            POSPopupTests.Pump(600);
+            return pos;
+        }
+
+        /// <summary>Main8 has no barcode box: the keys of a keyboard scanner, then Enter, ring the item up.</summary>
+        [Fact]
+        public void Main8SellsATypedBarcode()
+        {
+            using (frmPOS pos = Open(typeof(ucPOSMain8)))
+            {
+                BLItem bl = new BLItem();
+                Item item = (Item)bl.NewItem();
+                item.ItemName = "Main8 item";
+                item.Barcode = "79" + DateTime.Now.ToString("HHmmssfff");
+                item.ItemType = "I0100";
+                item.OutPrice = "4";
+                item.OutRateBracket = "T01";
+                item.AdminStore = LoginStore.Instance.Store_CODE;
+                bl.SaveData(item);
+                MethodInfo press = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (char key in item.Barcode + "\r") press.Invoke(pos, new object[] { new KeyPressEventArgs(key) });
+                Assert.Equal(new[] { item.Item_CODE }, pos.Biz.POSH.POSDList.Select(d => d.Item_CODE).ToArray());
+                Assert.Equal(string.Empty, pos.Biz.InputString);
+            }
+        }
+
+        /// <summary>The two-line top bar of the Skin layouts shows the POS and the employee in its left part, the buttons right of it.</summary>
+        [Fact]
+        public void SkinWideTopBarShowsPOSAndEmployee()
+        {
+            using (frmPOS pos = Open(typeof(ucPOSMainSkinWide)))
+            {
+                POSPopupTests.Pump(1200);
+                Control bar = POSPopupTests.Find(pos, "ucPOSMainTopBarTwoLine1");
+                Control left = POSPopupTests.Find(bar, "ltbLeft"), right = POSPopupTests.Find(bar, "ltbRight");
+                Assert.True(left.Right <= right.Left);
+                Control employee = POSPopupTests.Find(bar, "lblEmployeeName");
+                Assert.Contains(LoginEmployee.Instance.Name, employee.Text);
+                Assert.True(employee.Right <= left.Width);
+            }
+        }
+    }
+}
