@@ -65,6 +65,8 @@ namespace Retail.Main.POS
             // Settings first: the texts and formats below read them.
             LoginSystem.Instance.ProgramType = programtype;
             LoadSettings(layer);
+            // the member of walk-in bills (imported vouchers without an owner get it too)
+            LoginSystem.Instance.GeneralMemberCode = SystemSetting.Get("GeneralMemberCode", string.Empty);
 
             LoginEmployee login = new LoginEmployee();
             ObjectCopy(employee, login);

@@ -368,8 +368,10 @@ namespace Retail.Main.POS
                 case POSFunctionCode.ModeOrder:
                     ChangeMode(functionCode, values);
                     break;
-                case POSFunctionCode.CustomerSearch:
                 case POSFunctionCode.GeneralMember:
+                    if (m_Store != null) SetCustomer(m_Store.FindCustomer(LoginSystem.Instance.GeneralMemberCode));
+                    break;
+                case POSFunctionCode.CustomerSearch:
                     {
                         Customer customer = SearchCustomer(InputString, "S", "C", "M", "E", false);
                         if (customer != null) SetCustomer(customer);

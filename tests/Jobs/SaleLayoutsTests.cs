@@ -63,5 +63,27 @@ namespace Retail.Tests
                 Assert.True(employee.Right <= left.Width);
             }
         }
+            /// <summary>The general member of the setting: 100583 puts it on the bill, and the customer button then sends 100583 again.</summary>
+        [Fact]
+        public void GeneralMemberButtonSetsTheGeneralMember()
+        {
+            Environment.SetEnvironmentVariable("RETAIL_GENERALMEMBERCODE", "00000000");
+            try
+            {
+                using (frmPOS pos = Open(typeof(ucPOSMain4)))
+                {
+                    Assert.Equal("00000000", LoginSystem.Instance.GeneralMemberCode);
+                    pos.Biz.Action("100583");
+                    Assert.Equal("00000000", pos.Biz.POSH.Customer_CODE);
+                    Assert.Equal("General member", pos.Biz.POSH.MemberName);
+                    Assert.Equal(LoginSystem.Instance.GeneralMemberCode, POSPopupTests.Find(pos, "btnCustomer").Tag);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("RETAIL_GENERALMEMBERCODE", null);
+                POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            }
+        }
     }
 }
