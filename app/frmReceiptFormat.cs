@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -17,26 +18,35 @@ namespace Retail.Main.POS
     /// <summary>
     /// Receipt layout window (menu 190502): a receipt format (PB_ReceiptFormat) is chosen and its layout
     /// (ReceiptClass, a ReceiptLabelLayout as XML) is edited on ucReceiptLabelLayout in design mode
-    /// (its context menu adds text, data and lines; labels are moved and deleted on the canvas); Save
-    /// writes the layout back.
+    /// (its context menu adds text, data and lines; labels are moved and deleted on the canvas); the
+    /// property grid beside it edits the format (name, type), the layout or the label clicked or added
+    /// (text, TableName.FieldName of POSH/POSD/POSAC, font size, size). New starts a format; Save writes
+    /// the format and its layout.
     /// </summary>
     public class frmReceiptFormat : UForm
     {
         /// <summary>A row of PB_ReceiptFormat as BLReceiptFormat writes it.</summary>
         public class ReceiptFormatRow
         {
+            [ReadOnly(true)]
             public string ReceiptCode { get; set; } = string.Empty;
             public string ReceiptName { get; set; } = string.Empty;
+            [Description("0 sale receipt, 1 Z report, 2 ZZ report, or the bill type it prints (10 sale, 12 order, 14 layaway, 16 rental)")]
             public string ReceiptType { get; set; } = string.Empty;
+            [Browsable(false)]
             public string ReceiptClass { get; set; } = string.Empty;
+            [Browsable(false)]
             public string HIDE { get; set; } = "0";
+            [Browsable(false)]
             public E_RowState RowState { get; set; }
         }
 
         private readonly UComboBox cboFormat;
+        private readonly UButton btnNew;
         private readonly UButton btnSave;
         private readonly UButton btnClose;
         private readonly UPanel pnlCanvas;
+        private readonly PropertyGrid pgProperties;
         private List<ReceiptFormatRow> m_Formats = new List<ReceiptFormatRow>();
         private ReceiptFormatRow m_Format;
         private ReceiptLabelLayout m_Layout;
@@ -46,16 +56,22 @@ namespace Retail.Main.POS
             this.Name = "frmReceiptFormat";
             this.Text = "Receipt layout";
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.ClientSize = new Size(640, 700);
+            this.ClientSize = new Size(960, 700);
             this.cboFormat = new UComboBox { Name = "cboFormat", Bounds = new Rectangle(8, 8, 300, 24) };
-            this.btnSave = new UButton { Name = "btnSave", Text = "Save", Bounds = new Rectangle(316, 6, 90, 28) };
-            this.btnClose = new UButton { Name = "btnClose", Text = "Close", Bounds = new Rectangle(412, 6, 90, 28) };
+            this.btnNew = new UButton { Name = "btnNew", Text = "New", Bounds = new Rectangle(316, 6, 90, 28) };
+            this.btnSave = new UButton { Name = "btnSave", Text = "Save", Bounds = new Rectangle(412, 6, 90, 28) };
+            this.btnClose = new UButton { Name = "btnClose", Text = "Close", Bounds = new Rectangle(508, 6, 90, 28) };
             this.pnlCanvas = new UPanel { Name = "pnlCanvas", Bounds = new Rectangle(8, 42, 624, 650), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right, AutoScroll = true };
+            this.pgProperties = new PropertyGrid { Name = "pgProperties", Bounds = new Rectangle(640, 42, 312, 650), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Right, ToolbarVisible = false };
             this.Controls.Add(this.cboFormat);
+            this.Controls.Add(this.btnNew);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.pnlCanvas);
+            this.Controls.Add(this.pgProperties);
+            this.btnNew.Click += (s, e) => Run(NewFormat);
             this.btnSave.Click += (s, e) => Run(SaveFormat);
+            this.pgProperties.PropertyValueChanged += (s, e) => Run(ApplyProperties);
             this.btnClose.Click += (s, e) => this.Close();
             this.cboFormat.EditValueChanged += (s, e) => Run(() => ShowFormat(Convert.ToString(this.cboFormat.EditValue)));
         }
@@ -77,10 +93,25 @@ namespace Retail.Main.POS
             });
         }
 
+        /// <summary>The object the property grid edits: the format, its layout or a label of it.</summary>
+        public object Selected { get { return this.pgProperties.SelectedObject; } }
+
         /// <summary>Puts the format's layout on a new design canvas.</summary>
         public void ShowFormat(string receiptcode)
         {
-            m_Format = m_Formats.FirstOrDefault(f => f.ReceiptCode == receiptcode);
+            ShowFormat(m_Formats.FirstOrDefault(f => f.ReceiptCode == receiptcode));
+        }
+
+        /// <summary>Starts a new sale receipt format with an empty layout; Save stores it under a new code.</summary>
+        public void NewFormat()
+        {
+            ShowFormat(new ReceiptFormatRow { ReceiptName = "New format", ReceiptType = Retail.Object.ReceiptFormat.UnitCodeReceiptType.Sale.Value, RowState = E_RowState.Insert });
+        }
+
+        private void ShowFormat(ReceiptFormatRow format)
+        {
+            m_Format = format;
+            this.pgProperties.SelectedObject = format;
             if (this.Canvas != null)
             {
                 this.pnlCanvas.Controls.Remove(this.Canvas);
@@ -99,6 +130,27 @@ namespace Retail.Main.POS
             // the canvas builds its design tools on load, then takes the layout and its labels
             canvas.SetReceiptLabelLayout = m_Layout;
             canvas.SetLabelsOnLayout = m_Layout.ReceiptLabelList;
+            // the label clicked, the label just added (the last of the list) or the layout whose rows
+            // changed is edited in the property grid
+            canvas.OnObjectClick += (s, e) => this.pgProperties.SelectedObject = ((UReceiptLabel)s).ReceiptLabelStatus == Retail.Object.ReceiptFormat.ObjectStatus.Removed ? (object)m_Layout : ((UReceiptLabel)s).ReceiptLabelProperty;
+            canvas.OnMakeDataLabel += (s, e) => this.pgProperties.SelectedObject = m_Layout.ReceiptLabelList.Last();
+            canvas.ChangedProperty += (s, e) => this.pgProperties.SelectedObject = m_Layout;
+        }
+
+        /// <summary>Shows what the property grid changed: the label's control again, or the layout's size.</summary>
+        public void ApplyProperties()
+        {
+            ReceiptLabel label = this.pgProperties.SelectedObject as ReceiptLabel;
+            if (label != null)
+            {
+                foreach (UReceiptLabel control in this.Canvas.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<UReceiptLabel>()).Where(c => c.ReceiptLabelProperty == label))
+                    control.ReceiptLabelProperty = label;
+                this.Canvas.ReSetRowAndObject();
+            }
+            else if (this.pgProperties.SelectedObject == m_Layout)
+            {
+                this.Canvas.SetReceiptLabelLayout = m_Layout;
+            }
         }
 
         /// <summary>Writes the layout on screen back to its format.</summary>
@@ -108,8 +160,14 @@ namespace Retail.Main.POS
             StringWriter text = new StringWriter();
             new XmlSerializer(typeof(ReceiptLabelLayout)).Serialize(text, m_Layout);
             m_Format.ReceiptClass = text.ToString();
-            m_Format.RowState = E_RowState.Update;
+            bool isnew = m_Format.RowState == E_RowState.Insert;
+            if (!isnew) m_Format.RowState = E_RowState.Update;
             new BLReceiptFormat().SaveData(m_Format);
+            if (!isnew) return;
+            // a new format (its code given on saving) joins the list
+            m_Formats.Add(m_Format);
+            this.cboFormat.AddItem(m_Format.ReceiptCode + "  " + m_Format.ReceiptName, m_Format.ReceiptCode);
+            this.cboFormat.SelectedIndex = m_Formats.Count - 1;
         }
 
         private void Run(Action action)

@@ -22,8 +22,9 @@ namespace Retail.Component.Base
 
         private ReceiptLabel m_ReceiptLabelProperty;
 
+        /// <summary>A label the designer adds (ucReceiptLabelLayout.AddLabel): it can be grabbed, moved and resized.</summary>
         public UReceiptLabel()
-            : this(false)
+            : this(true)
         {
         }
 

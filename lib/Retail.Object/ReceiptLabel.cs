@@ -8,10 +8,11 @@ namespace Retail.Object
     {
         public string ComFontType { get; set; } = string.Empty;
         public string FieldName { get; set; } = string.Empty;
-        public float FontSize { get; set; }
+        // a new label is one printed line (BLReceiptLabelLayout.OneRow pixels) at the printer's 9 points
+        public float FontSize { get; set; } = 9F;
         public int GroupIndex { get; set; }
         public Retail.Object.ReceiptFormat.LabelHAlign HAlign { get; set; }
-        public int Height { get; set; }
+        public int Height { get; set; } = 20;
         public Retail.Object.ReceiptFormat.ImageType ImageType { get; set; }
         public Retail.Object.ReceiptFormat.LabelType LabelType { get; set; }
         public int Left { get; set; }

@@ -165,5 +165,46 @@ namespace Retail.Tests
             Assert.Equal(2, back.ReceiptLabelList.Count);
             Assert.Equal(stamp, back.ReceiptLabelList[0].Text);
         }
+    
+
+        static ReceiptLabel AddFromMenu(frmReceiptFormat form, string item, int y)
+        {
+            ContextMenuStrip menu = form.Canvas.ContextMenuStrip;
+            menu.Show(form.Canvas, new System.Drawing.Point(40, y));
+            ((ToolStripMenuItem)menu.Items[item]).PerformClick();
+            menu.Close();
+            JobScreens.Pump(100);
+            return (ReceiptLabel)form.Selected;
+        }
+
+        /// <summary>
+        /// K3: the receipt layout window starts a new format; a text and a data label added from the
+        /// canvas's menu are one line high and get their text and field in the property grid; the saved
+        /// format makes the receipt of its kind with both.
+        /// </summary>
+        [Fact]
+        public void NewReceiptFormatPrintsItsTextAndDataLabels()
+        {
+            JobScreens.Login();
+            string type = "T" + JobScreens.Stamp();
+            using (frmReceiptFormat form = (frmReceiptFormat)JobScreens.OpenMenu("190502"))
+            {
+                form.NewFormat();
+                ((frmReceiptFormat.ReceiptFormatRow)form.Selected).ReceiptType = type;
+                ReceiptLabel text = AddFromMenu(form, "text", 40);
+                text.Text = "THANK YOU";
+                form.ApplyProperties();
+                ReceiptLabel data = AddFromMenu(form, "data", 80);
+                data.TableName = "POSH";
+                data.FieldName = "Total";
+                form.ApplyProperties();
+                form.SaveFormat();
+                form.Close();
+            }
+            POSH posh = new POSH { BillType = "10", Total = "7.50" };
+            ReceiptLabelLayout receipt = (ReceiptLabelLayout)new BLReceiptFormatData { ValuePOSH = posh }.MakeReceiptWithData(type, false, false);
+            Assert.Contains(receipt.ReceiptLabelList, l => l.Text == "THANK YOU" && l.Height == 20 && l.FontSize == 9F);
+            Assert.Contains(receipt.ReceiptLabelList, l => l.LabelType == Retail.Object.ReceiptFormat.LabelType.Data && l.Text.Contains("7.5"));
+        }
     }
 }
