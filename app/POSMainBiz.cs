@@ -750,7 +750,8 @@ namespace Retail.Main.POS
             posh.ChangeAmount = Str(0);
             posh.Deposit = Str(0);
             posh.Note = string.Empty;
-            posh.IsStartMake = false;
+            // A bill the screen starts is made: the payment panels show it (zeros) at once.
+            posh.IsStartMake = true;
             posh.POSDList = new List<POSD>();
             posh.POSACList = new List<POSAC>();
             return posh;

@@ -158,6 +158,13 @@ namespace Retail.Main.POS
 
         #region Event
 
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            // The parts hooked the business object as they loaded: they show the empty bill, not their samples.
+            m_Biz.RaiseClearAll();
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             if (ReferenceEquals(global::IPOSMainBiz.IPOSFunctionBiz.Current, m_Biz)) global::IPOSMainBiz.IPOSFunctionBiz.Current = null;

@@ -1,9 +1,11 @@
+using System;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Retail.Component.Base;
 using Retail.Object;
+using Retail.Util;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -50,6 +52,37 @@ namespace Retail.Component.Extend
         public ucPOSMainPaymentInfo2()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows the bill in progress: the subtotal before tax and discount, the tax, the discount and
+        /// the total (Total is net of discount and holds the tax).
+        /// </summary>
+        private void RefreshData()
+        {
+            POSH posh = IPOSMainBiz.IPOSMainHBiz.POSH;
+            if (posh == null || posh.IsStartMake == false)
+                return;
+
+            decimal total = ConvertUtil.Instance.ToDecimal(posh.Total);
+            decimal tax = ConvertUtil.Instance.ToDecimal(posh.Tax);
+            decimal discount = ConvertUtil.Instance.ToDecimal(posh.DiscountAmount);
+            this.lbSubTotal.Text = ConvertUtil.Instance.RoundAmount(total - tax + discount, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+            this.lbTax.Text = ConvertUtil.Instance.RoundAmount(tax, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+            this.lbDiscountAmount.Text = ConvertUtil.Instance.RoundAmount(discount, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+            this.lblTotalPayment.Text = ConvertUtil.Instance.RoundAmount(total, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+        }
+
+        protected override void IPOSMainH_OnChangePOSH(object sender, EventArgs e)
+        {
+            try
+            {
+                this.RefreshData();
+            }
+            catch (Exception exception)
+            {
+                UMessageBox.NotifyErrorStatus(exception);
+            }
         }
 
         protected override void Dispose(bool disposing)

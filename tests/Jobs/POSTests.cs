@@ -144,6 +144,9 @@ namespace Retail.Tests
                 Assert.IsType<ucPOSMainPaymentInfo2>(part);
                 Assert.Same(biz, ((IPOSMainControl)part).IPOSMainBiz);
                 Assert.Equal(E_ControlMode.Run, ((IPOSMainControl)part).ControlMode);
+                // the swapped part shows the bill, not its sample numbers
+                biz.AddItem(new Item { Item_CODE = "X", OutPrice = "12.5" }, 2, null);
+                Assert.Equal(25m, Dec(POSPopupTests.Find(part, "lblTotalPayment").Text));
                 host.Close();
             }
         }
@@ -182,6 +185,25 @@ namespace Retail.Tests
                 Assert.Equal(16.75m, Dec(POSPopupTests.Find(summary, "lblTotal").Text));
                 Assert.Equal(2m, Dec(POSPopupTests.Find(summary, "lblItemQty").Text));
                 pos.Biz.RaiseClearAll();
+                pos.Close();
+            }
+        }
+
+        /// <summary>B4, B5: the totals and customer panels show zeros on a fresh bill: at the start and after a paid bill.</summary>
+        [Fact]
+        public void FreshBillShowsZerosInThePanels()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control summary = POSPopupTests.Find(pos, "ucPOSMainPaymentInfo11");
+                Control customer = POSPopupTests.Find(pos, "ucPOSMainCustomerInfo11");
+                Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
+                Assert.Equal(string.Empty, POSPopupTests.Find(customer, "lblCustomerVisit").Text);
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS fresh", "7.5", "T01").Item_CODE);
+                Assert.Equal(7.5m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
+                pos.Biz.Action("100420");
+                Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
+                Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblItemQty").Text));
                 pos.Close();
             }
         }
