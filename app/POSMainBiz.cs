@@ -522,16 +522,17 @@ namespace Retail.Main.POS
         private void BillDiscount(string text)
         {
             if (m_POSH.POSDList.Count == 0 || text == null) return;
-            decimal gross = m_POSH.POSDList.Sum(p => Dec(p.Quantity) * Dec(p.SalesPrice));
-            decimal discount = DiscountOf(text, gross);
-            // The discount is spread over the lines by their amounts; the last line takes the rest.
+            decimal net = m_POSH.POSDList.Sum(p => Dec(p.Quantity) * Dec(p.SalesPrice) - Dec(p.DiscountAmount));
+            decimal discount = DiscountOf(text, net);
+            // The discount is spread over the lines by what their own discounts leave of their
+            // amounts and added to those discounts; the last line takes the rest.
             decimal left = discount;
             for (int i = 0; i < m_POSH.POSDList.Count; i++)
             {
                 POSD posd = m_POSH.POSDList[i];
-                decimal amount = Dec(posd.Quantity) * Dec(posd.SalesPrice);
-                decimal part = i == m_POSH.POSDList.Count - 1 ? left : (gross == 0 ? 0 : Math.Round(discount * amount / gross, 2));
-                posd.DiscountAmount = Str(part);
+                decimal amount = Dec(posd.Quantity) * Dec(posd.SalesPrice) - Dec(posd.DiscountAmount);
+                decimal part = i == m_POSH.POSDList.Count - 1 ? left : (net == 0 ? 0 : Math.Round(discount * amount / net, 2));
+                posd.DiscountAmount = Str(Dec(posd.DiscountAmount) + part);
                 left -= part;
             }
             InputString = string.Empty;

@@ -89,6 +89,20 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void BillDiscountAddsToTheLinesOwnDiscounts()
+        {
+            POSMainBiz biz = NewBiz(new MemoryBillStore());
+            Retail.IPOSMainBiz main = biz;
+            main.IPOSFunctionBiz.Action("100395", string.Empty, "1");
+
+            main.IPOSFunctionBiz.Action("100413", string.Empty, "1.1");
+
+            // the bill's 1.10 is shared by what is left of the lines (2.50 and 3): 0.50 and 0.60
+            Assert.Equal(new[] { 0.5m, 1.6m }, main.IPOSMainHBiz.POSH.POSDList.Select(p => Dec(p.DiscountAmount)).ToArray());
+            Assert.Equal(4.4m, Dec(main.IPOSMainHBiz.POSH.Total));
+        }
+
+        [Fact]
         public void CashPaidInFullSavesTheBillAndStartsANewOne()
         {
             MemoryBillStore store = new MemoryBillStore();
