@@ -77,18 +77,22 @@ namespace Retail.Main.POS
             inclusive = found.Item2;
         }
 
+        /// <summary>The item type of box items; PB_SetItem also holds the members of kit items, which are no boxes.</summary>
+        public const string BoxItemType = "I0105";
+        private const string BoxRow = " AND `Item_CODE` IN (SELECT `Item_CODE` FROM `" + TableItem + "` WHERE `ItemType` = @type)";
+
         /// <summary>The rows of a box item: the piece item it holds (MemberItem) and how many (MemberQty).</summary>
         public virtual List<SetItem> FindBoxMembers(string boxitemcode)
         {
             return new TableStore(AccessLayer, "PB_SetItem", "Item_CODE", "MemberItem")
-                .SelectList<SetItem>("`Item_CODE` = @code AND IFNULL(`HIDE`, '0') <> '1'", null, "@code", boxitemcode ?? string.Empty);
+                .SelectList<SetItem>("`Item_CODE` = @code AND IFNULL(`HIDE`, '0') <> '1'" + BoxRow, null, "@code", boxitemcode ?? string.Empty, "@type", BoxItemType);
         }
 
         /// <summary>The box items that hold the piece item.</summary>
         public virtual List<SetItem> FindBoxOf(string pieceitemcode)
         {
             return new TableStore(AccessLayer, "PB_SetItem", "Item_CODE", "MemberItem")
-                .SelectList<SetItem>("`MemberItem` = @code AND IFNULL(`HIDE`, '0') <> '1'", null, "@code", pieceitemcode ?? string.Empty);
+                .SelectList<SetItem>("`MemberItem` = @code AND IFNULL(`HIDE`, '0') <> '1'" + BoxRow, null, "@code", pieceitemcode ?? string.Empty, "@type", BoxItemType);
         }
 
         /// <summary>A saved bill with its lines and payments; null when there is none.</summary>

@@ -34,13 +34,14 @@ namespace Retail.Tests
         static int s_Items;
 
         /// <summary>An item of this test (its own row, so other tests' changes to items don't touch it).</summary>
-        static Item NewItem(string name, string price, string taxcode)
+        static Item NewItem(string name, string price, string taxcode, string type = "I0100", string member = null, string memberqty = null)
         {
             BLItem bl = new BLItem();
             Item item = (Item)bl.NewItem();
             item.ItemName = name;
             item.Barcode = "78" + DateTime.Now.ToString("HHmmssfff") + (++s_Items).ToString();
-            item.ItemType = "I0100";
+            item.ItemType = type;
+            if (member != null) item.SetItemList.Add(new SetItem { MemberItem = member, MemberQty = memberqty });
             item.InPrice = "1";
             item.OutPrice = price;
             item.OutRateBracket = taxcode;
@@ -206,6 +207,24 @@ namespace Retail.Tests
                 Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblItemQty").Text));
                 pos.Close();
             }
+        }
+
+        /// <summary>B3: Box (100562) turns a box line into its pieces and refuses a kit line (a kit's members are no box).</summary>
+        [Fact]
+        public void BoxChangesOnlyBoxItems()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            POSMainBiz biz = new POSMainBiz(null, new POSBillStore(VarDataLayer.Default));
+            Item piece = NewItem("POS piece", "1", "T01");
+            Item box = NewItem("POS box", "5", "T01", "I0105", piece.Item_CODE, "6");
+            Item kit = NewItem("POS kit", "3", "T01", "I0102", piece.Item_CODE, "2");
+            biz.SearchCode(kit.Item_CODE, 0, null);
+            Assert.Throws<JalvaNiaException>(() => biz.Action("100562"));
+            Assert.Equal(kit.Item_CODE, biz.SelectPOSD.Item_CODE);
+            biz.SearchCode(box.Item_CODE, 0, null);
+            biz.Action("100562");
+            Assert.Equal(piece.Item_CODE, biz.SelectPOSD.Item_CODE);
+            Assert.Equal(6m, Dec(biz.SelectPOSD.Quantity));
         }
 
         /// <summary>B6: the top bar's sale-type button changes the POS mode; the new bill takes its type.</summary>
