@@ -60,11 +60,12 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 ('6227', 'LG001', 'Purchases'), ('6228', 'LG001', 'Orders');
 
 -- ---------------------------------------------------------------- items to sell
--- A few items the sale screen finds by item code or barcode (type I0100 item, unit EA).
-INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, HIDE) VALUES
-('SALE001', 'Coffee beans 500g', '8800000000011', 'I0100', 'I2001', 12.5, 8, 'T01', 'I1101', '0'),
-('SALE002', 'Paper cups (50)', '8800000000028', 'I0100', 'I2001', 4.25, 2.5, 'T01', 'I1101', '0'),
-('SALE003', 'Milk 1L', '8800000000035', 'I0100', 'I2001', 2.2, 1.4, 'T02', 'I1101', '0');
+-- A few items the sale screen finds by item code or barcode (type I0100 item, unit EA); an item of no
+-- parent is its own parent, as the item editor saves it.
+INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, HIDE, ParentsItemCode) VALUES
+('SALE001', 'Coffee beans 500g', '8800000000011', 'I0100', 'I2001', 12.5, 8, 'T01', 'I1101', '0', 'SALE001'),
+('SALE002', 'Paper cups (50)', '8800000000028', 'I0100', 'I2001', 4.25, 2.5, 'T01', 'I1101', '0', 'SALE002'),
+('SALE003', 'Milk 1L', '8800000000035', 'I0100', 'I2001', 2.2, 1.4, 'T02', 'I1101', '0', 'SALE003');
 
 -- ---------------------------------------------------------------- settings groups and rows
 INSERT INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES

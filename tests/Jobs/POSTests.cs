@@ -227,6 +227,28 @@ namespace Retail.Tests
             Assert.Equal(6m, Dec(biz.SelectPOSD.Quantity));
         }
 
+        /// <summary>B3: Item info (100388) of a seeded item shows that item (its price).</summary>
+        [Fact]
+        public void ItemInfoShowsTheSeededItemsPrice()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), "SALE002");
+                string price = null;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmItemInfo", dialog =>
+                {
+                    POSPopupTests.Pump(500);
+                    price = POSPopupTests.Find(dialog, "numOutPrice").Text;
+                    dialog.Close();
+                });
+                pos.Biz.Action("100388");
+                timer.Stop();
+                Assert.Equal(4.25m, Dec(price));
+                pos.Biz.RaiseClearAll();
+                pos.Close();
+            }
+        }
+
         /// <summary>B6: the top bar's sale-type button changes the POS mode; the new bill takes its type.</summary>
         [Fact]
         public void TopBarSaleTypeChangesTheMode()
