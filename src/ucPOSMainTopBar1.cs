@@ -56,6 +56,8 @@ namespace Retail.Component.Extend
                 btnTypeLayaway.Click += new EventHandler(btnType_Click);
                 btnTypePurchase.Click += new EventHandler(btnType_Click);
                 btnTypeOrder.Click += new EventHandler(btnType_Click);
+                // A new bill starts in the sale type chosen (here or by a function key): the drop-down shows it.
+                base.IPOSMainBiz.OnClearAll += (s, e) => ChangeButton(LoginPOS.Instance.POSMode);
 
                 // Print state can change outside this toolbar. This handler keeps the receipt icon
                 // in step with it.
@@ -181,8 +183,8 @@ namespace Retail.Component.Extend
                 btnChangeWork.Text = LoginLanguage.Instance.GetValue( button.LanguageCode );
                 btnChangeWork.Image = button.Image;
 
-                // Popup Hide
-                uLayoutTable2.RowStyles[uLayoutTable2.GetRow(button)].Height = 0;
+                // Popup Hide: the shown type's row only (the type shown before comes back)
+                foreach (Control type in uLayoutTable2.Controls) uLayoutTable2.RowStyles[uLayoutTable2.GetRow(type)].Height = type == button ? 0 : 20F;
             }
             catch (Exception ex)
             {

@@ -249,16 +249,20 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B6: the top bar's sale-type button changes the POS mode; the new bill takes its type.</summary>
+        /// <summary>B6: the top bar's sale-type drop-down opens and changes the POS mode; the new bill takes its type, the bar shows it.</summary>
         [Fact]
         public void TopBarSaleTypeChangesTheMode()
         {
             using (frmPOS pos = OpenSaleScreen())
             {
                 Control top = POSPopupTests.Find(pos, "ucPOSMainTopBar11");
-                POSPopupTests.Click(top, "btnTypeLayaway");
+                Control popup = POSPopupTests.Find(top, "popChangeWork");
+                POSPopupTests.Click(top, "btnChangeWork");
+                Assert.True(popup.Visible);
+                POSPopupTests.Click(popup, "btnTypeLayaway");
                 Assert.Equal(LoginPOS.E_POSMode.Layaway, LoginPOS.Instance.POSMode);
                 Assert.Equal(POSH.UnitCodeBillType.LayAway.Value, pos.Biz.POSH.BillType);
+                Assert.Equal("Layaway", POSPopupTests.Find(top, "btnChangeWork").Text);
                 LoginPOS.Instance.POSMode = LoginPOS.E_POSMode.Sale;
                 pos.Close();
             }

@@ -162,6 +162,8 @@ namespace DevExpress.XtraBars
             if (IsPopupOpen) return;
             home = Parent;
             if (home != null) home.Controls.Remove(this);
+            // at the drop-down's corner, not where it stood in its home (the home lays it out again)
+            Location = Point.Empty;
             Visible = true;
             var host = new ToolStripControlHost(this) { Margin = System.Windows.Forms.Padding.Empty, Padding = System.Windows.Forms.Padding.Empty, AutoSize = false, Size = Size };
             dropDown = new ToolStripDropDown { Padding = System.Windows.Forms.Padding.Empty, AutoClose = CloseOnOuterMouseClick };

@@ -211,7 +211,7 @@ namespace DevExpress.XtraEditors
         public object DropDownControl { get; set; }
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
         public bool ShowArrowButton { get; set; } = true;
-        public bool ActAsDropDown { get; set; }
+        public bool ActAsDropDown { get; set; } = true;
         public event EventHandler ArrowButtonClick;
         public event EventHandler ShowDropDownControl;
         public event EventHandler CloseUp;
@@ -250,7 +250,8 @@ namespace DevExpress.XtraEditors
             var p = PointToClient(MousePosition);
             if (ArrowVisible && ArrowBounds.Contains(p)) return;
             base.OnClick(e);
-            if (ActAsDropDown || DropDownArrowStyle == DropDownArrowStyle.Show && !ShowArrowButton) ShowDropDown();
+            // A click on the button itself opens the drop-down where no split arrow does (Hide, Show, no arrow button).
+            if (ActAsDropDown && (DropDownArrowStyle == DropDownArrowStyle.Hide || DropDownArrowStyle == DropDownArrowStyle.Show || !ShowArrowButton)) ShowDropDown();
         }
         protected override void OnPaint(PaintEventArgs e)
         {
