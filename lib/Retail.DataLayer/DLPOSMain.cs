@@ -38,32 +38,33 @@ namespace Retail.DataLayer
         /// <summary>
         /// Customers of the given types (store/vendor/member/employee: the letter to include, "" or "0"
         /// to leave out) whose name, ID number, phone, mobile or ZIP (each "1" to search it) holds the
-        /// text; useshortkey also matches the initial-consonant form; exact asks for equal values.
-        /// At most toprow rows.
+        /// text; mobile searches the mobile numbers too (the POS search by name or number passes it
+        /// where the text is no ID number); the short key is the initial-consonant form ("" for none);
+        /// exact asks for equal values. At most toprow rows.
         /// </summary>
         public List<Customer> SearchCustomer(string storecode, string shortkey, string text, string store, string vendor, string member, string employee,
-            string chkname, string chkidno, string chkphone, string chkmobile, string chkzip, bool useshortkey, bool exact, int toprow)
+            string chkname, string chkidno, string chkphone, string chkmobile, string chkzip, bool mobile, bool exact, int toprow)
         {
-            CommandParameter p = this.SearchParameter(storecode, shortkey, text, store, vendor, member, employee, chkname, chkidno, chkphone, chkmobile, chkzip, useshortkey, exact, toprow);
+            CommandParameter p = this.SearchParameter(storecode, shortkey, text, store, vendor, member, employee, chkname, chkidno, chkphone, chkmobile, chkzip, mobile, exact, toprow);
             this.GetDataSetProc(ref p);
             return DataMapper.ToList<Customer>(FirstTable(p));
         }
 
         /// <summary>As SearchCustomer, returning the short rows.</summary>
         public List<Customer_Simple> SearchCustomer2(string storecode, string shortkey, string text, string store, string vendor, string member, string employee,
-            string chkname, string chkidno, string chkphone, string chkmobile, string chkzip, bool useshortkey, bool exact)
+            string chkname, string chkidno, string chkphone, string chkmobile, string chkzip, bool mobile, bool exact)
         {
-            CommandParameter p = this.SearchParameter(storecode, shortkey, text, store, vendor, member, employee, chkname, chkidno, chkphone, chkmobile, chkzip, useshortkey, exact, 999999999);
+            CommandParameter p = this.SearchParameter(storecode, shortkey, text, store, vendor, member, employee, chkname, chkidno, chkphone, chkmobile, chkzip, mobile, exact, 999999999);
             this.GetDataSetProc(ref p);
             return DataMapper.ToList<Customer_Simple>(FirstTable(p));
         }
 
         private CommandParameter SearchParameter(string storecode, string shortkey, string text, string store, string vendor, string member, string employee,
-            string chkname, string chkidno, string chkphone, string chkmobile, string chkzip, bool useshortkey, bool exact, int toprow)
+            string chkname, string chkidno, string chkphone, string chkmobile, string chkzip, bool mobile, bool exact, int toprow)
         {
-            return Proc("sp_PB_Customer_SearchPOS", "@Store_CODE", Any(storecode), "@ShortKey", useshortkey ? (shortkey ?? string.Empty) : string.Empty,
+            return Proc("sp_PB_Customer_SearchPOS", "@Store_CODE", Any(storecode), "@ShortKey", shortkey ?? string.Empty,
                 "@SearchText", text ?? string.Empty, "@StoreType", Flag(store), "@VendorType", Flag(vendor), "@MemberType", Flag(member), "@EmployeeType", Flag(employee),
-                "@ChkName", chkname ?? "0", "@ChkIDNO", chkidno ?? "0", "@ChkPhone", chkphone ?? "0", "@ChkMobile", chkmobile ?? "0", "@ChkZIP", chkzip ?? "0",
+                "@ChkName", chkname ?? "0", "@ChkIDNO", chkidno ?? "0", "@ChkPhone", chkphone ?? "0", "@ChkMobile", mobile ? "1" : chkmobile ?? "0", "@ChkZIP", chkzip ?? "0",
                 "@ExactMatch", exact ? "1" : "0", "@TopRow", toprow <= 0 ? 999999999 : toprow);
         }
 

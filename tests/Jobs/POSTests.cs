@@ -370,6 +370,30 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>B5: the customer search finds a member by the mobile number keyed in.</summary>
+        [Fact]
+        public void CustomerSearchFindsAMemberByMobile()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                string code = "PH" + DateTime.Now.ToString("HHmmssfff");
+                BLMember blmember = new BLMember();
+                Member member = (Member)blmember.NewItem();
+                member.Member_CODE = code;
+                member.Customer_CODE = code;
+                member.Name = "POS phone " + code;
+                member.Mobile = "0" + DateTime.Now.ToString("HHmmssfff");
+                blmember.SaveData(member);
+
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => dialog.Close());
+                POSPopupTests.Find(pos, "txtBarcode").Text = member.Mobile;
+                pos.Biz.Action("100383");
+                timer.Stop();
+                Assert.Equal(code, pos.Biz.POSH.Customer_CODE);
+                pos.Close();
+            }
+        }
+
         /// <summary>B10: a payment entry lays out by its payment type: cash, points and store credit get the side label.</summary>
         [Fact]
         public void PaymentEntryLaysOutByPaymentType()
