@@ -45,7 +45,7 @@ namespace Retail.Main.POS
         /// <summary>Opens the internet page of the POS.</summary>
         void Explore();
 
-        /// <summary>Prints the receipt of a saved bill.</summary>
+        /// <summary>Shows the receipt of a saved bill; its print button prints it.</summary>
         void PrintReceipt(POSH posh);
     }
 }

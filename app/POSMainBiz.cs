@@ -455,6 +455,10 @@ namespace Retail.Main.POS
                         ReceiptAction(functionCode, posh);
                     }
                     break;
+                case POSFunctionCode.PrintReceipt:
+                    if (LastSavedBill == null) throw new JalvaNiaException("No bill has been saved yet.");
+                    if (m_Host != null) m_Host.PrintReceipt(LastSavedBill);
+                    break;
                 case POSFunctionCode.ReservationRole:
                     RoleAction(functionCode, values.Length > 0 ? values[0] as List<Employee> : null, values.Length > 1 ? Convert.ToString(values[1]) : string.Empty);
                     break;

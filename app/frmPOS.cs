@@ -298,6 +298,7 @@ namespace Retail.Main.POS
         {
             using (frmPOSReceipt form = new frmPOSReceipt(posh.BillNumber))
             {
+                form.IsShowPrint = true;
                 form.ShowDialog(this);
             }
         }

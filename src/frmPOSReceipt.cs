@@ -99,6 +99,7 @@ namespace Retail.Component.Extend
             try
             {
                 this.ucReceipt.OnSendMailClick += new EventHandler(ucReceipt_OnSendMailClick);
+                this.ucReceipt.OnPrintClick += new EventHandler(ucReceipt_OnPrintClick);
             }
             catch (Exception exce)
             {
@@ -268,6 +269,19 @@ namespace Retail.Component.Extend
             try
             {
                 this.SendMail();
+            }
+            catch (Exception exce)
+            {
+                UMessageBox.NotifyErrorStatus(exce);
+            }
+        }
+
+        private void ucReceipt_OnPrintClick(object sender, EventArgs e)
+        {
+            try
+            {
+                // Prints one copy of the receipt shown.
+                this.ucReceipt.PrintingMadeReceipt(1);
             }
             catch (Exception exce)
             {

@@ -394,6 +394,32 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>B10: 100601 shows the receipt of the bill saved last, with its print button.</summary>
+        [Fact]
+        public void PrintReceiptShowsTheLastBill()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS receipt", "3", "T01").Item_CODE);
+                pos.Biz.Action("100420");
+                string bill = pos.Biz.LastSavedBill.BillNumber;
+                bool shown = false, print = false;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSReceipt", dialog =>
+                {
+                    POSPopupTests.Pump(300);
+                    shown = AllControls(dialog).Any(c => c.Text.Contains(bill));
+                    print = POSPopupTests.Find(dialog, "btnPrint").Visible;
+                    POSPopupTests.Click(dialog, "btnPrint");
+                    dialog.Close();
+                });
+                pos.Biz.Action("100601");
+                timer.Stop();
+                Assert.True(shown);
+                Assert.True(print);
+                pos.Close();
+            }
+        }
+
         /// <summary>B10: a payment entry lays out by its payment type: cash, points and store credit get the side label.</summary>
         [Fact]
         public void PaymentEntryLaysOutByPaymentType()
