@@ -474,6 +474,10 @@ namespace Retail.Main.POS
                         if (m_Host != null) m_Host.ShowReceiptOption(billnumber.Trim());
                     }
                     break;
+                case POSFunctionCode.PrintReceipt:
+                    if (LastSavedBill == null) throw new JalvaNiaException("No bill has been saved yet.");
+                    if (m_Host != null) m_Host.PrintReceipt(LastSavedBill);
+                    break;
                 case POSFunctionCode.ReservationRole:
                     RoleAction(functionCode, values.Length > 0 ? values[0] as List<Employee> : null, values.Length > 1 ? Convert.ToString(values[1]) : string.Empty);
                     break;
@@ -541,16 +545,17 @@ namespace Retail.Main.POS
         private void BillDiscount(string text)
         {
             if (m_POSH.POSDList.Count == 0 || text == null) return;
-            decimal gross = m_POSH.POSDList.Sum(p => Dec(p.Quantity) * Dec(p.SalesPrice));
-            decimal discount = DiscountOf(text, gross);
-            // The discount is spread over the lines by their amounts; the last line takes the rest.
+            decimal net = m_POSH.POSDList.Sum(p => Dec(p.Quantity) * Dec(p.SalesPrice) - Dec(p.DiscountAmount));
+            decimal discount = DiscountOf(text, net);
+            // The discount is spread over the lines by what their own discounts leave of their
+            // amounts and added to those discounts; the last line takes the rest.
             decimal left = discount;
             for (int i = 0; i < m_POSH.POSDList.Count; i++)
             {
                 POSD posd = m_POSH.POSDList[i];
-                decimal amount = Dec(posd.Quantity) * Dec(posd.SalesPrice);
-                decimal part = i == m_POSH.POSDList.Count - 1 ? left : (gross == 0 ? 0 : Math.Round(discount * amount / gross, 2));
-                posd.DiscountAmount = Str(part);
+                decimal amount = Dec(posd.Quantity) * Dec(posd.SalesPrice) - Dec(posd.DiscountAmount);
+                decimal part = i == m_POSH.POSDList.Count - 1 ? left : (net == 0 ? 0 : Math.Round(discount * amount / net, 2));
+                posd.DiscountAmount = Str(Dec(posd.DiscountAmount) + part);
                 left -= part;
             }
             InputString = string.Empty;
@@ -780,7 +785,8 @@ namespace Retail.Main.POS
             posh.ChangeAmount = Str(0);
             posh.Deposit = Str(0);
             posh.Note = string.Empty;
-            posh.IsStartMake = false;
+            // A bill the screen starts is made: the payment panels show it (zeros) at once.
+            posh.IsStartMake = true;
             posh.POSDList = new List<POSD>();
             posh.POSACList = new List<POSAC>();
             return posh;

@@ -34,13 +34,14 @@ namespace Retail.Tests
         static int s_Items;
 
         /// <summary>An item of this test (its own row, so other tests' changes to items don't touch it).</summary>
-        static Item NewItem(string name, string price, string taxcode)
+        static Item NewItem(string name, string price, string taxcode, string type = "I0100", string member = null, string memberqty = null)
         {
             BLItem bl = new BLItem();
             Item item = (Item)bl.NewItem();
             item.ItemName = name;
             item.Barcode = "78" + DateTime.Now.ToString("HHmmssfff") + (++s_Items).ToString();
-            item.ItemType = "I0100";
+            item.ItemType = type;
+            if (member != null) item.SetItemList.Add(new SetItem { MemberItem = member, MemberQty = memberqty });
             item.InPrice = "1";
             item.OutPrice = price;
             item.OutRateBracket = taxcode;
@@ -196,6 +197,9 @@ namespace Retail.Tests
                 Assert.IsType<ucPOSMainPaymentInfo2>(part);
                 Assert.Same(biz, ((IPOSMainControl)part).IPOSMainBiz);
                 Assert.Equal(E_ControlMode.Run, ((IPOSMainControl)part).ControlMode);
+                // the swapped part shows the bill, not its sample numbers
+                biz.AddItem(new Item { Item_CODE = "X", OutPrice = "12.5" }, 2, null);
+                Assert.Equal(25m, Dec(POSPopupTests.Find(part, "lblTotalPayment").Text));
                 host.Close();
             }
         }
@@ -238,16 +242,79 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B6: the top bar's sale-type button changes the POS mode; the new bill takes its type.</summary>
+        /// <summary>B4, B5: the totals and customer panels show zeros on a fresh bill: at the start and after a paid bill.</summary>
+        [Fact]
+        public void FreshBillShowsZerosInThePanels()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control summary = POSPopupTests.Find(pos, "ucPOSMainPaymentInfo11");
+                Control customer = POSPopupTests.Find(pos, "ucPOSMainCustomerInfo11");
+                Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
+                Assert.Equal(string.Empty, POSPopupTests.Find(customer, "lblCustomerVisit").Text);
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS fresh", "7.5", "T01").Item_CODE);
+                Assert.Equal(7.5m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
+                pos.Biz.Action("100420");
+                Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
+                Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblItemQty").Text));
+                pos.Close();
+            }
+        }
+
+        /// <summary>B3: Box (100562) turns a box line into its pieces and refuses a kit line (a kit's members are no box).</summary>
+        [Fact]
+        public void BoxChangesOnlyBoxItems()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            POSMainBiz biz = new POSMainBiz(null, new POSBillStore(VarDataLayer.Default));
+            Item piece = NewItem("POS piece", "1", "T01");
+            Item box = NewItem("POS box", "5", "T01", "I0105", piece.Item_CODE, "6");
+            Item kit = NewItem("POS kit", "3", "T01", "I0102", piece.Item_CODE, "2");
+            biz.SearchCode(kit.Item_CODE, 0, null);
+            Assert.Throws<JalvaNiaException>(() => biz.Action("100562"));
+            Assert.Equal(kit.Item_CODE, biz.SelectPOSD.Item_CODE);
+            biz.SearchCode(box.Item_CODE, 0, null);
+            biz.Action("100562");
+            Assert.Equal(piece.Item_CODE, biz.SelectPOSD.Item_CODE);
+            Assert.Equal(6m, Dec(biz.SelectPOSD.Quantity));
+        }
+
+        /// <summary>B3: Item info (100388) of a seeded item shows that item (its price).</summary>
+        [Fact]
+        public void ItemInfoShowsTheSeededItemsPrice()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), "SALE002");
+                string price = null;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmItemInfo", dialog =>
+                {
+                    POSPopupTests.Pump(500);
+                    price = POSPopupTests.Find(dialog, "numOutPrice").Text;
+                    dialog.Close();
+                });
+                pos.Biz.Action("100388");
+                timer.Stop();
+                Assert.Equal(4.25m, Dec(price));
+                pos.Biz.RaiseClearAll();
+                pos.Close();
+            }
+        }
+
+        /// <summary>B6: the top bar's sale-type drop-down opens and changes the POS mode; the new bill takes its type, the bar shows it.</summary>
         [Fact]
         public void TopBarSaleTypeChangesTheMode()
         {
             using (frmPOS pos = OpenSaleScreen())
             {
                 Control top = POSPopupTests.Find(pos, "ucPOSMainTopBar11");
-                POSPopupTests.Click(top, "btnTypeLayaway");
+                Control popup = POSPopupTests.Find(top, "popChangeWork");
+                POSPopupTests.Click(top, "btnChangeWork");
+                Assert.True(popup.Visible);
+                POSPopupTests.Click(popup, "btnTypeLayaway");
                 Assert.Equal(LoginPOS.E_POSMode.Layaway, LoginPOS.Instance.POSMode);
                 Assert.Equal(POSH.UnitCodeBillType.LayAway.Value, pos.Biz.POSH.BillType);
+                Assert.Equal("Layaway", POSPopupTests.Find(top, "btnChangeWork").Text);
                 LoginPOS.Instance.POSMode = LoginPOS.E_POSMode.Sale;
                 pos.Close();
             }
@@ -351,6 +418,56 @@ namespace Retail.Tests
                 pos.Biz.Action("100406");
                 Assert.Equal(string.Empty, pos.Biz.POSH.Customer_CODE);
                 Assert.Equal(string.Empty, POSPopupTests.Find(panel, "lblCustomerName").Text);
+                pos.Close();
+            }
+        }
+
+        /// <summary>B5: the customer search finds a member by the mobile number keyed in.</summary>
+        [Fact]
+        public void CustomerSearchFindsAMemberByMobile()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                string code = "PH" + DateTime.Now.ToString("HHmmssfff");
+                BLMember blmember = new BLMember();
+                Member member = (Member)blmember.NewItem();
+                member.Member_CODE = code;
+                member.Customer_CODE = code;
+                member.Name = "POS phone " + code;
+                member.Mobile = "0" + DateTime.Now.ToString("HHmmssfff");
+                blmember.SaveData(member);
+
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => dialog.Close());
+                POSPopupTests.Find(pos, "txtBarcode").Text = member.Mobile;
+                pos.Biz.Action("100383");
+                timer.Stop();
+                Assert.Equal(code, pos.Biz.POSH.Customer_CODE);
+                pos.Close();
+            }
+        }
+
+        /// <summary>B10: 100601 shows the receipt of the bill saved last, with its print button.</summary>
+        [Fact]
+        public void PrintReceiptShowsTheLastBill()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS receipt", "3", "T01").Item_CODE);
+                pos.Biz.Action("100420");
+                string bill = pos.Biz.LastSavedBill.BillNumber;
+                bool shown = false, print = false;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSReceipt", dialog =>
+                {
+                    POSPopupTests.Pump(300);
+                    shown = AllControls(dialog).Any(c => c.Text.Contains(bill));
+                    print = POSPopupTests.Find(dialog, "btnPrint").Visible;
+                    POSPopupTests.Click(dialog, "btnPrint");
+                    dialog.Close();
+                });
+                pos.Biz.Action("100601");
+                timer.Stop();
+                Assert.True(shown);
+                Assert.True(print);
                 pos.Close();
             }
         }
