@@ -146,6 +146,7 @@ namespace Retail.Tests
                 Click(form, "btnImgSearch");
                 Pump(300);
                 Assert.Equal("M", form.m_Customer.Type);
+                Assert.Equal("Member", form.m_Customer.TypeName);
                 bool opened = false;
                 OnDialog("frmMemberInformation", dialog => { opened = true; dialog.Close(); });
                 Click(form, "btnImgUpdate");
@@ -154,7 +155,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>C2: the store credit changed in the member window is saved with the member's default shipping address.</summary>
+        /// <summary>C2: the store credit changed in the member window is saved; the member's shipping address stays the one.</summary>
         [Fact]
         public void StoreCreditChangedInTheMemberWindowIsSaved()
         {
@@ -166,6 +167,7 @@ namespace Retail.Tests
             member.Customer_CODE = code;
             member.Name = "Credit " + code;
             member.Note = "Note " + code;
+            member.ShippingAddressList.Add(new ShippingAddress { Name = "Home " + code, RowState = E_RowState.New });
             blmember.SaveData(member);
 
             using (frmMemberInformation form = new frmMemberInformation("update", code))
