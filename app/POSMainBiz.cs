@@ -364,9 +364,15 @@ namespace Retail.Main.POS
                 case POSFunctionCode.ModeSale:
                 case POSFunctionCode.ModeLayaway:
                 case POSFunctionCode.ModeRental:
-                case POSFunctionCode.ModePurchase:
                 case POSFunctionCode.ModeOrder:
                     ChangeMode(functionCode, values);
+                    break;
+                case POSFunctionCode.ModePurchase:
+                    // purchase mode receives a supplier's bill in its own window; the screen then sells again
+                    ChangeMode(functionCode, values);
+                    if (LoginPOS.Instance.POSMode != LoginPOS.E_POSMode.Purchase) break;
+                    using (frmPOSReceiving receiving = new frmPOSReceiving()) receiving.ShowDialog();
+                    ChangeMode(POSFunctionCode.ModeSale, new object[0]);
                     break;
                 case POSFunctionCode.CustomerSearch:
                 case POSFunctionCode.GeneralMember:

@@ -717,6 +717,44 @@ END $$
 
 -- ==== issue 15 ====
 
+DROP PROCEDURE IF EXISTS sp_PB_PurchaseOrder_Get $$
+CREATE PROCEDURE sp_PB_PurchaseOrder_Get(Store_CODE VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8), Customer_CODE VARCHAR(50), Status VARCHAR(10))
+BEGIN
+    -- purchase orders with their store, supplier and date as the order help lists them
+    SELECT O.*, S.Name AS StoreName, C.Name AS CustomerName,
+           DATE_FORMAT(STR_TO_DATE(O.HDATE, '%Y%m%d'), '%Y-%m-%d') AS FORMAT_HDATE
+      FROM PB_PurchaseOrder O
+      LEFT JOIN PB_Store S ON S.Store_CODE = O.Store_CODE
+      LEFT JOIN PB_Customer C ON C.Customer_CODE = O.Customer_CODE
+     WHERE O.Store_CODE LIKE Store_CODE AND O.HDATE BETWEEN StartDate AND EndDate
+       AND IFNULL(O.Customer_CODE, '') LIKE Customer_CODE AND IFNULL(O.Status, '') LIKE Status
+     ORDER BY O.HDATE, O.BillNumber;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_PB_PurchaseBill_Receive $$
+CREATE PROCEDURE sp_PB_PurchaseBill_Receive(BillNumber VARCHAR(50))
+BEGIN
+    -- a saved receiving bill raises the stock of its warehouse and of its batches, and closes the
+    -- order its lines were taken from
+    INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, Quantity, LastInDate)
+    SELECT P.Store_CODE, P.Warehouse_CODE, D.Item_CODE, SUM(D.Quantity), P.HDATE
+      FROM PB_PurchaseBill P JOIN PB_PurchaseBillDetail D ON D.BillNumber = P.BillNumber
+     WHERE P.BillNumber = BillNumber
+     GROUP BY P.Store_CODE, P.Warehouse_CODE, D.Item_CODE, P.HDATE
+    ON DUPLICATE KEY UPDATE Quantity = PB_Inventory.Quantity + VALUES(Quantity), LastInDate = VALUES(LastInDate);
+
+    INSERT INTO PB_BatchExpiry (Store_CODE, Item_CODE, batchDetails, ProductionDate, ExpiryDate, Quantity)
+    SELECT P.Store_CODE, D.Item_CODE, D.batchDetails, MAX(STR_TO_DATE(D.ProductionDate, '%Y-%m-%d')), MAX(STR_TO_DATE(D.ExpiryDate, '%Y-%m-%d')), SUM(D.Quantity)
+      FROM PB_PurchaseBill P JOIN PB_PurchaseBillDetail D ON D.BillNumber = P.BillNumber
+     WHERE P.BillNumber = BillNumber AND IFNULL(D.batchDetails, '') <> ''
+     GROUP BY P.Store_CODE, D.Item_CODE, D.batchDetails
+    ON DUPLICATE KEY UPDATE Quantity = PB_BatchExpiry.Quantity + VALUES(Quantity);
+
+    UPDATE PB_PurchaseOrder O JOIN PB_PurchaseBill P ON P.PONumber = O.BillNumber
+       SET O.Status = '1'
+     WHERE P.BillNumber = BillNumber;
+END $$
+
 -- ==== issue 16 ====
 
 -- ==== issue 17 ====

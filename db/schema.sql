@@ -1523,6 +1523,15 @@ CREATE TABLE `PB_PurchaseBill` (
   `Status` VARCHAR(200) NULL,
   `Amount` DECIMAL(18,4) NULL DEFAULT 0,
   `HIDE` CHAR(1) NULL DEFAULT '0',
+  `HNO` VARCHAR(50) NULL,
+  `PONumber` VARCHAR(50) NULL,
+  `Warehouse_CODE` VARCHAR(50) NULL,
+  `Tax` DECIMAL(18,4) NULL DEFAULT 0,
+  `ShipCost` DECIMAL(18,4) NULL DEFAULT 0,
+  `TotalAmount` DECIMAL(18,4) NULL DEFAULT 0,
+  `Note` LONGTEXT NULL,
+  `Reg_Employee` VARCHAR(50) NULL,
+  `Reg_Date` VARCHAR(20) NULL,
   PRIMARY KEY (`BillNumber`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -1534,6 +1543,15 @@ CREATE TABLE `PB_PurchaseOrder` (
   `Status` VARCHAR(200) NULL,
   `Amount` DECIMAL(18,4) NULL DEFAULT 0,
   `HIDE` CHAR(1) NULL DEFAULT '0',
+  `HNO` VARCHAR(50) NULL,
+  `PONumber` VARCHAR(50) NULL,
+  `Warehouse_CODE` VARCHAR(50) NULL,
+  `Tax` DECIMAL(18,4) NULL DEFAULT 0,
+  `ShipCost` DECIMAL(18,4) NULL DEFAULT 0,
+  `TotalAmount` DECIMAL(18,4) NULL DEFAULT 0,
+  `Note` LONGTEXT NULL,
+  `Reg_Employee` VARCHAR(50) NULL,
+  `Reg_Date` VARCHAR(20) NULL,
   PRIMARY KEY (`BillNumber`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -1644,6 +1662,33 @@ CREATE TABLE `PB_ItemUnit` (
 -- ==== issue 14 ====
 
 -- ==== issue 15 ====
+
+-- the lines of purchase (receiving) bills and of purchase orders, with the batch of each line
+DROP TABLE IF EXISTS `PB_PurchaseBillDetail`;
+CREATE TABLE `PB_PurchaseBillDetail` (
+  `BillNumber` VARCHAR(50) NOT NULL,
+  `SNO` INT NOT NULL DEFAULT 0,
+  `Item_CODE` VARCHAR(50) NULL,
+  `Quantity` DECIMAL(18,4) NULL DEFAULT 0,
+  `Price` DECIMAL(18,4) NULL DEFAULT 0,
+  `Amount` DECIMAL(18,4) NULL DEFAULT 0,
+  `batchDetails` VARCHAR(100) NULL,
+  `ProductionDate` VARCHAR(10) NULL,
+  `ExpiryDate` VARCHAR(10) NULL,
+  PRIMARY KEY (`BillNumber`, `SNO`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- the batches of an item received in a store, and how many of each came in
+DROP TABLE IF EXISTS `PB_BatchExpiry`;
+CREATE TABLE `PB_BatchExpiry` (
+  `Store_CODE` VARCHAR(50) NOT NULL,
+  `Item_CODE` VARCHAR(50) NOT NULL,
+  `batchDetails` VARCHAR(100) NOT NULL,
+  `ProductionDate` DATETIME NULL,
+  `ExpiryDate` DATETIME NULL,
+  `Quantity` DECIMAL(18,4) NULL DEFAULT 0,
+  PRIMARY KEY (`Store_CODE`, `Item_CODE`, `batchDetails`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ==== issue 16 ====
 

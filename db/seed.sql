@@ -256,10 +256,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190305', '190300', 'M', 'ZZ report', 'ZZ report', 'Retail.Component.Extend.frmZZReport', 5, '0', '0', ''),
 ('190306', '190300', 'M', 'Z report', 'Z report', 'Retail.Component.Extend.frmZReport', 6, '0', '0', ''),
 ('190307', '190300', 'M', 'Reservations report', 'Reservations report', 'Retail.Main.POS.frmReservationsReport', 7, '0', '0', ''),
-('190308', '190300', 'M', 'Serial number register', 'Serial number register', 'Retail.Component.Extend.frmPOSSerailItemRegister', 8, '0', '0', ''),
-('190309', '190300', 'M', 'Receiving by barcode', 'Receiving by barcode', 'Retail.Component.Extend.frmPOSReceivingBarcode', 9, '0', '0', ''),
-('190310', '190300', 'M', 'Purchase orders', 'Purchase orders', 'Retail.Component.Extend.frmPOSHelpPurchaseOrder', 10, '0', '0', ''),
-('190311', '190300', 'M', 'Batch and expiry dates', 'Batch and expiry dates', 'Retail.Component.Extend.frmPOSEnterExpirationDate', 11, '0', '0', ''),
+('190309', '190300', 'M', 'Receiving', 'Receiving', 'Retail.Main.POS.frmPOSReceiving', 9, '0', '0', ''),
 ('190400', '190400', 'M', 'Company and staff', 'Company and staff', '', 0, '0', '1', ''),
 ('190401', '190400', 'M', 'Employee', 'Employee', 'Retail.Main.POS.frmEmployee', 1, '0', '0', ''),
 ('190402', '190400', 'M', 'Security roles', 'Security roles', 'Retail.Main.POS.frmRolePolicy', 2, '0', '0', ''),
@@ -474,6 +471,18 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 -- ==== issue 14 ====
 
 -- ==== issue 15 ====
+
+-- A supplier (a vendor is a customer of type C too) and two items it delivers: a serial item (one
+-- serial part) and one whose batch and expiry date are taken on receiving.
+INSERT INTO PB_Vendor (Vendor_CODE, Name, Customer_CODE, PublicCHK, HIDE) VALUES ('V00001', 'Fresh Supply', 'V00001', '0', '0');
+INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES ('V00001', 'C', 'Fresh Supply', '0001', '0');
+INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, SerialMultiSection, expiryAddReceiving, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, Vendor_CODE, HIDE) VALUES
+('RCV001', 'Espresso machine', '8800000000042', 'I0101', '1', '0', 'I2001', 499, 320, 'T01', 'I1101', 'V00001', '0'),
+('RCV002', 'Yoghurt 500g', '8800000000059', 'I0100', '', '1', 'I2001', 3.5, 1.9, 'T01', 'I1101', 'V00001', '0');
+-- The transaction keys get the purchase mode (100379), which opens the receiving window.
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
+  '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>3</Row><ButtonText>Purchase</ButtonText><ButtonValue>100379</ButtonValue></POSButton></POSButtonList>')
+ WHERE DisplayCode = 'F03';
 
 -- ==== issue 16 ====
 

@@ -202,7 +202,7 @@ namespace Retail.DataAccess
             }
 
             string procedure = parameter.CommandText == null ? string.Empty : parameter.CommandText.Trim();
-            string[] names = this.GetProcedureParameters(connection, procedure);
+            string[] names = this.GetProcedureParameters(connection, transaction, procedure);
             StringBuilder sql = new StringBuilder("CALL `").Append(procedure.Replace("`", "``")).Append("`(");
             for (int i = 0; i < names.Length; i++)
             {
@@ -217,14 +217,14 @@ namespace Retail.DataAccess
         }
 
         /// <summary>The procedure's parameter names in their declared order (cached per database).</summary>
-        private string[] GetProcedureParameters(MySqlConnection connection, string procedure)
+        private string[] GetProcedureParameters(MySqlConnection connection, MySqlTransaction transaction, string procedure)
         {
             string key = connection.Database + "." + procedure;
             string[] names;
             if (s_ProcedureParameters.TryGetValue(key, out names)) return names;
 
             using (MySqlCommand command = new MySqlCommand(
-                "SELECT COUNT(*) FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE() AND ROUTINE_NAME = @name AND ROUTINE_TYPE = 'PROCEDURE'", connection))
+                "SELECT COUNT(*) FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE() AND ROUTINE_NAME = @name AND ROUTINE_TYPE = 'PROCEDURE'", connection, transaction))
             {
                 command.Parameters.AddWithValue("@name", procedure);
                 if (Convert.ToInt32(command.ExecuteScalar()) == 0)
@@ -233,7 +233,7 @@ namespace Retail.DataAccess
 
             List<string> list = new List<string>();
             using (MySqlCommand command = new MySqlCommand(
-                "SELECT PARAMETER_NAME FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @name AND ROUTINE_TYPE = 'PROCEDURE' AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION", connection))
+                "SELECT PARAMETER_NAME FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @name AND ROUTINE_TYPE = 'PROCEDURE' AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION", connection, transaction))
             {
                 command.Parameters.AddWithValue("@name", procedure);
                 using (MySqlDataReader reader = command.ExecuteReader())

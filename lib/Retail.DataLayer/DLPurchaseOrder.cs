@@ -30,8 +30,11 @@ namespace Retail.DataLayer
         /// <summary>Purchase orders of a store between two dates (yyyyMMdd) by supplier and status ("%" = any).</summary>
         public List<PurchaseOrder> GetData(string storecode, string startdate, string enddate, string customercode, string status)
         {
-            return this.Store.SelectList<PurchaseOrder>("Store_CODE LIKE @st AND HDATE BETWEEN @sd AND @ed AND IFNULL(Customer_CODE, '') LIKE @c AND IFNULL(Status, '') LIKE @s", "HDATE, BillNumber",
-                "@st", Any(storecode), "@sd", startdate ?? string.Empty, "@ed", string.IsNullOrEmpty(enddate) ? "99999999" : enddate, "@c", Any(customercode), "@s", Any(status));
+            // with their store, supplier and formatted date, as the order help lists them
+            CommandParameter p = Proc("sp_PB_PurchaseOrder_Get", "@Store_CODE", Any(storecode), "@StartDate", startdate ?? string.Empty,
+                "@EndDate", string.IsNullOrEmpty(enddate) ? "99999999" : enddate, "@Customer_CODE", Any(customercode), "@Status", Any(status));
+            this.GetDataSetProc(ref p);
+            return this.FillData(p);
         }
     }
 }

@@ -4,10 +4,10 @@ using System.Drawing;
 
 namespace Retail.Object
 {
-    public class PurchaseOrder
+    /// <summary>A purchase order: a purchase bill of order status, kept in PB_PurchaseOrder; PONumber is its own number.</summary>
+    public class PurchaseOrder : PurchaseBill
     {
-        public string Status { get; set; } = string.Empty;
-        public class UnitCodeStatus
+        public new class UnitCodeStatus
         {
             public static UnitCodeValue OPEN { get; } = new UnitCodeValue("Code.Open", "0");
             public static UnitCodeValue CLOSE { get; } = new UnitCodeValue("Code.Close", "1");

@@ -144,7 +144,13 @@ namespace DevExpress.XtraEditors
         {
             if (e.KeyCode == Keys.Enter && !e.Handled) CommitText();
             base.OnKeyDown(e);
-            if (e.Handled && e.KeyCode == Keys.Enter && !IsMultiline) e.SuppressKeyPress = true;
+            if (e.Handled && e.KeyCode == Keys.Enter && !IsMultiline && !e.SuppressKeyPress)
+            {
+                // The box's own Enter character goes, but the editor still gets its KeyPress after the
+                // KeyDown (as on Windows, where a handled KeyDown, e.g. EnterMoveNextControl's, keeps it).
+                e.SuppressKeyPress = true;
+                if (IsHandleCreated) BeginInvoke((Action)(() => OnKeyPress(new KeyPressEventArgs('\r'))));
+            }
         }
 
         protected override void OnEditValueChangedCore()

@@ -1,0 +1,132 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Retail.Component.Base;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>
+    /// Issue 15, receiving at the POS (C8-C11): the receiving window keys lines through the barcode form,
+    /// takes serial numbers and batches, and saves the purchase bill; a purchase order it saves is taken
+    /// into a later receiving bill.
+    /// </summary>
+    public class ReceivingTests
+    {
+        private static void Enter(Control root, string name)
+        {
+            Control control = POSPopupTests.Find(root, name);
+            typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { new KeyPressEventArgs('\r') });
+        }
+
+        private static DataTable Rows(string sql, string bill)
+        {
+            CommandParameter p = new CommandParameter(sql, CommandType.Text);
+            p.AddParameter("@b", bill);
+            return VarDataLayer.Default.GetProc(ref p).Tables[0];
+        }
+
+        [Fact]
+        public void ReceivingTwoItemsSavesTheBillWithSerialsBatchAndStock()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            string sn = DateTime.Now.ToString("HHmmssfff");
+            decimal stock = Convert.ToDecimal(Rows("SELECT IFNULL(SUM(Quantity), 0) FROM PB_Inventory WHERE Item_CODE = 'RCV002'", "").Rows[0][0]);
+            using (frmPOSReceiving form = new frmPOSReceiving())
+            {
+                form.Show();
+                POSPopupTests.Pump(300);
+                form.VendorCode = "V00001";
+                // the serial item scanned twice, the batch item once with quantity 12
+                POSPopupTests.OnDialog("frmPOSReceivingBarcode", dialog =>
+                {
+                    foreach (string barcode in new[] { "8800000000042", "8800000000042", "8800000000059" })
+                    {
+                        POSPopupTests.Find(dialog, "txtBarcode").Text = barcode;
+                        Enter(dialog, "txtBarcode");
+                    }
+                    ((BaseEdit)POSPopupTests.Find(dialog, "nudQty")).EditValue = 12m;
+                    Enter(dialog, "nudQty");
+                    dialog.Close();
+                });
+                form.KeyLines();
+                Assert.Equal(new[] { 2m, 12m }, form.Bill.PurchaseBillDetailList.Select(p => p.Quantity).ToArray());
+
+                // Save asks for the two serial numbers and the batch
+                POSPopupTests.OnDialog("frmPOSSerailItemRegister", dialog =>
+                {
+                    foreach (string serial in new[] { "A" + sn, "B" + sn })
+                    {
+                        POSPopupTests.Find(dialog, "txtSN1").Text = serial;
+                        POSPopupTests.Click(dialog, "btnInsert");
+                    }
+                    POSPopupTests.Click(dialog, "btnSave");
+                });
+                POSPopupTests.OnDialog("frmPOSEnterExpirationDate", dialog =>
+                {
+                    ((BaseEdit)POSPopupTests.Find(dialog, "uTextBoxbatchDetails")).EditValue = "LOT" + sn;
+                    ((DateEdit)POSPopupTests.Find(dialog, "uTextBoxProduction")).DateTime = new DateTime(2026, 12, 1);
+                    ((DateEdit)POSPopupTests.Find(dialog, "uTextBoxExpiration")).DateTime = new DateTime(2027, 1, 31);
+                    POSPopupTests.Click(dialog, "uButtonSave");
+                });
+                form.Save();
+                string bill = form.SavedBillNumber;
+
+                Assert.Equal(662.8m, Convert.ToDecimal(Rows("SELECT Amount FROM PB_PurchaseBill WHERE BillNumber = @b AND Customer_CODE = 'V00001'", bill).Rows[0][0]));
+                Assert.Equal(new[] { "A" + sn, "B" + sn }, Rows("SELECT SerialNo1 FROM PB_SerialItemTransaction WHERE BillNumber = @b ORDER BY SerialNo1", bill).Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
+                Assert.Equal(2, Convert.ToInt32(Rows("SELECT COUNT(*) FROM PB_SerialItem WHERE Item_CODE = 'RCV001' AND SerialNo1 LIKE CONCAT('%', @b)", sn).Rows[0][0]));
+                Assert.Equal("2027-01-31", Rows("SELECT ExpiryDate FROM PB_PurchaseBillDetail WHERE BillNumber = @b AND batchDetails LIKE 'LOT%'", bill).Rows[0][0]);
+                Assert.Equal(1, Convert.ToInt32(Rows("SELECT COUNT(*) FROM PB_BatchExpiry WHERE batchDetails = @b", "LOT" + sn).Rows[0][0]));
+                Assert.Equal(stock + 12, Convert.ToDecimal(Rows("SELECT SUM(Quantity) FROM PB_Inventory WHERE Item_CODE = 'RCV002'", "").Rows[0][0]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void APurchaseOrderSavedIsTakenIntoReceiving()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            Item coffee = new POSBillStore(VarDataLayer.Default).FindItem("SALE001");
+            using (frmPOSReceiving form = new frmPOSReceiving())
+            {
+                form.Show();
+                POSPopupTests.Pump(300);
+                form.VendorCode = "V00001";
+                // a line as the barcode form hands it over, kept as an order
+                form.BindingItem(coffee);
+                form.QtyChange(coffee, 5);
+                form.SaveOrder();
+                string order = form.SavedBillNumber;
+
+                PurchaseOrder listed = null;
+                POSPopupTests.OnDialog("frmPOSHelpPurchaseOrder", dialog =>
+                {
+                    UGridView view = (UGridView)((DevExpress.XtraGrid.GridControl)POSPopupTests.Find(dialog, "gridPurchaseOrder")).MainView;
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => ((PurchaseOrder)view.GetRow(i)).BillNumber == order);
+                    listed = (PurchaseOrder)view.GetFocusedRow();
+                    Enter(dialog, "gridPurchaseOrder");
+                });
+                form.TakeOrder();
+                // the help shows the order's date, number, supplier and amount
+                Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), listed.FORMAT_HDATE);
+                Assert.Equal(order, listed.PONumber);
+                Assert.Equal("Fresh Supply", listed.CustomerName);
+                Assert.Equal(40m, listed.Amount);
+
+                PurchaseBillDetail line = Assert.Single(form.Bill.PurchaseBillDetailList);
+                Assert.Equal("SALE001", line.Item_CODE);
+                Assert.Equal(5m, line.Quantity);
+                form.Save();
+                Assert.Equal(order, Rows("SELECT PONumber FROM PB_PurchaseBill WHERE BillNumber = @b", form.SavedBillNumber).Rows[0][0]);
+                Assert.Equal("1", Rows("SELECT Status FROM PB_PurchaseOrder WHERE BillNumber = @b", order).Rows[0][0]);
+                form.Close();
+            }
+        }
+    }
+}
