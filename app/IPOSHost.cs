@@ -47,5 +47,8 @@ namespace Retail.Main.POS
 
         /// <summary>Prints the receipt of a saved bill.</summary>
         void PrintReceipt(POSH posh);
+
+        /// <summary>Opens the reservation dialog of a reservation item for a new booking.</summary>
+        void Reserve(string itemcode);
     }
 }

@@ -11,7 +11,8 @@ namespace Retail.Main.POS
 {
     /// <summary>
     /// The sale screen's reads and writes: items and customers by code, and the bill (header POSH,
-    /// lines POSD, payments POSAC) written in one transaction.
+    /// lines POSD, payments POSAC, with the reservations, locker rentals and subscriptions of its
+    /// lines) written in one transaction.
     /// </summary>
     public class POSBillStore
     {
@@ -20,6 +21,9 @@ namespace Retail.Main.POS
         public const string TablePOSH = "PB_POSH";
         public const string TablePOSD = "PB_POSD";
         public const string TablePOSAC = "PB_POSAC";
+        public const string ItemTypeReservation = "I0110";
+        public const string ItemTypeSubscription = "I0111";
+        public const string ItemTypeLocker = "I0112";
 
         private readonly IAccessLayer m_AccessLayer;
 
@@ -91,6 +95,13 @@ namespace Retail.Main.POS
                 .SelectList<SetItem>("`MemberItem` = @code AND IFNULL(`HIDE`, '0') <> '1'", null, "@code", pieceitemcode ?? string.Empty);
         }
 
+        /// <summary>The locker type (PB_LockerH) whose lockers hold the locker item; null when none does.</summary>
+        public virtual LockerH FindLockerType(string lockeritemcode)
+        {
+            return new TableStore(AccessLayer, "PB_LockerH", "LockerH_Code").SelectList<LockerH>(
+                "`LockerH_Code` = (SELECT D.LockerH_Code FROM PB_LockerD D WHERE D.Item_CODE = @code)", null, "@code", lockeritemcode ?? string.Empty).FirstOrDefault();
+        }
+
         /// <summary>A saved bill with its lines and payments; null when there is none.</summary>
         public virtual POSH LoadBill(string billnumber)
         {
@@ -134,12 +145,21 @@ namespace Retail.Main.POS
             commands.Add(Delete(TablePOSD, posh.BillNumber));
             commands.Add(Delete(TablePOSAC, posh.BillNumber));
             commands.Add(Delete(TablePOSH, posh.BillNumber));
+            commands.Add(Delete("PB_POSD_LOCK", posh.BillNumber));
+            commands.Add(Delete("PB_POSD_SUB", posh.BillNumber));
+            commands.Add(Delete("PB_Appointment", posh.BillNumber));
             commands.Add(Insert(header, posh, null));
 
             TableStore lines = new TableStore(AccessLayer, TablePOSD, "BillNumber", "SNO");
+            TableStore appointments = new TableStore(AccessLayer, "PB_Appointment", "Pattern_UniqueID");
             foreach (POSD posd in posh.POSDList)
             {
-                commands.Add(Insert(lines, posd, posh));
+                commands.Add(Insert(lines, posd, posh, "HDATE1", posh.HDATE));
+                // a sold reservation, locker rental or subscription keeps its own row
+                if (posd.POSD_Reserv != null && posd.POSD_Reserv.Appointment != null) commands.Add(Booking(appointments, posh, posd));
+                if (POSMainBiz.Dec(posd.Quantity) <= 0 || posd.Item == null) continue;
+                if (posd.Item.ItemType == ItemTypeLocker) commands.Add(LockerRental(posh, posd));
+                if (posd.Item.ItemType == ItemTypeSubscription) commands.Add(SubscriptionSale(posh, posd));
             }
             TableStore payments = new TableStore(AccessLayer, TablePOSAC, "BillNumber", "SNO");
             int sno = 0;
@@ -149,6 +169,55 @@ namespace Retail.Main.POS
                 commands.Add(Insert(payments, posac, posh));
             }
             AccessLayer.ExecProc(ref commands);
+        }
+
+        /// <summary>
+        /// The booking of a reservation line on the bill (a booking saved before without a receipt
+        /// keeps its key, so this row takes its place).
+        /// </summary>
+        private static CommandParameter Booking(TableStore appointments, POSH posh, POSD posd)
+        {
+            Appointment appointment = posd.POSD_Reserv.Appointment;
+            if (string.IsNullOrEmpty(appointment.Pattern_UniqueID)) appointment.Pattern_UniqueID = Guid.NewGuid().ToString("N");
+            return appointments.UpsertParameter(appointment, new Dictionary<string, object> { { "BillNumber", posh.BillNumber }, { "SNO", posd.SNO },
+                { "Store_Code", posh.Store_CODE }, { "POS_Code", posh.POS_CODE }, { "A_Price", posd.SalesPrice }, { "IsNoReceipt", "0" }, { "ToBeDeleted", "0" } });
+        }
+
+        /// <summary>The rental of a locker line (PB_POSD_LOCK): from now for the days of its locker type, to the bill's member.</summary>
+        private CommandParameter LockerRental(POSH posh, POSD posd)
+        {
+            LockerH type = FindLockerType(posd.Item_CODE) ?? new LockerH();
+            int days = (int)POSMainBiz.Dec(type.LockerH_Period_ByDay);
+            DateTime start = DateTime.Now;
+            CommandParameter p = new CommandParameter("INSERT INTO PB_POSD_LOCK (BillNumber, SNO, LockerH_Code, LockerD_CODE, LockerH_Name, LockerH_StartDate, LockerH_EndDate, Period_ByDay, Member_CODE) "
+                + "VALUES (@bill, @sno, @type, @locker, @name, @start, @end, @days, @member)", CommandType.Text);
+            p.AddParameter("@bill", posh.BillNumber);
+            p.AddParameter("@sno", posd.SNO);
+            p.AddParameter("@type", type.LockerH_Code);
+            p.AddParameter("@locker", posd.Item_CODE);
+            p.AddParameter("@name", type.LockerH_Name);
+            p.AddParameter("@start", start);
+            p.AddParameter("@end", start.AddDays(days));
+            p.AddParameter("@days", days);
+            p.AddParameter("@member", posh.Customer_CODE);
+            return p;
+        }
+
+        /// <summary>The subscription of a line (PB_POSD_SUB): from today for the days of the subscription type, to the bill's member.</summary>
+        private CommandParameter SubscriptionSale(POSH posh, POSD posd)
+        {
+            Subscription type = new TableStore(AccessLayer, "PB_Subscription", "Item_CODE").SelectList<Subscription>("`Item_CODE` = @code", null, "@code", posd.Item_CODE).FirstOrDefault() ?? new Subscription();
+            DateTime start = DateTime.Today;
+            CommandParameter p = new CommandParameter("INSERT INTO PB_POSD_SUB (BillNumber, SNO, Item_CODE, StartDate, EndDate, UserGroup, Member_CODE, PauseCount) "
+                + "VALUES (@bill, @sno, @item, @start, @end, @group, @member, 0)", CommandType.Text);
+            p.AddParameter("@bill", posh.BillNumber);
+            p.AddParameter("@sno", posd.SNO);
+            p.AddParameter("@item", posd.Item_CODE);
+            p.AddParameter("@start", start);
+            p.AddParameter("@end", start.AddDays((int)POSMainBiz.Dec(type.Period_ByDay)));
+            p.AddParameter("@group", type.UserGroup);
+            p.AddParameter("@member", posh.Customer_CODE);
+            return p;
         }
 
         private static CommandParameter Delete(string table, string billnumber)

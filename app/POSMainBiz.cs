@@ -175,6 +175,12 @@ namespace Retail.Main.POS
             Item item = m_Store.FindItem(code);
             if (item == null)
                 throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1045", "Item not found: ") + code);
+            // A reservation item is booked in the reservation dialog, which adds the line with its booking.
+            if (reservation == null && item.ItemType == POSBillStore.ItemTypeReservation && m_Host != null)
+            {
+                m_Host.Reserve(item.Item_CODE);
+                return;
+            }
             AddItem(item, quantity == 0 ? 1 : quantity, reservation);
         }
 
@@ -189,6 +195,14 @@ namespace Retail.Main.POS
             posd.ItemKind = POSD.E_ItemKind.Main;
             posd.BillType = m_POSH.BillType;
             decimal price = reservation != null && Dec(reservation.OutPrice) != 0 ? Dec(reservation.OutPrice) : Dec(item.OutPrice);
+            // the booking's price; a locker is rented at the price of its locker type
+            if (reservation != null && reservation.SelectedAppointment != null)
+            {
+                posd.POSD_Reserv = reservation.SelectedAppointment.ConvertToPOSD_Reserv();
+                price = Dec(reservation.SelectedAppointment.A_Price);
+            }
+            LockerH lockertype = item.ItemType == POSBillStore.ItemTypeLocker && m_Store != null ? m_Store.FindLockerType(item.Item_CODE) : null;
+            if (lockertype != null) price = Dec(lockertype.LockerH_Price);
             posd.DefaultPrice = Str(price);
             posd.SalesFullPrice = Str(price);
             posd.SalesPrice = Str(price);

@@ -295,6 +295,14 @@ namespace Retail.Main.POS
             }
         }
 
+        public void Reserve(string itemcode)
+        {
+            using (frmPOSReservationInfo2 form = new frmPOSReservationInfo2(itemcode, m_Biz, true, null, null))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
         #endregion
     }
 

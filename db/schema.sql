@@ -1123,6 +1123,8 @@ CREATE TABLE `PB_Reservation` (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE `PB_Appointment` (
+  `BillNumber` VARCHAR(50) NULL,
+  `SNO` INT NULL,
   `Store_Code` VARCHAR(200) NULL,
   `POS_Code` VARCHAR(200) NULL,
   `D_Item_CODE` VARCHAR(200) NULL,

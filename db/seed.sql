@@ -476,6 +476,9 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 -- ==== issue 15 ====
 
 -- ==== issue 16 ====
+-- a locker is an item of the item master of type I0112; a locker type (menu 190210) picks its lockers
+INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Field2, Field3, Field4, HIDE) VALUES
+('I0112', 'I0', '112', 'Locker', 'Locker', '', '', '', '', '0');
 
 -- ==== issue 17 ====
 

@@ -29,14 +29,19 @@ namespace Retail.BusinessLayer
             get { return new[] { "Item_CODE" }; }
         }
 
+        /// <summary>A subscription type is an item: its code is the next item code.</summary>
         protected override void BeforeSave(Subscription item)
         {
-            this.EnsureCode(item, this.TableName, "Item_CODE", 8);
+            this.EnsureCode(item, "PB_Item", "Item_CODE", 8);
         }
 
-        /// <summary>The employees allowed to sell the item (PB_ItemAuthorizedEmployee), replaced as a whole.</summary>
+        /// <summary>
+        /// The item row (PB_Item, type I0111) and the employees allowed to sell the item
+        /// (PB_ItemAuthorizedEmployee), replaced as a whole.
+        /// </summary>
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Subscription item)
         {
+            yield return this.Table("PB_Item", "Item_CODE").UpsertParameter(item, new Dictionary<string, object> { { "ItemType", "I0111" } });
             CommandParameter clear = new CommandParameter("DELETE FROM PB_ItemAuthorizedEmployee WHERE Item_CODE = @i", System.Data.CommandType.Text);
             clear.AddParameter("@i", item.Item_CODE);
             yield return clear;

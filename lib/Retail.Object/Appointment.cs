@@ -88,7 +88,8 @@ namespace Retail.Object
                 ResourceIDs = this.ResourceIDs,
                 RecurrenceInfo = this.RecurrenceInfo,
                 Type = this.Type,
-                RowState = E_RowState.Insert
+                RowState = E_RowState.Insert,
+                Appointment = this
             };
         }
     }

@@ -202,6 +202,8 @@ namespace Retail.Object
         public string RecurrenceInfo { get; set; } = string.Empty;
         public string Type { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
+        /// <summary>The booking the line was made from (with the customer as the dialog took it).</summary>
+        public Appointment Appointment { get; set; }
     }
 }
 

@@ -84,14 +84,14 @@ namespace Retail.Tests
         }
 
         /// <summary>A code scanned into the barcode box: its text, then Enter.</summary>
-        static void Scan(Control box, string code)
+        internal static void Scan(Control box, string code)
         {
             box.Text = code;
             Invoke(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
 
         /// <summary>The sale screen of the seeded employee, shown; the receipt preview after a sale is closed.</summary>
-        static frmPOS OpenSaleScreen()
+        internal static frmPOS OpenSaleScreen()
         {
             POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
             LoginDevice.Instance.IsPrintCheck = false;

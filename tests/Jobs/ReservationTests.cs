@@ -52,5 +52,43 @@ namespace Retail.Tests
             Assert.Equal("558" + stamp, Convert.ToString(row["H_PhoneNumber"]));
             Assert.Equal(20m, Convert.ToDecimal(row["A_Price"], System.Globalization.CultureInfo.InvariantCulture));
         }
+
+        /// <summary>
+        /// N1: a reservation item keyed in on the sale screen opens the reservation dialog; "add to
+        /// transaction" puts the booking on the bill, and the paid bill stores its appointment.
+        /// </summary>
+        [Fact]
+        public void SellingAReservationItemBooksItOnThePaidBill()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            Reservation room = new Reservation { ItemName = "Court " + stamp, OutPrice = "15", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
+            new Retail.BusinessLayer.BLItem().SaveData(room);
+
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                POSPopupTests.OnDialog("frmPOSReservationInfo2", form =>
+                {
+                    POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => dialog.Close());
+                    POSPopupTests.Click(form, "btnSelectWorkOrderMember");
+                    POSPopupTests.Pump(300);
+                    POSPopupTests.Find(form, "txtCustomerName").Text = "Guest " + stamp;
+                    POSPopupTests.Find(form, "txtPhone").Text = "559" + stamp;
+                    POSPopupTests.Click(form, "btnAddToTransaction");
+                });
+                POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), room.Item_CODE);
+                POSD line = Assert.Single(pos.Biz.POSH.POSDList);
+                Assert.NotNull(line.POSD_Reserv);
+                pos.Biz.Action(POSFunctionCode.PayCash);
+                Assert.Empty(pos.Biz.POSH.POSDList);
+                pos.Close();
+            }
+
+            CommandParameter p = new CommandParameter("SELECT A.BillNumber, I.ItemType FROM PB_Appointment A JOIN PB_Item I ON I.Item_CODE = A.D_Item_CODE WHERE A.H_MemberName = @n", CommandType.Text);
+            p.AddParameter("@n", "Guest " + stamp);
+            DataRow row = Assert.Single(VarDataLayer.Default.GetProc(ref p).Tables[0].Rows.Cast<DataRow>());
+            Assert.False(string.IsNullOrEmpty(Convert.ToString(row["BillNumber"])));
+            Assert.Equal("I0110", Convert.ToString(row["ItemType"]));
+        }
     }
 }
