@@ -599,9 +599,11 @@ BEGIN
     SET @p_Store = Store_CODE, @p_Item = Item_CODE;
     SET @sql = CONCAT(
         'SELECT B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
-        'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, DSUB.PauseCount ',
+        'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, DSUB.PauseCount, ',
+        'S.Period_ByDay, S.CanBe_Paused, S.Maximum_PauseCount, S.Maximum_TotalPauseDays ',
         'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',
         'JOIN PB_POSD_SUB DSUB ON DSUB.BillNumber = D.BillNumber AND DSUB.SNO = D.SNO ',
+        'LEFT JOIN PB_Subscription S ON S.Item_CODE = D.Item_CODE ',
         'LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE ',
         'JOIN PB_Member A ON A.Member_CODE = IFNULL(NULLIF(DSUB.Member_CODE, ''''), H.Customer_CODE) ',
         'JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',

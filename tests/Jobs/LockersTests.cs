@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using Retail.BusinessLayer;
 using Retail.Component.Base;
 using Retail.Component.Extend;
+using Retail.DataAccess;
+using Retail.DataLayer;
 using Retail.Main.POS;
 using Retail.Object;
 using Xunit;
@@ -60,6 +62,96 @@ namespace Retail.Tests
             Subscription saved = Assert.Single(((List<Subscription>)new BLSubscription().GetData()).Where(s => s.ItemName == "P1 " + stamp));
             Assert.Equal(40m, Dec(saved.OutPrice));
             Assert.Equal(90m, Dec(saved.Period_ByDay));
+        }
+
+        /// <summary>A member sold to on the sale screen, set on its bill.</summary>
+        static Member SellTo(frmPOS pos, string code)
+        {
+            BLMember bl = new BLMember();
+            Member member = (Member)bl.NewItem();
+            member.Member_CODE = code;
+            member.Customer_CODE = code;
+            member.Name = "Member " + code;
+            bl.SaveData(member);
+            pos.Biz.SetCustomer(new POSBillStore(null).FindCustomer(code));
+            return member;
+        }
+
+        /// <summary>
+        /// O1, O2: a locker (an item of type I0112) is offered by the locker type's picker, joins the
+        /// locker type, and is rented at the POS to a member for the type's days at its price; the
+        /// rental is in the "Locker rentals" list.
+        /// </summary>
+        [Fact]
+        public void LockerOfALockerTypeIsRentedToAMemberAtThePOS()
+        {
+            string stamp = JobScreens.Stamp();
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                BLItem blitem = new BLItem();
+                Item locker = (Item)blitem.NewItem();
+                locker.ItemName = "Locker " + stamp;
+                locker.ItemType = "I0112";
+                locker.OutPrice = "1";
+                blitem.SaveData(locker);
+
+                // as frmSelectLockerDs searches
+                DLLockerD dllocker = new DLLockerD();
+                CommandParameter search = dllocker.Param_Select("%", "%", locker.ItemName);
+                new CDataLayerBase(VarDataLayer.Default).GetDataSetProc(ref search);
+                LockerD picked = Assert.Single((List<LockerD>)dllocker.FillData(search.DataSet.Tables[0]));
+                BLLockerH bltype = new BLLockerH();
+                LockerH type = (LockerH)bltype.NewItem();
+                type.LockerH_Name = "O2 " + stamp;
+                type.LockerH_Price = "7";
+                type.LockerH_Period_ByDay = "30";
+                type.LockerDs.Add(picked);
+                bltype.SaveData(type);
+
+                SellTo(pos, "O2" + stamp);
+                POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), locker.Item_CODE);
+                Assert.Equal(7m, Dec(pos.Biz.POSH.Total));
+                pos.Biz.Action(POSFunctionCode.PayCash);
+                pos.Close();
+            }
+
+            DLPOSD dlposd = new DLPOSD();
+            CommandParameter list = dlposd.sp_POSD_LOCK_GetList("%", "%", " AND A.Member_CODE = 'O2" + stamp + "'", string.Empty);
+            new CDataLayerBase(VarDataLayer.Default).GetDataSetProc(ref list);
+            POSD rental = Assert.Single(dlposd.FillData(list.DataSet.Tables[0], false, true, false));
+            Assert.Equal("O2 " + stamp, rental.POSD_LOCK.LockerH_Name);
+            Assert.Equal(30, (rental.POSD_LOCK.EndDate - rental.POSD_LOCK.StartDate).Days);
+        }
+
+        /// <summary>
+        /// P2: a subscription type is an item (numbered with the items, type I0111); sold at the POS to
+        /// a member it is in the "Member subscriptions" list under its own name for its period.
+        /// </summary>
+        [Fact]
+        public void SubscriptionSoldToAMemberIsListedUnderItsName()
+        {
+            string stamp = JobScreens.Stamp();
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                BLSubscription bl = new BLSubscription();
+                Subscription type = (Subscription)bl.NewItem();
+                type.ItemName = "P2 " + stamp;
+                type.OutPrice = "40";
+                type.Period_ByDay = "90";
+                bl.SaveData(type);
+
+                SellTo(pos, "P2" + stamp);
+                POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), type.Item_CODE);
+                pos.Biz.Action(POSFunctionCode.PayCash);
+                pos.Close();
+            }
+
+            DLPOSD dlposd = new DLPOSD();
+            CommandParameter list = dlposd.sp_POSD_SUB_GetList("%", "%", " AND A.Member_CODE = 'P2" + stamp + "'", string.Empty);
+            new CDataLayerBase(VarDataLayer.Default).GetDataSetProc(ref list);
+            POSD sold = Assert.Single(dlposd.FillData(list.DataSet.Tables[0]));
+            Assert.Equal("P2 " + stamp, sold.Item.ItemName);
+            Assert.Equal(90, (DateTime.Parse(sold.POSD_SUB.EndDate) - DateTime.Parse(sold.POSD_SUB.StartDate)).Days);
         }
     }
 }
