@@ -30,6 +30,9 @@ namespace Retail.Main.POS
 
             frmMain main = new frmMain();
             main.StartPOS = startpos;
+            // the background jobs (the auto mail), run every minute
+            AutoMailSender.Register();
+            Retail.Daemon.VarDemon.Instance.Start(60000);
             Application.Run(main);
         }
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
+using Retail.Util;
 
 namespace Retail.Main.POS
 {
@@ -81,6 +82,21 @@ namespace Retail.Main.POS
             ucPOSHList1.RefreshData(true);
             ucPOSHList1.ChangeCostMethod(ucCostMethod1.FieldName);
             LoadDetail();
+        }
+
+        /// <summary>
+        /// The auto mail's attachment: the bills of the group's store and days (DaysBefore to
+        /// DaysAfter from today) as the bill list shows them.
+        /// </summary>
+        public UEmailAttachment GetAutoMail(AutoMailLayoutOptionsGroup group)
+        {
+            StoreCode = group.Store_Code;
+            txtPOS.Text = group.POS_CODE;
+            CustomerCode = group.Customer_CODE;
+            StartDate = DateTime.Today.AddDays(ConvertUtil.Instance.ToInt32(group.DaysBefore));
+            EndDate = DateTime.Today.AddDays(ConvertUtil.Instance.ToInt32(group.DaysAfter));
+            Search();
+            return ucPOSHList1.GetAutoMail(group);
         }
 
         /// <summary>

@@ -247,9 +247,9 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190208', '190200', 'M', 'Voucher import / export', 'Voucher import / export', 'Retail.Main.POS.frmMasterVoucher', 10, '0', '0', ''),
 ('190209', '190200', 'M', 'Commission settings', 'Commission settings', 'Retail.Component.Extend.ucCustomerCommissionManager', 11, '0', '0', ''),
 ('190210', '190200', 'M', 'Locker types', 'Locker types', 'Retail.Main.POS.frmLockerH', 12, '0', '0', ''),
-('190211', '190200', 'M', 'Locker rentals', 'Locker rentals', 'Retail.Component.Extend.ucLockersMembers', 13, '0', '0', ''),
+('190211', '190200', 'M', 'Locker rentals', 'Locker rentals', 'Retail.Main.POS.frmLockersMembers', 13, '0', '0', ''),
 ('190212', '190200', 'M', 'Subscription types', 'Subscription types', 'Retail.Main.POS.frmSubscription', 14, '0', '0', ''),
-('190213', '190200', 'M', 'Member subscriptions', 'Member subscriptions', 'Retail.Component.Extend.ucSubscriptionMembers', 15, '0', '0', ''),
+('190213', '190200', 'M', 'Member subscriptions', 'Member subscriptions', 'Retail.Main.POS.frmSubscriptionMembers', 15, '0', '0', ''),
 ('190300', '190300', 'M', 'Sales history', 'Sales history', '', 0, '0', '1', ''),
 ('190301', '190300', 'M', 'Sales transactions', 'Sales transactions', 'Retail.Main.POS.frmSalesHistory', 1, '0', '0', ''),
 ('190304', '190300', 'M', 'POS accounts', 'POS accounts', 'Retail.Main.POS.frmPOSAcount', 4, '0', '0', ''),
@@ -479,6 +479,8 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 -- a locker is an item of the item master of type I0112; a locker type (menu 190210) picks its lockers
 INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Field2, Field3, Field4, HIDE) VALUES
 ('I0112', 'I0', '112', 'Locker', 'Locker', '', '', '', '', '0');
+-- the locker rentals and member subscriptions lists can be sent by an auto-mail group
+UPDATE PB_MenuManager SET AutoMailSendStrategy = '1' WHERE MenuID IN ('190211', '190213');
 
 -- ==== issue 17 ====
 

@@ -223,9 +223,13 @@ namespace Retail.Component.Base
             return null;
         }
 
-        /// <summary>Folder of this form's grid layouts for the logged-in employee.</summary>
+        /// <summary>
+        /// Folder of this form's grid layouts for the logged-in employee; a report opened for an
+        /// auto-mail group (AutoMailGroup) keeps that group's own layout, which its mails use.
+        /// </summary>
         protected string GetLayoutFolder()
         {
+            if (!string.IsNullOrEmpty(this.AutoMailGroup)) return Path.Combine(Path.Combine(LayoutDirectory, "AutoMail"), Path.Combine(this.AutoMailGroup, this.Name));
             return LayoutClass.GetFolder(this.Name);
         }
 

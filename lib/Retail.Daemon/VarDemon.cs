@@ -22,6 +22,22 @@ namespace Retail.Daemon
             lock (this.m_Jobs) this.m_Jobs.Add(new KeyValuePair<string, Action>(name ?? string.Empty, job));
         }
 
+        private System.Windows.Forms.Timer m_Timer;
+
+        /// <summary>Runs the jobs every interval (ms) from now on, on the thread that starts it (the program's window thread).</summary>
+        public void Start(int interval)
+        {
+            if (this.m_Timer != null) return;
+            this.m_Timer = new System.Windows.Forms.Timer { Interval = interval };
+            this.m_Timer.Tick += (s, e) =>
+            {
+                this.m_Timer.Stop();
+                try { this.DemonForceExcute(); }
+                finally { this.m_Timer.Start(); }
+            };
+            this.m_Timer.Start();
+        }
+
         /// <summary>Runs every registered job now, in registration order; a failing job does not stop the others.</summary>
         public void DemonForceExcute()
         {

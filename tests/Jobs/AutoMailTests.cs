@@ -110,5 +110,46 @@ namespace Retail.Tests
                     Assert.NotNull(form);
             }
         }
+
+        /// <summary>
+        /// Q2: a group that is due sends its report menu (the bill list of "Sales transactions") to
+        /// the mail server with the attachment, and its sent counter and last-sent time are written;
+        /// right after, it is not due again.
+        /// </summary>
+        [Fact]
+        public void DueGroupMailsItsReportAndCountsIt()
+        {
+            JobScreens.Login();
+            string stamp = "Q3" + JobScreens.Stamp();
+            AutoMailExportOptionsGroup export = NewExportGroup(stamp);
+            BLAutoMailLayoutOptionsGroup bl = new BLAutoMailLayoutOptionsGroup();
+            AutoMailLayoutOptionsGroup group = (AutoMailLayoutOptionsGroup)bl.NewItem();
+            group.GName = stamp;
+            group.OptionsGroup_Code = export.OptionsGroup_Code;
+            group.DaysBefore = "-7";
+            group.DaysAfter = "0";
+            group.MenuManagers = ShellTests.PickMenus(new List<MenuManager>(), "190301");
+            bl.SaveData(group);
+
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Environment.SetEnvironmentVariable("RETAIL_SMTPHOST", "127.0.0.1");
+            Environment.SetEnvironmentVariable("RETAIL_SMTPPORT", port.ToString());
+            Environment.SetEnvironmentVariable("RETAIL_MAILFROM", "pos@localhost");
+            using (MailStandIn.SmtpServer server = new MailStandIn.SmtpServer(port))
+            {
+                server.Start();
+                AutoMailSender.SendDue(DateTime.Now);
+                AutoMailSender.SendDue(DateTime.Now);
+                MailStandIn.ReceivedMail mail = Assert.Single(server.Mails.Where(m => m.Header("Subject") == stamp));
+                Assert.Contains("boss@localhost", mail.To[0]);
+                Assert.Contains(".xlsx", mail.Data);
+            }
+            MenuManager sent = Stored(group.Group_Code).MenuManagers.Single();
+            Assert.Equal("1", sent.AutoSucessSentCounter);
+            Assert.False(string.IsNullOrEmpty(sent.LastSendedTime));
+        }
     }
 }
