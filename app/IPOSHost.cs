@@ -50,5 +50,8 @@ namespace Retail.Main.POS
 
         /// <summary>Opens the reservation dialog of a reservation item for a new booking.</summary>
         void Reserve(string itemcode);
+
+        /// <summary>Opens the reservations scheduler.</summary>
+        void OpenReservations();
     }
 }

@@ -37,6 +37,7 @@ namespace Retail.Main.POS
         public const string GeneralMember = "100583";
         public const string PrintReceipt = "100601";
         public const string ReservationRole = "100715";
+        public const string Reservations = "100716";
         public const string LinePrev = "100430";
         public const string LineNext = "100431";
     }

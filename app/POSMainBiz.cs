@@ -469,6 +469,9 @@ namespace Retail.Main.POS
                         ReceiptAction(functionCode, posh);
                     }
                     break;
+                case POSFunctionCode.Reservations:
+                    if (m_Host != null) m_Host.OpenReservations();
+                    break;
                 case POSFunctionCode.ReservationRole:
                     RoleAction(functionCode, values.Length > 0 ? values[0] as List<Employee> : null, values.Length > 1 ? Convert.ToString(values[1]) : string.Empty);
                     break;

@@ -303,6 +303,14 @@ namespace Retail.Main.POS
             }
         }
 
+        public void OpenReservations()
+        {
+            using (frmPOSReservations form = new frmPOSReservations(m_Biz))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
         #endregion
     }
 

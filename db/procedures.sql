@@ -645,7 +645,13 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_Appointment_GetSchedule $$
 CREATE PROCEDURE sp_PB_Appointment_GetSchedule(Store_CODE VARCHAR(50), StartDate DATETIME, EndDate DATETIME)
 BEGIN
-    SELECT R.* FROM PB_Appointment R
+    -- the appointments with their item and the bill they are on (H_: none for a booking without receipt)
+    SELECT R.*, R.Pattern_UniqueID AS UniqueID, I.ItemName,
+           IFNULL(H.BillType, '') AS H_LatestBillType, IFNULL(H.BillNumber, '') AS H_LatestBillNumber,
+           IFNULL(H.LINK_ID, '') AS H_LINK_ID, IFNULL(H.Status, '') AS H_Status
+      FROM PB_Appointment R
+      LEFT JOIN PB_Item I ON I.Item_CODE = R.D_Item_CODE
+      LEFT JOIN PB_POSH H ON H.BillNumber = R.BillNumber
      WHERE IFNULL(R.Store_Code, '') LIKE Store_CODE AND R.StartTime < EndDate AND R.EndTime > StartDate
      ORDER BY R.StartTime;
 END $$

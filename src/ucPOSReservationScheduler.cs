@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.XtraScheduler;
+using Appointment = DevExpress.XtraScheduler.Appointment;
 using Retail.Component.Base;
 using Retail.DataAccess;
 using Retail.DataLayer;
@@ -11,12 +13,15 @@ using Retail.Util;
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The reservations report's schedule: the appointments of the store between two dates, one
-    /// row each, ordered by start time and grouped by the reserved item. The host sets the dates,
-    /// may narrow the rows to one item and reloads with RefresReporthData.
+    /// The reservations scheduler: the appointments of the store between two dates (each with its
+    /// item and the bill it is on), narrowed to one item by FilterItems. The host sets the dates and
+    /// reloads with RefresReporthData. Where appointments can be worked on (CanDoAppointmentOperations,
+    /// on the sale screen's IPOSMainBiz) a double click opens the appointment in the reservation
+    /// dialog, DeleteSelected cancels, reverts or deletes it, NewReservation books an item and
+    /// ShowSettings sets the view.
     /// </summary>
     [ToolboxItem(false)]
-    public partial class ucPOSReservationScheduler : UUserControl
+    public partial class ucPOSReservationScheduler : USchedulerControl
     {
         #region Field
 
@@ -25,8 +30,8 @@ namespace Retail.Component.Extend
         private string m_ItemFilter = string.Empty;
         private bool m_HideGroupsAndItmes;
         private bool m_CanViwwAppointments = true;
-        private bool m_CanDoAppointmentOperations;
         private DataTable m_Schedule;
+        private readonly SchedulerDataStorage m_Storage = new SchedulerDataStorage();
 
         #endregion
 
@@ -37,6 +42,17 @@ namespace Retail.Component.Extend
             try
             {
                 InitializeComponent();
+                m_Storage.Appointments.Mappings.AppointmentId = "UniqueID";
+                m_Storage.Appointments.Mappings.Start = "StartTime";
+                m_Storage.Appointments.Mappings.End = "EndTime";
+                m_Storage.Appointments.Mappings.Subject = "Subject";
+                m_Storage.Appointments.Mappings.Description = "D_Memo";
+                m_Storage.Appointments.Mappings.Type = "Type";
+                m_Storage.Appointments.Mappings.RecurrenceInfo = "RecurrenceInfo";
+                m_Storage.Appointments.Mappings.Label = "TagIndex";
+                this.DataStorage = m_Storage;
+                this.ActiveViewType = SchedulerViewType.Week;
+                this.DoubleClick += ucPOSReservationScheduler_DoubleClick;
             }
             catch
             {
@@ -51,40 +67,54 @@ namespace Retail.Component.Extend
         [Category("JalvaNiaProperty"), Description("Use the default skin")]
         public bool UseDefaultSkin { get; set; }
 
-        /// <summary>False shows the schedule read-only; true lets the rows be edited in place.</summary>
-        [Category("JalvaNiaProperty"), Description("Appointments can be changed")]
-        public bool CanDoAppointmentOperations
-        {
-            get { return m_CanDoAppointmentOperations; }
-            set
-            {
-                m_CanDoAppointmentOperations = value;
-                this.gridSchedule.ReadOnly = !value;
-            }
-        }
+        [Category("JalvaNiaProperty")]
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
-        /// <summary>False hides who booked and the notes, leaving only times and items.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public IAccessLayer IAccessLayer { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public bool IsInitiate { get; set; }
+
+        [Category("JalvaNiaProperty")]
+        public string LanguageCode { get; set; }
+
+        /// <summary>The sale screen's business object the reservation dialog works on.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public IPOSMainBiz IPOSMainBiz { get; set; }
+
+        /// <summary>True lets the appointments be opened, booked, cancelled and deleted here.</summary>
+        [Category("JalvaNiaProperty"), Description("Appointments can be changed")]
+        public bool CanDoAppointmentOperations { get; set; }
+
+        /// <summary>False hides who booked, leaving only times and items.</summary>
         [Category("JalvaNiaProperty"), Description("Appointment details are shown")]
         public bool CanViwwAppointments
         {
             get { return m_CanViwwAppointments; }
-            set
-            {
-                m_CanViwwAppointments = value;
-                ApplyColumns();
-            }
+            set { m_CanViwwAppointments = value; FillSubjects(); }
         }
 
-        /// <summary>True hides the item group and item columns.</summary>
+        /// <summary>True leaves the item out of each appointment's text.</summary>
         [Category("JalvaNiaProperty"), Description("Hide item groups and items")]
         public bool HideGroupsAndItmes
         {
             get { return m_HideGroupsAndItmes; }
-            set
-            {
-                m_HideGroupsAndItmes = value;
-                ApplyColumns();
-            }
+            set { m_HideGroupsAndItmes = value; FillSubjects(); }
+        }
+
+        /// <summary>The item the appointments are narrowed to (FilterItems); empty for all.</summary>
+        [Browsable(false)]
+        public string ItemFilter
+        {
+            get { return m_ItemFilter; }
+        }
+
+        /// <summary>The appointments loaded last (one row each, the rows of the filtered item in its view).</summary>
+        [Browsable(false)]
+        public DataTable Schedule
+        {
+            get { return m_Schedule; }
         }
 
         #endregion
@@ -120,22 +150,23 @@ namespace Retail.Component.Extend
             }
         }
 
-        /// <summary>Loads the store's appointments between the start and end date again.</summary>
+        /// <summary>Loads the store's appointments between the start and end date again and shows the start.</summary>
         public void RefresReporthData()
         {
             try
             {
-                IAccessLayer accessLayer = this.IAccessLayer ?? VarDataLayer.AccessBackoffice;
                 CommandParameter command = new CommandParameter("sp_PB_Appointment_GetSchedule");
                 command.AddParameter("@Store_CODE", LoginEmployee.Instance.Store_CODE);
                 command.AddParameter("@StartDate", m_StartDate);
                 command.AddParameter("@EndDate", m_EndDate);
-                DataSet dataSet = accessLayer.GetProc(ref command);
+                DataSet dataSet = AccessLayer.GetProc(ref command);
 
                 m_Schedule = (dataSet == null || dataSet.Tables.Count == 0) ? new DataTable() : dataSet.Tables[0];
-                this.gridSchedule.DataSource = m_Schedule;
+                if (!m_Schedule.Columns.Contains("Subject")) m_Schedule.Columns.Add("Subject", typeof(string));
+                FillSubjects();
+                m_Storage.Appointments.DataSource = m_Schedule;
+                this.Start = m_StartDate;
                 ApplyFilter();
-                ApplyColumns();
             }
             catch
             {
@@ -143,65 +174,116 @@ namespace Retail.Component.Extend
             }
         }
 
+        /// <summary>Books the item in the reservation dialog (a new appointment), then reloads.</summary>
+        public void NewReservation(string item_code)
+        {
+            using (frmPOSReservationInfo2 form = new frmPOSReservationInfo2(item_code, this.IPOSMainBiz, true, null, null))
+            {
+                form.ShowDialog(this.FindForm());
+            }
+            RefresReporthData();
+        }
+
+        /// <summary>Opens the selected appointment in the reservation dialog, then reloads.</summary>
+        public void OpenSelected()
+        {
+            Appointment appointment;
+            DataRow row = SelectedRow(out appointment);
+            if (row == null) return;
+            using (frmPOSReservationInfo2 form = new frmPOSReservationInfo2(Convert.ToString(row["D_Item_CODE"]), this.IPOSMainBiz, false, row, appointment))
+            {
+                form.ShowDialog(this.FindForm());
+            }
+            RefresReporthData();
+        }
+
+        /// <summary>Cancels the selected appointment (or takes the cancellation back), or deletes it, as chosen; then reloads.</summary>
+        public void DeleteSelected()
+        {
+            Appointment appointment;
+            DataRow row = SelectedRow(out appointment);
+            if (row == null) return;
+            bool canceled = ConvertUtil.Instance.ToBoolean(Convert.ToString(row["A_IsCanceled"]));
+            using (frmPOSReservationDeleteType form = new frmPOSReservationDeleteType(canceled))
+            {
+                if (form.ShowDialog(this.FindForm()) != DialogResult.OK) return;
+                DLAppointment dlAppointment = new DLAppointment(AccessLayer);
+                string id = Convert.ToString(row["UniqueID"]);
+                CommandParameter command = form.DeleteType == "2" ? dlAppointment.Param_Delete(id) : dlAppointment.Param_SetCanceled(id, !canceled);
+                AccessLayer.ExecProc(ref command);
+            }
+            RefresReporthData();
+        }
+
+        /// <summary>The view settings (work days and time, first day of week, visible time).</summary>
+        public void ShowSettings()
+        {
+            using (frmPOSReservationSchedulerSettings form = new frmPOSReservationSchedulerSettings(this))
+            {
+                form.ShowDialog(this.FindForm());
+            }
+        }
+
         #endregion
 
         #region Private Method
 
-        private static readonly string[] s_ItemColumns = { "Item_CODE", "D_Item_CODE" };
-        private static readonly string[] s_StartColumns = { "StartTime", "StartDate" };
-        private static readonly string[] s_GroupColumns = { "Item_CODE", "D_Item_CODE", "ItemName", "D_ItemName", "LargeCategoryName", "MiddleCategoryName" };
-        private static readonly string[] s_DetailColumns = { "Customer_CODE", "H_Customer_CODE", "CustomerName", "H_MemberName", "Mobile", "H_Mobile", "H_PhoneNumber", "H_Mail", "Memo", "D_Memo" };
-
-        private string FindColumn(string[] names)
+        private IAccessLayer AccessLayer
         {
-            foreach (string name in names)
+            get { return this.IAccessLayer ?? VarDataLayer.AccessBackoffice; }
+        }
+
+        /// <summary>The row of the selected appointment (an occurrence: of its series); null when none is selected.</summary>
+        private DataRow SelectedRow(out Appointment appointment)
+        {
+            appointment = this.SelectedAppointments.Count == 0 ? null : this.SelectedAppointments[0];
+            if (appointment == null) return null;
+            object source = appointment.GetSourceObject(m_Storage);
+            if (source == null && appointment.RecurrencePattern != null) source = appointment.RecurrencePattern.GetSourceObject(m_Storage);
+            DataRowView view = source as DataRowView;
+            return view == null ? source as DataRow : view.Row;
+        }
+
+        /// <summary>Each appointment's text: its item, who booked it and whether it is cancelled.</summary>
+        private void FillSubjects()
+        {
+            if (m_Schedule == null || !m_Schedule.Columns.Contains("Subject")) return;
+            foreach (DataRow row in m_Schedule.Rows)
             {
-                if (m_Schedule != null && m_Schedule.Columns.Contains(name))
-                {
-                    return name;
-                }
+                string item = m_HideGroupsAndItmes || !m_Schedule.Columns.Contains("ItemName") ? string.Empty : Convert.ToString(row["ItemName"]);
+                string who = m_CanViwwAppointments && m_Schedule.Columns.Contains("H_MemberName") ? Convert.ToString(row["H_MemberName"]) : string.Empty;
+                string text = (item + " " + who).Trim();
+                if (m_Schedule.Columns.Contains("A_IsCanceled") && Convert.ToString(row["A_IsCanceled"]) == "1") text += " (" + LoginLanguage.Instance.GetValue("Cancelled", "Cancelled") + ")";
+                row["Subject"] = text;
             }
-            return null;
+            m_Storage.RefreshData();
         }
 
         private void ApplyFilter()
         {
-            if (m_Schedule == null)
+            if (m_Schedule == null) return;
+            m_Schedule.DefaultView.RowFilter = string.IsNullOrEmpty(m_ItemFilter) || !m_Schedule.Columns.Contains("D_Item_CODE")
+                ? string.Empty
+                : string.Format("[D_Item_CODE] = '{0}'", m_ItemFilter.Replace("'", "''"));
+            m_Storage.RefreshData();
+        }
+
+        private void ucPOSReservationScheduler_DoubleClick(object sender, EventArgs e)
+        {
+            try
             {
-                return;
+                if (this.CanDoAppointmentOperations) OpenSelected();
             }
-            string itemColumn = FindColumn(s_ItemColumns);
-            if (string.IsNullOrEmpty(m_ItemFilter) || itemColumn == null)
+            catch (Exception ex)
             {
-                m_Schedule.DefaultView.RowFilter = string.Empty;
-            }
-            else
-            {
-                m_Schedule.DefaultView.RowFilter = string.Format("[{0}] = '{1}'", itemColumn, m_ItemFilter.Replace("'", "''"));
-            }
-            string startColumn = FindColumn(s_StartColumns);
-            if (startColumn != null)
-            {
-                // Grouped by item unless the items are hidden; in time order within each item.
-                m_Schedule.DefaultView.Sort = m_HideGroupsAndItmes || itemColumn == null
-                    ? startColumn : string.Format("{0}, {1}", itemColumn, startColumn);
+                UMessageBox.NotifyErrorStatus(ex);
             }
         }
 
-        private void ApplyColumns()
+        protected override void OnCreateControl()
         {
-            foreach (DataGridViewColumn column in this.gridSchedule.Columns)
-            {
-                if (Array.IndexOf(s_GroupColumns, column.DataPropertyName) >= 0)
-                {
-                    column.Visible = !m_HideGroupsAndItmes;
-                }
-                else if (Array.IndexOf(s_DetailColumns, column.DataPropertyName) >= 0)
-                {
-                    column.Visible = m_CanViwwAppointments;
-                }
-            }
-            ApplyFilter();
+            base.OnCreateControl();
+            if (this.Appearance.Options.UseFont && this.Appearance.Font != null) this.Font = this.Appearance.Font;
         }
 
         #endregion

@@ -92,10 +92,29 @@ namespace Retail.DataLayer
             return false;
         }
 
+        /// <summary>An appointment saved on its own (not with a bill) is a booking without receipt.</summary>
         protected override void BeforeSave(Appointment item)
         {
+            DataMapper.SetValue(item, "IsNoReceipt", true);
             if (string.IsNullOrEmpty(Convert.ToString(DataMapper.GetValue(item, "Pattern_UniqueID"))))
                 DataMapper.SetValue(item, "Pattern_UniqueID", Guid.NewGuid().ToString("N"));
+        }
+
+        /// <summary>Cancels an appointment, or takes its cancellation back.</summary>
+        public CommandParameter Param_SetCanceled(string uniqueid, bool canceled)
+        {
+            CommandParameter p = NewSql("UPDATE PB_Appointment SET A_IsCanceled = @c WHERE Pattern_UniqueID = @id");
+            p.AddParameter("@c", canceled ? "1" : "0");
+            p.AddParameter("@id", uniqueid ?? string.Empty);
+            return p;
+        }
+
+        /// <summary>Deletes an appointment for good.</summary>
+        public CommandParameter Param_Delete(string uniqueid)
+        {
+            CommandParameter p = NewSql("DELETE FROM PB_Appointment WHERE Pattern_UniqueID = @id");
+            p.AddParameter("@id", uniqueid ?? string.Empty);
+            return p;
         }
 
         private static DateTime ToDate(object value)

@@ -90,5 +90,53 @@ namespace Retail.Tests
             Assert.False(string.IsNullOrEmpty(Convert.ToString(row["BillNumber"])));
             Assert.Equal("I0110", Convert.ToString(row["ItemType"]));
         }
+
+        /// <summary>
+        /// N2, N3, N5: a booking of the week shows in the sale screen's reservations scheduler; chosen
+        /// there, the delete dialog's cancel button cancels it; the reservations report shows it under
+        /// its item.
+        /// </summary>
+        [Fact]
+        public void BookingShowsInTheSchedulerAndIsCancelledThere()
+        {
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                Reservation room = new Reservation { ItemName = "Hall " + stamp, OutPrice = "30", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
+                new Retail.BusinessLayer.BLItem().SaveData(room);
+                Appointment booking = new Appointment { D_Item_CODE = room.Item_CODE, Store_Code = LoginEmployee.Instance.Store_CODE, H_MemberName = "Booker " + stamp, StartTime = DateTime.Today.AddHours(10), EndTime = DateTime.Today.AddHours(11) };
+                new DLAppointment().SaveData(booking);
+
+                using (frmPOSReservations window = new frmPOSReservations(pos.Biz))
+                {
+                    window.Show();
+                    POSPopupTests.Pump(300);
+                    ucPOSReservationScheduler scheduler = window.Scheduler;
+                    scheduler.FilterItems(room.Item_CODE);
+                    DevExpress.XtraScheduler.Appointment shown = Assert.Single(scheduler.DataStorage.Appointments.Items);
+                    Assert.Contains("Booker " + stamp, shown.Subject);
+                    scheduler.SelectedAppointments.Add(shown);
+                    POSPopupTests.OnDialog("frmPOSReservationDeleteType", dialog => POSPopupTests.Click(dialog, "btnCancelReservation"));
+                    POSPopupTests.Click(window, "btnDelete");
+                    window.Close();
+                }
+                pos.Close();
+            }
+            CommandParameter p = new CommandParameter("SELECT A_IsCanceled FROM PB_Appointment WHERE H_MemberName = @n", CommandType.Text);
+            p.AddParameter("@n", "Booker " + stamp);
+            Assert.Equal("1", Convert.ToString(VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]));
+
+            using (frmReservationsReport report = new frmReservationsReport())
+            {
+                report.Show();
+                ucPOSReservationScheduler scheduler = (ucPOSReservationScheduler)POSPopupTests.Find(report, "ucPOSReservationScheduler1");
+                scheduler.SetStartDate(DateTime.Today);
+                scheduler.SetEndDate(DateTime.Today.AddDays(1));
+                scheduler.RefresReporthData();
+                scheduler.FilterItems(Convert.ToString(scheduler.Schedule.Select("H_MemberName = 'Booker " + stamp + "'")[0]["D_Item_CODE"]));
+                Assert.Single(scheduler.DataStorage.Appointments.Items);
+                report.Close();
+            }
+        }
     }
 }

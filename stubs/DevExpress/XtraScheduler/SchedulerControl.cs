@@ -131,9 +131,30 @@ namespace DevExpress.XtraScheduler
             get { List<DateTime> d = GetVisibleDays(); return new TimeInterval(d[0], d[d.Count - 1].AddDays(1)); }
         }
 
+        private readonly List<KeyValuePair<RectangleF, Appointment>> drawn = new List<KeyValuePair<RectangleF, Appointment>>();
+
+        /// <summary>The appointment drawn at the point (client coordinates); null where there is none.</summary>
+        public Appointment GetAppointmentAt(Point point)
+        {
+            foreach (KeyValuePair<RectangleF, Appointment> d in drawn) if (d.Key.Contains(point)) return d.Value;
+            return null;
+        }
+
+        /// <summary>A click selects the appointment under the pointer (none on an empty cell).</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            Appointment a = GetAppointmentAt(e.Location);
+            SelectedAppointments.Clear();
+            if (a != null) SelectedAppointments.Add(a);
+            Invalidate();
+            if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            drawn.Clear();
             List<DateTime> days = GetVisibleDays();
             if (days.Count == 0) return;
             AppointmentBaseCollection apts = storage == null ? new AppointmentBaseCollection() : storage.Appointments.GetAppointments(VisibleInterval);
@@ -171,6 +192,7 @@ namespace DevExpress.XtraScheduler
                     e.Graphics.FillRectangle(SelectedAppointments.Contains(a) ? Brushes.LightSteelBlue : Brushes.LightYellow, ar);
                     e.Graphics.DrawRectangle(SystemPens.ControlDark, ar.X, ar.Y, ar.Width, ar.Height);
                     e.Graphics.DrawString(text, Font, SystemBrushes.ControlText, ar);
+                    drawn.Add(new KeyValuePair<RectangleF, Appointment>(ar, a));
                     y += h + 2;
                 }
             }
