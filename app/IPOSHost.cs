@@ -59,5 +59,10 @@ namespace Retail.Main.POS
 
         /// <summary>Opens the receipt options (refund, delivery, member) of a saved bill.</summary>
         void ShowReceiptOption(string billnumber);
+        /// <summary>Opens the reservation dialog of a reservation item for a new booking.</summary>
+        void Reserve(string itemcode);
+
+        /// <summary>Opens the reservations scheduler.</summary>
+        void OpenReservations();
     }
 }

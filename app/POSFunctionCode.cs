@@ -40,6 +40,7 @@ namespace Retail.Main.POS
         public const string Closing = "100438";
         public const string ZZReport = "100440";
         public const string ReservationRole = "100715";
+        public const string Reservations = "100716";
         public const string LinePrev = "100430";
         public const string LineNext = "100431";
     }

@@ -363,6 +363,22 @@ namespace Retail.Main.POS
             }
         }
 
+        public void Reserve(string itemcode)
+        {
+            using (frmPOSReservationInfo2 form = new frmPOSReservationInfo2(itemcode, m_Biz, true, null, null))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public void OpenReservations()
+        {
+            using (frmPOSReservations form = new frmPOSReservations(m_Biz))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
         #endregion
     }
 

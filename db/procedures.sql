@@ -614,9 +614,11 @@ BEGIN
     SET @p_Store = Store_CODE, @p_Item = Item_CODE;
     SET @sql = CONCAT(
         'SELECT B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
-        'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, DSUB.PauseCount ',
+        'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, DSUB.PauseCount, ',
+        'S.Period_ByDay, S.CanBe_Paused, S.Maximum_PauseCount, S.Maximum_TotalPauseDays ',
         'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',
         'JOIN PB_POSD_SUB DSUB ON DSUB.BillNumber = D.BillNumber AND DSUB.SNO = D.SNO ',
+        'LEFT JOIN PB_Subscription S ON S.Item_CODE = D.Item_CODE ',
         'LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE ',
         'JOIN PB_Member A ON A.Member_CODE = IFNULL(NULLIF(DSUB.Member_CODE, ''''), H.Customer_CODE) ',
         'JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
@@ -658,7 +660,13 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_Appointment_GetSchedule $$
 CREATE PROCEDURE sp_PB_Appointment_GetSchedule(Store_CODE VARCHAR(50), StartDate DATETIME, EndDate DATETIME)
 BEGIN
-    SELECT R.* FROM PB_Appointment R
+    -- the appointments with their item and the bill they are on (H_: none for a booking without receipt)
+    SELECT R.*, R.Pattern_UniqueID AS UniqueID, I.ItemName,
+           IFNULL(H.BillType, '') AS H_LatestBillType, IFNULL(H.BillNumber, '') AS H_LatestBillNumber,
+           IFNULL(H.LINK_ID, '') AS H_LINK_ID, IFNULL(H.Status, '') AS H_Status
+      FROM PB_Appointment R
+      LEFT JOIN PB_Item I ON I.Item_CODE = R.D_Item_CODE
+      LEFT JOIN PB_POSH H ON H.BillNumber = R.BillNumber
      WHERE IFNULL(R.Store_Code, '') LIKE Store_CODE AND R.StartTime < EndDate AND R.EndTime > StartDate
      ORDER BY R.StartTime;
 END $$
