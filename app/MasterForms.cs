@@ -187,26 +187,48 @@ namespace Retail.Main.POS
             this.SetEditorInUse(this.StyleEditor, itemtype == "I0107");
         }
 
-        /// <summary>The style tab for style items; once every tab has the item, the commission tab shows its stored setting.</summary>
+        /// <summary>
+        /// The style tab for style items; once every tab has the item, the inventory and commission
+        /// tabs show what is stored with it (their queries in one batch, as frmItemInfo runs them).
+        /// </summary>
         protected override void OnRecordShowing(object record)
         {
             Item item = record as Item;
             ShowStyle(item == null ? string.Empty : item.ItemType);
-            if (item == null || string.IsNullOrEmpty(item.Item_CODE) || !this.IsHandleCreated) return;
-            ucItemCommission commission = this.EditorControls.OfType<ucItemCommission>().First();
+            if (item == null || !this.IsHandleCreated) return;
             this.BeginInvoke(new Action(() =>
             {
                 try
                 {
-                    List<Retail.DataAccess.CommandParameter> list = commission.GetParamRefresh(item.Item_CODE);
+                    List<Retail.DataAccess.CommandParameter> list = this.InventoryEditor.GetParamRefresh(item.Item_CODE);
+                    list.AddRange(this.CommissionEditor.GetParamRefresh(item.Item_CODE));
                     new Retail.DataLayer.CDataLayerBase().GetDataSetProc(ref list);
-                    commission.SetParamRefresh();
+                    this.InventoryEditor.SetParamRefresh();
+                    this.CommissionEditor.SetParamRefresh();
                 }
                 catch (Exception ex)
                 {
                     UMessageBox.NotifyErrorStatus(ex);
                 }
             }));
+        }
+
+        private ucItemInventory InventoryEditor
+        {
+            get { return this.EditorControls.OfType<ucItemInventory>().First(); }
+        }
+
+        private ucItemCommission CommissionEditor
+        {
+            get { return this.EditorControls.OfType<ucItemCommission>().First(); }
+        }
+
+        /// <summary>The inventory tab's reorder point and level, month stock and vendor prices, under the item's code.</summary>
+        protected override void OnRecordSaved(object record)
+        {
+            List<Retail.DataAccess.CommandParameter> list = this.InventoryEditor.GetParamSave(new Retail.DataLayer.DLItem().sp_Item_Get(LoginEmployee.Instance.Store_CODE, ((Item)record).Item_CODE));
+            new Retail.DataLayer.CDataLayerBase().ExecProc(ref list);
+            this.InventoryEditor.SetParamSave();
         }
 
         /// <summary>The base tab puts its part in first: the box tab hands the item's type, category and taxes on to its packs.</summary>

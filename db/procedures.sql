@@ -178,11 +178,14 @@ END $$
 DROP PROCEDURE IF EXISTS spView_PB_Inventory_GetByStoreItem $$
 CREATE PROCEDURE spView_PB_Inventory_GetByStoreItem(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50))
 BEGIN
-    SELECT N.*, W.WareHouseName
-      FROM PB_Inventory N
-      LEFT JOIN PB_WareHouse W ON W.Store_CODE = N.Store_CODE AND W.Warehouse_CODE = N.Warehouse_CODE
-     WHERE N.Store_CODE LIKE Store_CODE AND N.Item_CODE = Item_CODE
-     ORDER BY N.Warehouse_CODE;
+    -- the item's figures on the inventory tab: its stock in the store (all warehouses) and its
+    -- beginning quantity; nothing here holds stock for customers, on order or before receiving
+    SELECT I.Item_CODE, IFNULL(SUM(N.Quantity), 0) AS InventoryQty, MAX(I.BeginQty) AS BeginQty,
+           0 AS CustomerQty, 0 AS OrderQty, 0 AS BeforeReceiveQty
+      FROM PB_Item I
+      LEFT JOIN PB_Inventory N ON N.Item_CODE = I.Item_CODE AND N.Store_CODE LIKE Store_CODE
+     WHERE I.Item_CODE = Item_CODE
+     GROUP BY I.Item_CODE;
 END $$
 
 DROP PROCEDURE IF EXISTS spView_PB_StoreItemChangeLog_Get $$

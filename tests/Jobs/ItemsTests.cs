@@ -241,6 +241,43 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E3: the reorder point and level set on the item window's inventory tab come back when the item is opened again.</summary>
+        [Fact]
+        public void ReorderSettingsComeBack()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E3 " + stamp;
+            item.Barcode = "E3" + stamp;
+            item.ItemType = "I0100";
+            item.UnitCode = "I2001";
+            bl.SaveData(item);
+            Func<frmEditorHost, string, DevExpress.XtraEditors.BaseEdit> reorder = (form, name) =>
+                (DevExpress.XtraEditors.BaseEdit)typeof(ucItemInventory).GetField(name, flags).GetValue(form.EditorControls.OfType<ucItemInventory>().Single());
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                reorder(form, "numReorderPoint").EditValue = 3m;
+                reorder(form, "numReorderLevel").EditValue = 7m;
+                form.SaveRecord();
+                form.Close();
+            }
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Assert.Equal(3m, Convert.ToDecimal(reorder(form, "numReorderPoint").EditValue));
+                Assert.Equal(7m, Convert.ToDecimal(reorder(form, "numReorderLevel").EditValue));
+                form.Close();
+            }
+        }
+
         /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>
         [Fact]
         public void ItemCommissionIsSavedWithTheItem()
