@@ -278,6 +278,51 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E7: a serial item with two received serials lists them on the item window, and a double click opens the serial's log.</summary>
+        [Fact]
+        public void SerialLogOpensFromTheItemWindow()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E7 " + stamp;
+            item.Barcode = "E7" + stamp;
+            item.ItemType = "I0101";
+            item.UnitCode = "I2001";
+            item.SerialMultiSection = "1";
+            bl.SaveData(item);
+            string store = LoginStore.Instance.Store_CODE;
+            // as receiving records them: the serials in stock and their movements
+            for (int i = 1; i <= 2; i++)
+            {
+                new BLSerialItem().SaveData(new SerialItem { Store_CODE = store, Item_CODE = item.Item_CODE, SerialNo1 = "SN" + i + stamp, Quantity = "1" });
+                new Retail.DataLayer.DLSerialItemTransaction().SaveData(new SerialItemTransaction { Store_CODE = store, Item_CODE = item.Item_CODE, SerialNo1 = "SN" + i + stamp,
+                    BillNumber = "R" + stamp, BillSection = "R", HDATE = DateTime.Today.ToString("yyyyMMdd"), Quantity = "1", Status = "I", HIDE = "0" });
+            }
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData(store, item.Item_CODE)));
+                ucItemSerial serial = form.EditorControls.OfType<ucItemSerial>().Single();
+                Retail.Component.Base.UGridView grid = (Retail.Component.Base.UGridView)typeof(ucItemSerial).GetField("gvSerialList", flags).GetValue(serial);
+                Assert.Equal(2, grid.RowCount);
+                grid.FocusedRowHandle = 1;
+                int logged = -1;
+                using (POSPopupTests.OnDialog("frmSerialItemTransaction", dialog =>
+                {
+                    logged = ((DevExpress.XtraGrid.Views.Grid.GridView)((Retail.Component.Base.UGridControl)POSPopupTests.Find(dialog, "gridSerialItemTransaction")).MainView).RowCount;
+                    dialog.Close();
+                }))
+                {
+                    typeof(ucItemSerial).GetMethod("gvSerialList_DoubleClick", flags).Invoke(serial, new object[] { grid, EventArgs.Empty });
+                }
+                Assert.Equal(1, logged);
+                form.Close();
+            }
+        }
+
         /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>
         [Fact]
         public void ItemCommissionIsSavedWithTheItem()
