@@ -213,7 +213,7 @@ namespace Retail.Component.Extend
                                 {
                                     existingsetItem.MemberQty = item.MemberQty;
                                     existingsetItem.MemberPrice = item.OutPrice;
-                                    cmdObj = setItem_DL.sp_SetItem_Update(setItem);
+                                    cmdObj = setItem_DL.sp_SetItem_Update(existingsetItem);
                                 }
                                 else
                                 {
@@ -901,14 +901,17 @@ namespace Retail.Component.Extend
                             // of that parent, other than itself, is not of type "I0107". Otherwise
                             // it is collected once for the second sheet under the current parent
                             // number.
+                            // A drop-down column (unit, taxes) is written as the name it shows:
+                            // the import looks units and taxes up by name.
+                            object cellValue = column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox ? gvItemList.GetRowCellDisplayText(rows, column) : gvItemList.GetRowCellValue(rows, column);
                             if (!parentitemcodworry.Contains(parentItemCode))
                             {
-                                excelWorksheet.Cells[rows + 2, column1] = gvItemList.GetRowCellValue(rows, column);
+                                excelWorksheet.Cells[rows + 2, column1] = cellValue;
                                 column1++;
                             }
                             else if (m_ItemList.Where(c => c.ParentsItemCode == parentItemCode && c.Barcode!=barCode ).Select(x => x.ItemType).FirstOrDefault().ToString() != "I0107")
                             {
-                                excelWorksheet.Cells[rows + 2, column1] = gvItemList.GetRowCellValue(rows, column);
+                                excelWorksheet.Cells[rows + 2, column1] = cellValue;
                                 column1++;
                             }
                             else if (styleItemList.Where(x => x.Barcode == barCode).FirstOrDefault() == null)

@@ -265,9 +265,9 @@ namespace Retail.Component.Extend
                                 {
                                     selectItem.MemberQty = item.MemberQty;
                                     selectItem.MemberPrice = item.OutPrice;
-                                    // The update is sent with the freshly built setItem, not with
-                                    // selectItem. So SNO is reassigned from count on every save.
-                                    cmd = dLSetItem.sp_SetItem_Update(setItem);
+                                    // The stored link is written back, so it keeps its style
+                                    // values (dimension codes) and its order.
+                                    cmd = dLSetItem.sp_SetItem_Update(selectItem);
                                 }
                                 else
                                 {
@@ -735,11 +735,14 @@ namespace Retail.Component.Extend
                                 firstRow = true;
                             }
 
+                            // A drop-down column (unit, taxes) is written as the name it shows:
+                            // the import looks units and taxes up by name.
+                            object cellValue = col.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox ? gvItemList.GetRowCellDisplayText(rows, col) : gvItemList.GetRowCellValue(rows, col);
                             // Rows whose parent has not yet been numbered are written to the main
                             // sheet.
                             if (!parentItems.Contains(parentItemCode))
                             {
-                                oSheet.Cells[rows + 2, index2] = gvItemList.GetRowCellValue(rows, col);
+                                oSheet.Cells[rows + 2, index2] = cellValue;
                                 index2++;
                             }
                             else
@@ -749,7 +752,7 @@ namespace Retail.Component.Extend
                                 // by barcode, for the style sheet.
                                 if (m_ItemList.Where(c => c.ParentsItemCode == parentItemCode && c.Barcode != barCode).Select(x => x.ItemType).FirstOrDefault().ToString() != "I0107")
                                 {
-                                    oSheet.Cells[rows + 2, index2] = gvItemList.GetRowCellValue(rows, col);
+                                    oSheet.Cells[rows + 2, index2] = cellValue;
                                     index2++;
                                 }
                                 else if (styleItemList.Where(x => x.Barcode == barCode).FirstOrDefault() == null)

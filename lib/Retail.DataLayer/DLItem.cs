@@ -70,13 +70,26 @@ namespace Retail.DataLayer
         }
 
         /// <summary>
-        /// The master-data import's write, for new and changed rows alike: a row without a code
-        /// takes the next free one, a row whose code is stored replaces the stored row.
+        /// The master-data import's write, for new and changed rows alike: a row without a code is
+        /// the stored item of its barcode, else takes the next free code; a row whose code is stored
+        /// replaces the stored row, but what the sheet left empty (a blank cell, a column not
+        /// exported) keeps its stored value.
         /// </summary>
         public CommandParameter sp_MasterItem_Insert(Item item)
         {
             TableStore store = this.Table(TableName, "Item_CODE");
-            if (string.IsNullOrWhiteSpace(item.Item_CODE)) item.Item_CODE = store.NextCode("Item_CODE", 8, null);
+            DataTable stored = store.Select(string.IsNullOrWhiteSpace(item.Item_CODE) ? "Barcode = @barcode AND @barcode <> ''" : "Item_CODE = @code", null,
+                "@code", item.Item_CODE ?? string.Empty, "@barcode", item.Barcode ?? string.Empty);
+            if (string.IsNullOrWhiteSpace(item.Item_CODE)) item.Item_CODE = stored.Rows.Count > 0 ? System.Convert.ToString(stored.Rows[0]["Item_CODE"]) : store.NextCode("Item_CODE", 8, null);
+            if (stored.Rows.Count > 0)
+            {
+                foreach (System.Reflection.PropertyInfo property in typeof(Item).GetProperties())
+                {
+                    if (property.PropertyType == typeof(string) && property.CanWrite && stored.Columns.Contains(property.Name)
+                        && string.IsNullOrEmpty((string)property.GetValue(item, null)))
+                        property.SetValue(item, System.Convert.ToString(stored.Rows[0][property.Name]), null);
+                }
+            }
             return store.UpsertParameter(item);
         }
 

@@ -350,6 +350,48 @@ namespace Retail.Tests
             Assert.Equal(1.5m, decimal.Parse(Convert.ToString(rows.Rows[0]["FixAmount"]), System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        /// <summary>E12: an item workbook exported and imported unchanged leaves the item as it was.</summary>
+        [Fact]
+        public void UnchangedItemWorkbookLeavesItemsAsTheyWere()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E12U " + stamp;
+            item.Barcode = "E12U" + stamp;
+            item.ItemType = "I0108";
+            item.ItemTypeName = "Weight item";
+            item.UnitCode = "I2002";
+            item.UnitCodeName = "BOX";
+            item.OutPrice = "5";
+            item.InRateBracket = item.OutRateBracket = "T02";
+            item.WeightCode = "7" + stamp.Substring(5);
+            item.CategoryCode = "4";
+            item.LargeCategoryName = "Groceries";
+            item.MiddleCategoryName = "Drinks";
+            item.SmallCategoryName = "Milk";
+            item.AdminStore = LoginStore.Instance.Store_CODE;
+            bl.SaveData(item);
+            Item before = Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == item.Item_CODE));
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "items-unchanged-" + stamp + ".xls");
+            using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190105"))
+            {
+                form.Export(file);
+                form.Import(file);
+                Wait(form.Save());
+                form.Close();
+            }
+
+            Item after = Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == item.Item_CODE));
+            foreach (string name in new[] { "ItemName", "ItemType", "UnitCode", "InRateBracket", "OutRateBracket", "CategoryCode", "WeightCode", "OutPrice" })
+            {
+                System.Reflection.PropertyInfo property = typeof(Item).GetProperty(name);
+                Assert.True(Equals(property.GetValue(before), property.GetValue(after)), name + ": " + property.GetValue(before) + " became " + property.GetValue(after));
+            }
+        }
+
         /// <summary>E12: an exported item workbook, changed and imported again, changes the stored item.</summary>
         [Fact]
         public void ExportedItemWorkbookReimports()
