@@ -144,25 +144,28 @@ END $$
 DROP PROCEDURE IF EXISTS spView_PB_StyleInventory_Base $$
 CREATE PROCEDURE spView_PB_StyleInventory_Base(StoreCode VARCHAR(50), Item_CODE VARCHAR(50))
 BEGIN
-    -- a style parent: (0) its members with stock, (1) stock by Style (rows) and Style2 (columns),
-    -- (2) stock per Style/Style2 pair; a box (set) item: (0) its members only
-    IF EXISTS (SELECT 1 FROM PB_Item C WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE) THEN
-        SELECT C.*, IFNULL(N.Quantity, 0) AS InventoryQty, IFNULL(N.Quantity, 0) AS TotalInventoryQty
+    -- a style item (I0107), its members' stock as a matrix: (0) the values of its first style (one
+    -- column each), (1) a row per value of its second style (Style2) with the stock under each first
+    -- style value, (2) each member by its two values (the item a matrix cell stands for);
+    -- a box item: (0) its packs only
+    IF EXISTS (SELECT 1 FROM PB_Item P WHERE P.Item_CODE = Item_CODE AND P.ItemType = 'I0107') THEN
+        DROP TEMPORARY TABLE IF EXISTS tmp_StyleInventory;
+        CREATE TEMPORARY TABLE tmp_StyleInventory AS
+        SELECT IFNULL(NULLIF(C.StyleCodeName, ''), IFNULL(C.StyleCode, '')) AS Style, IFNULL(NULLIF(C.StyleCodeName2, ''), IFNULL(C.StyleCode2, '')) AS Style2,
+               C.Item_CODE, C.ItemName, IFNULL(N.Quantity, 0) AS InventoryQty
           FROM PB_Item C
           LEFT JOIN (SELECT V.Item_CODE, SUM(V.Quantity) AS Quantity FROM PB_Inventory V WHERE V.Store_CODE LIKE StoreCode GROUP BY V.Item_CODE) N ON N.Item_CODE = C.Item_CODE
-         WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE
-         ORDER BY C.StyleCode, C.StyleCode2;
-        SELECT C.StyleCode AS Style, MAX(C.StyleCodeName) AS StyleName, IFNULL(SUM(N.Quantity), 0) AS Sum
-          FROM PB_Item C
-          LEFT JOIN PB_Inventory N ON N.Item_CODE = C.Item_CODE AND N.Store_CODE LIKE StoreCode
-         WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE
-         GROUP BY C.StyleCode ORDER BY C.StyleCode;
-        SELECT C.StyleCode AS Style, C.StyleCode2 AS Style2, MAX(C.StyleCodeName2) AS Style2Name, MAX(C.Item_CODE) AS Item_CODE,
-               MAX(C.ItemName) AS ItemName, IFNULL(SUM(N.Quantity), 0) AS InventoryQty
-          FROM PB_Item C
-          LEFT JOIN PB_Inventory N ON N.Item_CODE = C.Item_CODE AND N.Store_CODE LIKE StoreCode
-         WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE
-         GROUP BY C.StyleCode, C.StyleCode2 ORDER BY C.StyleCode, C.StyleCode2;
+         WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE AND IFNULL(C.HIDE, '0') <> '1';
+        SELECT DISTINCT T.Style FROM tmp_StyleInventory T ORDER BY T.Style;
+        SELECT GROUP_CONCAT(DISTINCT CONCAT('SUM(CASE WHEN T.Style = ', QUOTE(T.Style), ' THEN T.InventoryQty ELSE 0 END) AS `', REPLACE(T.Style, '`', '``'), '`')
+                            ORDER BY T.Style SEPARATOR ', ')
+          INTO @StyleColumns FROM tmp_StyleInventory T;
+        SET @StyleSql = CONCAT('SELECT T.Style2', IFNULL(CONCAT(', ', @StyleColumns), ''), ' FROM tmp_StyleInventory T GROUP BY T.Style2 ORDER BY T.Style2');
+        PREPARE StyleMatrix FROM @StyleSql;
+        EXECUTE StyleMatrix;
+        DEALLOCATE PREPARE StyleMatrix;
+        SELECT T.Style, T.Style2, T.Item_CODE, T.ItemName, T.InventoryQty FROM tmp_StyleInventory T ORDER BY T.Style2, T.Style;
+        DROP TEMPORARY TABLE tmp_StyleInventory;
     ELSE
         SELECT I.Item_CODE, I.ItemName, I.Barcode, I.Standard, I.DESC1, I.DESC2, I.DESC3, I.ItemType, I.ItemTypeName, I.UnitCodeName AS UnitName,
                S.MemberQty, IFNULL(N.Quantity, 0) AS InventoryQty,

@@ -224,7 +224,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190101', '190100', 'M', 'Quick item', 'Quick item', 'Retail.Component.Extend.ucItemCreateBasicInfo', 2, '0', '0', ''),
 ('190102', '190100', 'M', 'Item inventory', 'Item inventory', 'Retail.Component.Extend.ucItemInventory', 3, '0', '0', ''),
 ('190103', '190100', 'M', 'Serial items', 'Serial items', 'Retail.Component.Extend.ucSerialItem', 4, '0', '0', ''),
-('190104', '190100', 'M', 'Style item inventory', 'Style item inventory', 'Retail.Component.Extend.ucStyleItemInventoryList', 5, '0', '0', ''),
+('190104', '190100', 'M', 'Style item inventory', 'Style item inventory', 'Retail.Main.POS.frmStyleItemInventory', 5, '0', '0', ''),
 ('190105', '190100', 'M', 'Item import / export', 'Item import / export', 'Retail.Main.POS.frmMasterItem', 6, '0', '0', ''),
 ('190106', '190100', 'M', 'Style item import / export', 'Style item import / export', 'Retail.Main.POS.frmMasterStyleItem', 7, '0', '0', ''),
 ('190107', '190100', 'M', 'Weight scale sync', 'Weight scale sync', 'Retail.Main.POS.frmWeightSync', 8, '0', '0', ''),
@@ -489,6 +489,9 @@ INSERT INTO PB_ItemCategory (CategoryCode, LargeCategory, LargeCategorySNO, Midd
 ('2', '10001', '0', '10002', '0', '10000', '0', '0'),
 ('3', '10001', '0', '10002', '0', '10003', '0', '0'),
 ('4', '10001', '0', '10002', '0', '10004', '1', '0');
+-- the item stock the item window's inventory tab opens (with the item's code and name), out of the menu tree
+INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
+('100457', '190100', 'M', 'Item stock', 'Item stock', 'Retail.Main.POS.frmStyleItemInventory', 99, '1', '0', '');
 UPDATE PB_Item SET CategoryCode = IF(Item_CODE = 'SALE003', '4', '3'), LargeCategoryCode = '10001', MiddleCategoryCode = '10002',
        SmallCategoryCode = IF(Item_CODE = 'SALE003', '10004', '10003'), LargeCategoryName = 'Groceries', MiddleCategoryName = 'Drinks',
        SmallCategoryName = IF(Item_CODE = 'SALE003', 'Milk', 'Coffee')

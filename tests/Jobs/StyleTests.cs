@@ -133,5 +133,44 @@ namespace Retail.Tests
             typeof(Control).GetMethod("OnMouseDown", Private).Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
             SalesHistoryTests.Pump(50);
         }
+
+        /// <summary>E6: a style item's stock, opened from the item window's inventory tab, shows as a matrix of its second style by its first.</summary>
+        [Fact]
+        public void StyleItemStockShowsAsAMatrix()
+        {
+            SalesHistoryTests.Login();
+            UForm.SubMenuOpener = MenuOpener.OpenMenu;   // as the main window sets it
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            BLItem bl = new BLItem();
+            Item parent = new Item { ItemName = "E6S " + stamp, Barcode = "E6S" + stamp, ItemType = "I0107", HIDE = "0" };
+            bl.SaveData(parent);
+            foreach (string colour in new[] { "Blue", "Red" })
+                foreach (string size in new[] { "S", "M" })
+                    bl.SaveData(new Item { ItemName = "E6S " + colour + size, Barcode = "E6S" + stamp + colour + size, ItemType = "I0100", ParentsItemCode = parent.Item_CODE,
+                        StyleCode = colour.ToUpper(), StyleCodeName = colour, StyleCode2 = size, StyleCodeName2 = size, HIDE = "0" });
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter(
+                "INSERT INTO PB_Inventory (Item_CODE, Warehouse_CODE, Store_CODE, Quantity) SELECT Item_CODE, '01', @s, 3 FROM PB_Item WHERE Barcode = @b", System.Data.CommandType.Text);
+            p.AddParameter("@s", LoginStore.Instance.Store_CODE);
+            p.AddParameter("@b", "E6S" + stamp + "RedM");
+            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref p);
+
+            using (frmItem form = (frmItem)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", parent.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Call(form.EditorControls.OfType<ucItemInventory>().Single(), "lblTotalInventory_Click", null, EventArgs.Empty);
+                SalesHistoryTests.Pump(300);
+                using (frmStyleItemInventory stock = Application.OpenForms.OfType<frmStyleItemInventory>().Single())
+                {
+                    UGridView grid = Field<UGridView>(stock.InventoryList, "gvList");
+                    Assert.Equal(new[] { "Style2", "Blue", "Red", "Sum" }, grid.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.FieldName));
+                    int m = Enumerable.Range(0, grid.RowCount).Single(r => Convert.ToString(grid.GetRowCellValue(r, "Style2")) == "M");
+                    Assert.Equal(3m, Convert.ToDecimal(grid.GetRowCellValue(m, "Red")));
+                    Assert.Equal(0m, Convert.ToDecimal(grid.GetRowCellValue(m, "Blue")));
+                    stock.Close();
+                }
+                form.Close();
+            }
+        }
     }
 }
