@@ -241,6 +241,88 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E3: the reorder point and level set on the item window's inventory tab come back when the item is opened again.</summary>
+        [Fact]
+        public void ReorderSettingsComeBack()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E3 " + stamp;
+            item.Barcode = "E3" + stamp;
+            item.ItemType = "I0100";
+            item.UnitCode = "I2001";
+            bl.SaveData(item);
+            Func<frmEditorHost, string, DevExpress.XtraEditors.BaseEdit> reorder = (form, name) =>
+                (DevExpress.XtraEditors.BaseEdit)typeof(ucItemInventory).GetField(name, flags).GetValue(form.EditorControls.OfType<ucItemInventory>().Single());
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                reorder(form, "numReorderPoint").EditValue = 3m;
+                reorder(form, "numReorderLevel").EditValue = 7m;
+                form.SaveRecord();
+                form.Close();
+            }
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Assert.Equal(3m, Convert.ToDecimal(reorder(form, "numReorderPoint").EditValue));
+                Assert.Equal(7m, Convert.ToDecimal(reorder(form, "numReorderLevel").EditValue));
+                form.Close();
+            }
+        }
+
+        /// <summary>E7: a serial item with two received serials lists them on the item window, and a double click opens the serial's log.</summary>
+        [Fact]
+        public void SerialLogOpensFromTheItemWindow()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E7 " + stamp;
+            item.Barcode = "E7" + stamp;
+            item.ItemType = "I0101";
+            item.UnitCode = "I2001";
+            item.SerialMultiSection = "1";
+            bl.SaveData(item);
+            string store = LoginStore.Instance.Store_CODE;
+            // as receiving records them: the serials in stock and their movements
+            for (int i = 1; i <= 2; i++)
+            {
+                new BLSerialItem().SaveData(new SerialItem { Store_CODE = store, Item_CODE = item.Item_CODE, SerialNo1 = "SN" + i + stamp, Quantity = "1" });
+                new Retail.DataLayer.DLSerialItemTransaction().SaveData(new SerialItemTransaction { Store_CODE = store, Item_CODE = item.Item_CODE, SerialNo1 = "SN" + i + stamp,
+                    BillNumber = "R" + stamp, BillSection = "R", HDATE = DateTime.Today.ToString("yyyyMMdd"), Quantity = "1", Status = "I", HIDE = "0" });
+            }
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData(store, item.Item_CODE)));
+                ucItemSerial serial = form.EditorControls.OfType<ucItemSerial>().Single();
+                Retail.Component.Base.UGridView grid = (Retail.Component.Base.UGridView)typeof(ucItemSerial).GetField("gvSerialList", flags).GetValue(serial);
+                Assert.Equal(2, grid.RowCount);
+                grid.FocusedRowHandle = 1;
+                int logged = -1;
+                using (POSPopupTests.OnDialog("frmSerialItemTransaction", dialog =>
+                {
+                    logged = ((DevExpress.XtraGrid.Views.Grid.GridView)((Retail.Component.Base.UGridControl)POSPopupTests.Find(dialog, "gridSerialItemTransaction")).MainView).RowCount;
+                    dialog.Close();
+                }))
+                {
+                    typeof(ucItemSerial).GetMethod("gvSerialList_DoubleClick", flags).Invoke(serial, new object[] { grid, EventArgs.Empty });
+                }
+                Assert.Equal(1, logged);
+                form.Close();
+            }
+        }
+
         /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>
         [Fact]
         public void ItemCommissionIsSavedWithTheItem()
@@ -266,6 +348,48 @@ namespace Retail.Tests
             Assert.Equal(1, rows.Rows.Count);
             Assert.Equal(LoginStore.Instance.Store_CODE, Convert.ToString(rows.Rows[0]["Store_CODE"]));
             Assert.Equal(1.5m, decimal.Parse(Convert.ToString(rows.Rows[0]["FixAmount"]), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>E12: an item workbook exported and imported unchanged leaves the item as it was.</summary>
+        [Fact]
+        public void UnchangedItemWorkbookLeavesItemsAsTheyWere()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E12U " + stamp;
+            item.Barcode = "E12U" + stamp;
+            item.ItemType = "I0108";
+            item.ItemTypeName = "Weight item";
+            item.UnitCode = "I2002";
+            item.UnitCodeName = "BOX";
+            item.OutPrice = "5";
+            item.InRateBracket = item.OutRateBracket = "T02";
+            item.WeightCode = "7" + stamp.Substring(5);
+            item.CategoryCode = "4";
+            item.LargeCategoryName = "Groceries";
+            item.MiddleCategoryName = "Drinks";
+            item.SmallCategoryName = "Milk";
+            item.AdminStore = LoginStore.Instance.Store_CODE;
+            bl.SaveData(item);
+            Item before = Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == item.Item_CODE));
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "items-unchanged-" + stamp + ".xls");
+            using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190105"))
+            {
+                form.Export(file);
+                form.Import(file);
+                Wait(form.Save());
+                form.Close();
+            }
+
+            Item after = Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == item.Item_CODE));
+            foreach (string name in new[] { "ItemName", "ItemType", "UnitCode", "InRateBracket", "OutRateBracket", "CategoryCode", "WeightCode", "OutPrice" })
+            {
+                System.Reflection.PropertyInfo property = typeof(Item).GetProperty(name);
+                Assert.True(Equals(property.GetValue(before), property.GetValue(after)), name + ": " + property.GetValue(before) + " became " + property.GetValue(after));
+            }
         }
 
         /// <summary>E12: an exported item workbook, changed and imported again, changes the stored item.</summary>
