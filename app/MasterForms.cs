@@ -151,6 +151,12 @@ namespace Retail.Main.POS
                 }
             }));
         }
+
+        /// <summary>A new member saved has its code: the shipping tab now serves it.</summary>
+        protected override void OnRecordSaved(object record)
+        {
+            OnRecordShowing(record);
+        }
     }
 
     /// <summary>

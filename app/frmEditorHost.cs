@@ -206,9 +206,11 @@ namespace Retail.Main.POS
             }
             this.lstRecords.Visible = list != null;
             if (list == null) return;
+            PropertyInfo keys = m_BizLayer.GetType().GetProperty("KeyColumns", BindingFlags.Instance | BindingFlags.NonPublic);
+            string key = keys == null ? null : ((string[])keys.GetValue(m_BizLayer, null))[0];
             foreach (object record in list)
             {
-                if (record != null) this.lstRecords.Items.Add(new RecordItem(record));
+                if (record != null) this.lstRecords.Items.Add(new RecordItem(record, key));
             }
         }
 
@@ -264,17 +266,27 @@ namespace Retail.Main.POS
             public void SetFocus() { Call("SetFocus"); }
         }
 
-        /// <summary>A record in the list, shown by its code and name.</summary>
+        /// <summary>
+        /// A record in the list, shown by its own code (the business object's key, else TypeName_CODE, else the
+        /// first *_CODE) and its own name (Name, else the name that goes with the code: Item_CODE ItemName).
+        /// </summary>
         private class RecordItem
         {
-            public RecordItem(object record) { Record = record; }
+            private readonly string m_Key;
+
+            public RecordItem(object record, string key) { Record = record; m_Key = key; }
 
             public object Record { get; private set; }
 
             public override string ToString()
             {
-                PropertyInfo code = Record.GetType().GetProperties().FirstOrDefault(p => p.Name.EndsWith("_CODE", StringComparison.OrdinalIgnoreCase) && p.PropertyType == typeof(string));
-                PropertyInfo name = Record.GetType().GetProperty("Name") ?? Record.GetType().GetProperties().FirstOrDefault(p => p.Name.EndsWith("Name") && p.PropertyType == typeof(string));
+                Type type = Record.GetType();
+                PropertyInfo code = (m_Key == null ? null : type.GetProperty(m_Key, BindingFlags.Instance | BindingFlags.Public | BindingFlags.IgnoreCase))
+                    ?? type.GetProperty(type.Name + "_CODE")
+                    ?? type.GetProperties().FirstOrDefault(p => p.Name.EndsWith("_CODE", StringComparison.OrdinalIgnoreCase) && p.PropertyType == typeof(string));
+                string stem = code == null ? type.Name : System.Text.RegularExpressions.Regex.Replace(code.Name, "(_CODE|ID)$", string.Empty, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                PropertyInfo name = type.GetProperty("Name") ?? type.GetProperty(stem + "Name") ?? type.GetProperty(stem + "_Name")
+                    ?? type.GetProperties().FirstOrDefault(p => p.Name.EndsWith("Name") && p.PropertyType == typeof(string));
                 return (code == null ? string.Empty : Convert.ToString(code.GetValue(Record, null))) + "  "
                     + (name == null ? string.Empty : Convert.ToString(name.GetValue(Record, null)));
             }

@@ -1253,6 +1253,8 @@ CREATE TABLE `PB_POINT` (
   `DownPoint` DECIMAL(18,4) NULL DEFAULT 0,
   `BillNumber` VARCHAR(200) NULL,
   `Reg_Date` DATETIME NULL DEFAULT CURRENT_TIMESTAMP,
+  `Store_CODE` VARCHAR(50) NULL,
+  `Reg_Employee` VARCHAR(50) NULL,
   `Customer_CODE` VARCHAR(50) NOT NULL DEFAULT '',
   PRIMARY KEY (`Customer_CODE`, `SNO`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
@@ -1652,6 +1654,18 @@ CREATE TABLE `PB_ItemUnit` (
 -- ==== issue 18 ====
 
 -- ==== issue 19 ====
+
+-- the credit terms of a store, vendor, member or employee (Customer.CustomerPolicy), by its customer code
+DROP TABLE IF EXISTS `PB_CustomerPolicy`;
+CREATE TABLE `PB_CustomerPolicy` (
+  `Customer_CODE` VARCHAR(50) NOT NULL DEFAULT '',
+  `ContractType` VARCHAR(200) NULL,
+  `ContractLevel` VARCHAR(200) NULL,
+  `CreditLimit` VARCHAR(50) NULL,
+  `GuaranteeAmount` VARCHAR(50) NULL,
+  `OrderMinAmount` VARCHAR(50) NULL,
+  PRIMARY KEY (`Customer_CODE`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ==== issue 20 ====
 

@@ -18,6 +18,7 @@ namespace Retail.Component.Extend
     {
         #region Var.
         private Member m_Member;
+        private BLMember m_BLMember;
         public bool duplicauteCheck = false;
 
         #endregion
@@ -513,7 +514,8 @@ namespace Retail.Component.Extend
 
         public void SetBizLayer(object objbizlayer)
         {
-
+            // Anything other than a BLMember throws InvalidCastException here.
+            m_BLMember = (BLMember)objbizlayer;
         }
 
 
@@ -573,13 +575,15 @@ namespace Retail.Component.Extend
         public void SaveData()
         {
             // The new-member dialog (frmHelpMember through frmUserControl) saves here.
-            new BLMember().SaveData(this.GetData());
+            (m_BLMember ?? new BLMember()).SaveData(this.GetData());
         }
 
         public void NewItem()
         {
             try
             {
+                // The editors are cleared as ClearData does, so a new member starts empty.
+                this.ClearData();
                 m_Member = new Member();
                 // A new member is type "M", owned by the login store, and marked Added. That state
                 // is what makes the phone duplicate check always run for it.

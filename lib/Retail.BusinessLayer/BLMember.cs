@@ -37,9 +37,18 @@ namespace Retail.BusinessLayer
             CommandParameter p = dl.sp_Member_GetList("%", where, "ORDER BY B.Name, A.Member_CODE");
             dl.GetDataSetProc(ref p);
             List<Member> list = dl.FillData(p);
+            new DLCustomer(this.AccessLayer).FillPolicy(list, m => m.Member_CODE);
             if (string.IsNullOrEmpty(searchtext)) return list;
             string t = searchtext.Trim();
             return list.FindAll(m => Contains(m.Member_CODE, t) || Contains(m.Name, t) || Contains(m.Phone, t) || Contains(m.Mobile, t));
+        }
+
+        /// <summary>The members not hidden, each with its credit terms.</summary>
+        public override object GetData()
+        {
+            List<Member> members = this.GetList(false);
+            new DLCustomer(this.AccessLayer).FillPolicy(members, m => m.Member_CODE);
+            return members;
         }
 
         /// <summary>Writes the member (or list) and its customer row.</summary>

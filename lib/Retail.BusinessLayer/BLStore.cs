@@ -37,15 +37,17 @@ namespace Retail.BusinessLayer
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Store item)
         {
             yield return new DLCustomer(this.AccessLayer).GetSyncParam(item.Store_CODE, "S", item);
+            yield return new DLCustomer(this.AccessLayer).GetPolicyParam(item.Store_CODE, item);
         }
 
-        /// <summary>The stores not hidden, each with its warehouses (WareHouseList).</summary>
+        /// <summary>The stores not hidden, each with its warehouses (WareHouseList) and credit terms.</summary>
         public override object GetData()
         {
             List<Store> stores = this.GetList(false);
             TableStore warehouses = this.Table("PB_WareHouse", "Store_CODE", "Warehouse_CODE");
             foreach (Store store in stores)
                 store.WareHouseList = warehouses.SelectList<WareHouse>("Store_CODE = @s AND IFNULL(HIDE, '0') <> '1'", "Warehouse_CODE", "@s", store.Store_CODE);
+            new DLCustomer(this.AccessLayer).FillPolicy(stores, s => s.Store_CODE);
             return stores;
         }
     }

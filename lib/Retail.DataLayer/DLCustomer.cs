@@ -64,5 +64,24 @@ namespace Retail.DataLayer
             p.AddParameter("@HIDE", hide == null || hide.ToString() == string.Empty ? "0" : DataMapper.ToDbValue(hide));
             return p;
         }
+
+        /// <summary>The write of the credit terms (CustomerPolicy) of a store, vendor, member or employee under its customer code.</summary>
+        public CommandParameter GetPolicyParam(string customercode, Customer customer)
+        {
+            return this.Table("PB_CustomerPolicy", "Customer_CODE").UpsertParameter(customer.CustomerPolicy,
+                new Dictionary<string, object> { { "Customer_CODE", customercode } });
+        }
+
+        /// <summary>Each customer's CustomerPolicy from its stored credit terms (code gives its customer code).</summary>
+        public void FillPolicy<T>(IEnumerable<T> customers, System.Func<T, string> code) where T : Customer
+        {
+            Dictionary<string, DataRow> rows = new Dictionary<string, DataRow>();
+            foreach (DataRow row in this.Table("PB_CustomerPolicy", "Customer_CODE").Select(null, null).Rows) rows[System.Convert.ToString(row["Customer_CODE"])] = row;
+            DataRow found;
+            foreach (T customer in customers)
+            {
+                if (rows.TryGetValue(code(customer) ?? string.Empty, out found)) DataMapper.FillChild(customer, "CustomerPolicy", found);
+            }
+        }
     }
 }

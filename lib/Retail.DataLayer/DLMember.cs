@@ -65,8 +65,11 @@ namespace Retail.DataLayer
             List<CommandParameter> list = new List<CommandParameter>();
             if (string.IsNullOrEmpty(member.Member_CODE))
                 member.Member_CODE = this.Table(TableName, "Member_CODE").NextCode("Member_CODE", 8, null);
+            // the member's customer row (its addresses, points, commission) goes by the member's code
+            if (string.IsNullOrEmpty(member.Customer_CODE)) member.Customer_CODE = member.Member_CODE;
             list.Add(this.Table(TableName, "Member_CODE").SaveParameter(member));
             list.Add(new DLCustomer(this.AccessLayer).GetSyncParam(member.Member_CODE, "M", member));
+            list.Add(new DLCustomer(this.AccessLayer).GetPolicyParam(member.Member_CODE, member));
             return list;
         }
 

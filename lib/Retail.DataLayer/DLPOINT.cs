@@ -38,6 +38,9 @@ namespace Retail.DataLayer
             object sno = DataMapper.GetValue(item, "SNO");
             if (sno == null || System.Convert.ToString(sno) == string.Empty || System.Convert.ToString(sno) == "0")
                 DataMapper.SetValue(item, "SNO", this.Store.NextCode("SNO", 1, "Customer_CODE = @c", "@c", item.Customer_CODE));
+            // the entry is the login store's and employee's (the point and credit lists show them)
+            if (string.IsNullOrEmpty(item.Store_CODE)) item.Store_CODE = VarObject.g_StoreInfo.m_LoginStore.Store_CODE;
+            if (string.IsNullOrEmpty(item.Reg_Employee)) item.Reg_Employee = LoginEmployee.Instance.Employee_CODE;
         }
     }
 }

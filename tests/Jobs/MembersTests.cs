@@ -152,5 +152,112 @@ namespace Retail.Tests
                 Assert.Equal("G5" + stamp + "B", search.CustomerCode);
             }
         }
+
+        /// <summary>
+        /// G1: the member window lists a saved member (by code and name) and reopens it from the list;
+        /// "New" then starts with empty editors.
+        /// </summary>
+        [Fact]
+        public void MemberWindowListsTheSavedMemberAndNewStartsEmpty()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                Control memberbase = (Control)form.Editors[0];
+                EmployeesTests.SetName(memberbase, "G1L " + stamp);
+                JobScreens.Field<Control>(memberbase, "txtPhone").Text = "556" + stamp;
+                form.SaveRecord();
+                string code = ((Member)form.Record).Member_CODE;
+
+                ListBox list = JobScreens.Field<ListBox>(form, "lstRecords");
+                Assert.True(list.Visible);
+                object listed = Assert.Single(list.Items.Cast<object>(), o => o.ToString() == code + "  G1L " + stamp);
+
+                form.NewRecord();
+                Assert.Equal(string.Empty, JobScreens.Field<Control>(memberbase, "txtPhone").Text);
+                form.SetRecord(listed.GetType().GetProperty("Record").GetValue(listed, null));
+                Assert.Equal("556" + stamp, JobScreens.Field<Control>(memberbase, "txtPhone").Text);
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// G3: the store-credit tab takes two entries for one member (each numbered on its own); the
+        /// list shows each with the store, the employee and the date it applies to.
+        /// </summary>
+        [Fact]
+        public void StoreCreditTabTakesTwoEntries()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            BLMember blmember = new BLMember();
+            Member member = (Member)blmember.NewItem();
+            member.Name = "G3 " + stamp;
+            blmember.SaveData(member);
+
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                form.SetRecord(((List<Member>)blmember.GetData()).Single(m => m.Name == "G3 " + stamp));
+                ucMemberStoreCredit credit = form.Editors.OfType<ucMemberStoreCredit>().Single();
+                foreach (decimal amount in new[] { 10m, 15m })
+                {
+                    POSPopupTests.OnDialog("frmNewMemberPoint", dialog =>
+                    {
+                        JobScreens.Field<Retail.Component.Base.UNumericUpDown>(dialog, "numPoint").Value = amount;
+                        POSPopupTests.Click(dialog, "btnSave");
+                    });
+                    POSPopupTests.Click(credit, "btnNew");
+                    JobScreens.Pump(200);
+                }
+                List<POINT> listed = JobScreens.Field<List<POINT>>(JobScreens.Field<ucMemberPointList>(credit, "ucMemberPointList1"), "m_Pointist");
+                Assert.Equal(2, listed.Count);
+                Assert.All(listed, p => Assert.False(string.IsNullOrEmpty(p.StoreName) || string.IsNullOrEmpty(p.FormatHDATE) || string.IsNullOrEmpty(p.EmployeeName)));
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// G4: a member saved in the member window gets its shipping address from the window's shipping
+        /// tab straight away (the tab serves the member's customer code).
+        /// </summary>
+        [Fact]
+        public void NewMemberTakesAShippingAddress()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmMember form = (frmMember)JobScreens.OpenMenu("100197"))
+            {
+                EmployeesTests.SetName((Control)form.Editors[0], "G4N " + stamp);
+                form.SaveRecord();
+                JobScreens.Pump(200);
+                JobScreens.Field<Control>(form.ShippingEditor, "txtName").Text = "Ship " + stamp;
+                form.ShippingEditor.SaveData();
+                form.Close();
+            }
+
+            Member saved = ((List<Member>)new BLMember().GetData()).Single(m => m.Name == "G4N " + stamp);
+            List<ShippingAddress> rows = new Retail.DataLayer.TableStore(Retail.DataLayer.VarDataLayer.Default, "PB_ShippingAddress", "Customer_CODE")
+                .SelectList<ShippingAddress>("Customer_CODE = @c", null, "@c", saved.Member_CODE);
+            Assert.Equal("Ship " + stamp, Assert.Single(rows).Name);
+        }
+
+        /// <summary>G1: a member's credit limit typed on the extended tab comes back when the member is read again.</summary>
+        [Fact]
+        public void MemberCreditLimitComesBack()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                EmployeesTests.SetName((Control)form.Editors[0], "G1C " + stamp);
+                JobScreens.Field<Retail.Component.Base.UNumericUpDown>(form.EditorControls.OfType<ucMemberBaseExtends>().Single(), "numCreditLimitAmount").Value = 750m;
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Member saved = ((List<Member>)new BLMember().GetData()).Single(m => m.Name == "G1C " + stamp);
+            Assert.Equal(750m, Retail.Util.ConvertUtil.Instance.ToDecimal(saved.CustomerPolicy.CreditLimit));
+        }
     }
 }
