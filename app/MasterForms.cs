@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Retail.BusinessLayer;
 using Retail.Component.Extend;
 using Retail.Object;
@@ -243,6 +244,13 @@ namespace Retail.Main.POS
             : base("Store", typeof(ucStoreBase), typeof(ucStoreExtends), typeof(ucStoreInformationBase), typeof(ucStoreMRA), typeof(ucStoreCloseFileInfo))
         {
             this.Name = "frmStore";
+            // the base and information tabs each hold the store's name (each requires it): it is typed once
+            Control basename = (Control)typeof(ucStoreBase).GetField("txtStoreName", BindingFlags.Instance | BindingFlags.NonPublic)
+                .GetValue(this.EditorControls.OfType<ucStoreBase>().First());
+            Control infoname = (Control)typeof(ucStoreInformationBase).GetField("txtStoreName", BindingFlags.Instance | BindingFlags.NonPublic)
+                .GetValue(this.EditorControls.OfType<ucStoreInformationBase>().First());
+            basename.TextChanged += (s, e) => { if (infoname.Text != basename.Text) infoname.Text = basename.Text; };
+            infoname.TextChanged += (s, e) => { if (basename.Text != infoname.Text) basename.Text = infoname.Text; };
         }
 
         private ucStoreMRA MRAEditor

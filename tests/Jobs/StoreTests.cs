@@ -144,5 +144,24 @@ namespace Retail.Tests
             Assert.Equal("J5 tax " + stamp, saved.Name);
             Assert.Equal(15m, decimal.Parse(saved.Rate, System.Globalization.CultureInfo.InvariantCulture));
         }
+
+        /// <summary>
+        /// J1: in the store window (menu 190404) a store's name is typed once (the base and information
+        /// tabs share it); the saved store is listed by its store code and name.
+        /// </summary>
+        [Fact]
+        public void StoreNameTypedOnceAndListedByStoreCode()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190404"))
+            {
+                JobScreens.Field<Control>(form.EditorControls.OfType<ucStoreBase>().Single(), "txtStoreName").Text = "J1 " + stamp;
+                form.SaveRecord();
+                Store saved = ((List<Store>)new BLStore().GetData()).Single(s => s.Name == "J1 " + stamp);
+                Assert.Contains(saved.Store_CODE + "  J1 " + stamp, JobScreens.Field<ListBox>(form, "lstRecords").Items.Cast<object>().Select(o => o.ToString()));
+                form.Close();
+            }
+        }
     }
 }
