@@ -33,15 +33,25 @@ namespace Retail.Main.POS
         /// <summary>Once every tab has the vendor, the commission tab shows the vendor's stored setting.</summary>
         protected override void OnRecordShowing(object record)
         {
-            Customer vendor = record as Customer;
-            if (vendor == null || string.IsNullOrEmpty(vendor.Customer_CODE) || !this.IsHandleCreated) return;
-            this.BeginInvoke(new Action(() =>
+            ShowCommission(this, this.CommissionEditor, record as Customer);
+        }
+
+        protected override void OnRecordSaved(object record)
+        {
+            SaveCommission(this.CommissionEditor, (Customer)record);
+        }
+
+        /// <summary>The commission tab of a vendor's or member's window shows the customer's stored setting (once every tab has the customer).</summary>
+        internal static void ShowCommission(frmEditorHost host, ucCustomerCommissionManager editor, Customer customer)
+        {
+            if (customer == null || string.IsNullOrEmpty(customer.Customer_CODE) || !host.IsHandleCreated) return;
+            host.BeginInvoke(new Action(() =>
             {
                 try
                 {
-                    List<Retail.DataAccess.CommandParameter> list = this.CommissionEditor.GetParamRefresh(vendor.Customer_CODE);
+                    List<Retail.DataAccess.CommandParameter> list = editor.GetParamRefresh(customer.Customer_CODE);
                     new Retail.DataLayer.CDataLayerBase().GetDataSetProc(ref list);
-                    this.CommissionEditor.SetParamRefresh();
+                    editor.SetParamRefresh();
                 }
                 catch (Exception ex)
                 {
@@ -50,10 +60,11 @@ namespace Retail.Main.POS
             }));
         }
 
-        protected override void OnRecordSaved(object record)
+        /// <summary>The commission tab is written after the customer, under the customer's code.</summary>
+        internal static void SaveCommission(ucCustomerCommissionManager editor, Customer customer)
         {
-            CommissionManager commission = (CommissionManager)this.CommissionEditor.GetData();
-            commission.Customer_CODE = ((Customer)record).Customer_CODE;
+            CommissionManager commission = (CommissionManager)editor.GetData();
+            commission.Customer_CODE = customer.Customer_CODE;
             if (!string.IsNullOrEmpty(commission.Customer_CODE)) new Retail.DataLayer.DLCommissionManager().SaveData(commission);
         }
 
@@ -119,12 +130,20 @@ namespace Retail.Main.POS
     public class frmMember : frmEditorHost
     {
         public frmMember()
-            : base("Member", typeof(ucMemberBase), typeof(ucMemberBaseExtends), typeof(ucMemberExtend), typeof(ucMemberPoint), typeof(ucMemberStoreCredit), typeof(ucMemberShppingAddress))
+            : base("Member", typeof(ucMemberBase), typeof(ucMemberBaseExtends), typeof(ucMemberExtend), typeof(ucMemberPoint), typeof(ucMemberStoreCredit), typeof(ucMemberShppingAddress), typeof(ucCustomerCommissionManager))
         {
             this.Name = "frmMember";
             // the shipping addresses tab saves through its own command bar, not with the member
             this.SetEditorInUse(this.ShippingEditor, false);
             this.ShippingEditor.Parent.Visible = true;
+            // the commission tab is written after the member (OnRecordSaved), as the vendor window's
+            this.SetEditorInUse(this.CommissionEditor, false);
+            this.CommissionEditor.Parent.Visible = true;
+        }
+
+        public ucCustomerCommissionManager CommissionEditor
+        {
+            get { return this.EditorControls.OfType<ucCustomerCommissionManager>().First(); }
         }
 
         public ucMemberShppingAddress ShippingEditor
@@ -132,10 +151,11 @@ namespace Retail.Main.POS
             get { return this.EditorControls.OfType<ucMemberShppingAddress>().First(); }
         }
 
-        /// <summary>Once every tab has the member, the shipping tab lists the member's addresses and starts a new one.</summary>
+        /// <summary>Once every tab has the member, the shipping tab lists the member's addresses and starts a new one; the commission tab shows the member's setting.</summary>
         protected override void OnRecordShowing(object record)
         {
             Customer member = record as Customer;
+            frmVendor.ShowCommission(this, this.CommissionEditor, member);
             if (member == null || string.IsNullOrEmpty(member.Customer_CODE) || !this.IsHandleCreated) return;
             this.BeginInvoke(new Action(() =>
             {
@@ -153,9 +173,10 @@ namespace Retail.Main.POS
             }));
         }
 
-        /// <summary>A new member saved has its code: the shipping tab now serves it.</summary>
+        /// <summary>The member's commission is written; a new member saved has its code: the shipping tab now serves it.</summary>
         protected override void OnRecordSaved(object record)
         {
+            frmVendor.SaveCommission(this.CommissionEditor, (Customer)record);
             OnRecordShowing(record);
         }
     }

@@ -259,5 +259,34 @@ namespace Retail.Tests
             Member saved = ((List<Member>)new BLMember().GetData()).Single(m => m.Name == "G1C " + stamp);
             Assert.Equal(750m, Retail.Util.ConvertUtil.Instance.ToDecimal(saved.CustomerPolicy.CreditLimit));
         }
+
+        /// <summary>
+        /// G1: the member window's commission tab is saved with the member under its code; reopened, a
+        /// rate of 3 shows as 3 percent.
+        /// </summary>
+        [Fact]
+        public void MemberCommissionIsSavedFromTheMemberWindow()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmMember form = (frmMember)JobScreens.OpenMenu("100197"))
+            {
+                EmployeesTests.SetName((Control)form.Editors[0], "G1K " + stamp);
+                JobScreens.Field<Retail.Component.Base.UCheckBox>(form.CommissionEditor, "chkCommission").Checked = true;
+                JobScreens.Field<Retail.Component.Base.UNumericUpDown>(form.CommissionEditor, "numSaleRate").Value = 3m;
+                form.SaveRecord();
+
+                Member saved = ((List<Member>)new BLMember().GetData()).Single(m => m.Name == "G1K " + stamp);
+                System.Data.DataTable rows = new Retail.DataLayer.TableStore(Retail.DataLayer.VarDataLayer.Default, "PB_CommissionManager", "Target_CODE")
+                    .Select("Target_CODE = @c", null, "@c", saved.Member_CODE);
+                Assert.Equal(3m, Convert.ToDecimal(Assert.Single(rows.Rows.Cast<System.Data.DataRow>())["SaleRate"]));
+
+                form.NewRecord();
+                form.SetRecord(saved);
+                JobScreens.Pump(200);
+                Assert.Equal(0.03m.ToString("P", System.Globalization.CultureInfo.CurrentCulture), JobScreens.Field<Retail.Component.Base.UNumericUpDown>(form.CommissionEditor, "numSaleRate").Text);
+                form.Close();
+            }
+        }
     }
 }

@@ -179,23 +179,24 @@ namespace DevExpress.XtraEditors
         {
             var v = EditValue;
             if (v == null || v is DBNull) return "";
+            if (Properties.Mask.IsPercent) return Properties.Mask.Format(RepositoryItemSpinEdit.ToDecimal(v));
             if (Properties.EditFormat != null && !Properties.EditFormat.IsEmpty) return Properties.EditFormat.GetDisplayText(v);
             return Convert.ToString(v, CultureInfo.CurrentCulture);
         }
-        /// <summary>While typing, a number updates the value at once; an unfinished text waits for the end of editing.</summary>
+        /// <summary>While typing, a number (as the mask reads it) updates the value at once; an unfinished text waits for the end of editing.</summary>
         protected override void OnUserTextChanged(string text)
         {
             decimal d;
             string t = text.Trim();
             if (t.Length == 0) { SetEditValue(Properties.AllowNullInputValue ? null : (object)0m, true); return; }
-            if (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) SetEditValue(d, true);
+            if (Properties.Mask.TryParseNumber(t, out d)) SetEditValue(d, true);
         }
         protected override void CommitText()
         {
             decimal d;
             string t = MaskBox.Text.Trim();
             if (t.Length == 0) return;
-            if (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out d))
+            if (Properties.Mask.TryParseNumber(t, out d))
             {
                 decimal c = Properties.CheckValue(d);
                 SetEditValue(c, true);

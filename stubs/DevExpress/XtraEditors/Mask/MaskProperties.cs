@@ -57,10 +57,21 @@ namespace DevExpress.XtraEditors.Mask
                         string t = text.Trim();
                         if (partial && (t == "-" || t == "." || t == "-." || t.EndsWith(".") || t.EndsWith(","))) return true;
                         decimal d;
-                        return decimal.TryParse(t, NumberStyles.Any, Culture ?? CultureInfo.CurrentCulture, out d);
+                        return TryParseNumber(t, out d);
                     }
                 default: return true;
             }
+        }
+
+        /// <summary>A percent mask ("P"): the value is the percent itself (3 shows "3.00 %", typed "3" or "3 %" is 3).</summary>
+        public bool IsPercent { get { return maskType == MaskType.Numeric && editMask.Length > 0 && (editMask[0] == 'P' || editMask[0] == 'p'); } }
+
+        /// <summary>The value of a typed number (a percent mask takes it with or without its percent sign).</summary>
+        public bool TryParseNumber(string text, out decimal value)
+        {
+            var culture = Culture ?? CultureInfo.CurrentCulture;
+            string t = IsPercent ? text.Replace(culture.NumberFormat.PercentSymbol, "") : text;
+            return decimal.TryParse(t.Trim(), NumberStyles.Any, culture, out value);
         }
 
         static readonly string[] completions = { "0", "00", "000", "0000", "00000", "1", "0)0", ")0", "00)0", "0-0", " ", "0 " };
@@ -87,6 +98,8 @@ namespace DevExpress.XtraEditors.Mask
                     int n; if (!int.TryParse(fmt.Substring(1), out n)) n = 1;
                     fmt = new string('0', Math.Max(1, n));
                 }
+                // a percent mask shows the value as the percent it is, as it is typed (not times 100)
+                if (IsPercent && value is decimal) f = (decimal)value / 100m;
                 try { return f.ToString(fmt, culture); } catch (FormatException) { }
             }
             return Convert.ToString(value, Culture ?? CultureInfo.CurrentCulture);
