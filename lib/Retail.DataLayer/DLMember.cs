@@ -77,6 +77,8 @@ namespace Retail.DataLayer
             List<CommandParameter> list = new List<CommandParameter>();
             if (string.IsNullOrEmpty(member.Member_CODE))
                 member.Member_CODE = this.Table(TableName, "Member_CODE").NextCode("Member_CODE", 8, null);
+            // the member's customer row (its addresses, points, commission) goes by the member's code
+            if (string.IsNullOrEmpty(member.Customer_CODE)) member.Customer_CODE = member.Member_CODE;
             list.Add(this.Table(TableName, "Member_CODE").SaveParameter(member));
             list.Add(new DLCustomer(this.AccessLayer).GetSyncParam(member.Member_CODE, "M", member));
             // the store credit of the member window, its shipping addresses (the default one it adds) and fingerprints
@@ -90,6 +92,7 @@ namespace Retail.DataLayer
             TableStore fingerprints = this.Table("PB_FingerPrint", "Customer_CODE", "F_Index");
             foreach (FingerPrint fingerprint in member.FingerPrintList)
                 list.Add(fingerprints.SaveParameter(fingerprint, new Dictionary<string, object> { { "Customer_CODE", member.Member_CODE } }));
+            list.Add(new DLCustomer(this.AccessLayer).GetPolicyParam(member.Member_CODE, member));
             return list;
         }
 
