@@ -15,6 +15,18 @@ namespace Retail.Main.POS
     /// </summary>
     public static class LoginManager
     {
+        /// <summary>
+        /// The program's culture: the machine's, with short dates as year-month-day ("2026-12-15"),
+        /// which the screens store without the dashes ("20261215").
+        /// </summary>
+        public static void SetCulture()
+        {
+            System.Globalization.CultureInfo culture = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.CurrentCulture.Clone();
+            culture.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = culture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+
         /// <summary>The password as the employee table holds it.</summary>
         public static string EncodePassword(string password)
         {

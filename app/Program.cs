@@ -19,6 +19,7 @@ namespace Retail.Main.POS
             Application.SetCompatibleTextRenderingDefault(false);
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
+            LoginManager.SetCulture();
 
             bool startpos = args.Any(a => string.Equals(a, "/pos", StringComparison.OrdinalIgnoreCase) || string.Equals(a, "--pos", StringComparison.OrdinalIgnoreCase));
 

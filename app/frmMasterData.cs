@@ -105,8 +105,8 @@ namespace Retail.Main.POS
         {
             Master.MasterItemStoreCode = LoginStore.Instance == null ? string.Empty : LoginStore.Instance.Store_CODE;
             m_Cancel = new CancellationTokenSource();
+            // the screen tells what it wrote (or why it wrote nothing) itself
             await Master.SaveMaster(m_Cancel.Token);
-            this.lblMessage.Text = LoginLanguage.Instance.GetValue("MSG.Saved", "Saved.");
         }
 
         /// <summary>MakeExcelFile(filename, isdata) is each screen's own (not part of IMasterData).</summary>

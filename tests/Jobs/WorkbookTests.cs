@@ -1,0 +1,91 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace Retail.Tests
+{
+    /// <summary>A6/E12: the member, style-item and voucher workbooks (frmMasterData) read back as they were written.</summary>
+    public class WorkbookTests
+    {
+        static DataTable Query(string sql, params object[] namesandvalues)
+        {
+            CommandParameter p = new CommandParameter(sql, CommandType.Text);
+            for (int i = 0; i + 1 < namesandvalues.Length; i += 2) p.AddParameter((string)namesandvalues[i], namesandvalues[i + 1]);
+            return VarDataLayer.Default.GetProc(ref p).Tables[0];
+        }
+
+        static void Execute(string sql)
+        {
+            CommandParameter p = new CommandParameter(sql, CommandType.Text);
+            VarDataLayer.Default.ExecProc(ref p);
+        }
+
+        static void Wait(Task task)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!task.IsCompleted && DateTime.Now < end) SalesHistoryTests.Pump(50);
+            Assert.True(task.IsCompleted, "the save did not finish");
+            task.GetAwaiter().GetResult();
+        }
+
+        /// <summary>Writes one row under the workbook's headers (header text -> value).</summary>
+        static void WriteRow(string file, int row, params string[] headersandvalues)
+        {
+            DataTable headers = frmMasterData.ReadWorkbook(file);
+            Excel.Application app = new Excel.Application();
+            Excel.Workbook book = app.Workbooks.Open(file);
+            Excel.Worksheet sheet = (Excel.Worksheet)book.Worksheets[1];
+            for (int i = 0; i + 1 < headersandvalues.Length; i += 2)
+            {
+                int column = headers.Columns.IndexOf(headersandvalues[i].Replace(".", "#")) + 1;
+                Assert.True(column > 0, "no column " + headersandvalues[i]);
+                sheet.Cells[row, column] = headersandvalues[i + 1];
+            }
+            book.Save();
+            book.Close(false);
+            app.Quit();
+        }
+
+        /// <summary>A voucher imported under the program's culture keeps its issue date as yyyyMMdd, like the others.</summary>
+        [Fact]
+        public void ImportedVoucherDateReadsLikeTheOthers()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Execute("UPDATE PB_BASD SET Field2 = '1|GV' WHERE BAS_CODE = 'A0196'");
+            try
+            {
+                LoginManager.SetCulture();
+                SalesHistoryTests.Login();
+                string code = "GV" + DateTime.Now.ToString("HHmmssfff");
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vouchers-" + code + ".xls");
+                using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190208"))
+                {
+                    form.MakeTemplate(file);
+                    WriteRow(file, 2, LoginLanguage.Instance.GetValue("4090"), code, LoginLanguage.Instance.GetValue("5732"), "G",
+                        LoginLanguage.Instance.GetValue("4110"), "2026-12-15", LoginLanguage.Instance.GetValue("4083"), "2027-12-15",
+                        LoginLanguage.Instance.GetValue("4091"), "25");
+                    form.Import(file);
+                    Wait(form.Save());
+                    form.Close();
+                }
+                DataTable saved = Query("SELECT IssueDate, ExpiryDate FROM PB_Voucher WHERE Voucher_CODE = @c", "@c", code);
+                Assert.Equal("20261215", Convert.ToString(saved.Rows[0]["IssueDate"]));
+            }
+            finally
+            {
+                Execute("UPDATE PB_BASD SET Field2 = NULL WHERE BAS_CODE = 'A0196'");
+                Thread.CurrentThread.CurrentCulture = culture;
+                CultureInfo.DefaultThreadCurrentCulture = null;
+            }
+        }
+    }
+}
