@@ -321,10 +321,11 @@ DROP PROCEDURE IF EXISTS sp_PB_Member_GetList $$
 CREATE PROCEDURE sp_PB_Member_GetList(Store_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
 BEGIN
     -- members: A = PB_Member, B = their customer row, D = their contract; SQLWhere ("AND ...")
-    -- and SQLOrderBy are the caller's fragments, run as given
+    -- and SQLOrderBy are the caller's fragments, run as given. Of two columns of one name the
+    -- first is read: the member row's (PB_Customer holds only the contact columns it shares).
     SET @p_Store = IFNULL(Store_CODE, '%');
     SET @sql = CONCAT(
-        'SELECT B.*, A.*, A.Member_CODE AS Customer_CODE, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, ',
+        'SELECT A.Member_CODE AS Customer_CODE, A.*, B.*, A.OutstandAmount AS OutAmount, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, ',
         'IFNULL(PT.RemainPoint, 0) AS RemainPoint, IFNULL(PT.RemainPoint, 0) AS RemainPointDecimal, 0 AS RemainStoreCredit, T.LastVisitDate ',
         'FROM PB_Member A JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
         'JOIN PB_Member D ON D.Member_CODE = A.Member_CODE ',

@@ -491,4 +491,4 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 -- the general member (walk-in customer), named by the setting GeneralMemberCode
 INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
 ('00000000', 'M', 'General member', '0001', '0');
-INSERT INTO PB_Member (Member_CODE, HIDE) VALUES ('00000000', '0');
+INSERT INTO PB_Member (Member_CODE, Name, HIDE) VALUES ('00000000', 'General member', '0');

@@ -803,6 +803,7 @@ namespace Retail.Component.Extend
             this.colMember_CODE1.FieldName = "Member_CODE";
             this.colMember_CODE1.ImageIndex = 2691;
             this.colMember_CODE1.Name = "colMember_CODE1";
+            this.colMember_CODE1.Visible = true;
             this.colMember_CODE1.Width = 94;
             // 
             // colLinkCode

@@ -452,7 +452,9 @@ namespace Retail.Component.Extend
                 // then caught by the fallback below.
                 try
                 {
-                    var listStore = storelist.Find(p => p.Name == ConvertUtil.Instance.DataRowFieldValue(dr, LoginLanguage.Instance.GetValue("2583")));
+                    // The export writes the store's code, a typed sheet its name: either is taken.
+                    var storetext = ConvertUtil.Instance.DataRowFieldValue(dr, LoginLanguage.Instance.GetValue("2583"));
+                    var listStore = storelist.Find(p => p.Name == storetext || p.Store_CODE == storetext);
                     if (listStore != null)
                     {
                         member.ManagerStore = listStore.Name;

@@ -53,6 +53,7 @@ namespace Retail.DataLayer
             {
                 Member m = DataMapper.ToObject<Member>(row);
                 DataMapper.FillChild(m, "CustomerSaleTotal", row);
+                DataMapper.FillChild(m, "PurchaseSaleTotal", row);
                 DataMapper.MarkRead(m);
                 list.Add(m);
             }
@@ -70,17 +71,34 @@ namespace Retail.DataLayer
             return list;
         }
 
-        /// <summary>The writes of imported members (each inserted or updated on its code).</summary>
+        /// <summary>
+        /// The writes of imported members (each inserted or updated on its code; a member without a
+        /// code gets the next one, as GetSaveParam numbers it): the sheet's basic points and house
+        /// account go into the member row, its shipping addresses into PB_ShippingAddress.
+        /// </summary>
         public List<CommandParameter> GetSaveMasterParam(List<Member> members)
         {
             List<CommandParameter> list = new List<CommandParameter>();
             if (members == null) return list;
             TableStore table = this.Table(TableName, "Member_CODE");
             DLCustomer customer = new DLCustomer(this.AccessLayer);
+            DLShippingAddress shipping = new DLShippingAddress(this.AccessLayer);
+            long next = 0;
             foreach (Member m in members)
             {
-                list.Add(table.UpsertParameter(m));
+                if (string.IsNullOrEmpty(m.Member_CODE))
+                {
+                    if (next == 0) next = long.Parse(table.NextCode("Member_CODE", 8, null));
+                    m.Member_CODE = (next++).ToString().PadLeft(8, '0');
+                }
+                list.Add(table.UpsertParameter(m, new Dictionary<string, object> {
+                    { "BasicPoint", m.CustomerSaleTotal.BasicPoint }, { "OutstandAmount", m.PurchaseSaleTotal.OutAmount } }));
                 list.Add(customer.GetSyncParam(m.Member_CODE, "M", m));
+                foreach (ShippingAddress address in m.ShippingAddressList)
+                {
+                    address.Customer_CODE = m.Member_CODE;
+                    list.Add(shipping.GetSaveParam(address));
+                }
             }
             return list;
         }

@@ -87,5 +87,37 @@ namespace Retail.Tests
                 CultureInfo.DefaultThreadCurrentCulture = null;
             }
         }
+            /// <summary>
+        /// The member workbook exported and imported unchanged changes no member; a row added without
+        /// a code gets a new code with its basic points and its address as a shipping address.
+        /// </summary>
+        [Fact]
+        public void MemberWorkbookReimportsAndNumbersANewMember()
+        {
+            SalesHistoryTests.Login();
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "members-" + stamp + ".xls");
+            string before = Convert.ToString(Query("SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Member_CODE, Name, FirstName, BasicPoint, ManagerStore))), 0)) FROM PB_Member").Rows[0][0]);
+            using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190207"))
+            {
+                form.Export(file);
+                DataTable exported = frmMasterData.ReadWorkbook(file);
+                Assert.Contains(exported.Rows.Cast<DataRow>(), r => Convert.ToString(r[LoginLanguage.Instance.GetValue("2691").Replace(".", "#")]) == "00000000");
+                form.Import(file);
+                Wait(form.Save());
+                Assert.Equal(before, Convert.ToString(Query("SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Member_CODE, Name, FirstName, BasicPoint, ManagerStore))), 0)) FROM PB_Member").Rows[0][0]));
+
+                WriteRow(file, exported.Rows.Count + 2, LoginLanguage.Instance.GetValue("6707"), "New" + stamp,
+                    LoginLanguage.Instance.GetValue("3103"), "150", LoginLanguage.Instance.GetValue("2005"), "1 Road " + stamp);
+                form.Import(file);
+                Wait(form.Save());
+                form.Close();
+            }
+            DataTable added = Query("SELECT Member_CODE, BasicPoint FROM PB_Member WHERE FirstName = @n", "@n", "New" + stamp);
+            string code = Convert.ToString(Assert.Single(added.Rows.Cast<DataRow>())["Member_CODE"]);
+            Assert.Matches("^[0-9]{8}$", code);
+            Assert.Equal(150m, Convert.ToDecimal(added.Rows[0]["BasicPoint"]));
+            Assert.Equal("1 Road " + stamp, Convert.ToString(Query("SELECT Address1 FROM PB_ShippingAddress WHERE Customer_CODE = @c", "@c", code).Rows[0][0]));
+        }
     }
 }
