@@ -41,6 +41,8 @@ namespace Retail.Main.POS
         {
             m_Master = master;
             InitializeComponent();
+            // each screen keeps its own grid layout (the item and style-item grids share a name)
+            this.Name = "frmMasterData" + master.GetType().Name;
             this.Text = title;
             this.btnTemplate.Click += (s, e) => Run(() => { string f = AskSave("template"); if (f != null) MakeTemplate(f); });
             this.btnExport.Click += (s, e) => Run(() => { string f = AskSave("export"); if (f != null) Export(f); });
@@ -126,7 +128,8 @@ namespace Retail.Main.POS
 
         /// <summary>
         /// The first sheet as a table: the first row names the columns (a repeated or empty header
-        /// gets a number), every further non-empty row is a row of text values.
+        /// gets a number), every further non-empty row is a row of text values. The rows of further
+        /// sheets (the style items' members) follow, each value under the column of its header.
         /// </summary>
         public static DataTable ReadWorkbook(string filename)
         {
@@ -134,29 +137,35 @@ namespace Retail.Main.POS
             try
             {
                 Excel.Workbook book = app.Workbooks.Open(filename);
-                Excel.Worksheet sheet = (Excel.Worksheet)book.Worksheets[1];
-                Excel.Range used = sheet.UsedRange;
-                int rows = used.Row + used.Rows.Count - 1;
-                int columns = used.Column + used.Columns.Count - 1;
-                DataTable table = new DataTable(sheet.Name);
-                for (int c = 1; c <= columns; c++)
+                DataTable table = null;
+                for (int s = 1; s <= book.Worksheets.Count; s++)
                 {
-                    // as a data provider reads a sheet: "." in a header becomes "#"
-                    string name = CellText(sheet, 1, c).Trim().Replace(".", "#");
-                    if (name.Length == 0 || table.Columns.Contains(name)) name = name + "#" + c.ToString(CultureInfo.InvariantCulture);
-                    table.Columns.Add(name, typeof(string));
-                }
-                for (int r = 2; r <= rows; r++)
-                {
-                    DataRow row = table.NewRow();
-                    bool any = false;
+                    Excel.Worksheet sheet = (Excel.Worksheet)book.Worksheets[s];
+                    Excel.Range used = sheet.UsedRange;
+                    int rows = used.Row + used.Rows.Count - 1;
+                    int columns = used.Column + used.Columns.Count - 1;
+                    if (table == null) table = new DataTable(sheet.Name);
+                    int[] into = new int[columns + 1];
                     for (int c = 1; c <= columns; c++)
                     {
-                        string text = CellText(sheet, r, c);
-                        row[c - 1] = text;
-                        any |= text.Length > 0;
+                        // as a data provider reads a sheet: "." in a header becomes "#"
+                        string name = CellText(sheet, 1, c).Trim().Replace(".", "#");
+                        if (s == 1 && (name.Length == 0 || table.Columns.Contains(name))) name = name + "#" + c.ToString(CultureInfo.InvariantCulture);
+                        if (s == 1) table.Columns.Add(name, typeof(string));
+                        into[c] = table.Columns.IndexOf(name);
                     }
-                    if (any) table.Rows.Add(row);
+                    for (int r = 2; r <= rows; r++)
+                    {
+                        DataRow row = table.NewRow();
+                        bool any = false;
+                        for (int c = 1; c <= columns; c++)
+                        {
+                            string text = CellText(sheet, r, c);
+                            if (into[c] >= 0) row[into[c]] = text;
+                            any |= text.Length > 0;
+                        }
+                        if (any) table.Rows.Add(row);
+                    }
                 }
                 book.Close(false);
                 return table;

@@ -34,8 +34,10 @@ CREATE PROCEDURE sp_PB_Item_GetList(
     SmallCategoryCode VARCHAR(50), Vendor_CODE VARCHAR(50), SearchOption VARCHAR(10), SearchText VARCHAR(200), ItemType VARCHAR(50),
     ParentsItemCode VARCHAR(50), HIDE VARCHAR(10), ActiveOnly CHAR(1))
 BEGIN
-    SELECT I.*, IFNULL(V.Quantity, 0) AS InventoryQty
+    -- the type's name first (of two columns of one name the first is read), the stored one where the type has none
+    SELECT IFNULL(T.Name_basd, I.ItemTypeName) AS ItemTypeName, I.*, IFNULL(V.Quantity, 0) AS InventoryQty
       FROM PB_Item I
+      LEFT JOIN PB_BASD T ON T.BAS_CODE = I.ItemType
       LEFT JOIN (SELECT N.Item_CODE, SUM(N.Quantity) AS Quantity FROM PB_Inventory N
                   WHERE N.Store_CODE LIKE Store_CODE GROUP BY N.Item_CODE) V ON V.Item_CODE = I.Item_CODE
      WHERE I.Item_CODE LIKE Item_CODE
@@ -53,7 +55,8 @@ BEGIN
             OR (SearchOption = '1' AND I.ItemName LIKE CONCAT('%', SearchText, '%'))
             OR (SearchOption NOT IN ('0', '1') AND (I.Item_CODE LIKE CONCAT('%', SearchText, '%') OR I.Barcode LIKE CONCAT('%', SearchText, '%')
                                                     OR I.ItemName LIKE CONCAT('%', SearchText, '%'))))
-     ORDER BY I.Item_CODE;
+     -- a style's members right after the style item itself
+     ORDER BY IFNULL(NULLIF(I.ParentsItemCode, ''), I.Item_CODE), I.Item_CODE <> IFNULL(I.ParentsItemCode, ''), I.Item_CODE;
 END $$
 
 DROP PROCEDURE IF EXISTS sp_PB_Item_Get $$

@@ -199,6 +199,7 @@ namespace Retail.Component.Extend
             this.gridBand1.Columns.Add(this.colBarcode);
             this.gridBand1.Columns.Add(this.colItemImage);
             this.gridBand1.Columns.Add(this.colItem_CODE);
+            this.gridBand1.Columns.Add(this.colParentsItemCode);
             this.gridBand1.Columns.Add(this.colCategoryCode);
             this.gridBand1.Columns.Add(this.colParentsItemSection);
             this.gridBand1.Columns.Add(this.colAdminStore);
@@ -286,6 +287,7 @@ namespace Retail.Component.Extend
             this.colItem_CODE.FieldName = "Item_CODE";
             this.colItem_CODE.ImageIndex = 2642;
             this.colItem_CODE.Name = "colItem_CODE";
+            this.colItem_CODE.Visible = true;
             // 
             // colCategoryCode
             // 

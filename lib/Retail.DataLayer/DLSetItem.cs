@@ -30,9 +30,16 @@ namespace Retail.DataLayer
             return this.Table(TableName, "Item_CODE", "MemberItem").InsertParameter(setitem);
         }
 
+        /// <summary>
+        /// The imports' update of a member link: its quantity, price and place; the rest of the link
+        /// (the style's dimension codes) stays as stored.
+        /// </summary>
         public CommandParameter sp_SetItem_Update(SetItem setitem)
         {
-            return this.Table(TableName, "Item_CODE", "MemberItem").UpsertParameter(setitem);
+            CommandParameter p = NewSql("UPDATE PB_SetItem SET MemberQty = @MemberQty, MemberPrice = @MemberPrice, SNO = @SNO WHERE Item_CODE = @Item_CODE AND MemberItem = @MemberItem");
+            foreach (string column in new[] { "MemberQty", "MemberPrice", "SNO", "Item_CODE", "MemberItem" })
+                p.AddParameter("@" + column, DataMapper.ToDbValue(DataMapper.GetValue(setitem, column)));
+            return p;
         }
 
         public List<SetItem> FillData(CommandParameter parameter)

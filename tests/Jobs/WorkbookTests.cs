@@ -119,5 +119,40 @@ namespace Retail.Tests
             Assert.Equal(150m, Convert.ToDecimal(added.Rows[0]["BasicPoint"]));
             Assert.Equal("1 Road " + stamp, Convert.ToString(Query("SELECT Address1 FROM PB_ShippingAddress WHERE Customer_CODE = @c", "@c", code).Rows[0][0]));
         }
+            /// <summary>A style item with its members, exported and imported unchanged: no item and no style member changes.</summary>
+        [Fact]
+        public void StyleItemWorkbookReimportsUnchanged()
+        {
+            SalesHistoryTests.Login();
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            Retail.BusinessLayer.BLItem bl = new Retail.BusinessLayer.BLItem();
+            Item parent = (Item)bl.NewItem();
+            parent.ItemName = "A6 " + stamp;
+            parent.Barcode = "A6" + stamp;
+            parent.ItemType = "I0107";
+            parent.UnitCode = "I2001";
+            parent.AdminStore = LoginStore.Instance.Store_CODE;
+            parent.StyleCode = "COLOR"; parent.StyleCodeName = "Colour";
+            foreach (string colour in new[] { "RED", "BLU" })
+            {
+                Item member = new Item { Item_CODE = "0A6" + stamp + colour, ItemName = "A6 " + colour, Barcode = "A6" + stamp + colour, ItemType = "I0100", OutPrice = "5", AdminStore = parent.AdminStore };
+                parent.StyleItemList.Add(new SetItem { MemberItemObject = member, DimensionCode1 = colour, MemberPrice = "5", HIDE = "0" });
+            }
+            bl.SaveData(parent);
+            const string items = "SELECT CONCAT(COUNT(*), ':', SUM(CRC32(CONCAT_WS('|', Item_CODE, Barcode, ItemName, IFNULL(ParentsItemCode, ''), ItemType, OutPrice)))) FROM PB_Item";
+            const string sets = "SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Item_CODE, MemberItem, DimensionCode1, MemberPrice))), 0)) FROM PB_SetItem";
+            string before = Convert.ToString(Query(items).Rows[0][0]), setsbefore = Convert.ToString(Query(sets).Rows[0][0]);
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "styles-" + stamp + ".xls");
+            using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190106"))
+            {
+                form.Export(file);
+                form.Import(file);
+                Wait(form.Save());
+                form.Close();
+            }
+            Assert.Equal(before, Convert.ToString(Query(items).Rows[0][0]));
+            Assert.Equal(setsbefore, Convert.ToString(Query(sets).Rows[0][0]));
+        }
     }
 }
