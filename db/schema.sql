@@ -952,6 +952,11 @@ CREATE TABLE `PB_Company` (
   `State` TEXT NULL,
   `Street` TEXT NULL,
   `ZipCode` TEXT NULL,
+  `TaxID` TEXT NULL,
+  `Name` TEXT NULL,
+  `FirstName` TEXT NULL,
+  `MiddleName` TEXT NULL,
+  `LastName` TEXT NULL,
   PRIMARY KEY (`CompanyID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

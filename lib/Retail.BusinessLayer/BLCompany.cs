@@ -29,18 +29,31 @@ namespace Retail.BusinessLayer
             get { return new[] { "CompanyID" }; }
         }
 
-        /// <summary>The company (the one row of PB_Company), or a blank one when none is stored yet.</summary>
+        /// <summary>
+        /// The company (the one row of PB_Company, its owner and Tax ID into Customer), or a blank one
+        /// when none is stored yet.
+        /// </summary>
         public override object GetData()
         {
-            List<Company> list = this.GetList(true);
-            if (list.Count > 0) return list[0];
-            Company company = (Company)this.NewItem();
+            System.Data.DataTable table = this.Store.Select(null, null);
+            if (table.Rows.Count == 0) return (Company)this.NewItem();
+            Company company = DataMapper.ToObject<Company>(table.Rows[0]);
+            DataMapper.FillChild(company, "Customer", table.Rows[0]);
+            DataMapper.MarkRead(company);
             return company;
         }
 
         protected override void BeforeSave(Company item)
         {
             if (string.IsNullOrEmpty(Convert.ToString(DataMapper.GetValue(item, "CompanyID")))) DataMapper.SetValue(item, "CompanyID", "1");
+        }
+
+        /// <summary>The owner's name and the Tax ID, which the editor keeps on Company.Customer.</summary>
+        protected override IDictionary<string, object> ExtraColumns(Company item)
+        {
+            Customer owner = item.Customer ?? new Customer();
+            return new Dictionary<string, object> { { "TaxID", owner.TaxID }, { "Name", owner.Name }, { "FirstName", owner.FirstName },
+                { "MiddleName", owner.MiddleName }, { "LastName", owner.LastName } };
         }
     }
 }

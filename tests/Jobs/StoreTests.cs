@@ -95,12 +95,22 @@ namespace Retail.Tests
                 Assert.Equal(((Company)new BLCompany().GetData()).BusinessName, JobScreens.Field<Control>(editor, "txtCompanyName").Text);
                 JobScreens.Field<Control>(editor, "txtStreet").Text = "J2 street " + stamp;
                 JobScreens.Field<Control>(editor, "txtEmail").Text = "j2" + stamp + "@example.com";
+                JobScreens.Field<Control>(editor, "txtAccountNo").Text = "TAX" + stamp;
+                JobScreens.Field<Control>(JobScreens.Field<Control>(editor, "ucCustomerName1"), "txtFirstName").Text = "Owner" + stamp;
                 form.SaveRecord();
                 form.Close();
             }
             Company saved = (Company)new BLCompany().GetData();
             Assert.Equal("J2 street " + stamp, saved.Street);
             Assert.Equal("j2" + stamp + "@example.com", saved.ContactEmail);
+            // the Tax ID and the owner come back on reopening
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190405"))
+            {
+                ucCompanyInfoBase editor = (ucCompanyInfoBase)form.Editors[0];
+                Assert.Equal("TAX" + stamp, JobScreens.Field<Control>(editor, "txtAccountNo").Text);
+                Assert.Equal("Owner" + stamp, JobScreens.Field<Control>(JobScreens.Field<Control>(editor, "ucCustomerName1"), "txtFirstName").Text);
+                form.Close();
+            }
         }
 
         /// <summary>J6: the zip code screen (menu 190509) opens in frmUserControl and Save &amp; Close stores the zip code.</summary>
