@@ -89,6 +89,8 @@ namespace Retail.Main.POS
             LoginStore loginstore = new LoginStore();
             if (store != null) ObjectCopy(store, loginstore);
             else loginstore.Store_CODE = employee.Store_CODE;
+            // the store is under the MRA's e-invoicing where one of its POS units is
+            loginstore.MRA_Enabled = new BLPOSUnit().GetData(loginstore.Store_CODE).Any(u => u.MRA_Enabled);
             LoginStore.Instance = loginstore;
 
             LoginPOS.Instance.StoreCode = loginstore.Store_CODE;

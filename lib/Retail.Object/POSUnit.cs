@@ -13,6 +13,8 @@ namespace Retail.Object
         public string MRA_PrivateKey { get; set; } = string.Empty;
         public string MRA_PrivateKeyPassword { get; set; } = string.Empty;
         public string MRA_UsePrivateKey { get; set; } = string.Empty;
+        /// <summary>The unit fiscalises its bills with the MRA (the store's MRA tab ticks it).</summary>
+        public bool MRA_Enabled { get; set; }
         public string POS_CODE { get; set; } = string.Empty;
         public List<POSDevice> POSDeviceList { get; set; } = new List<POSDevice>();
         public E_RowState RowState { get; set; }

@@ -83,6 +83,44 @@ namespace Retail.Tests
             Assert.Equal("EBS" + stamp, new BLPOSUnit().GetData("0001").First(u => u.POS_CODE == "01").MRA_ID);
         }
 
+        /// <summary>
+        /// J3: a stored certificate valid until 2027 shows green on the store's MRA tab, and a POS unit
+        /// ticked "MRA Enabled" puts the MRA tax type on the tax editor.
+        /// </summary>
+        [Fact]
+        public void StoreMRATabShowsAValidCertificateGreenAndEnablesTheMRATaxType()
+        {
+            JobScreens.Login();
+            Store store = ((List<Store>)new BLStore().GetData()).First(s => s.Store_CODE == "0001");
+            store.MRA_CertExpiaryDate = "15-12-2027 10:15:30";
+            new BLStore().SaveData(store);
+            POSUnit unit = new BLPOSUnit().GetData("0001").First(u => u.POS_CODE == "01");
+            unit.MRA_Enabled = true;
+            new BLPOSUnit().SaveData(unit);
+            try
+            {
+                using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190404"))
+                {
+                    form.SetRecord(store);
+                    ucStoreMRA mra = form.Editors.OfType<ucStoreMRA>().Single();
+                    Assert.Equal(System.Drawing.Color.Green, JobScreens.Field<DevExpress.XtraEditors.BaseStyleControl>(mra, "lblMRA_CertExpirationDate").Appearance.ForeColor);
+                    form.Close();
+                }
+                JobScreens.Login();
+                using (frmTax form = (frmTax)JobScreens.OpenMenu("190113"))
+                {
+                    Assert.True(JobScreens.Field<Control>(form.TaxScreen, "uLayoutTable5").Visible);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                unit.MRA_Enabled = false;
+                new BLPOSUnit().SaveData(unit);
+                JobScreens.Login();
+            }
+        }
+
         /// <summary>J2: the company window (menu 190405) shows the registered company and saves its contact details.</summary>
         [Fact]
         public void CompanyWindowSavesTheContactDetails()

@@ -116,6 +116,12 @@ namespace DevExpress.XtraEditors
         }
         public AppearanceObject Appearance { get; private set; }
         public override BorderStyles BorderStyle { get { return base.BorderStyle; } set { base.BorderStyle = value; OnAppearanceChanged(); } }
+        /// <summary>The text colour: set in code, it becomes Appearance.ForeColor, which the paint uses.</summary>
+        public override Color ForeColor
+        {
+            get { return base.ForeColor; }
+            set { base.ForeColor = value; if (Appearance != null && Appearance.ForeColor != value) { Appearance.ForeColor = value; Appearance.Options.UseForeColor = !value.IsEmpty; } }
+        }
         protected virtual void OnAppearanceChanged()
         {
             if (Appearance.Options.UseFont && Appearance.IsFontSet && !Equals(Font, Appearance.Font)) Font = Appearance.Font;
