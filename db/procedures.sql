@@ -34,8 +34,10 @@ CREATE PROCEDURE sp_PB_Item_GetList(
     SmallCategoryCode VARCHAR(50), Vendor_CODE VARCHAR(50), SearchOption VARCHAR(10), SearchText VARCHAR(200), ItemType VARCHAR(50),
     ParentsItemCode VARCHAR(50), HIDE VARCHAR(10), ActiveOnly CHAR(1))
 BEGIN
-    SELECT I.*, IFNULL(V.Quantity, 0) AS InventoryQty
+    -- the type's name first (of two columns of one name the first is read), the stored one where the type has none
+    SELECT IFNULL(T.Name_basd, I.ItemTypeName) AS ItemTypeName, I.*, IFNULL(V.Quantity, 0) AS InventoryQty
       FROM PB_Item I
+      LEFT JOIN PB_BASD T ON T.BAS_CODE = I.ItemType
       LEFT JOIN (SELECT N.Item_CODE, SUM(N.Quantity) AS Quantity FROM PB_Inventory N
                   WHERE N.Store_CODE LIKE Store_CODE GROUP BY N.Item_CODE) V ON V.Item_CODE = I.Item_CODE
      WHERE I.Item_CODE LIKE Item_CODE
@@ -53,7 +55,8 @@ BEGIN
             OR (SearchOption = '1' AND I.ItemName LIKE CONCAT('%', SearchText, '%'))
             OR (SearchOption NOT IN ('0', '1') AND (I.Item_CODE LIKE CONCAT('%', SearchText, '%') OR I.Barcode LIKE CONCAT('%', SearchText, '%')
                                                     OR I.ItemName LIKE CONCAT('%', SearchText, '%'))))
-     ORDER BY I.Item_CODE;
+     -- a style's members right after the style item itself
+     ORDER BY IFNULL(NULLIF(I.ParentsItemCode, ''), I.Item_CODE), I.Item_CODE <> IFNULL(I.ParentsItemCode, ''), I.Item_CODE;
 END $$
 
 DROP PROCEDURE IF EXISTS sp_PB_Item_Get $$
@@ -330,10 +333,11 @@ DROP PROCEDURE IF EXISTS sp_PB_Member_GetList $$
 CREATE PROCEDURE sp_PB_Member_GetList(Store_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
 BEGIN
     -- members: A = PB_Member, B = their customer row, D = their contract; SQLWhere ("AND ...")
-    -- and SQLOrderBy are the caller's fragments, run as given
+    -- and SQLOrderBy are the caller's fragments, run as given. Of two columns of one name the
+    -- first is read: the member row's (PB_Customer holds only the contact columns it shares).
     SET @p_Store = IFNULL(Store_CODE, '%');
     SET @sql = CONCAT(
-        'SELECT B.*, A.*, A.Member_CODE AS Customer_CODE, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, ',
+        'SELECT A.Member_CODE AS Customer_CODE, A.*, B.*, A.OutstandAmount AS OutAmount, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, ',
         'IFNULL(PT.RemainPoint, 0) AS RemainPoint, IFNULL(PT.RemainPoint, 0) AS RemainPointDecimal, 0 AS RemainStoreCredit, T.LastVisitDate ',
         'FROM PB_Member A JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
         'JOIN PB_Member D ON D.Member_CODE = A.Member_CODE ',

@@ -166,6 +166,7 @@ CREATE TABLE `PB_POSUnit` (
   `MRA_PrivateKey` LONGTEXT NULL,
   `MRA_PrivateKeyPassword` LONGTEXT NULL,
   `MRA_UsePrivateKey` TEXT NULL,
+  `MRA_Enabled` CHAR(1) NULL DEFAULT '0',
   `POS_CODE` VARCHAR(50) NOT NULL DEFAULT '',
   `Store_CODE` VARCHAR(50) NOT NULL DEFAULT '',
   PRIMARY KEY (`Store_CODE`, `POS_CODE`)
@@ -954,6 +955,11 @@ CREATE TABLE `PB_Company` (
   `State` TEXT NULL,
   `Street` TEXT NULL,
   `ZipCode` TEXT NULL,
+  `TaxID` TEXT NULL,
+  `Name` TEXT NULL,
+  `FirstName` TEXT NULL,
+  `MiddleName` TEXT NULL,
+  `LastName` TEXT NULL,
   PRIMARY KEY (`CompanyID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
