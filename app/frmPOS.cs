@@ -320,6 +320,7 @@ namespace Retail.Main.POS
             // the sale just made: its own receipt (by the bill number it would be shown as a copy)
             using (frmPOSReceipt form = new frmPOSReceipt(posh, posh.BillType))
             {
+                form.IsShowPrint = true;
                 form.ShowDialog(this);
             }
         }
@@ -358,7 +359,6 @@ namespace Retail.Main.POS
         {
             using (frmPOSReceiptOption form = new frmPOSReceiptOption(m_Biz, billnumber))
             {
-                form.IsShowPrint = true;
                 form.ShowDialog(this);
             }
         }

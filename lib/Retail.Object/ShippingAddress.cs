@@ -25,7 +25,6 @@ namespace Retail.Object
         public string Phone { get; set; } = string.Empty;
         public string Reg_Employee { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
-        public int SNO { get; set; }
         public string STATE { get; set; } = string.Empty;
         public string ZIP { get; set; } = string.Empty;
     }
