@@ -176,6 +176,12 @@ namespace Retail.Main.POS
             Item item = m_Store.FindItem(code);
             if (item == null)
                 throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1045", "Item not found: ") + code);
+            // A reservation item is booked in the reservation dialog, which adds the line with its booking.
+            if (reservation == null && item.ItemType == POSBillStore.ItemTypeReservation && m_Host != null)
+            {
+                m_Host.Reserve(item.Item_CODE);
+                return;
+            }
             AddItem(item, quantity == 0 ? 1 : quantity, reservation);
         }
 
@@ -190,6 +196,14 @@ namespace Retail.Main.POS
             posd.ItemKind = POSD.E_ItemKind.Main;
             posd.BillType = m_POSH.BillType;
             decimal price = reservation != null && Dec(reservation.OutPrice) != 0 ? Dec(reservation.OutPrice) : Dec(item.OutPrice);
+            // the booking's price; a locker is rented at the price of its locker type
+            if (reservation != null && reservation.SelectedAppointment != null)
+            {
+                posd.POSD_Reserv = reservation.SelectedAppointment.ConvertToPOSD_Reserv();
+                price = Dec(reservation.SelectedAppointment.A_Price);
+            }
+            LockerH lockertype = item.ItemType == POSBillStore.ItemTypeLocker && m_Store != null ? m_Store.FindLockerType(item.Item_CODE) : null;
+            if (lockertype != null) price = Dec(lockertype.LockerH_Price);
             posd.DefaultPrice = Str(price);
             posd.SalesFullPrice = Str(price);
             posd.SalesPrice = Str(price);
@@ -365,12 +379,20 @@ namespace Retail.Main.POS
                 case POSFunctionCode.ModeSale:
                 case POSFunctionCode.ModeLayaway:
                 case POSFunctionCode.ModeRental:
-                case POSFunctionCode.ModePurchase:
                 case POSFunctionCode.ModeOrder:
                     ChangeMode(functionCode, values);
                     break;
-                case POSFunctionCode.CustomerSearch:
+                case POSFunctionCode.ModePurchase:
+                    // purchase mode receives a supplier's bill in its own window; the screen then sells again
+                    ChangeMode(functionCode, values);
+                    if (LoginPOS.Instance.POSMode != LoginPOS.E_POSMode.Purchase) break;
+                    using (frmPOSReceiving receiving = new frmPOSReceiving()) receiving.ShowDialog();
+                    ChangeMode(POSFunctionCode.ModeSale, new object[0]);
+                    break;
                 case POSFunctionCode.GeneralMember:
+                    if (m_Store != null) SetCustomer(m_Store.FindCustomer(LoginSystem.Instance.GeneralMemberCode));
+                    break;
+                case POSFunctionCode.CustomerSearch:
                     {
                         Customer customer = SearchCustomer(InputString, "S", "C", "M", "E", false);
                         if (customer != null) SetCustomer(customer);
@@ -480,6 +502,13 @@ namespace Retail.Main.POS
                         if (m_Host != null) m_Host.ShowReceiptOption(billnumber.Trim());
                     }
                     break;
+                case POSFunctionCode.PrintReceipt:
+                    if (LastSavedBill == null) throw new JalvaNiaException("No bill has been saved yet.");
+                    if (m_Host != null) m_Host.PrintReceipt(LastSavedBill);
+                    break;
+                case POSFunctionCode.Reservations:
+                    if (m_Host != null) m_Host.OpenReservations();
+                    break;
                 case POSFunctionCode.ReservationRole:
                     RoleAction(functionCode, values.Length > 0 ? values[0] as List<Employee> : null, values.Length > 1 ? Convert.ToString(values[1]) : string.Empty);
                     break;
@@ -547,16 +576,17 @@ namespace Retail.Main.POS
         private void BillDiscount(string text)
         {
             if (m_POSH.POSDList.Count == 0 || text == null) return;
-            decimal gross = m_POSH.POSDList.Sum(p => Dec(p.Quantity) * Dec(p.SalesPrice));
-            decimal discount = DiscountOf(text, gross);
-            // The discount is spread over the lines by their amounts; the last line takes the rest.
+            decimal net = m_POSH.POSDList.Sum(p => Dec(p.Quantity) * Dec(p.SalesPrice) - Dec(p.DiscountAmount));
+            decimal discount = DiscountOf(text, net);
+            // The discount is spread over the lines by what their own discounts leave of their
+            // amounts and added to those discounts; the last line takes the rest.
             decimal left = discount;
             for (int i = 0; i < m_POSH.POSDList.Count; i++)
             {
                 POSD posd = m_POSH.POSDList[i];
-                decimal amount = Dec(posd.Quantity) * Dec(posd.SalesPrice);
-                decimal part = i == m_POSH.POSDList.Count - 1 ? left : (gross == 0 ? 0 : Math.Round(discount * amount / gross, 2));
-                posd.DiscountAmount = Str(part);
+                decimal amount = Dec(posd.Quantity) * Dec(posd.SalesPrice) - Dec(posd.DiscountAmount);
+                decimal part = i == m_POSH.POSDList.Count - 1 ? left : (net == 0 ? 0 : Math.Round(discount * amount / net, 2));
+                posd.DiscountAmount = Str(Dec(posd.DiscountAmount) + part);
                 left -= part;
             }
             InputString = string.Empty;
@@ -786,7 +816,8 @@ namespace Retail.Main.POS
             posh.ChangeAmount = Str(0);
             posh.Deposit = Str(0);
             posh.Note = string.Empty;
-            posh.IsStartMake = false;
+            // A bill the screen starts is made: the payment panels show it (zeros) at once.
+            posh.IsStartMake = true;
             posh.POSDList = new List<POSD>();
             posh.POSACList = new List<POSAC>();
             return posh;
