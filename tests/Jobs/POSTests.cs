@@ -197,6 +197,7 @@ namespace Retail.Tests
                     POSPopupTests.Click(system, "btnPOS_2_0");
                 };
                 close();
+                // bills are told from the last batch by their time in seconds
                 System.Threading.Thread.Sleep(1100);
                 Control box = POSPopupTests.Find(pos, "txtBarcode");
                 Control payment = POSPopupTests.Find(pos, "ucPOSFunctionMode4");
@@ -211,6 +212,7 @@ namespace Retail.Tests
                 Assert.Contains(batch.BatchNumber, z);
                 Assert.Equal(2, z.Count(t => t == "7.5"));
 
+                // ZZ report (100440) in the fourth row: the day picked, the closing's confirmation searched
                 List<EmployeeChangeTotal> listed = null;
                 POSPopupTests.OnDialog("frmZZReport", dialog =>
                 {
