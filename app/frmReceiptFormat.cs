@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using Retail.BusinessLayer;
 using Retail.Component.Base;
 using Retail.Component.Extend;
+using Retail.Component.Extend.Backoffice_Control.Option;
 using Retail.DataLayer;
 using Retail.Object;
 
@@ -21,7 +22,8 @@ namespace Retail.Main.POS
     /// (its context menu adds text, data and lines; labels are moved and deleted on the canvas); the
     /// property grid beside it edits the format (name, type), the layout or the label clicked or added
     /// (text, TableName.FieldName of POSH/POSD/POSAC, font size, size). New starts a format; Save writes
-    /// the format and its layout.
+    /// the format and its layout. A label format (type "Label") is designed with the label printer's size
+    /// (ucLabelProperties) and the label's fields (ucLabelData) below it; Save keeps both in its layout.
     /// </summary>
     public class frmReceiptFormat : UForm
     {
@@ -31,7 +33,7 @@ namespace Retail.Main.POS
             [ReadOnly(true)]
             public string ReceiptCode { get; set; } = string.Empty;
             public string ReceiptName { get; set; } = string.Empty;
-            [Description("0 sale receipt, 1 Z report, 2 ZZ report, or the bill type it prints (10 sale, 12 order, 14 layaway, 16 rental)")]
+            [Description("0 sale receipt, 1 Z report, 2 ZZ report, the bill type it prints (10 sale, 12 order, 14 layaway, 16 rental), or Label for an item label")]
             public string ReceiptType { get; set; } = string.Empty;
             [Browsable(false)]
             public string ReceiptClass { get; set; } = string.Empty;
@@ -47,6 +49,11 @@ namespace Retail.Main.POS
         private readonly UButton btnClose;
         private readonly UPanel pnlCanvas;
         private readonly PropertyGrid pgProperties;
+        private readonly ucLabelProperties ucLabelProperties1;
+        private readonly ucLabelData ucLabelData1;
+        /// <summary>The format type of item labels.</summary>
+        public const string LabelFormatType = "Label";
+
         private List<ReceiptFormatRow> m_Formats = new List<ReceiptFormatRow>();
         private ReceiptFormatRow m_Format;
         private ReceiptLabelLayout m_Layout;
@@ -69,6 +76,10 @@ namespace Retail.Main.POS
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.pnlCanvas);
             this.Controls.Add(this.pgProperties);
+            this.ucLabelData1 = new ucLabelData { Name = "ucLabelData1", Location = new Point(8, 444), Visible = false };
+            this.ucLabelProperties1 = new ucLabelProperties { Name = "ucLabelProperties1", Location = new Point(640, 280), Visible = false };
+            this.Controls.Add(this.ucLabelData1);
+            this.Controls.Add(this.ucLabelProperties1);
             this.btnNew.Click += (s, e) => Run(NewFormat);
             this.btnSave.Click += (s, e) => Run(SaveFormat);
             this.pgProperties.PropertyValueChanged += (s, e) => Run(ApplyProperties);
@@ -135,6 +146,19 @@ namespace Retail.Main.POS
             canvas.OnObjectClick += (s, e) => this.pgProperties.SelectedObject = ((UReceiptLabel)s).ReceiptLabelStatus == Retail.Object.ReceiptFormat.ObjectStatus.Removed ? (object)m_Layout : ((UReceiptLabel)s).ReceiptLabelProperty;
             canvas.OnMakeDataLabel += (s, e) => this.pgProperties.SelectedObject = m_Layout.ReceiptLabelList.Last();
             canvas.ChangedProperty += (s, e) => this.pgProperties.SelectedObject = m_Layout;
+            ShowLabelParts();
+        }
+
+        /// <summary>A label format shows the label printer's size and the label's fields of its layout below it.</summary>
+        private void ShowLabelParts()
+        {
+            bool label = m_Format != null && m_Format.ReceiptType == LabelFormatType;
+            this.ucLabelData1.Visible = this.ucLabelProperties1.Visible = label;
+            this.pnlCanvas.Height = label ? 394 : 650;
+            this.pgProperties.Height = label ? 230 : 650;
+            if (!label || this.Canvas == null) return;
+            this.ucLabelProperties1.setValues(this.Canvas);
+            this.ucLabelData1.setValues(this.Canvas);
         }
 
         /// <summary>Shows what the property grid changed: the label's control again, or the layout's size.</summary>
@@ -151,12 +175,23 @@ namespace Retail.Main.POS
             {
                 this.Canvas.SetReceiptLabelLayout = m_Layout;
             }
+            else
+            {
+                ShowLabelParts();
+            }
         }
 
         /// <summary>Writes the layout on screen back to its format.</summary>
         public void SaveFormat()
         {
             if (m_Format == null || m_Layout == null) return;
+            if (m_Format.ReceiptType == LabelFormatType)
+            {
+                // the label's size in whole columns and rows (the nearest), its fields as the labels on the canvas
+                m_Layout.ColumnLayout = (this.Canvas.Width + BLReceiptLabelLayout.OneColumn / 2) / BLReceiptLabelLayout.OneColumn - BLReceiptLabelLayout.ColumnMargin;
+                m_Layout.RowLayout = (this.Canvas.Height + BLReceiptLabelLayout.OneRow / 2) / BLReceiptLabelLayout.OneRow - BLReceiptLabelLayout.RowMargin;
+                m_Layout.ReceiptLabelList = this.Canvas.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<UReceiptLabel>()).Select(c => c.ReceiptLabelProperty).ToList();
+            }
             StringWriter text = new StringWriter();
             new XmlSerializer(typeof(ReceiptLabelLayout)).Serialize(text, m_Layout);
             m_Format.ReceiptClass = text.ToString();

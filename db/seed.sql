@@ -270,8 +270,6 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190500', '190500', 'M', 'Settings', 'Settings', '', 0, '0', '1', ''),
 ('190501', '190500', 'M', 'Options', 'Options', 'Retail.Component.Extend.ucOptions', 1, '0', '0', ''),
 ('190502', '190500', 'M', 'Receipt layout', 'Receipt layout', 'Retail.Main.POS.frmReceiptFormat', 2, '0', '0', ''),
-('190503', '190500', 'M', 'Label printer', 'Label printer', 'Retail.Component.Extend.Backoffice_Control.Option.ucLabelProperties', 3, '0', '0', ''),
-('190504', '190500', 'M', 'Label data', 'Label data', 'Retail.Component.Extend.Backoffice_Control.Option.ucLabelData', 4, '0', '0', ''),
 ('190505', '190500', 'M', 'Auto mail', 'Auto mail', 'Retail.Main.POS.frmAutoMail', 5, '0', '0', ''),
 ('190507', '190500', 'M', 'BioStar', 'BioStar', 'Retail.Component.Extend.frmBioStar', 7, '0', '0', ''),
 ('190508', '190500', 'M', 'Base codes', 'Base codes', 'Retail.Main.POS.frmBaseCodes', 8, '0', '0', ''),

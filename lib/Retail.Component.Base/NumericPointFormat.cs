@@ -66,8 +66,8 @@ namespace Retail.Component.Base
             if (properties == null) return;
             int decimals = GetDecimals(point);
             string format = "n" + decimals;
+            // the spin buttons keep their step (Increment, 1 unless set): the decimals are of the value, not of the step
             properties.IsFloatValue = decimals > 0;
-            properties.Increment = decimals > 0 ? (decimal)Math.Pow(10, -decimals) : 1m;
             properties.Mask.MaskType = MaskType.Numeric;
             properties.Mask.EditMask = format;
             properties.Mask.UseMaskAsDisplayFormat = true;

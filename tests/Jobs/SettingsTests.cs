@@ -206,5 +206,39 @@ namespace Retail.Tests
             Assert.Contains(receipt.ReceiptLabelList, l => l.Text == "THANK YOU" && l.Height == 20 && l.FontSize == 9F);
             Assert.Contains(receipt.ReceiptLabelList, l => l.LabelType == Retail.Object.ReceiptFormat.LabelType.Data && l.Text.Contains("7.5"));
         }
+    
+
+        /// <summary>
+        /// K3: a label format (type Label) is designed in the receipt layout window with the label
+        /// printer's size and the label's fields below the canvas; both are saved with it and come back.
+        /// </summary>
+        [Fact]
+        public void LabelFormatKeepsItsSizeAndFieldPositions()
+        {
+            JobScreens.Login();
+            string code;
+            using (frmReceiptFormat form = (frmReceiptFormat)JobScreens.OpenMenu("190502"))
+            {
+                form.NewFormat();
+                ((frmReceiptFormat.ReceiptFormatRow)form.Selected).ReceiptType = frmReceiptFormat.LabelFormatType;
+                form.ApplyProperties();
+                Retail.Component.Extend.Backoffice_Control.Option.ucLabelProperties size = JobScreens.Field<Retail.Component.Extend.Backoffice_Control.Option.ucLabelProperties>(form, "ucLabelProperties1");
+                JobScreens.Field<UComboBox>(size, "uCboUnit").SelectedIndex = 2;
+                JobScreens.Field<Control>(size, "utxtLabelWidth").Text = "240";
+                JobScreens.Field<Control>(size, "utxtLabelHeight").Text = "160";
+                Retail.Component.Extend.Backoffice_Control.Option.ucLabelData fields = JobScreens.Field<Retail.Component.Extend.Backoffice_Control.Option.ucLabelData>(form, "ucLabelData1");
+                JobScreens.Field<UCheckBox>(fields, "uCboItemPrice").Checked = true;
+                JobScreens.Field<UNumericUpDown>(fields, "uItemPriceX").Value = 16;
+                JobScreens.Field<UNumericUpDown>(fields, "uItemPriceY").Value = 60;
+                form.SaveFormat();
+                code = ((frmReceiptFormat.ReceiptFormatRow)form.Selected).ReceiptCode;
+                form.ShowFormat(code);
+                Assert.Equal(new System.Drawing.Size(240, 160), form.Canvas.Size);
+                Assert.True(JobScreens.Field<UCheckBox>(fields, "uCboItemPrice").Checked);
+                Assert.Equal(60m, JobScreens.Field<UNumericUpDown>(fields, "uItemPriceY").Value);
+                Assert.Equal("240", JobScreens.Field<Control>(size, "utxtLabelWidth").Text);
+                form.Close();
+            }
+        }
     }
 }

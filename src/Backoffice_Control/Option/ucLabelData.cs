@@ -361,8 +361,75 @@ namespace Retail.Component.Extend.Backoffice_Control.Option
             LabelSlip.ItemBarcode.Width = ConvertUtil.Instance.ToInt32(_numericUpDown.Text);
         }
 
+        /// <summary>The label layout being designed; each field of LabelSlip is a label on it.</summary>
+        private ucReceiptLabelLayout m_LabelLayout;
+
+        private static readonly string[] SlipFields = { "StoreName", "StorePhone", "ItemDesc", "ItemDesc2", "ItemBarcode", "ItemPrice", "ItemCode" };
+
+        /// <summary>
+        /// Takes the label layout being designed: a field of LabelSlip is a label on it whose FieldName is
+        /// the field's name (a data label; the barcode a Barcode label) at the field's position with its
+        /// font size (the barcode with its width). The editors take the fields the layout has (a field it
+        /// lacks is off), and from then on every change in the editors is shown on the layout.
+        /// </summary>
         public void setValues (ucReceiptLabelLayout ucReceiptLabelLayout) 
         {
+            bool first = m_LabelLayout == null;
+            m_LabelLayout = null;
+            foreach (string name in SlipFields)
+            {
+                ReceiptLabel label = LabelsOn(ucReceiptLabelLayout).Select(l => l.ReceiptLabelProperty).FirstOrDefault(l => l.FieldName == name);
+                Check(name).Checked = label != null;
+                Spin(name + "X").Value = label == null ? 0 : label.Left;
+                Spin(name + "Y").Value = label == null ? 0 : label.Top;
+                if (name == "ItemBarcode") Spin(name + "Width").Value = label == null ? 0 : label.Width;
+                else Spin(name + "Font").Value = label == null ? 0 : (decimal)label.FontSize;
+            }
+            m_LabelLayout = ucReceiptLabelLayout;
+            if (!first) return;
+            foreach (UNumericUpDown spin in uNumericUpDownList) spin.ValueChanged += (s, e) => ShowSlipOnLayout();
+            foreach (string name in SlipFields) Check(name).CheckedChanged += (s, e) => ShowSlipOnLayout();
+        }
+
+        private UCheckBox Check(string name)
+        {
+            return (UCheckBox)Controls.Find("uCbo" + name, true)[0];
+        }
+
+        private UNumericUpDown Spin(string name)
+        {
+            return (UNumericUpDown)Controls.Find("u" + name, true)[0];
+        }
+
+        private static List<UReceiptLabel> LabelsOn(ucReceiptLabelLayout layout)
+        {
+            return layout.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<UReceiptLabel>()).ToList();
+        }
+
+        /// <summary>Puts each field of the label on the layout: an enabled field's label at its place, a field turned off taken away.</summary>
+        private void ShowSlipOnLayout()
+        {
+            if (m_LabelLayout == null) return;
+            foreach (string name in SlipFields)
+            {
+                UReceiptLabel shown = LabelsOn(m_LabelLayout).FirstOrDefault(l => l.ReceiptLabelProperty.FieldName == name);
+                if (!Check(name).Checked)
+                {
+                    if (shown != null) shown.Parent.Controls.Remove(shown);
+                    continue;
+                }
+                if (shown == null)
+                {
+                    m_LabelLayout.SetLabelsOnLayout = new List<ReceiptLabel> { new ReceiptLabel { LabelType = name == "ItemBarcode" ? ReceiptFormat.LabelType.Barcode : ReceiptFormat.LabelType.Data, FieldName = name, Text = name, Width = 20 * BLReceiptLabelLayout.OneColumn } };
+                    shown = LabelsOn(m_LabelLayout).First(l => l.ReceiptLabelProperty.FieldName == name);
+                }
+                ReceiptLabel label = shown.ReceiptLabelProperty;
+                label.Left = (int)Spin(name + "X").Value;
+                label.Top = (int)Spin(name + "Y").Value;
+                if (name == "ItemBarcode") label.Width = Math.Max(BLReceiptLabelLayout.OneColumn, (int)Spin(name + "Width").Value);
+                else if (Spin(name + "Font").Value > 0) label.FontSize = (float)Spin(name + "Font").Value;
+                shown.ReceiptLabelProperty = label;
+            }
         }
     }
 

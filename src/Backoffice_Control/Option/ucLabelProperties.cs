@@ -170,8 +170,18 @@ namespace Retail.Component.Extend.Backoffice_Control.Option
             setLayoutSize(s);
         }
 
+        /// <summary>The label layout whose size the boxes show (setValues).</summary>
+        private ucReceiptLabelLayout m_LabelLayout;
+
+        /// <summary>
+        /// Resizes the label layout to the boxes' size: s holds the height and the width (in that order,
+        /// as LabelSizeChange builds it) in the selected unit, turned back into pixels here.
+        /// </summary>
         public void setLayoutSize(Size s)
         {
+            if (m_LabelLayout == null || s.Width <= 0 || s.Height <= 0) return;
+            double factor = getValue(uCboUnit.SelectedItem.ToString());
+            m_LabelLayout.Size = new Size(Convert.ToInt32(s.Height / factor), Convert.ToInt32(s.Width / factor));
         }
 
         private void UCboPrintQuality_SelectedValueChanged(object sender, EventArgs e)
@@ -191,10 +201,13 @@ namespace Retail.Component.Extend.Backoffice_Control.Option
         /// </summary>
         public void setValues(ucReceiptLabelLayout ucReceiptLabelLayout)
         {
+            m_LabelLayout = null;
             // Assigning Text raises EditValueChanged, so LabelSizeChange runs here. It returns
-            // early while the width box is still empty.
+            // early while the width box is still empty, and setLayoutSize leaves the layout alone
+            // until it is taken below.
             utxtLabelHeight.Text = (ucReceiptLabelLayout.Height * getValue(uCboUnit.SelectedItem.ToString())).ToString();
             utxtLabelWidth.Text = (ucReceiptLabelLayout.Width * getValue(uCboUnit.SelectedItem.ToString())).ToString();
+            m_LabelLayout = ucReceiptLabelLayout;
         }
 
         /// <summary>
