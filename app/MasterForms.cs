@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Retail.BusinessLayer;
 using Retail.Component.Extend;
 using Retail.Object;
@@ -32,15 +33,25 @@ namespace Retail.Main.POS
         /// <summary>Once every tab has the vendor, the commission tab shows the vendor's stored setting.</summary>
         protected override void OnRecordShowing(object record)
         {
-            Customer vendor = record as Customer;
-            if (vendor == null || string.IsNullOrEmpty(vendor.Customer_CODE) || !this.IsHandleCreated) return;
-            this.BeginInvoke(new Action(() =>
+            ShowCommission(this, this.CommissionEditor, record as Customer);
+        }
+
+        protected override void OnRecordSaved(object record)
+        {
+            SaveCommission(this.CommissionEditor, (Customer)record);
+        }
+
+        /// <summary>The commission tab of a vendor's or member's window shows the customer's stored setting (once every tab has the customer).</summary>
+        internal static void ShowCommission(frmEditorHost host, ucCustomerCommissionManager editor, Customer customer)
+        {
+            if (customer == null || string.IsNullOrEmpty(customer.Customer_CODE) || !host.IsHandleCreated) return;
+            host.BeginInvoke(new Action(() =>
             {
                 try
                 {
-                    List<Retail.DataAccess.CommandParameter> list = this.CommissionEditor.GetParamRefresh(vendor.Customer_CODE);
+                    List<Retail.DataAccess.CommandParameter> list = editor.GetParamRefresh(customer.Customer_CODE);
                     new Retail.DataLayer.CDataLayerBase().GetDataSetProc(ref list);
-                    this.CommissionEditor.SetParamRefresh();
+                    editor.SetParamRefresh();
                 }
                 catch (Exception ex)
                 {
@@ -49,10 +60,11 @@ namespace Retail.Main.POS
             }));
         }
 
-        protected override void OnRecordSaved(object record)
+        /// <summary>The commission tab is written after the customer, under the customer's code.</summary>
+        internal static void SaveCommission(ucCustomerCommissionManager editor, Customer customer)
         {
-            CommissionManager commission = (CommissionManager)this.CommissionEditor.GetData();
-            commission.Customer_CODE = ((Customer)record).Customer_CODE;
+            CommissionManager commission = (CommissionManager)editor.GetData();
+            commission.Customer_CODE = customer.Customer_CODE;
             if (!string.IsNullOrEmpty(commission.Customer_CODE)) new Retail.DataLayer.DLCommissionManager().SaveData(commission);
         }
 
@@ -118,12 +130,20 @@ namespace Retail.Main.POS
     public class frmMember : frmEditorHost
     {
         public frmMember()
-            : base("Member", typeof(ucMemberBase), typeof(ucMemberBaseExtends), typeof(ucMemberExtend), typeof(ucMemberPoint), typeof(ucMemberStoreCredit), typeof(ucMemberShppingAddress))
+            : base("Member", typeof(ucMemberBase), typeof(ucMemberBaseExtends), typeof(ucMemberExtend), typeof(ucMemberPoint), typeof(ucMemberStoreCredit), typeof(ucMemberShppingAddress), typeof(ucCustomerCommissionManager))
         {
             this.Name = "frmMember";
             // the shipping addresses tab saves through its own command bar, not with the member
             this.SetEditorInUse(this.ShippingEditor, false);
             this.ShippingEditor.Parent.Visible = true;
+            // the commission tab is written after the member (OnRecordSaved), as the vendor window's
+            this.SetEditorInUse(this.CommissionEditor, false);
+            this.CommissionEditor.Parent.Visible = true;
+        }
+
+        public ucCustomerCommissionManager CommissionEditor
+        {
+            get { return this.EditorControls.OfType<ucCustomerCommissionManager>().First(); }
         }
 
         public ucMemberShppingAddress ShippingEditor
@@ -131,10 +151,11 @@ namespace Retail.Main.POS
             get { return this.EditorControls.OfType<ucMemberShppingAddress>().First(); }
         }
 
-        /// <summary>Once every tab has the member, the shipping tab lists the member's addresses and starts a new one.</summary>
+        /// <summary>Once every tab has the member, the shipping tab lists the member's addresses and starts a new one; the commission tab shows the member's setting.</summary>
         protected override void OnRecordShowing(object record)
         {
             Customer member = record as Customer;
+            frmVendor.ShowCommission(this, this.CommissionEditor, member);
             if (member == null || string.IsNullOrEmpty(member.Customer_CODE) || !this.IsHandleCreated) return;
             this.BeginInvoke(new Action(() =>
             {
@@ -150,6 +171,13 @@ namespace Retail.Main.POS
                     UMessageBox.NotifyErrorStatus(ex);
                 }
             }));
+        }
+
+        /// <summary>The member's commission is written; a new member saved has its code: the shipping tab now serves it.</summary>
+        protected override void OnRecordSaved(object record)
+        {
+            frmVendor.SaveCommission(this.CommissionEditor, (Customer)record);
+            OnRecordShowing(record);
         }
     }
 
@@ -187,10 +215,54 @@ namespace Retail.Main.POS
             this.SetEditorInUse(this.StyleEditor, itemtype == "I0107");
         }
 
+        /// <summary>
+        /// The style tab for style items; once every tab has the item, the inventory and commission
+        /// tabs show what is stored with it (their queries in one batch, as frmItemInfo runs them).
+        /// </summary>
         protected override void OnRecordShowing(object record)
         {
             Item item = record as Item;
             ShowStyle(item == null ? string.Empty : item.ItemType);
+            if (item == null || !this.IsHandleCreated) return;
+            this.BeginInvoke(new Action(() =>
+            {
+                try
+                {
+                    List<Retail.DataAccess.CommandParameter> list = this.InventoryEditor.GetParamRefresh(item.Item_CODE);
+                    list.AddRange(this.CommissionEditor.GetParamRefresh(item.Item_CODE));
+                    new Retail.DataLayer.CDataLayerBase().GetDataSetProc(ref list);
+                    this.InventoryEditor.SetParamRefresh();
+                    this.CommissionEditor.SetParamRefresh();
+                }
+                catch (Exception ex)
+                {
+                    UMessageBox.NotifyErrorStatus(ex);
+                }
+            }));
+        }
+
+        private ucItemInventory InventoryEditor
+        {
+            get { return this.EditorControls.OfType<ucItemInventory>().First(); }
+        }
+
+        private ucItemCommission CommissionEditor
+        {
+            get { return this.EditorControls.OfType<ucItemCommission>().First(); }
+        }
+
+        /// <summary>The inventory tab's reorder point and level, month stock and vendor prices, under the item's code.</summary>
+        protected override void OnRecordSaved(object record)
+        {
+            List<Retail.DataAccess.CommandParameter> list = this.InventoryEditor.GetParamSave(new Retail.DataLayer.DLItem().sp_Item_Get(LoginEmployee.Instance.Store_CODE, ((Item)record).Item_CODE));
+            new Retail.DataLayer.CDataLayerBase().ExecProc(ref list);
+            this.InventoryEditor.SetParamSave();
+        }
+
+        /// <summary>The base tab puts its part in first: the box tab hands the item's type, category and taxes on to its packs.</summary>
+        protected override void OnRecordSaving(object record)
+        {
+            this.Editors[0].GetData();
         }
 
         public frmItem(string itemname, string barcode, decimal inprice, decimal outprice, string category)
@@ -237,6 +309,13 @@ namespace Retail.Main.POS
             : base("Store", typeof(ucStoreBase), typeof(ucStoreExtends), typeof(ucStoreInformationBase), typeof(ucStoreMRA), typeof(ucStoreCloseFileInfo))
         {
             this.Name = "frmStore";
+            // the base and information tabs each hold the store's name (each requires it): it is typed once
+            Control basename = (Control)typeof(ucStoreBase).GetField("txtStoreName", BindingFlags.Instance | BindingFlags.NonPublic)
+                .GetValue(this.EditorControls.OfType<ucStoreBase>().First());
+            Control infoname = (Control)typeof(ucStoreInformationBase).GetField("txtStoreName", BindingFlags.Instance | BindingFlags.NonPublic)
+                .GetValue(this.EditorControls.OfType<ucStoreInformationBase>().First());
+            basename.TextChanged += (s, e) => { if (infoname.Text != basename.Text) infoname.Text = basename.Text; };
+            infoname.TextChanged += (s, e) => { if (basename.Text != infoname.Text) basename.Text = infoname.Text; };
         }
 
         private ucStoreMRA MRAEditor

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
+using Retail.Util;
 
 namespace Retail.Main.POS
 {
@@ -51,6 +52,7 @@ namespace Retail.Main.POS
         public ucPOSDList POSDList { get { return ucPOSDList1; } }
         public ucPOSACList POSACList { get { return ucPOSACList1; } }
         public ucPOSHBillType BillType { get { return ucBillType; } }
+        public ucCostMethod CostMethod { get { return ucCostMethod1; } }
         public TabControl Pages { get { return tabLists; } }
 
         /// <summary>Filters, as the lists take them (dates yyyyMMdd, "" = any).</summary>
@@ -81,6 +83,21 @@ namespace Retail.Main.POS
             ucPOSHList1.RefreshData(true);
             ucPOSHList1.ChangeCostMethod(ucCostMethod1.FieldName);
             LoadDetail();
+        }
+
+        /// <summary>
+        /// The auto mail's attachment: the bills of the group's store and days (DaysBefore to
+        /// DaysAfter from today) as the bill list shows them.
+        /// </summary>
+        public UEmailAttachment GetAutoMail(AutoMailLayoutOptionsGroup group)
+        {
+            StoreCode = group.Store_Code;
+            txtPOS.Text = group.POS_CODE;
+            CustomerCode = group.Customer_CODE;
+            StartDate = DateTime.Today.AddDays(ConvertUtil.Instance.ToInt32(group.DaysBefore));
+            EndDate = DateTime.Today.AddDays(ConvertUtil.Instance.ToInt32(group.DaysAfter));
+            Search();
+            return ucPOSHList1.GetAutoMail(group);
         }
 
         /// <summary>

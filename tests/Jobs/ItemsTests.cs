@@ -129,6 +129,200 @@ namespace Retail.Tests
             Assert.Equal(member.Item_CODE, Convert.ToString(rows.Rows[0][0]));
         }
 
+        static DataTable Rows(string sql, string code)
+        {
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter(sql, CommandType.Text);
+            p.AddParameter("@c", code);
+            return Retail.DataLayer.VarDataLayer.Default.GetProc(ref p).Tables[0];
+        }
+
+        /// <summary>E2, E4, E5: a kit item with two members, an alias and its own commission, opened again and saved again, keeps them all.</summary>
+        [Fact]
+        public void KitAliasAndCommissionSurviveASecondSave()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            BLItem bl = new BLItem();
+            System.Collections.Generic.List<Item> members = new System.Collections.Generic.List<Item>();
+            for (int i = 1; i <= 2; i++)
+            {
+                Item member = (Item)bl.NewItem();
+                member.ItemName = "E4R member " + i + " " + stamp;
+                member.Barcode = "E4R" + i + stamp;
+                member.ItemType = "I0100";
+                member.UnitCode = "I2001";
+                bl.SaveData(member);
+                members.Add(member);
+            }
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                ((Control)typeof(ucItemBase).GetField("txtItemName", flags).GetValue(editor)).Text = "E4R kit " + stamp;
+                ((Control)typeof(ucItemBase).GetField("txtBarcode", flags).GetValue(editor)).Text = "E4RK" + stamp;
+                ((ucComboBasInfo)typeof(ucItemBase).GetField("cboItemTypeInfo", flags).GetValue(editor)).MoveByValue("I0102");
+                ucItemKit kit = form.Editors.OfType<ucItemKit>().Single();
+                typeof(ucItemKit).GetMethod("SetItem_Modify", flags).Invoke(kit, new object[] { members });
+                // as the alias grid's new row adds it
+                ((Item)form.Record).ItemAliasList.Add(new ItemAlias { AliasCode = "E4RA" + stamp, HIDE = "0", SerialNo = Guid.NewGuid().ToString(), RowState = E_RowState.Inserted });
+                ucItemCommission commission = form.Editors.OfType<ucItemCommission>().Single();
+                ((DevExpress.XtraEditors.ComboBoxEdit)typeof(ucItemCommission).GetField("cboCommisionProcessType", flags).GetValue(commission)).SelectedIndex = 2;
+                ((DevExpress.XtraEditors.BaseEdit)typeof(ucItemCommission).GetField("numSaleRate", flags).GetValue(commission)).EditValue = 4m;
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Item saved = Assert.Single(((System.Collections.Generic.List<Item>)bl.GetData()).Where(i => i.Barcode == "E4RK" + stamp));
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(saved);
+                SalesHistoryTests.Pump(300);
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Assert.Equal(new[] { members[0].Item_CODE, members[1].Item_CODE }, Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c ORDER BY SNO", saved.Item_CODE).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+            Assert.Equal("E4RA" + stamp, Convert.ToString(Assert.Single(Rows("SELECT AliasCode FROM PB_ItemAlias WHERE Item_CODE = @c", saved.Item_CODE).Rows.Cast<DataRow>())[0]));
+            Assert.Equal(4m, decimal.Parse(Convert.ToString(Assert.Single(Rows("SELECT SaleRate FROM PB_ItemCommision WHERE Item_CODE = @c", saved.Item_CODE).Rows.Cast<DataRow>())[0]), System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal("2", Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == saved.Item_CODE)).CommissionProcessType);
+        }
+
+        /// <summary>E1: a box pack put on the box tab is saved as an item of its own under the box item, and shows again.</summary>
+        [Fact]
+        public void BoxItemSavesItsPack()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                ((Control)typeof(ucItemBase).GetField("txtItemName", flags).GetValue(editor)).Text = "E1B water " + stamp;
+                ((Control)typeof(ucItemBase).GetField("txtBarcode", flags).GetValue(editor)).Text = "E1B" + stamp;
+                ((ucComboBasInfo)typeof(ucItemBase).GetField("cboItemTypeInfo", flags).GetValue(editor)).MoveByValue("I0105");
+                // as the box tab's new row starts a pack and the user fills it in
+                Item pack = new Item { ItemName = "E1B box of 6 " + stamp, Barcode = "E1BP" + stamp, UnitCode = "I2002", OutPrice = "80", ParentsItemSection = "1", RowState = E_RowState.Inserted };
+                ((Item)form.Record).BoxItemList.Add(new SetItem { MemberQty = "6", MemberItemObject = pack, HIDE = "0", RowState = E_RowState.Inserted });
+                // a second pack whose price was left empty
+                ((Item)form.Record).BoxItemList.Add(new SetItem { MemberQty = "12", MemberItemObject = new Item { ItemName = "E1B box of 12 " + stamp, UnitCode = "I2002", RowState = E_RowState.Inserted }, HIDE = "0", RowState = E_RowState.Inserted });
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Item box = Assert.Single(((System.Collections.Generic.List<Item>)new BLItem().GetData()).Where(i => i.Barcode == "E1B" + stamp));
+            Assert.Equal(2, box.BoxItemList.Count);
+            SetItem row = box.BoxItemList[0];
+            Assert.Equal(6m, decimal.Parse(row.MemberQty, System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal("E1BP" + stamp, row.MemberItemObject.Barcode);
+            Assert.Equal(box.Item_CODE, row.MemberItemObject.ParentsItemCode);
+            Assert.Equal("I0105", row.MemberItemObject.ItemType);
+            Assert.Equal(80m, decimal.Parse(row.MemberItemObject.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>E10: from the login on, the item window's category drop-downs list the seeded categories and show an item's own.</summary>
+        [Fact]
+        public void ItemWindowListsTheSeededCategories()
+        {
+            VarObject.g_CategoryInfo.m_ItemCategoryList = new System.Collections.Generic.List<ItemCategory>();
+            SalesHistoryTests.Login();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            Item milk = Assert.Single(new BLItem().GetData("%", "SALE003"));
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(milk);
+                ucItemCategory category = (ucItemCategory)typeof(ucItemBase).GetField("ucItemCategory1", flags).GetValue(form.Editors[0]);
+                Assert.Equal("Groceries", category.cboLargeCategory.Text);
+                Assert.Equal(new[] { "Coffee", "Milk" }, category.cboSmallCategory.Properties.Items.Cast<object>().Select(i => i.ToString()));
+                Assert.Equal("Milk", category.cboSmallCategory.Text);
+                form.Editors[0].GetData();
+                Assert.Equal("4", milk.CategoryCode);
+                form.Close();
+            }
+        }
+
+        /// <summary>E3: the reorder point and level set on the item window's inventory tab come back when the item is opened again.</summary>
+        [Fact]
+        public void ReorderSettingsComeBack()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E3 " + stamp;
+            item.Barcode = "E3" + stamp;
+            item.ItemType = "I0100";
+            item.UnitCode = "I2001";
+            bl.SaveData(item);
+            Func<frmEditorHost, string, DevExpress.XtraEditors.BaseEdit> reorder = (form, name) =>
+                (DevExpress.XtraEditors.BaseEdit)typeof(ucItemInventory).GetField(name, flags).GetValue(form.EditorControls.OfType<ucItemInventory>().Single());
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                reorder(form, "numReorderPoint").EditValue = 3m;
+                reorder(form, "numReorderLevel").EditValue = 7m;
+                form.SaveRecord();
+                form.Close();
+            }
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Assert.Equal(3m, Convert.ToDecimal(reorder(form, "numReorderPoint").EditValue));
+                Assert.Equal(7m, Convert.ToDecimal(reorder(form, "numReorderLevel").EditValue));
+                form.Close();
+            }
+        }
+
+        /// <summary>E7: a serial item with two received serials lists them on the item window, and a double click opens the serial's log.</summary>
+        [Fact]
+        public void SerialLogOpensFromTheItemWindow()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E7 " + stamp;
+            item.Barcode = "E7" + stamp;
+            item.ItemType = "I0101";
+            item.UnitCode = "I2001";
+            item.SerialMultiSection = "1";
+            bl.SaveData(item);
+            string store = LoginStore.Instance.Store_CODE;
+            // as receiving records them: the serials in stock and their movements
+            for (int i = 1; i <= 2; i++)
+            {
+                new BLSerialItem().SaveData(new SerialItem { Store_CODE = store, Item_CODE = item.Item_CODE, SerialNo1 = "SN" + i + stamp, Quantity = "1" });
+                new Retail.DataLayer.DLSerialItemTransaction().SaveData(new SerialItemTransaction { Store_CODE = store, Item_CODE = item.Item_CODE, SerialNo1 = "SN" + i + stamp,
+                    BillNumber = "R" + stamp, BillSection = "R", HDATE = DateTime.Today.ToString("yyyyMMdd"), Quantity = "1", Status = "I", HIDE = "0" });
+            }
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData(store, item.Item_CODE)));
+                ucItemSerial serial = form.EditorControls.OfType<ucItemSerial>().Single();
+                Retail.Component.Base.UGridView grid = (Retail.Component.Base.UGridView)typeof(ucItemSerial).GetField("gvSerialList", flags).GetValue(serial);
+                Assert.Equal(2, grid.RowCount);
+                grid.FocusedRowHandle = 1;
+                int logged = -1;
+                using (POSPopupTests.OnDialog("frmSerialItemTransaction", dialog =>
+                {
+                    logged = ((DevExpress.XtraGrid.Views.Grid.GridView)((Retail.Component.Base.UGridControl)POSPopupTests.Find(dialog, "gridSerialItemTransaction")).MainView).RowCount;
+                    dialog.Close();
+                }))
+                {
+                    typeof(ucItemSerial).GetMethod("gvSerialList_DoubleClick", flags).Invoke(serial, new object[] { grid, EventArgs.Empty });
+                }
+                Assert.Equal(1, logged);
+                form.Close();
+            }
+        }
+
         /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>
         [Fact]
         public void ItemCommissionIsSavedWithTheItem()
@@ -154,6 +348,48 @@ namespace Retail.Tests
             Assert.Equal(1, rows.Rows.Count);
             Assert.Equal(LoginStore.Instance.Store_CODE, Convert.ToString(rows.Rows[0]["Store_CODE"]));
             Assert.Equal(1.5m, decimal.Parse(Convert.ToString(rows.Rows[0]["FixAmount"]), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>E12: an item workbook exported and imported unchanged leaves the item as it was.</summary>
+        [Fact]
+        public void UnchangedItemWorkbookLeavesItemsAsTheyWere()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E12U " + stamp;
+            item.Barcode = "E12U" + stamp;
+            item.ItemType = "I0108";
+            item.ItemTypeName = "Weight item";
+            item.UnitCode = "I2002";
+            item.UnitCodeName = "BOX";
+            item.OutPrice = "5";
+            item.InRateBracket = item.OutRateBracket = "T02";
+            item.WeightCode = "7" + stamp.Substring(5);
+            item.CategoryCode = "4";
+            item.LargeCategoryName = "Groceries";
+            item.MiddleCategoryName = "Drinks";
+            item.SmallCategoryName = "Milk";
+            item.AdminStore = LoginStore.Instance.Store_CODE;
+            bl.SaveData(item);
+            Item before = Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == item.Item_CODE));
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "items-unchanged-" + stamp + ".xls");
+            using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190105"))
+            {
+                form.Export(file);
+                form.Import(file);
+                Wait(form.Save());
+                form.Close();
+            }
+
+            Item after = Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == item.Item_CODE));
+            foreach (string name in new[] { "ItemName", "ItemType", "UnitCode", "InRateBracket", "OutRateBracket", "CategoryCode", "WeightCode", "OutPrice" })
+            {
+                System.Reflection.PropertyInfo property = typeof(Item).GetProperty(name);
+                Assert.True(Equals(property.GetValue(before), property.GetValue(after)), name + ": " + property.GetValue(before) + " became " + property.GetValue(after));
+            }
         }
 
         /// <summary>E12: an exported item workbook, changed and imported again, changes the stored item.</summary>
