@@ -47,5 +47,8 @@ namespace Retail.Main.POS
 
         /// <summary>Shows the receipt of a saved bill; its print button prints it.</summary>
         void PrintReceipt(POSH posh);
+
+        /// <summary>Asks the amount of a payment of the type (a BAS_CODE of group "PF") toward the balance; null when cancelled.</summary>
+        string AskPayment(string paymenttype, decimal balance);
     }
 }

@@ -423,10 +423,14 @@ namespace Retail.Main.POS
                     }
                     break;
                 case POSFunctionCode.PayCash:
-                    Pay(PaymentTypeOf("Cash", POSAC.UnitCodePaymentType.Cash.Value), "Cash", ValueText(values, 1, null), true);
-                    break;
                 case POSFunctionCode.PayCard:
-                    Pay(PaymentTypeOf("Card", POSAC.UnitCodePaymentType.Card.Value), "Card", ValueText(values, 1, null), false);
+                    {
+                        bool cash = functionCode == POSFunctionCode.PayCash;
+                        string type = cash ? PaymentTypeOf("Cash", POSAC.UnitCodePaymentType.Cash.Value) : PaymentTypeOf("Card", POSAC.UnitCodePaymentType.Card.Value);
+                        string amount = PaymentText(values, type);
+                        if (amount == null) return;
+                        Pay(type, cash ? "Cash" : "Card", amount, cash);
+                    }
                     break;
                 case POSFunctionCode.ChangeEmployee:
                     if (m_Host != null && m_Host.ChangeEmployee())
@@ -809,6 +813,17 @@ namespace Retail.Main.POS
             if (m_SelectPOSD == null || !m_POSH.POSDList.Contains(m_SelectPOSD))
                 throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5674", "Select a line first."));
             return true;
+        }
+
+        /// <summary>
+        /// The amount of a payment: keyed (values[1] or the input box), else asked of the host's
+        /// payment of the type toward the balance (null when cancelled); empty pays the balance.
+        /// </summary>
+        private string PaymentText(object[] values, string paymenttype)
+        {
+            string text = ValueText(values, 1, null) ?? string.Empty;
+            if (text.Trim().Length > 0 || m_Host == null || m_POSH.POSDList.Count == 0) return text;
+            return m_Host.AskPayment(paymenttype, Dec(m_POSH.Total) - m_POSH.POSACList.Sum(p => Dec(p.PayAmount)));
         }
 
         /// <summary>values[index] when given, else the input box, else asks (null when cancelled or nothing asked).</summary>

@@ -303,6 +303,15 @@ namespace Retail.Main.POS
             }
         }
 
+        public string AskPayment(string paymenttype, decimal balance)
+        {
+            BASD basd = VarObject.g_BasInfo.GetBASDList("PF").FirstOrDefault(p => p.BAS_CODE == paymenttype) ?? new BASD { BAS_CODE = paymenttype, Name = paymenttype };
+            using (frmPOSPayment form = new frmPOSPayment(basd, balance))
+            {
+                return form.ShowDialog(this) == DialogResult.OK ? form.Amount : null;
+            }
+        }
+
         #endregion
     }
 

@@ -105,7 +105,10 @@ namespace Retail.Tests
 
                 // page F01 in the Payment tab: Cash (100420) in its first cell
                 int count = LoginPOS.Instance.SaleCount.SaleBasic;
+                // nothing keyed: the cash payment asks, holding the balance
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSPayment", dialog => POSPopupTests.Click(dialog, "btnOK"));
                 POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+                timer.Stop();
                 POSH saved = pos.Biz.LastSavedBill;
                 Assert.NotNull(saved);
                 Assert.Empty(pos.Biz.POSH.POSDList);
@@ -202,7 +205,7 @@ namespace Retail.Tests
                 Assert.Equal(string.Empty, POSPopupTests.Find(customer, "lblCustomerVisit").Text);
                 Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS fresh", "7.5", "T01").Item_CODE);
                 Assert.Equal(7.5m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
-                pos.Biz.Action("100420");
+                pos.Biz.Action("100420", string.Empty, "7.5");
                 Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
                 Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblItemQty").Text));
                 pos.Close();
@@ -401,7 +404,7 @@ namespace Retail.Tests
             using (frmPOS pos = OpenSaleScreen())
             {
                 Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS receipt", "3", "T01").Item_CODE);
-                pos.Biz.Action("100420");
+                pos.Biz.Action("100420", string.Empty, "3");
                 string bill = pos.Biz.LastSavedBill.BillNumber;
                 bool shown = false, print = false;
                 System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSReceipt", dialog =>
@@ -416,6 +419,31 @@ namespace Retail.Tests
                 timer.Stop();
                 Assert.True(shown);
                 Assert.True(print);
+                pos.Close();
+            }
+        }
+
+        /// <summary>B10: Cash with nothing keyed opens the cash payment; its quick-tender button 20 pays 20 for 12.50 (7.50 change).</summary>
+        [Fact]
+        public void CashPaymentTakesAQuickTender()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS quick", "12.5", "T01").Item_CODE);
+                List<string> tenders = null;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSPayment", dialog =>
+                {
+                    POSPopupTests.Pump(200);
+                    List<UButton> buttons = AllControls(POSPopupTests.Find(dialog, "IntelligentButtonLayout")).OfType<UButton>().ToList();
+                    tenders = buttons.Select(b => b.Text).ToList();
+                    Invoke(buttons.First(b => Dec(b.Text) == 20m), "OnClick", EventArgs.Empty);
+                });
+                pos.Biz.Action("100420");
+                timer.Stop();
+                Assert.Equal(new[] { 12.5m, 13m, 15m, 20m, 50m, 100m }, tenders.Select(Dec).ToArray());
+                POSH saved = pos.Biz.LastSavedBill;
+                Assert.Equal(12.5m, Dec(Assert.Single(saved.POSACList).PayAmount));
+                Assert.Equal(7.5m, Dec(saved.ChangeAmount));
                 pos.Close();
             }
         }
