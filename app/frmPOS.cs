@@ -77,12 +77,13 @@ namespace Retail.Main.POS
         }
 
         /// <summary>
-        /// Sets the screen going: run mode, the business object, the layout (which hands both to every
-        /// part), the parts the layout replaces, the button pages and the splitters.
+        /// Sets the screen going: run mode (or the designer's mode), the business object, the layout
+        /// (which hands both to every part), the parts the layout replaces, the button pages and the
+        /// splitters.
         /// </summary>
-        public static void StartScreen(ucPOSMainBase screen, Retail.IPOSMainBiz biz, POSMainControlLayout layout, List<POSWorkDisplay> displays)
+        public static void StartScreen(ucPOSMainBase screen, Retail.IPOSMainBiz biz, POSMainControlLayout layout, List<POSWorkDisplay> displays, E_ControlMode mode = E_ControlMode.Run)
         {
-            screen.ControlMode = E_ControlMode.Run;
+            screen.ControlMode = mode;
             screen.IPOSMainBiz = biz;
             screen.POSMainControlLayout = layout;
             foreach (POSMainControl control in layout.MainControlList)

@@ -471,6 +471,9 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 -- ==== issue 12 ====
 
 -- ==== issue 13 ====
+-- The sale-screen designer: the employee's work display in Design mode, its function keys edited and saved.
+INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
+('190530', '190500', 'M', 'POS layout', 'POS layout', 'Retail.Main.POS.frmPOSDesign', 30, '0', '0', '');
 
 -- ==== issue 14 ====
 

@@ -448,6 +448,43 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>
+        /// B1, B7, B8: the layout designer (menu 190530) shows the work display in Design mode; a
+        /// function key whose caption is edited in its page and saved shows so on the next sale screen.
+        /// </summary>
+        [Fact]
+        public void DesignerSavesAChangedKeyForTheNextStart()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            BLPOSWorkDisplay bl = new BLPOSWorkDisplay();
+            string f01 = bl.GetByCode("F01").DisplayClass;
+            try
+            {
+                using (Form design = JobScreens.OpenMenu("190530"))
+                {
+                    Control page = POSPopupTests.Find(design, "ucPOSFunctionMode4");
+                    Assert.Equal(E_ControlMode.Design, ((IPOSMainControl)page).ControlMode);
+                    Invoke(page, "OnClick", EventArgs.Empty);
+                    POSPopupTests.Click(POSPopupTests.Find(design, "ucPage"), "btnPOS_0_0");
+                    POSPopupTests.Find(design, "txtButtonName").Text = "Cash now";
+                    POSPopupTests.Click(design, "btnApply");
+                    POSPopupTests.Click(design, "btnSave");
+                    design.Close();
+                }
+                using (frmPOS pos = OpenSaleScreen())
+                {
+                    Assert.Equal("Cash now", POSPopupTests.Find(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0").Text);
+                    pos.Close();
+                }
+            }
+            finally
+            {
+                POSWorkDisplay saved = bl.GetByCode("F01");
+                saved.DisplayClass = f01;
+                bl.SaveData(saved);
+            }
+        }
+
         /// <summary>B10: a payment entry lays out by its payment type: cash, points and store credit get the side label.</summary>
         [Fact]
         public void PaymentEntryLaysOutByPaymentType()
