@@ -423,14 +423,10 @@ namespace Retail.Main.POS
                     }
                     break;
                 case POSFunctionCode.PayCash:
+                    Pay(PaymentTypeOf("Cash", POSAC.UnitCodePaymentType.Cash.Value), "Cash", PaymentText(values, PaymentTypeOf("Cash", POSAC.UnitCodePaymentType.Cash.Value)), true);
+                    break;
                 case POSFunctionCode.PayCard:
-                    {
-                        bool cash = functionCode == POSFunctionCode.PayCash;
-                        string type = cash ? PaymentTypeOf("Cash", POSAC.UnitCodePaymentType.Cash.Value) : PaymentTypeOf("Card", POSAC.UnitCodePaymentType.Card.Value);
-                        string amount = PaymentText(values, type);
-                        if (amount == null) return;
-                        Pay(type, cash ? "Cash" : "Card", amount, cash);
-                    }
+                    Pay(PaymentTypeOf("Card", POSAC.UnitCodePaymentType.Card.Value), "Card", PaymentText(values, PaymentTypeOf("Card", POSAC.UnitCodePaymentType.Card.Value)), false);
                     break;
                 case POSFunctionCode.ChangeEmployee:
                     if (m_Host != null && m_Host.ChangeEmployee())
@@ -635,11 +631,13 @@ namespace Retail.Main.POS
         }
 
         /// <summary>
-        /// Adds a payment of the amount given (empty: what is left to pay). Cash may be more than is
-        /// left: the rest is change. A bill paid in full is saved and a new one starts.
+        /// Adds a payment of the amount given (empty: what is left to pay; null: the payment was
+        /// cancelled). Cash may be more than is left: the rest is change. A bill paid in full is
+        /// saved and a new one starts.
         /// </summary>
         public void Pay(string paymenttype, string paymenttypename, string amounttext, bool allowchange)
         {
+            if (amounttext == null) return;
             if (m_POSH.POSDList.Count == 0) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5674", "The bill has no lines."));
             decimal total = Dec(m_POSH.Total);
             decimal paid = m_POSH.POSACList.Sum(p => Dec(p.PayAmount));
