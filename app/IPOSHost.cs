@@ -64,5 +64,8 @@ namespace Retail.Main.POS
 
         /// <summary>Opens the reservations scheduler.</summary>
         void OpenReservations();
+
+        /// <summary>Asks the amount of a payment of the type (a BAS_CODE of group "PF") toward the balance; null when cancelled.</summary>
+        string AskPayment(string paymenttype, decimal balance);
     }
 }

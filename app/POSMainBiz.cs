@@ -446,10 +446,10 @@ namespace Retail.Main.POS
                     }
                     break;
                 case POSFunctionCode.PayCash:
-                    Pay(PaymentTypeOf("Cash", POSAC.UnitCodePaymentType.Cash.Value), "Cash", ValueText(values, 1, null), true);
+                    Pay(PaymentTypeOf("Cash", POSAC.UnitCodePaymentType.Cash.Value), "Cash", PaymentText(values, PaymentTypeOf("Cash", POSAC.UnitCodePaymentType.Cash.Value)), true);
                     break;
                 case POSFunctionCode.PayCard:
-                    Pay(PaymentTypeOf("Card", POSAC.UnitCodePaymentType.Card.Value), "Card", ValueText(values, 1, null), false);
+                    Pay(PaymentTypeOf("Card", POSAC.UnitCodePaymentType.Card.Value), "Card", PaymentText(values, PaymentTypeOf("Card", POSAC.UnitCodePaymentType.Card.Value)), false);
                     break;
                 case POSFunctionCode.ChangeEmployee:
                     if (m_Host != null && m_Host.ChangeEmployee())
@@ -692,11 +692,13 @@ namespace Retail.Main.POS
         }
 
         /// <summary>
-        /// Adds a payment of the amount given (empty: what is left to pay). Cash may be more than is
-        /// left: the rest is change. A bill paid in full is saved and a new one starts.
+        /// Adds a payment of the amount given (empty: what is left to pay; null: the payment was
+        /// cancelled). Cash may be more than is left: the rest is change. A bill paid in full is
+        /// saved and a new one starts.
         /// </summary>
         public void Pay(string paymenttype, string paymenttypename, string amounttext, bool allowchange)
         {
+            if (amounttext == null) return;
             if (m_POSH.POSDList.Count == 0) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5674", "The bill has no lines."));
             decimal total = Dec(m_POSH.Total);
             decimal paid = m_POSH.POSACList.Sum(p => Dec(p.PayAmount));
@@ -870,6 +872,17 @@ namespace Retail.Main.POS
             if (m_SelectPOSD == null || !m_POSH.POSDList.Contains(m_SelectPOSD))
                 throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5674", "Select a line first."));
             return true;
+        }
+
+        /// <summary>
+        /// The amount of a payment: keyed (values[1] or the input box), else asked of the host's
+        /// payment of the type toward the balance (null when cancelled); empty pays the balance.
+        /// </summary>
+        private string PaymentText(object[] values, string paymenttype)
+        {
+            string text = ValueText(values, 1, null) ?? string.Empty;
+            if (text.Trim().Length > 0 || m_Host == null || m_POSH.POSDList.Count == 0) return text;
+            return m_Host.AskPayment(paymenttype, Dec(m_POSH.Total) - m_POSH.POSACList.Sum(p => Dec(p.PayAmount)));
         }
 
         /// <summary>values[index] when given, else the input box, else asks (null when cancelled or nothing asked).</summary>

@@ -676,6 +676,9 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 ('7972', 'LG001', 'Quality');
 
 -- ==== issue 13 ====
+-- The sale-screen designer: the employee's work display in Design mode, its function keys edited and saved.
+INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
+('190530', '190500', 'M', 'POS layout', 'POS layout', 'Retail.Main.POS.frmPOSDesign', 30, '0', '0', '');
 
 -- ==== issue 14 ====
 -- The POS functions of issue 14: saving a member and a new member from the customer search (the
