@@ -212,7 +212,7 @@ namespace Retail.Main.POS
             foreach (PurchaseBillDetail line in m_Bill.PurchaseBillDetailList)
             {
                 if (!IsComplete(line) && (!EnterDetail(line) || !IsComplete(line)))
-                    throw new JalvaNiaException(string.Format(LoginLanguage.Instance.GetValue("MSG.ReceivingDetail", "{0}: {1} serial numbers, or its batch, are needed."), line.ItemName, line.Quantity.ToString("0.##", CultureInfo.InvariantCulture)));
+                    throw new JalvaNiaException(string.Format(LoginLanguage.Instance.GetValue("MSG.ReceivingDetail", "{0}: {1} serial numbers, or the batch and expiry date, are needed."), line.ItemName, line.Quantity.ToString("0.##", CultureInfo.InvariantCulture)));
             }
             SaveBill(false);
         }
@@ -426,10 +426,12 @@ namespace Retail.Main.POS
             this.gridLines.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.gridLines.AutoGenerateColumns = false;
             this.gridLines.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            foreach (string[] column in new[] { new[] { "Barcode", "Barcode" }, new[] { "ItemName", "Item" }, new[] { "Quantity", "Quantity" },
-                new[] { "Price", "Price" }, new[] { "Amount", "Amount" }, new[] { "batchDetails", "Batch" }, new[] { "ExpiryDate", "Expiry date" } })
+            foreach (string[] column in new[] { new[] { "Barcode", "Barcode", "" }, new[] { "ItemName", "Item", "" }, new[] { "Quantity", "Quantity", "0.##" },
+                new[] { "Price", "Price", "N2" }, new[] { "Amount", "Amount", "N2" }, new[] { "batchDetails", "Batch", "" }, new[] { "ExpiryDate", "Expiry date", "" } })
             {
-                this.gridLines.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column[0], HeaderText = column[1], Name = "col" + column[0] });
+                DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn { DataPropertyName = column[0], HeaderText = column[1], Name = "col" + column[0] };
+                col.DefaultCellStyle.Format = column[2];
+                this.gridLines.Columns.Add(col);
             }
 
             this.Name = "frmPOSReceiving";

@@ -37,7 +37,10 @@ namespace Retail.Tests
         {
             POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
             string sn = DateTime.Now.ToString("HHmmssfff");
-            decimal stock = Convert.ToDecimal(Rows("SELECT IFNULL(SUM(Quantity), 0) FROM PB_Inventory WHERE Item_CODE = 'RCV002'", "").Rows[0][0]);
+            // a serial item (one serial part) and an item whose batch and expiry are taken on receiving
+            Retail.BusinessLayer.BLItem items = new Retail.BusinessLayer.BLItem();
+            items.SaveData(new Item { Item_CODE = "RS" + sn, ItemName = "Serial " + sn, Barcode = "RS" + sn, ItemType = "I0101", SerialMultiSection = "1", InPrice = "320", HIDE = "0" });
+            items.SaveData(new Item { Item_CODE = "RB" + sn, ItemName = "Batch " + sn, Barcode = "RB" + sn, ItemType = "I0100", expiryAddReceiving = true, InPrice = "1.9", HIDE = "0" });
             using (frmPOSReceiving form = new frmPOSReceiving())
             {
                 form.Show();
@@ -46,7 +49,7 @@ namespace Retail.Tests
                 // the serial item scanned twice, the batch item once with quantity 12
                 POSPopupTests.OnDialog("frmPOSReceivingBarcode", dialog =>
                 {
-                    foreach (string barcode in new[] { "8800000000042", "8800000000042", "8800000000059" })
+                    foreach (string barcode in new[] { "RS" + sn, "RS" + sn, "RB" + sn })
                     {
                         POSPopupTests.Find(dialog, "txtBarcode").Text = barcode;
                         Enter(dialog, "txtBarcode");
@@ -80,10 +83,10 @@ namespace Retail.Tests
 
                 Assert.Equal(662.8m, Convert.ToDecimal(Rows("SELECT Amount FROM PB_PurchaseBill WHERE BillNumber = @b AND Customer_CODE = 'V00001'", bill).Rows[0][0]));
                 Assert.Equal(new[] { "A" + sn, "B" + sn }, Rows("SELECT SerialNo1 FROM PB_SerialItemTransaction WHERE BillNumber = @b ORDER BY SerialNo1", bill).Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
-                Assert.Equal(2, Convert.ToInt32(Rows("SELECT COUNT(*) FROM PB_SerialItem WHERE Item_CODE = 'RCV001' AND SerialNo1 LIKE CONCAT('%', @b)", sn).Rows[0][0]));
+                Assert.Equal(2, Convert.ToInt32(Rows("SELECT COUNT(*) FROM PB_SerialItem WHERE Item_CODE = @b", "RS" + sn).Rows[0][0]));
                 Assert.Equal("2027-01-31", Rows("SELECT ExpiryDate FROM PB_PurchaseBillDetail WHERE BillNumber = @b AND batchDetails LIKE 'LOT%'", bill).Rows[0][0]);
                 Assert.Equal(1, Convert.ToInt32(Rows("SELECT COUNT(*) FROM PB_BatchExpiry WHERE batchDetails = @b", "LOT" + sn).Rows[0][0]));
-                Assert.Equal(stock + 12, Convert.ToDecimal(Rows("SELECT SUM(Quantity) FROM PB_Inventory WHERE Item_CODE = 'RCV002'", "").Rows[0][0]));
+                Assert.Equal(12m, Convert.ToDecimal(Rows("SELECT SUM(Quantity) FROM PB_Inventory WHERE Item_CODE = @b", "RB" + sn).Rows[0][0]));
                 form.Close();
             }
         }
