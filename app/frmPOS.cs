@@ -147,16 +147,44 @@ namespace Retail.Main.POS
         /// </summary>
         private void BindInputBox()
         {
-            foreach (Control box in m_Screen.Controls.Find("txtBarcode", true))
+            Control[] boxes = m_Screen.Controls.Find("txtBarcode", true);
+            foreach (Control box in boxes)
             {
                 Control input = box;
                 m_Biz.OnInputStringChange += (s, e) => { if (input.Text != m_Biz.InputString) input.Text = m_Biz.InputString; };
             }
+            // A screen without a barcode box (ucPOSMain8) takes the scanner as a keyboard: the
+            // keys pressed anywhere in the window make the code, Enter rings it up.
+            if (boxes.Length == 0)
+            {
+                this.KeyPreview = true;
+                this.KeyPress += (s, e) => TakeScannerKey(e.KeyChar);
+            }
+        }
+
+        /// <summary>A key of the keyboard scanner: Enter sells one of the code keyed so far.</summary>
+        private void TakeScannerKey(char key)
+        {
+            if (key != '\r')
+            {
+                if (!char.IsControl(key)) m_Biz.InputString += key;
+                return;
+            }
+            string code = m_Biz.InputString.Trim();
+            m_Biz.InputString = string.Empty;
+            if (code.Length > 0) m_Biz.SearchCode(code, 0, null);
         }
 
         #endregion
 
         #region Event
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            // The parts hooked the business object as they loaded: they show the empty bill, not their samples.
+            m_Biz.RaiseClearAll();
+        }
 
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
@@ -289,7 +317,63 @@ namespace Retail.Main.POS
 
         public void PrintReceipt(POSH posh)
         {
-            using (frmPOSReceipt form = new frmPOSReceipt(posh.BillNumber))
+            // the sale just made: its own receipt (by the bill number it would be shown as a copy)
+            using (frmPOSReceipt form = new frmPOSReceipt(posh, posh.BillType))
+            {
+                form.IsShowPrint = true;
+                form.ShowDialog(this);
+            }
+        }
+
+        public ShippingAddress SelectShippingAddress(Customer customer)
+        {
+            using (frmPOSMemberShppingAddress form = new frmPOSMemberShppingAddress(customer))
+            {
+                return form.ShowDialog(this) == DialogResult.OK ? form.SelectShippingAddress : null;
+            }
+        }
+
+        public void CloseWork()
+        {
+            WorkChange batch;
+            using (frmPOSClosing form = new frmPOSClosing())
+            {
+                if (form.ShowDialog(this) != DialogResult.OK) return;
+                batch = form.Batch;
+            }
+            using (frmZReport form = new frmZReport(batch.POS_CODE, batch.HDATE, batch.HDATE, batch.BatchNumber))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public void ShowZZReport()
+        {
+            using (frmZZReport form = new frmZZReport(LoginPOS.Instance.StoreCode))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public void ShowReceiptOption(string billnumber)
+        {
+            using (frmPOSReceiptOption form = new frmPOSReceiptOption(m_Biz, billnumber))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public void Reserve(string itemcode)
+        {
+            using (frmPOSReservationInfo2 form = new frmPOSReservationInfo2(itemcode, m_Biz, true, null, null))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public void OpenReservations()
+        {
+            using (frmPOSReservations form = new frmPOSReservations(m_Biz))
             {
                 form.ShowDialog(this);
             }

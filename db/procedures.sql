@@ -34,8 +34,10 @@ CREATE PROCEDURE sp_PB_Item_GetList(
     SmallCategoryCode VARCHAR(50), Vendor_CODE VARCHAR(50), SearchOption VARCHAR(10), SearchText VARCHAR(200), ItemType VARCHAR(50),
     ParentsItemCode VARCHAR(50), HIDE VARCHAR(10), ActiveOnly CHAR(1))
 BEGIN
-    SELECT I.*, IFNULL(V.Quantity, 0) AS InventoryQty
+    -- the type's name first (of two columns of one name the first is read), the stored one where the type has none
+    SELECT IFNULL(T.Name_basd, I.ItemTypeName) AS ItemTypeName, I.*, IFNULL(V.Quantity, 0) AS InventoryQty
       FROM PB_Item I
+      LEFT JOIN PB_BASD T ON T.BAS_CODE = I.ItemType
       LEFT JOIN (SELECT N.Item_CODE, SUM(N.Quantity) AS Quantity FROM PB_Inventory N
                   WHERE N.Store_CODE LIKE Store_CODE GROUP BY N.Item_CODE) V ON V.Item_CODE = I.Item_CODE
      WHERE I.Item_CODE LIKE Item_CODE
@@ -53,7 +55,8 @@ BEGIN
             OR (SearchOption = '1' AND I.ItemName LIKE CONCAT('%', SearchText, '%'))
             OR (SearchOption NOT IN ('0', '1') AND (I.Item_CODE LIKE CONCAT('%', SearchText, '%') OR I.Barcode LIKE CONCAT('%', SearchText, '%')
                                                     OR I.ItemName LIKE CONCAT('%', SearchText, '%'))))
-     ORDER BY I.Item_CODE;
+     -- a style's members right after the style item itself
+     ORDER BY IFNULL(NULLIF(I.ParentsItemCode, ''), I.Item_CODE), I.Item_CODE <> IFNULL(I.ParentsItemCode, ''), I.Item_CODE;
 END $$
 
 DROP PROCEDURE IF EXISTS sp_PB_Item_Get $$
@@ -144,25 +147,28 @@ END $$
 DROP PROCEDURE IF EXISTS spView_PB_StyleInventory_Base $$
 CREATE PROCEDURE spView_PB_StyleInventory_Base(StoreCode VARCHAR(50), Item_CODE VARCHAR(50))
 BEGIN
-    -- a style parent: (0) its members with stock, (1) stock by Style (rows) and Style2 (columns),
-    -- (2) stock per Style/Style2 pair; a box (set) item: (0) its members only
-    IF EXISTS (SELECT 1 FROM PB_Item C WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE) THEN
-        SELECT C.*, IFNULL(N.Quantity, 0) AS InventoryQty, IFNULL(N.Quantity, 0) AS TotalInventoryQty
+    -- a style item (I0107), its members' stock as a matrix: (0) the values of its first style (one
+    -- column each), (1) a row per value of its second style (Style2) with the stock under each first
+    -- style value, (2) each member by its two values (the item a matrix cell stands for);
+    -- a box item: (0) its packs only
+    IF EXISTS (SELECT 1 FROM PB_Item P WHERE P.Item_CODE = Item_CODE AND P.ItemType = 'I0107') THEN
+        DROP TEMPORARY TABLE IF EXISTS tmp_StyleInventory;
+        CREATE TEMPORARY TABLE tmp_StyleInventory AS
+        SELECT IFNULL(NULLIF(C.StyleCodeName, ''), IFNULL(C.StyleCode, '')) AS Style, IFNULL(NULLIF(C.StyleCodeName2, ''), IFNULL(C.StyleCode2, '')) AS Style2,
+               C.Item_CODE, C.ItemName, IFNULL(N.Quantity, 0) AS InventoryQty
           FROM PB_Item C
           LEFT JOIN (SELECT V.Item_CODE, SUM(V.Quantity) AS Quantity FROM PB_Inventory V WHERE V.Store_CODE LIKE StoreCode GROUP BY V.Item_CODE) N ON N.Item_CODE = C.Item_CODE
-         WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE
-         ORDER BY C.StyleCode, C.StyleCode2;
-        SELECT C.StyleCode AS Style, MAX(C.StyleCodeName) AS StyleName, IFNULL(SUM(N.Quantity), 0) AS Sum
-          FROM PB_Item C
-          LEFT JOIN PB_Inventory N ON N.Item_CODE = C.Item_CODE AND N.Store_CODE LIKE StoreCode
-         WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE
-         GROUP BY C.StyleCode ORDER BY C.StyleCode;
-        SELECT C.StyleCode AS Style, C.StyleCode2 AS Style2, MAX(C.StyleCodeName2) AS Style2Name, MAX(C.Item_CODE) AS Item_CODE,
-               MAX(C.ItemName) AS ItemName, IFNULL(SUM(N.Quantity), 0) AS InventoryQty
-          FROM PB_Item C
-          LEFT JOIN PB_Inventory N ON N.Item_CODE = C.Item_CODE AND N.Store_CODE LIKE StoreCode
-         WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE
-         GROUP BY C.StyleCode, C.StyleCode2 ORDER BY C.StyleCode, C.StyleCode2;
+         WHERE C.ParentsItemCode = Item_CODE AND C.Item_CODE <> Item_CODE AND IFNULL(C.HIDE, '0') <> '1';
+        SELECT DISTINCT T.Style FROM tmp_StyleInventory T ORDER BY T.Style;
+        SELECT GROUP_CONCAT(DISTINCT CONCAT('SUM(CASE WHEN T.Style = ', QUOTE(T.Style), ' THEN T.InventoryQty ELSE 0 END) AS `', REPLACE(T.Style, '`', '``'), '`')
+                            ORDER BY T.Style SEPARATOR ', ')
+          INTO @StyleColumns FROM tmp_StyleInventory T;
+        SET @StyleSql = CONCAT('SELECT T.Style2', IFNULL(CONCAT(', ', @StyleColumns), ''), ' FROM tmp_StyleInventory T GROUP BY T.Style2 ORDER BY T.Style2');
+        PREPARE StyleMatrix FROM @StyleSql;
+        EXECUTE StyleMatrix;
+        DEALLOCATE PREPARE StyleMatrix;
+        SELECT T.Style, T.Style2, T.Item_CODE, T.ItemName, T.InventoryQty FROM tmp_StyleInventory T ORDER BY T.Style2, T.Style;
+        DROP TEMPORARY TABLE tmp_StyleInventory;
     ELSE
         SELECT I.Item_CODE, I.ItemName, I.Barcode, I.Standard, I.DESC1, I.DESC2, I.DESC3, I.ItemType, I.ItemTypeName, I.UnitCodeName AS UnitName,
                S.MemberQty, IFNULL(N.Quantity, 0) AS InventoryQty,
@@ -178,11 +184,14 @@ END $$
 DROP PROCEDURE IF EXISTS spView_PB_Inventory_GetByStoreItem $$
 CREATE PROCEDURE spView_PB_Inventory_GetByStoreItem(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50))
 BEGIN
-    SELECT N.*, W.WareHouseName
-      FROM PB_Inventory N
-      LEFT JOIN PB_WareHouse W ON W.Store_CODE = N.Store_CODE AND W.Warehouse_CODE = N.Warehouse_CODE
-     WHERE N.Store_CODE LIKE Store_CODE AND N.Item_CODE = Item_CODE
-     ORDER BY N.Warehouse_CODE;
+    -- the item's figures on the inventory tab: its stock in the store (all warehouses) and its
+    -- beginning quantity; nothing here holds stock for customers, on order or before receiving
+    SELECT I.Item_CODE, IFNULL(SUM(N.Quantity), 0) AS InventoryQty, MAX(I.BeginQty) AS BeginQty,
+           0 AS CustomerQty, 0 AS OrderQty, 0 AS BeforeReceiveQty
+      FROM PB_Item I
+      LEFT JOIN PB_Inventory N ON N.Item_CODE = I.Item_CODE AND N.Store_CODE LIKE Store_CODE
+     WHERE I.Item_CODE = Item_CODE
+     GROUP BY I.Item_CODE;
 END $$
 
 DROP PROCEDURE IF EXISTS spView_PB_StoreItemChangeLog_Get $$
@@ -302,7 +311,10 @@ BEGIN
     DECLARE v_AllTypes INT DEFAULT (StoreType IN ('', '0') AND VendorType IN ('', '0') AND MemberType IN ('', '0') AND EmployeeType IN ('', '0'));
     DECLARE v_AllFields INT DEFAULT (ChkName <> '1' AND ChkIDNO <> '1' AND ChkPhone <> '1' AND ChkMobile <> '1' AND ChkZIP <> '1');
     DECLARE v_Like VARCHAR(210) DEFAULT IF(ExactMatch = '1', SearchText, CONCAT('%', SearchText, '%'));
-    SELECT B.*, B.CustomerType AS Type, B.Store_CODE_Dummy AS StoreCode
+    -- Type and Address come before B.*: PB_Customer's own Type and Address columns are never
+    -- written, and of two columns of one name the first is read
+    SELECT B.CustomerType AS Type, CONCAT_WS(' ', B.Address1, B.Address2) AS Address, B.*, B.Store_CODE_Dummy AS StoreCode,
+           CASE B.CustomerType WHEN 'S' THEN 'Store' WHEN 'C' THEN 'Vendor' WHEN 'M' THEN 'Member' WHEN 'E' THEN 'Employee' END AS TypeName
       FROM (SELECT C.*, C.AdminStore AS Store_CODE_Dummy FROM PB_Customer C) B
      WHERE IFNULL(B.HIDE, '0') = '0'
        AND (v_AllTypes = 1 OR (StoreType = 'S' AND B.CustomerType = 'S') OR (VendorType = 'C' AND B.CustomerType = 'C')
@@ -321,10 +333,11 @@ DROP PROCEDURE IF EXISTS sp_PB_Member_GetList $$
 CREATE PROCEDURE sp_PB_Member_GetList(Store_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
 BEGIN
     -- members: A = PB_Member, B = their customer row, D = their contract; SQLWhere ("AND ...")
-    -- and SQLOrderBy are the caller's fragments, run as given
+    -- and SQLOrderBy are the caller's fragments, run as given. Of two columns of one name the
+    -- first is read: the member row's (PB_Customer holds only the contact columns it shares).
     SET @p_Store = IFNULL(Store_CODE, '%');
     SET @sql = CONCAT(
-        'SELECT B.*, A.*, A.Member_CODE AS Customer_CODE, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, ',
+        'SELECT A.Member_CODE AS Customer_CODE, A.*, B.*, A.OutstandAmount AS OutAmount, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, ',
         'IFNULL(PT.RemainPoint, 0) AS RemainPoint, IFNULL(PT.RemainPoint, 0) AS RemainPointDecimal, 0 AS RemainStoreCredit, T.LastVisitDate ',
         'FROM PB_Member A JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
         'JOIN PB_Member D ON D.Member_CODE = A.Member_CODE ',
@@ -341,7 +354,8 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_Member_GetNew $$
 CREATE PROCEDURE sp_PB_Member_GetNew(Store_CODE VARCHAR(50), Member_CODE VARCHAR(50))
 BEGIN
-    SELECT B.*, A.*, A.Member_CODE AS Customer_CODE,
+    -- the note is PB_Member's (PB_Customer has none written); of two columns of one name the first is read
+    SELECT A.Note, B.*, A.*, A.Member_CODE AS Customer_CODE,
            IFNULL((SELECT SUM(H.Total) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), 0) AS TotalAmount,
            IFNULL((SELECT COUNT(*) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), 0) AS VisitCount,
            IFNULL((SELECT MAX(H.HDATE) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), '') AS LastVisitDate,
@@ -372,7 +386,11 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_POINT_Get $$
 CREATE PROCEDURE sp_PB_POINT_Get(Customer_CODE VARCHAR(50), BillSection VARCHAR(10), StartDate VARCHAR(8), EndDate VARCHAR(8))
 BEGIN
-    SELECT P.* FROM PB_POINT P
+    SELECT P.*, IFNULL(S.Name, '') AS StoreName, IFNULL(E.Name, '') AS EmployeeName,
+           DATE_FORMAT(STR_TO_DATE(P.HDATE, '%Y%m%d'), '%Y-%m-%d') AS FormatHDATE
+      FROM PB_POINT P
+      LEFT JOIN PB_Store S ON S.Store_CODE = P.Store_CODE
+      LEFT JOIN PB_Employee E ON E.Employee_CODE = P.Reg_Employee
      WHERE P.Customer_CODE LIKE Customer_CODE AND IFNULL(P.BillSection, '') LIKE BillSection
        AND (StartDate = '' OR P.HDATE >= StartDate) AND (EndDate = '' OR P.HDATE <= EndDate)
      ORDER BY P.HDATE, P.SNO;
@@ -451,7 +469,8 @@ BEGIN
     SELECT D.*, I.ItemName, I.Barcode, I.ItemType, I.UnitCodeName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName
       FROM PB_POSD D LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE
      WHERE D.BillNumber = v_Bill ORDER BY D.SNO;
-    SELECT A.*, B.Name AS PaymentTypeName
+    -- the payment type's name before A.*: of two columns of one name the first is read
+    SELECT IFNULL(B.Name, A.PaymentTypeName) AS PaymentTypeName, A.*
       FROM PB_POSAC A LEFT JOIN PB_BASD B ON B.BAS_CODE = A.PaymentType
      WHERE A.BillNumber = v_Bill ORDER BY A.SNO;
 END $$
@@ -609,9 +628,11 @@ BEGIN
     SET @p_Store = Store_CODE, @p_Item = Item_CODE;
     SET @sql = CONCAT(
         'SELECT B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
-        'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, DSUB.PauseCount ',
+        'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, DSUB.PauseCount, ',
+        'S.Period_ByDay, S.CanBe_Paused, S.Maximum_PauseCount, S.Maximum_TotalPauseDays ',
         'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',
         'JOIN PB_POSD_SUB DSUB ON DSUB.BillNumber = D.BillNumber AND DSUB.SNO = D.SNO ',
+        'LEFT JOIN PB_Subscription S ON S.Item_CODE = D.Item_CODE ',
         'LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE ',
         'JOIN PB_Member A ON A.Member_CODE = IFNULL(NULLIF(DSUB.Member_CODE, ''''), H.Customer_CODE) ',
         'JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
@@ -653,7 +674,13 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_Appointment_GetSchedule $$
 CREATE PROCEDURE sp_PB_Appointment_GetSchedule(Store_CODE VARCHAR(50), StartDate DATETIME, EndDate DATETIME)
 BEGIN
-    SELECT R.* FROM PB_Appointment R
+    -- the appointments with their item and the bill they are on (H_: none for a booking without receipt)
+    SELECT R.*, R.Pattern_UniqueID AS UniqueID, I.ItemName,
+           IFNULL(H.BillType, '') AS H_LatestBillType, IFNULL(H.BillNumber, '') AS H_LatestBillNumber,
+           IFNULL(H.LINK_ID, '') AS H_LINK_ID, IFNULL(H.Status, '') AS H_Status
+      FROM PB_Appointment R
+      LEFT JOIN PB_Item I ON I.Item_CODE = R.D_Item_CODE
+      LEFT JOIN PB_POSH H ON H.BillNumber = R.BillNumber
      WHERE IFNULL(R.Store_Code, '') LIKE Store_CODE AND R.StartTime < EndDate AND R.EndTime > StartDate
      ORDER BY R.StartTime;
 END $$
@@ -662,7 +689,8 @@ END $$
 DROP PROCEDURE IF EXISTS spView_PB_BatchNumber_GetByDate $$
 CREATE PROCEDURE spView_PB_BatchNumber_GetByDate(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8))
 BEGIN
-    SELECT W.BatchNumber, W.HDATE, W.Employee_CODE, E.Name AS EmployeeName, W.StartDateTime, W.EndDateTime
+    SELECT W.BatchNumber, W.HDATE, W.Employee_CODE, E.Name AS EmployeeName, W.StartDateTime, W.EndDateTime,
+           W.StartDateTime AS StartTime, W.EndDateTime AS EndTime
       FROM PB_WorkChange W LEFT JOIN PB_Employee E ON E.Employee_CODE = W.Employee_CODE
      WHERE W.Store_CODE LIKE Store_CODE AND W.POS_CODE LIKE POS_CODE AND W.HDATE BETWEEN StartDate AND EndDate
      ORDER BY W.HDATE, W.BatchNumber;
@@ -671,8 +699,9 @@ END $$
 DROP PROCEDURE IF EXISTS spView_PB_WorkChange_GetZ $$
 CREATE PROCEDURE spView_PB_WorkChange_GetZ(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), HDATE VARCHAR(8), BatchNumber VARCHAR(50))
 BEGIN
-    SELECT W.*, E.Name AS EmployeeName
+    SELECT W.*, E.Name AS EmployeeName, T.CashAmount AS CountedCashAmount
       FROM PB_WorkChange W LEFT JOIN PB_Employee E ON E.Employee_CODE = W.Employee_CODE
+      LEFT JOIN PB_EmployeeChangeTotal T ON T.Store_CODE = W.Store_CODE AND T.POS_CODE = W.POS_CODE AND T.HDATE = W.HDATE AND T.BatchNumber = W.BatchNumber
      WHERE W.Store_CODE LIKE Store_CODE AND W.POS_CODE LIKE POS_CODE AND W.HDATE = HDATE AND W.BatchNumber = BatchNumber;
 END $$
 
@@ -689,8 +718,10 @@ END $$
 DROP PROCEDURE IF EXISTS spView_PB_WorkChangeList_GetZZ $$
 CREATE PROCEDURE spView_PB_WorkChangeList_GetZZ(Store_CODE VARCHAR(50), Confirm_Employee VARCHAR(50), Confirm_Date VARCHAR(50))
 BEGIN
-    SELECT T.*, E.Name AS EmployeeName
+    SELECT T.*, E.Name AS EmployeeName, P.POSName, W.StartDateTime
       FROM PB_EmployeeChangeTotal T LEFT JOIN PB_Employee E ON E.Employee_CODE = T.Employee_CODE
+      LEFT JOIN PB_POSUnit P ON P.Store_CODE = T.Store_CODE AND P.POS_CODE = T.POS_CODE
+      LEFT JOIN PB_WorkChange W ON W.Store_CODE = T.Store_CODE AND W.POS_CODE = T.POS_CODE AND W.HDATE = T.HDATE AND W.BatchNumber = T.BatchNumber
      WHERE T.Store_CODE LIKE Store_CODE AND T.Confirm_Employee = Confirm_Employee AND T.Confirm_Date = Confirm_Date
      ORDER BY T.Employee_CODE, T.POS_CODE, T.BatchNumber;
 END $$
@@ -714,6 +745,40 @@ END $$
 -- ==== issue 13 ====
 
 -- ==== issue 14 ====
+DROP PROCEDURE IF EXISTS sp_PB_WorkChange_Close $$
+CREATE PROCEDURE sp_PB_WorkChange_Close(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), HDATE VARCHAR(8), Employee_CODE VARCHAR(50),
+    CountedCashAmount DECIMAL(18,4), CashType VARCHAR(50), CardType VARCHAR(50))
+BEGIN
+    -- the POS closing: one batch (PB_WorkChange) of the bills saved since the POS's last batch ended,
+    -- with their cash and card payments, and the employee's settlement of the cash counted in the
+    -- drawer (PB_EmployeeChangeTotal), confirmed by that employee at once; returns the batch
+    DECLARE v_Start DATETIME;
+    DECLARE v_First DATETIME;
+    DECLARE v_End DATETIME DEFAULT NOW();
+    DECLARE v_Batch VARCHAR(50);
+    DECLARE v_Count INT;
+    DECLARE v_Sale, v_Return, v_Cash, v_Card DECIMAL(18,4);
+    SELECT MAX(W.EndDateTime) INTO v_Start FROM PB_WorkChange W WHERE W.Store_CODE = Store_CODE AND W.POS_CODE = POS_CODE;
+    SELECT LPAD(IFNULL(MAX(CAST(W.BatchNumber AS UNSIGNED)), 0) + 1, 3, '0') INTO v_Batch
+      FROM PB_WorkChange W WHERE W.Store_CODE = Store_CODE AND W.POS_CODE = POS_CODE AND W.HDATE = HDATE;
+    SELECT COUNT(*), IFNULL(SUM(IF(H.Total > 0, H.Total, 0)), 0), IFNULL(SUM(IF(H.Total < 0, -H.Total, 0)), 0), MIN(STR_TO_DATE(H.Reg_Date, '%Y%m%d%H%i%s'))
+      INTO v_Count, v_Sale, v_Return, v_First
+      FROM PB_POSH H
+     WHERE H.Store_CODE = Store_CODE AND H.POS_CODE = POS_CODE AND IFNULL(H.HIDE, '0') <> '1'
+       AND STR_TO_DATE(H.Reg_Date, '%Y%m%d%H%i%s') > IFNULL(v_Start, '1000-01-01') AND STR_TO_DATE(H.Reg_Date, '%Y%m%d%H%i%s') <= v_End;
+    SELECT IFNULL(SUM(IF(A.PaymentType = CashType, A.PayAmount, 0)), 0), IFNULL(SUM(IF(A.PaymentType = CardType, A.PayAmount, 0)), 0)
+      INTO v_Cash, v_Card
+      FROM PB_POSAC A JOIN PB_POSH H ON H.BillNumber = A.BillNumber
+     WHERE H.Store_CODE = Store_CODE AND H.POS_CODE = POS_CODE AND IFNULL(H.HIDE, '0') <> '1'
+       AND STR_TO_DATE(H.Reg_Date, '%Y%m%d%H%i%s') > IFNULL(v_Start, '1000-01-01') AND STR_TO_DATE(H.Reg_Date, '%Y%m%d%H%i%s') <= v_End;
+    INSERT INTO PB_WorkChange (Store_CODE, POS_CODE, HDATE, BatchNumber, Employee_CODE, StartDateTime, EndDateTime, CashAmount, CardAmount,
+                               SaleAmount, ReturnAmount, BillCount, Confirm_Date, Confirm_Employee)
+    VALUES (Store_CODE, POS_CODE, HDATE, v_Batch, Employee_CODE, IFNULL(v_Start, IFNULL(v_First, v_End)), v_End, v_Cash, v_Card,
+            v_Sale, v_Return, v_Count, DATE_FORMAT(v_End, '%Y%m%d%H%i%s'), Employee_CODE);
+    INSERT INTO PB_EmployeeChangeTotal (Store_CODE, POS_CODE, HDATE, BatchNumber, Employee_CODE, CashAmount, Confirm_Date, Confirm_Employee, EndDateTime)
+    VALUES (Store_CODE, POS_CODE, HDATE, v_Batch, Employee_CODE, CountedCashAmount, DATE_FORMAT(v_End, '%Y%m%d%H%i%s'), Employee_CODE, v_End);
+    CALL spView_PB_WorkChange_GetZ(Store_CODE, POS_CODE, HDATE, v_Batch);
+END $$
 
 -- ==== issue 15 ====
 

@@ -166,6 +166,7 @@ CREATE TABLE `PB_POSUnit` (
   `MRA_PrivateKey` LONGTEXT NULL,
   `MRA_PrivateKeyPassword` LONGTEXT NULL,
   `MRA_UsePrivateKey` TEXT NULL,
+  `MRA_Enabled` CHAR(1) NULL DEFAULT '0',
   `POS_CODE` VARCHAR(50) NOT NULL DEFAULT '',
   `Store_CODE` VARCHAR(50) NOT NULL DEFAULT '',
   PRIMARY KEY (`Store_CODE`, `POS_CODE`)
@@ -364,6 +365,7 @@ CREATE TABLE `PB_Member` (
   `RemainPoint` DECIMAL(18,4) NULL DEFAULT 0,
   `RemainPointDecimal` TEXT NULL,
   `RemainStoreCredit` DECIMAL(18,4) NULL DEFAULT 0,
+  `BasicStoreCredit` DECIMAL(18,4) NULL DEFAULT 0,
   `SNO` TEXT NULL,
   `TotalAmount` DECIMAL(18,4) NULL DEFAULT 0,
   `VisitCount` DECIMAL(18,4) NULL DEFAULT 0,
@@ -744,6 +746,7 @@ CREATE TABLE `PB_POSH` (
   `TenderAmount` DECIMAL(18,4) NULL DEFAULT 0,
   `VoucherAmount` DECIMAL(18,4) NULL DEFAULT 0,
   `ShipAmount` DECIMAL(18,4) NULL DEFAULT 0,
+  `ShippingAddress` TEXT NULL,
   `StoreCreditPayment` DECIMAL(18,4) NULL DEFAULT 0,
   `Status` VARCHAR(10) NULL DEFAULT '0',
   `ReturnCHK` CHAR(1) NULL DEFAULT '0',
@@ -952,6 +955,11 @@ CREATE TABLE `PB_Company` (
   `State` TEXT NULL,
   `Street` TEXT NULL,
   `ZipCode` TEXT NULL,
+  `TaxID` TEXT NULL,
+  `Name` TEXT NULL,
+  `FirstName` TEXT NULL,
+  `MiddleName` TEXT NULL,
+  `LastName` TEXT NULL,
   PRIMARY KEY (`CompanyID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -1123,6 +1131,8 @@ CREATE TABLE `PB_Reservation` (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE `PB_Appointment` (
+  `BillNumber` VARCHAR(50) NULL,
+  `SNO` INT NULL,
   `Store_Code` VARCHAR(200) NULL,
   `POS_Code` VARCHAR(200) NULL,
   `D_Item_CODE` VARCHAR(200) NULL,
@@ -1253,6 +1263,8 @@ CREATE TABLE `PB_POINT` (
   `DownPoint` DECIMAL(18,4) NULL DEFAULT 0,
   `BillNumber` VARCHAR(200) NULL,
   `Reg_Date` DATETIME NULL DEFAULT CURRENT_TIMESTAMP,
+  `Store_CODE` VARCHAR(50) NULL,
+  `Reg_Employee` VARCHAR(50) NULL,
   `Customer_CODE` VARCHAR(50) NOT NULL DEFAULT '',
   PRIMARY KEY (`Customer_CODE`, `SNO`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
@@ -1697,6 +1709,18 @@ CREATE TABLE `PB_BatchExpiry` (
 -- ==== issue 18 ====
 
 -- ==== issue 19 ====
+
+-- the credit terms of a store, vendor, member or employee (Customer.CustomerPolicy), by its customer code
+DROP TABLE IF EXISTS `PB_CustomerPolicy`;
+CREATE TABLE `PB_CustomerPolicy` (
+  `Customer_CODE` VARCHAR(50) NOT NULL DEFAULT '',
+  `ContractType` VARCHAR(200) NULL,
+  `ContractLevel` VARCHAR(200) NULL,
+  `CreditLimit` VARCHAR(50) NULL,
+  `GuaranteeAmount` VARCHAR(50) NULL,
+  `OrderMinAmount` VARCHAR(50) NULL,
+  PRIMARY KEY (`Customer_CODE`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ==== issue 20 ====
 

@@ -1,0 +1,158 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Main.POS;
+using Retail.Object;
+using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace Retail.Tests
+{
+    /// <summary>A6/E12: the member, style-item and voucher workbooks (frmMasterData) read back as they were written.</summary>
+    public class WorkbookTests
+    {
+        static DataTable Query(string sql, params object[] namesandvalues)
+        {
+            CommandParameter p = new CommandParameter(sql, CommandType.Text);
+            for (int i = 0; i + 1 < namesandvalues.Length; i += 2) p.AddParameter((string)namesandvalues[i], namesandvalues[i + 1]);
+            return VarDataLayer.Default.GetProc(ref p).Tables[0];
+        }
+
+        static void Execute(string sql)
+        {
+            CommandParameter p = new CommandParameter(sql, CommandType.Text);
+            VarDataLayer.Default.ExecProc(ref p);
+        }
+
+        static void Wait(Task task)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!task.IsCompleted && DateTime.Now < end) SalesHistoryTests.Pump(50);
+            Assert.True(task.IsCompleted, "the save did not finish");
+            task.GetAwaiter().GetResult();
+        }
+
+        /// <summary>Writes one row under the workbook's headers (header text -> value).</summary>
+        static void WriteRow(string file, int row, params string[] headersandvalues)
+        {
+            DataTable headers = frmMasterData.ReadWorkbook(file);
+            Excel.Application app = new Excel.Application();
+            Excel.Workbook book = app.Workbooks.Open(file);
+            Excel.Worksheet sheet = (Excel.Worksheet)book.Worksheets[1];
+            for (int i = 0; i + 1 < headersandvalues.Length; i += 2)
+            {
+                int column = headers.Columns.IndexOf(headersandvalues[i].Replace(".", "#")) + 1;
+                Assert.True(column > 0, "no column " + headersandvalues[i]);
+                sheet.Cells[row, column] = headersandvalues[i + 1];
+            }
+            book.Save();
+            book.Close(false);
+            app.Quit();
+        }
+
+        /// <summary>A voucher imported under the program's culture keeps its issue date as yyyyMMdd, like the others.</summary>
+        [Fact]
+        public void ImportedVoucherDateReadsLikeTheOthers()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Execute("UPDATE PB_BASD SET Field2 = '1|GV' WHERE BAS_CODE = 'A0196'");
+            try
+            {
+                LoginManager.SetCulture();
+                SalesHistoryTests.Login();
+                string code = "GV" + DateTime.Now.ToString("HHmmssfff");
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vouchers-" + code + ".xls");
+                using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190208"))
+                {
+                    form.MakeTemplate(file);
+                    WriteRow(file, 2, LoginLanguage.Instance.GetValue("4090"), code, LoginLanguage.Instance.GetValue("5732"), "G",
+                        LoginLanguage.Instance.GetValue("4110"), "2026-12-15", LoginLanguage.Instance.GetValue("4083"), "2027-12-15",
+                        LoginLanguage.Instance.GetValue("4091"), "25");
+                    form.Import(file);
+                    Wait(form.Save());
+                    form.Close();
+                }
+                DataTable saved = Query("SELECT IssueDate, ExpiryDate FROM PB_Voucher WHERE Voucher_CODE = @c", "@c", code);
+                Assert.Equal("20261215", Convert.ToString(saved.Rows[0]["IssueDate"]));
+            }
+            finally
+            {
+                Execute("UPDATE PB_BASD SET Field2 = NULL WHERE BAS_CODE = 'A0196'");
+                Thread.CurrentThread.CurrentCulture = culture;
+                CultureInfo.DefaultThreadCurrentCulture = null;
+            }
+        }
+            /// <summary>
+        /// The member workbook exported and imported unchanged changes no member; a row added without
+        /// a code gets a new code with its basic points and its address as a shipping address.
+        /// </summary>
+        [Fact]
+        public void MemberWorkbookReimportsAndNumbersANewMember()
+        {
+            SalesHistoryTests.Login();
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "members-" + stamp + ".xls");
+            string before = Convert.ToString(Query("SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Member_CODE, Name, FirstName, BasicPoint, ManagerStore))), 0)) FROM PB_Member").Rows[0][0]);
+            using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190207"))
+            {
+                form.Export(file);
+                DataTable exported = frmMasterData.ReadWorkbook(file);
+                Assert.Contains(exported.Rows.Cast<DataRow>(), r => Convert.ToString(r[LoginLanguage.Instance.GetValue("2691").Replace(".", "#")]) == "00000000");
+                form.Import(file);
+                Wait(form.Save());
+                Assert.Equal(before, Convert.ToString(Query("SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Member_CODE, Name, FirstName, BasicPoint, ManagerStore))), 0)) FROM PB_Member").Rows[0][0]));
+
+                WriteRow(file, exported.Rows.Count + 2, LoginLanguage.Instance.GetValue("6707"), "New" + stamp,
+                    LoginLanguage.Instance.GetValue("3103"), "150", LoginLanguage.Instance.GetValue("2005"), "1 Road " + stamp);
+                form.Import(file);
+                Wait(form.Save());
+                form.Close();
+            }
+            DataTable added = Query("SELECT Member_CODE, BasicPoint FROM PB_Member WHERE FirstName = @n", "@n", "New" + stamp);
+            string code = Convert.ToString(Assert.Single(added.Rows.Cast<DataRow>())["Member_CODE"]);
+            Assert.Matches("^[0-9]{8}$", code);
+            Assert.Equal(150m, Convert.ToDecimal(added.Rows[0]["BasicPoint"]));
+            Assert.Equal("1 Road " + stamp, Convert.ToString(Query("SELECT Address1 FROM PB_ShippingAddress WHERE Customer_CODE = @c", "@c", code).Rows[0][0]));
+        }
+            /// <summary>A style item with its members, exported and imported unchanged: no item and no style member changes.</summary>
+        [Fact]
+        public void StyleItemWorkbookReimportsUnchanged()
+        {
+            SalesHistoryTests.Login();
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            Retail.BusinessLayer.BLItem bl = new Retail.BusinessLayer.BLItem();
+            Item parent = (Item)bl.NewItem();
+            parent.ItemName = "A6 " + stamp;
+            parent.Barcode = "A6" + stamp;
+            parent.ItemType = "I0107";
+            parent.UnitCode = "I2001";
+            parent.AdminStore = LoginStore.Instance.Store_CODE;
+            parent.StyleCode = "COLOR"; parent.StyleCodeName = "Colour";
+            foreach (string colour in new[] { "RED", "BLU" })
+            {
+                Item member = new Item { Item_CODE = "0A6" + stamp + colour, ItemName = "A6 " + colour, Barcode = "A6" + stamp + colour, ItemType = "I0100", OutPrice = "5", AdminStore = parent.AdminStore };
+                parent.StyleItemList.Add(new SetItem { MemberItemObject = member, DimensionCode1 = colour, MemberPrice = "5", HIDE = "0" });
+            }
+            bl.SaveData(parent);
+            const string items = "SELECT CONCAT(COUNT(*), ':', SUM(CRC32(CONCAT_WS('|', Item_CODE, Barcode, ItemName, IFNULL(ParentsItemCode, ''), ItemType, OutPrice)))) FROM PB_Item";
+            const string sets = "SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Item_CODE, MemberItem, DimensionCode1, MemberPrice))), 0)) FROM PB_SetItem";
+            string before = Convert.ToString(Query(items).Rows[0][0]), setsbefore = Convert.ToString(Query(sets).Rows[0][0]);
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "styles-" + stamp + ".xls");
+            using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190106"))
+            {
+                form.Export(file);
+                form.Import(file);
+                Wait(form.Save());
+                form.Close();
+            }
+            Assert.Equal(before, Convert.ToString(Query(items).Rows[0][0]));
+            Assert.Equal(setsbefore, Convert.ToString(Query(sets).Rows[0][0]));
+        }
+    }
+}
