@@ -76,6 +76,8 @@ namespace DevExpress.XtraGrid.Views.Base
             IBindingList bl = list as IBindingList;
             if (bl != null) bl.ListChanged += OnListChanged;
             if (columns.Count == 0 && !columnsPopulated && list != null && OptionsBehavior.AutoPopulateColumns) { PopulateColumns(); columnsPopulated = true; }
+            // a row typed into the new item row stays in the list it was added to
+            pendingNewRow = null;
             RebuildRows();
             RaiseDataSourceChanged();
             int prev = focusedRowHandle;
