@@ -36,5 +36,31 @@ namespace Retail.BusinessLayer
                 "Item_CODE, SerialNo1, SerialNo2, SerialNo3", "@s", string.IsNullOrEmpty(storecode) ? "%" : storecode,
                 "@i", string.IsNullOrEmpty(itemcode) ? "%" : itemcode, "@w", string.IsNullOrEmpty(warehousecode) ? "%" : warehousecode);
         }
+
+        /// <summary>
+        /// A serial stock adjustment (the serial items screen's movements): a new serial enters the
+        /// stock of its warehouse, a stored one hidden leaves it, each logged under one adjustment bill
+        /// (section "C"); the rest write nothing. A row without a store takes storecode.
+        /// </summary>
+        public void SaveAdjustment(List<SerialItemTransaction> list, string storecode)
+        {
+            string bill = "C" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
+            TableStore log = this.Table("PB_SerialItemTransaction", "Store_CODE", "Item_CODE", "SerialNo1", "SerialNo2", "SerialNo3", "BillNumber");
+            List<CommandParameter> writes = new List<CommandParameter>();
+            foreach (SerialItemTransaction t in list ?? new List<SerialItemTransaction>())
+            {
+                bool added = t.RowState == E_RowState.Create && t.HIDE != "1";
+                if (!added && (t.RowState == E_RowState.Create || t.HIDE != "1")) continue;
+                if (string.IsNullOrEmpty(t.Store_CODE)) t.Store_CODE = storecode;
+                SerialItem stock = new SerialItem { Store_CODE = t.Store_CODE, Item_CODE = t.Item_CODE, SerialNo1 = t.SerialNo1, SerialNo2 = t.SerialNo2, SerialNo3 = t.SerialNo3, Quantity = added ? "1" : "0", HIDE = added ? "0" : "1" };
+                writes.Add(this.Store.UpsertParameter(stock, new Dictionary<string, object> { { "Warehouse_CODE", t.Warehouse_CODE } }));
+                t.BillNumber = bill;
+                t.BillSection = "C";
+                t.Quantity = added ? "1" : "-1";
+                t.HIDE = "0";
+                writes.Add(log.UpsertParameter(t));
+            }
+            this.Exec(writes);
+        }
     }
 }

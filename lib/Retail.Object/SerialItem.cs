@@ -7,6 +7,7 @@ namespace Retail.Object
     public class SerialItem
     {
         public bool Checked { get; set; }
+        public string HIDE { get; set; } = string.Empty;
         public string Item_CODE { get; set; } = string.Empty;
         public string Quantity { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }

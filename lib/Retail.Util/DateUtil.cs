@@ -34,7 +34,8 @@ namespace Retail.Util
                 case DateTimeFormat.yyyyMMdd: return "yyyyMMdd";
                 case DateTimeFormat.YYYYMMDDHHMM: return "yyyyMMddHHmm";
                 case DateTimeFormat.yyyyMMddHHmmss: return "yyyyMMddHHmmss";
-                case DateTimeFormat.yyyy_Month_dd: return "yyyy-MMM-dd";
+                // the day of a serial movement (HDATE, as every HDATE: year, month, day)
+                case DateTimeFormat.yyyy_Month_dd: return "yyyyMMdd";
                 case DateTimeFormat.Custom_2: return "MM/dd/yyyy";
                 case DateTimeFormat.Custom_5: return "dd/MM/yyyy HH:mm";
                 default: return "yyyy-MM-dd";

@@ -323,6 +323,41 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E7: the serial items screen lists an item's serials in stock; a serial entered and one deleted are saved as a stock adjustment.</summary>
+        [Fact]
+        public void SerialItemsScreenSavesAnAdjustment()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = "E7A " + stamp;
+            item.Barcode = "E7A" + stamp;
+            item.ItemType = "I0101";
+            item.SerialMultiSection = "1";
+            bl.SaveData(item);
+            string store = LoginStore.Instance.Store_CODE;
+            // a serial received into the store's basic warehouse
+            Rows("INSERT INTO PB_SerialItem (Store_CODE, Item_CODE, SerialNo1, Warehouse_CODE, Quantity, HIDE) VALUES ('" + store + "', @c, 'OLD" + stamp + "', '01', 1, '0'); SELECT 1", item.Item_CODE);
+
+            using (frmSerialItems form = (frmSerialItems)SalesHistoryTests.OpenMenu("190103"))
+            {
+                form.ShowItem(item.Item_CODE);
+                System.Collections.Generic.List<SerialItem> shown = (System.Collections.Generic.List<SerialItem>)typeof(ucSerialItem)
+                    .GetField("m_SerialItemList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form.SerialList);
+                SerialItem old = Assert.Single(shown);
+                old.HIDE = "1";   // as its delete hides it
+                shown.Add(new SerialItem { Item_CODE = item.Item_CODE, SerialNo1 = "NEW" + stamp, RowState = E_RowState.Create });   // as the new row and Enter add it
+                form.Save();
+                form.Close();
+            }
+
+            Assert.Equal("NEW" + stamp, Assert.Single(new BLSerialItem().GetData(store, item.Item_CODE, "%")).SerialNo1);
+            DataTable log = Rows("SELECT SerialNo1, Quantity, HDATE FROM PB_SerialItemTransaction WHERE Item_CODE = @c ORDER BY SerialNo1", item.Item_CODE);
+            string today = DateTime.Today.ToString("yyyyMMdd");
+            Assert.Equal(new[] { "NEW" + stamp + " 1 " + today, "OLD" + stamp + " -1 " + today }, log.Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0") + " " + r[2]));
+        }
+
         /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>
         [Fact]
         public void ItemCommissionIsSavedWithTheItem()
