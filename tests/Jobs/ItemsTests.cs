@@ -458,7 +458,8 @@ namespace Retail.Tests
                 Excel.Workbook book = app.Workbooks.Open(file);
                 Excel.Worksheet sheet = (Excel.Worksheet)book.Worksheets[1];
                 int found = 0;
-                for (int r = 2; r <= exported.Rows.Count + 1; r++)
+                // rows of style members exported to the second sheet stay blank on the first
+                for (int r = 2; r < sheet.UsedRange.Row + sheet.UsedRange.Rows.Count; r++)
                 {
                     if (Convert.ToString(((Excel.Range)sheet.Cells[r, barcodecolumn]).Value2) != "E12" + stamp) continue;
                     sheet.Cells[r, namecolumn] = "E12 renamed " + stamp;
