@@ -166,6 +166,7 @@ CREATE TABLE `PB_POSUnit` (
   `MRA_PrivateKey` LONGTEXT NULL,
   `MRA_PrivateKeyPassword` LONGTEXT NULL,
   `MRA_UsePrivateKey` TEXT NULL,
+  `MRA_Enabled` CHAR(1) NULL DEFAULT '0',
   `POS_CODE` VARCHAR(50) NOT NULL DEFAULT '',
   `Store_CODE` VARCHAR(50) NOT NULL DEFAULT '',
   PRIMARY KEY (`Store_CODE`, `POS_CODE`)
@@ -364,6 +365,7 @@ CREATE TABLE `PB_Member` (
   `RemainPoint` DECIMAL(18,4) NULL DEFAULT 0,
   `RemainPointDecimal` TEXT NULL,
   `RemainStoreCredit` DECIMAL(18,4) NULL DEFAULT 0,
+  `BasicStoreCredit` DECIMAL(18,4) NULL DEFAULT 0,
   `SNO` TEXT NULL,
   `TotalAmount` DECIMAL(18,4) NULL DEFAULT 0,
   `VisitCount` DECIMAL(18,4) NULL DEFAULT 0,
@@ -744,6 +746,7 @@ CREATE TABLE `PB_POSH` (
   `TenderAmount` DECIMAL(18,4) NULL DEFAULT 0,
   `VoucherAmount` DECIMAL(18,4) NULL DEFAULT 0,
   `ShipAmount` DECIMAL(18,4) NULL DEFAULT 0,
+  `ShippingAddress` TEXT NULL,
   `StoreCreditPayment` DECIMAL(18,4) NULL DEFAULT 0,
   `Status` VARCHAR(10) NULL DEFAULT '0',
   `ReturnCHK` CHAR(1) NULL DEFAULT '0',
@@ -952,6 +955,11 @@ CREATE TABLE `PB_Company` (
   `State` TEXT NULL,
   `Street` TEXT NULL,
   `ZipCode` TEXT NULL,
+  `TaxID` TEXT NULL,
+  `Name` TEXT NULL,
+  `FirstName` TEXT NULL,
+  `MiddleName` TEXT NULL,
+  `LastName` TEXT NULL,
   PRIMARY KEY (`CompanyID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -1123,6 +1131,8 @@ CREATE TABLE `PB_Reservation` (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE `PB_Appointment` (
+  `BillNumber` VARCHAR(50) NULL,
+  `SNO` INT NULL,
   `Store_Code` VARCHAR(200) NULL,
   `POS_Code` VARCHAR(200) NULL,
   `D_Item_CODE` VARCHAR(200) NULL,
@@ -1253,6 +1263,8 @@ CREATE TABLE `PB_POINT` (
   `DownPoint` DECIMAL(18,4) NULL DEFAULT 0,
   `BillNumber` VARCHAR(200) NULL,
   `Reg_Date` DATETIME NULL DEFAULT CURRENT_TIMESTAMP,
+  `Store_CODE` VARCHAR(50) NULL,
+  `Reg_Employee` VARCHAR(50) NULL,
   `Customer_CODE` VARCHAR(50) NOT NULL DEFAULT '',
   PRIMARY KEY (`Customer_CODE`, `SNO`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
@@ -1523,6 +1535,15 @@ CREATE TABLE `PB_PurchaseBill` (
   `Status` VARCHAR(200) NULL,
   `Amount` DECIMAL(18,4) NULL DEFAULT 0,
   `HIDE` CHAR(1) NULL DEFAULT '0',
+  `HNO` VARCHAR(50) NULL,
+  `PONumber` VARCHAR(50) NULL,
+  `Warehouse_CODE` VARCHAR(50) NULL,
+  `Tax` DECIMAL(18,4) NULL DEFAULT 0,
+  `ShipCost` DECIMAL(18,4) NULL DEFAULT 0,
+  `TotalAmount` DECIMAL(18,4) NULL DEFAULT 0,
+  `Note` LONGTEXT NULL,
+  `Reg_Employee` VARCHAR(50) NULL,
+  `Reg_Date` VARCHAR(20) NULL,
   PRIMARY KEY (`BillNumber`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -1534,6 +1555,15 @@ CREATE TABLE `PB_PurchaseOrder` (
   `Status` VARCHAR(200) NULL,
   `Amount` DECIMAL(18,4) NULL DEFAULT 0,
   `HIDE` CHAR(1) NULL DEFAULT '0',
+  `HNO` VARCHAR(50) NULL,
+  `PONumber` VARCHAR(50) NULL,
+  `Warehouse_CODE` VARCHAR(50) NULL,
+  `Tax` DECIMAL(18,4) NULL DEFAULT 0,
+  `ShipCost` DECIMAL(18,4) NULL DEFAULT 0,
+  `TotalAmount` DECIMAL(18,4) NULL DEFAULT 0,
+  `Note` LONGTEXT NULL,
+  `Reg_Employee` VARCHAR(50) NULL,
+  `Reg_Date` VARCHAR(20) NULL,
   PRIMARY KEY (`BillNumber`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -1645,6 +1675,33 @@ CREATE TABLE `PB_ItemUnit` (
 
 -- ==== issue 15 ====
 
+-- the lines of purchase (receiving) bills and of purchase orders, with the batch of each line
+DROP TABLE IF EXISTS `PB_PurchaseBillDetail`;
+CREATE TABLE `PB_PurchaseBillDetail` (
+  `BillNumber` VARCHAR(50) NOT NULL,
+  `SNO` INT NOT NULL DEFAULT 0,
+  `Item_CODE` VARCHAR(50) NULL,
+  `Quantity` DECIMAL(18,4) NULL DEFAULT 0,
+  `Price` DECIMAL(18,4) NULL DEFAULT 0,
+  `Amount` DECIMAL(18,4) NULL DEFAULT 0,
+  `batchDetails` VARCHAR(100) NULL,
+  `ProductionDate` VARCHAR(10) NULL,
+  `ExpiryDate` VARCHAR(10) NULL,
+  PRIMARY KEY (`BillNumber`, `SNO`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- the batches of an item received in a store, and how many of each came in
+DROP TABLE IF EXISTS `PB_BatchExpiry`;
+CREATE TABLE `PB_BatchExpiry` (
+  `Store_CODE` VARCHAR(50) NOT NULL,
+  `Item_CODE` VARCHAR(50) NOT NULL,
+  `batchDetails` VARCHAR(100) NOT NULL,
+  `ProductionDate` DATETIME NULL,
+  `ExpiryDate` DATETIME NULL,
+  `Quantity` DECIMAL(18,4) NULL DEFAULT 0,
+  PRIMARY KEY (`Store_CODE`, `Item_CODE`, `batchDetails`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- ==== issue 16 ====
 
 -- ==== issue 17 ====
@@ -1652,6 +1709,18 @@ CREATE TABLE `PB_ItemUnit` (
 -- ==== issue 18 ====
 
 -- ==== issue 19 ====
+
+-- the credit terms of a store, vendor, member or employee (Customer.CustomerPolicy), by its customer code
+DROP TABLE IF EXISTS `PB_CustomerPolicy`;
+CREATE TABLE `PB_CustomerPolicy` (
+  `Customer_CODE` VARCHAR(50) NOT NULL DEFAULT '',
+  `ContractType` VARCHAR(200) NULL,
+  `ContractLevel` VARCHAR(200) NULL,
+  `CreditLimit` VARCHAR(50) NULL,
+  `GuaranteeAmount` VARCHAR(50) NULL,
+  `OrderMinAmount` VARCHAR(50) NULL,
+  PRIMARY KEY (`Customer_CODE`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ==== issue 20 ====
 

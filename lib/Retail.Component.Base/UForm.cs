@@ -223,9 +223,13 @@ namespace Retail.Component.Base
             return null;
         }
 
-        /// <summary>Folder of this form's grid layouts for the logged-in employee.</summary>
+        /// <summary>
+        /// Folder of this form's grid layouts for the logged-in employee; a report opened for an
+        /// auto-mail group (AutoMailGroup) keeps that group's own layout, which its mails use.
+        /// </summary>
         protected string GetLayoutFolder()
         {
+            if (!string.IsNullOrEmpty(this.AutoMailGroup)) return Path.Combine(Path.Combine(LayoutDirectory, "AutoMail"), Path.Combine(this.AutoMailGroup, this.Name));
             return LayoutClass.GetFolder(this.Name);
         }
 
@@ -348,6 +352,12 @@ namespace Retail.Component.Base
                 int height = Math.Max(0, wanted.Height - child.Height);
                 if (width > 0 || height > 0) this.ClientSize = new Size(this.ClientSize.Width + width, this.ClientSize.Height + height);
             }
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            XInputFocus.Give(this);
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
