@@ -53,6 +53,8 @@ namespace Retail.Main.POS
         {
             if (menu == null) throw new ArgumentNullException("menu");
             if (string.IsNullOrWhiteSpace(menu.UIClass)) return null;
+            // the logged-in employee's role must allow the menu (PB_RoleMenuControl)
+            LoginEmployee.Instance.CheckFunctionRole(menu.MenuID);
             Type type = FindType(menu.UIClass);
             if (type == null) throw new JalvaNiaException("Not Registered Form! " + menu.UIClass);
 

@@ -351,6 +351,9 @@ namespace Retail.Main.POS
         public override void Action(string functionCode, params object[] values)
         {
             values = values ?? new object[0];
+            // every function but Exit needs the role's right (PB_RoleMenuControl, menu section "F");
+            // the reservation approval asks for an approving employee itself (RoleAction)
+            if (functionCode != POSFunctionCode.Exit && functionCode != POSFunctionCode.ReservationRole) CheckFunctionRole(functionCode);
             switch (functionCode)
             {
                 case POSFunctionCode.Exit:
@@ -358,7 +361,6 @@ namespace Retail.Main.POS
                     if (m_Host != null) m_Host.ClosePOS();
                     break;
                 case POSFunctionCode.BackOffice:
-                    CheckFunctionRole(functionCode);
                     if (m_Host != null) m_Host.OpenBackOffice();
                     break;
                 case POSFunctionCode.ModeSale:

@@ -45,11 +45,24 @@ namespace Retail.BusinessLayer
             get { return this.m_List; }
         }
 
-        /// <summary>The menu rows of a section ("%" = all sections), in menu order.</summary>
+        /// <summary>
+        /// The menu rows of a section, in menu order: those the logged-in employee's role may use
+        /// (PB_RoleMenuControl, LoginEmployee.HasFunctionRole) with their parents, each with the role's
+        /// UseLevel. "%" gives every row of all sections (lookups and the role editor).
+        /// </summary>
         public List<MenuManager> GetData(string menusection)
         {
             this.m_List = this.Store.SelectList<MenuManager>("MenuSection LIKE @s", this.OrderBy,
                 "@s", string.IsNullOrEmpty(menusection) ? "%" : menusection);
+            if (string.IsNullOrEmpty(menusection) || menusection == "%") return this.m_List;
+            List<RoleMenuControl> rights = LoginEmployee.Instance.RolePolicy == null ? new List<RoleMenuControl>() : LoginEmployee.Instance.RolePolicy.RoleMenuControlList;
+            foreach (MenuManager menu in this.m_List)
+            {
+                RoleMenuControl right = rights.Find(p => p.MenuID == menu.MenuID);
+                menu.UseLevel = right == null ? RoleMenuControl.UnitCodeUseLevel.NoUse.Value : right.UseLevel;
+            }
+            List<MenuManager> allowed = this.m_List.FindAll(m => !m.IsParent && LoginEmployee.Instance.HasFunctionRole(m.MenuID));
+            this.m_List = this.m_List.FindAll(m => m.IsParent ? allowed.Exists(c => c.ParentsID == m.MenuID) : allowed.Contains(m));
             return this.m_List;
         }
 

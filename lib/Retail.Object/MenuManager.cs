@@ -29,6 +29,8 @@ namespace Retail.Object
         public string TitleName { get; set; } = string.Empty;
         public string UIClass { get; set; } = string.Empty;
         public string UseManage { get; set; } = string.Empty;
+        /// <summary>The logged-in role's right on the menu (RoleMenuControl.UseLevel), filled by BLMenuManager.GetData of a section.</summary>
+        public string UseLevel { get; set; } = string.Empty;
 
         /// <summary>A menu entry is the same entry as another with its MenuID (copies of the menu list compare equal).</summary>
         public override bool Equals(object obj)

@@ -99,5 +99,33 @@ namespace Retail.Tests
             Assert.Equal("2", saved.RoleMenuControlList.Single(c => c.MenuID == "100045").UseLevel);
             Assert.Equal("0", saved.RoleMenuControlList.Single(c => c.MenuID == "100197").UseLevel);
         }
+
+        /// <summary>
+        /// I2: an employee whose role allows the member window and the sale mode, but not Coupons (190110)
+        /// nor the POS line discount (100395), sees no Coupons in the menu, is refused it when opened and
+        /// is refused a line discount at the POS.
+        /// </summary>
+        [Fact]
+        public void RoleWithoutCouponsHidesAndRefusesThem()
+        {
+            JobScreens.Login();
+            RolePolicy role = (RolePolicy)new BLRolePolicy().NewItem();
+            role.RoleMenuControlList.Single(c => c.MenuID == "100197").UseLevel = "2";
+            role.RoleMenuControlList.Single(c => c.MenuID == "100373").UseLevel = "1";
+            LoginEmployee.Instance.RolePolicy = role;
+            try
+            {
+                List<MenuManager> menus = new BLMenuManager().GetData("M");
+                Assert.Contains(menus, m => m.MenuID == "100197");
+                Assert.DoesNotContain(menus, m => m.MenuID == "190110");
+                Assert.Throws<JalvaNiaException>(() => MenuOpener.Open(MenuOpener.FindMenu("190110"), null, null, false));
+                POSMainBiz biz = new POSMainBiz(null, new POSBillStore(Retail.DataLayer.VarDataLayer.Default));
+                Assert.Throws<JalvaNiaException>(() => biz.Action(POSFunctionCode.LineDiscount, "5"));
+            }
+            finally
+            {
+                JobScreens.Login();
+            }
+        }
     }
 }
