@@ -328,7 +328,8 @@ namespace Retail.Component.Extend
         {
             try
             {
-                m_Voucher.Voucher_CODE = txtVoucherCODE.Text;
+                // an auto-generated coupon keeps the "0" GetData gave it (DLVoucher numbers it)
+                if (!AutoGenerateCoupon) m_Voucher.Voucher_CODE = txtVoucherCODE.Text;
                 m_Voucher.CouponIssueQty = numCouponIssueQty.Text;
                 m_Voucher.Status = cboStatus.EditValue.ToString();
                 m_Voucher.StatusName = cboStatus.Text;
@@ -920,13 +921,20 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// Validates the screen and writes the coupon and the items it applies to.
+        /// Validates the screen and writes the coupon and the items it applies to; with "Auto Generate"
+        /// NumberOfCoupons coupons alike, each under its own new code with its own apply rows.
         /// </summary>
         public void SaveData()
         {
             Voucher voucher = (Voucher)GetData();
-            (IAccessLayer == null ? new DLVoucher() : new DLVoucher(IAccessLayer)).SaveData(voucher);
-            (IAccessLayer == null ? new DLCouponApplyItem() : new DLCouponApplyItem(IAccessLayer)).SaveData(voucher.CouponApplyItemList);
+            int count = AutoGenerateCoupon ? NumberOfCoupons : 1;
+            for (int i = 0; i < count; i++)
+            {
+                Voucher coupon = AutoGenerateCoupon ? (Voucher)ObjectUtil.Instance.CopyObject(voucher) : voucher;
+                (IAccessLayer == null ? new DLVoucher() : new DLVoucher(IAccessLayer)).SaveData(coupon);
+                foreach (CouponApplyItem item in coupon.CouponApplyItemList) item.Voucher_CODE = coupon.Voucher_CODE;
+                (IAccessLayer == null ? new DLCouponApplyItem() : new DLCouponApplyItem(IAccessLayer)).SaveData(coupon.CouponApplyItemList);
+            }
         }
 
         /// <summary>Shows an empty coupon.</summary>

@@ -41,5 +41,11 @@ namespace Retail.DataLayer
             return this.Store.SelectList<Voucher>("Voucher_CODE LIKE @v AND IFNULL(VoucherType, '') LIKE @t AND IFNULL(Status, '') LIKE @s", "Voucher_CODE",
                 "@v", Any(vouchercode), "@t", Any(vouchertype), "@s", Any(status));
         }
+
+        /// <summary>A coupon to be generated (code "0", as the coupon screen marks it) gets the next free code.</summary>
+        protected override void BeforeSave(Voucher item)
+        {
+            if (item.Voucher_CODE == "0") item.Voucher_CODE = this.Store.NextCode("Voucher_CODE", 8, null);
+        }
     }
 }

@@ -115,6 +115,35 @@ namespace Retail.Tests
             Assert.Equal(3m, Convert.ToDecimal(apply.Rows[0]["ApplyPrice"]));
         }
 
+        /// <summary>F3: "Auto Generate" with 3 coupons issues three coupons, each under its own code with its apply row.</summary>
+        [Fact]
+        public void AutoGenerateIssuesTheNumberOfCoupons()
+        {
+            SalesHistoryTests.Login();
+            string memo = "F3A" + Stamp();
+            Form form = SalesHistoryTests.OpenMenu("190110");
+            try
+            {
+                SalesHistoryTests.Pump(300);
+                ucCoupon editor = AllControls(form).OfType<ucCoupon>().Single();
+                ((Retail.Component.Base.UCheckBox)Field(editor, "chkAutoGenerateCoupons")).Checked = true;
+                ((Control)Field(editor, "numNumberOfCoupons")).Text = "3";
+                ((Control)Field(editor, "numCouponIssueQty")).Text = "1";
+                ((Control)Field(editor, "memo")).Text = memo;
+                ((DevExpress.XtraEditors.BaseEdit)Field(editor, "numApplyPrice")).EditValue = 2m;
+                editor.SaveData();
+            }
+            finally
+            {
+                if (!form.IsDisposed) form.Dispose();
+            }
+
+            DataTable vouchers = Query("SELECT V.Voucher_CODE, (SELECT COUNT(*) FROM PB_CouponApplyItem A WHERE A.Voucher_CODE = V.Voucher_CODE) AS Applies FROM PB_Voucher V WHERE V.Memo = @c", memo);
+            List<string> codes = vouchers.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Voucher_CODE"])).ToList();
+            Assert.Equal(3, codes.Distinct().Count(c => c.Length > 0 && c != "0"));
+            Assert.All(vouchers.Rows.Cast<DataRow>(), r => Assert.Equal(1L, Convert.ToInt64(r["Applies"])));
+        }
+
         /// <summary>F4: a user discount is saved with its discount row and opens again as saved.</summary>
         [Fact]
         public void UserDiscountIsSavedAndReopened()
