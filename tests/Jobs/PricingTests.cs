@@ -166,6 +166,29 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>
+        /// F4: once the price type is picked from its drop-down ("Rate"), the keyboard is free again for the
+        /// discount value box (Mono keeps it for a drop-down closed without dismissing it, and the keys
+        /// typed are lost), so a 5 % discount is kept as 5.
+        /// </summary>
+        [Fact]
+        public void PriceTypeDropDownLetsTheKeyboardGo()
+        {
+            SalesHistoryTests.Login();
+            using (frmUserSpecifyDiscount form = (frmUserSpecifyDiscount)SalesHistoryTests.OpenMenu("190111"))
+            {
+                Retail.Component.Base.UComboBox pricetype = (Retail.Component.Base.UComboBox)Field(form.Editor, "cboPriceType");
+                pricetype.ShowPopup();
+                SalesHistoryTests.Pump(100);
+                pricetype.SelectedIndex = 1;
+                pricetype.ClosePopup();
+                SalesHistoryTests.Pump(100);
+                PropertyInfo capture = typeof(Application).GetProperty("KeyboardCapture", BindingFlags.Static | BindingFlags.NonPublic);
+                Assert.Null(capture.GetValue(null, null));
+                form.Close();
+            }
+        }
+
         /// <summary>F2: an item picked into a promotion's detail grid is saved with its promotion price.</summary>
         [Fact]
         public void PromotionDetailKeepsItsItemPrices()

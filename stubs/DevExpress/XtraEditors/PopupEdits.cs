@@ -61,7 +61,11 @@ namespace DevExpress.XtraEditors
         {
             if (!IsPopupOpen) return;
             closeMode = mode;
-            dropDown.Close();
+            // Mono's Close leaves the keyboard captured by the closed drop-down, so the keys typed next
+            // (in any editor of the window) are lost; its internal Dismiss closes it and lets the keyboard go
+            var dismiss = typeof(ToolStripDropDown).GetMethod("Dismiss", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(ToolStripDropDownCloseReason) }, null);
+            if (dismiss != null) dismiss.Invoke(dropDown, new object[] { ToolStripDropDownCloseReason.CloseCalled });
+            else dropDown.Close();
         }
         void OnDropDownClosed()
         {
