@@ -282,6 +282,7 @@ namespace Retail.Main.POS
             dtStart.Value = Date(promotion.RegStartDate, DateTime.Today);
             dtEnd.Value = Date(promotion.RegFinishDate, DateTime.Today.AddMonths(1));
             m_Editor.PromotionPriceList = prices;
+            m_Editor.txtApplyQty.Value = Retail.Util.ConvertUtil.Instance.ToDecimal(promotion.ApplyQty);
         }
 
         protected override Promotion ReadPromotion()
@@ -296,6 +297,8 @@ namespace Retail.Main.POS
             promotion.PromotionName = txtName.Text.Trim();
             promotion.PromotionType = kind[1];
             promotion.PromotionTypeName = kind[2];
+            // a gift promotion keeps its gift quantity
+            promotion.ApplyQty = kind[0] == "E" ? m_Editor.txtApplyQty.Value.ToString(CultureInfo.InvariantCulture) : string.Empty;
             promotion.ItemTargetSection = "3";
             promotion.AutoSection = "1";
             promotion.DuplicateSection = "0";

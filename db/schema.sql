@@ -1400,6 +1400,7 @@ CREATE TABLE `PB_Promotion` (
   `PromotionCode` VARCHAR(50) NOT NULL DEFAULT '',
   `HIDE` CHAR(1) NULL DEFAULT '0',
   `ApplyFinishDate` TEXT NULL,
+  `ApplyQty` TEXT NULL,
   `ApplyStartDate` TEXT NULL,
   `AutoSection` TEXT NULL,
   `DuplicateSection` TEXT NULL,

@@ -485,4 +485,8 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 
 -- ==== issue 21 ====
 
+-- the price types of the promotion detail grid, which shows them by their language code
+INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
+('PromotionPrice.Price', 'LG001', 'Price'), ('PromotionPrice.Rate', 'LG001', 'Rate'), ('PromotionPrice.Amount', 'LG001', 'Amount');
+
 -- ==== issue 22 ====

@@ -7,6 +7,8 @@ namespace Retail.Object
     public class Promotion
     {
         public string ApplyFinishDate { get; set; } = string.Empty;
+        /// <summary>The gift quantity of a gift promotion (the detail window's gift box).</summary>
+        public string ApplyQty { get; set; } = string.Empty;
         public string ApplyStartDate { get; set; } = string.Empty;
         public string AutoSection { get; set; } = string.Empty;
         public string DuplicateSection { get; set; } = string.Empty;

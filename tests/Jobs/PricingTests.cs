@@ -214,6 +214,29 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>F2: a gift promotion's gift quantity is saved and shows again when the promotion is opened.</summary>
+        [Fact]
+        public void GiftPromotionKeepsItsGiftQuantity()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            string code;
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.PromotionName = "F2G " + stamp;
+                ((ComboBox)Field(form, "cboKind")).SelectedIndex = 2;
+                form.Editor.txtApplyQty.Value = 3m;
+                code = form.SavePromotion();
+                form.Close();
+            }
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.OpenPromotion(code);
+                Assert.Equal(3m, form.Editor.txtApplyQty.Value);
+                form.Close();
+            }
+        }
+
         static IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)
