@@ -718,6 +718,13 @@ CREATE TABLE `PB_CustomerPrice` (
   `Customer_CODE` VARCHAR(50) NOT NULL,
   `Store_CODE` VARCHAR(50) NOT NULL,
   `Price` DECIMAL(18,4) NULL DEFAULT 0,
+  `VendorItemCode` VARCHAR(200) NULL,
+  `VendorItemName` VARCHAR(200) NULL,
+  `MinInQty` DECIMAL(18,4) NULL DEFAULT 0,
+  `InUnit` DECIMAL(18,4) NULL DEFAULT 0,
+  `BasicVendorSection` CHAR(1) NULL DEFAULT '0',
+  `RateBracket` VARCHAR(50) NULL,
+  `Memo` TEXT NULL,
   `HIDE` CHAR(1) NULL DEFAULT '0',
   PRIMARY KEY (`Store_CODE`, `Customer_CODE`, `Item_CODE`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;

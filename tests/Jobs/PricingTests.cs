@@ -80,6 +80,37 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>F1: a supplier cost row keeps its inventory unit, main-supplier mark and cost tax.</summary>
+        [Fact]
+        public void SupplierCostRowKeepsUnitMainSupplierAndCostTax()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            BLVendor blvendor = new BLVendor();
+            Vendor vendor = (Vendor)blvendor.NewItem();
+            vendor.Name = "F1C vendor " + stamp;
+            blvendor.SaveData(vendor);
+            Item item = NewItem("F1C", stamp);
+
+            using (frmCustomerPrice form = (frmCustomerPrice)SalesHistoryTests.OpenMenu("190108"))
+            {
+                form.VendorCode = vendor.Vendor_CODE;
+                typeof(ucCustomerPrice).GetMethod("Item_Modify", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.Editor, new object[] { new List<Item> { item } });
+                CustomerPrice row = form.Editor.CustomerPriceList.First(c => c.Item_CODE == item.Item_CODE);
+                row.InUnit = "6";
+                row.BasicVendorSection = "1";
+                row.RateBracket = "T01";
+                form.SavePrices();
+
+                form.LoadPrices();
+                row = Assert.Single(form.Editor.CustomerPriceList.Where(c => c.Item_CODE == item.Item_CODE));
+                Assert.Equal(6m, decimal.Parse(row.InUnit, System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Equal("1", row.BasicVendorSection);
+                Assert.Equal("T01", row.RateBracket);
+                form.Close();
+            }
+        }
+
         /// <summary>F3: a coupon issued in the coupon editor (menu 190110, Save and close) is stored with what it applies to.</summary>
         [Fact]
         public void CouponIsIssued()
