@@ -237,7 +237,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190200', '190200', 'M', 'Customers', 'Customers', '', 0, '0', '1', ''),
 ('100197', '190200', 'M', 'Member', 'Member', 'Retail.Main.POS.frmMember', 1, '0', '0', ''),
 ('100045', '190200', 'M', 'Vendor', 'Vendor', 'Retail.Main.POS.frmVendor', 2, '0', '0', ''),
-('190201', '190200', 'M', 'Member help', 'Member help', 'Retail.Component.Extend.frmHelpMember', 3, '0', '0', ''),
+('190201', '190200', 'M', 'Member help', 'Member help', 'Retail.Main.POS.frmMemberHelp', 3, '0', '0', ''),
 ('190202', '190200', 'M', 'Member points', 'Member points', 'Retail.Component.Extend.ucMemberPoint', 4, '0', '0', ''),
 ('190203', '190200', 'M', 'Member point list', 'Member point list', 'Retail.Component.Extend.ucMemberPointList', 5, '0', '0', ''),
 ('190204', '190200', 'M', 'Use member points', 'Use member points', 'Retail.Component.Extend.ucMemberUsePoint', 6, '0', '0', ''),

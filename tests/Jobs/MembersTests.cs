@@ -288,5 +288,51 @@ namespace Retail.Tests
                 form.Close();
             }
         }
+
+        /// <summary>G5: "Member help" (menu 190201) opens over the stored members and finds one by name and by mobile.</summary>
+        [Fact]
+        public void MemberHelpFindsAMemberByNameAndByMobile()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            BLMember blmember = new BLMember();
+            Member member = (Member)blmember.NewItem();
+            member.Name = "G5H " + stamp;
+            member.Mobile = "077" + stamp;
+            blmember.SaveData(member);
+
+            using (Form help = JobScreens.OpenMenu("190201"))
+            {
+                Control search = JobScreens.Field<Control>(help, "txtSearch");
+                Retail.Component.Base.UGridView grid = JobScreens.Field<Retail.Component.Base.UGridView>(help, "gvMember");
+                System.Reflection.MethodInfo enter = typeof(frmHelpMember).GetMethod("txtSearch_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                foreach (string text in new[] { "G5H " + stamp, "077" + stamp })
+                {
+                    search.Text = text;
+                    enter.Invoke(help, new object[] { search, new KeyEventArgs(Keys.Return) });
+                    Assert.Equal(1, grid.RowCount);
+                    Assert.Equal("G5H " + stamp, ((MemberCompact)grid.GetRow(0)).Name);
+                }
+            }
+        }
+
+        /// <summary>G5: the people lookup box keeps its text box in the cell beside the label, so without the label it still has the width to be typed in.</summary>
+        [Fact]
+        public void LookupBoxTextSitsBesideItsLabel()
+        {
+            JobScreens.Login();
+            using (Form host = new Form())
+            using (ucCustomerSearch search = new ucCustomerSearch())
+            {
+                search.CustomerType = E_CustomerType.Vendor;
+                // as the item window's supplier box, without its label
+                search.IsLabelShow = false;
+                search.Width = 400;
+                host.Controls.Add(search);
+                host.Show();
+                JobScreens.Pump(200);
+                Assert.True(search.txtSearch.Width > 100);
+            }
+        }
     }
 }
