@@ -45,7 +45,24 @@ namespace Retail.Main.POS
         /// <summary>Opens the internet page of the POS.</summary>
         void Explore();
 
-        /// <summary>Prints the receipt of a saved bill.</summary>
+        /// <summary>Shows the receipt of a saved bill; its print button prints it.</summary>
         void PrintReceipt(POSH posh);
+
+        /// <summary>Lets the user pick one of the customer's shipping addresses; null when cancelled.</summary>
+        ShippingAddress SelectShippingAddress(Customer customer);
+
+        /// <summary>The POS closing: counts the drawer, writes the batch and shows its Z report.</summary>
+        void CloseWork();
+
+        /// <summary>Opens the ZZ report (the closings of a date).</summary>
+        void ShowZZReport();
+
+        /// <summary>Opens the receipt options (refund, delivery, member) of a saved bill.</summary>
+        void ShowReceiptOption(string billnumber);
+        /// <summary>Opens the reservation dialog of a reservation item for a new booking.</summary>
+        void Reserve(string itemcode);
+
+        /// <summary>Opens the reservations scheduler.</summary>
+        void OpenReservations();
     }
 }

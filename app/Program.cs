@@ -19,6 +19,7 @@ namespace Retail.Main.POS
             Application.SetCompatibleTextRenderingDefault(false);
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
+            LoginManager.SetCulture();
 
             bool startpos = args.Any(a => string.Equals(a, "/pos", StringComparison.OrdinalIgnoreCase) || string.Equals(a, "--pos", StringComparison.OrdinalIgnoreCase));
 
@@ -30,6 +31,9 @@ namespace Retail.Main.POS
 
             frmMain main = new frmMain();
             main.StartPOS = startpos;
+            // the background jobs (the auto mail), run every minute
+            AutoMailSender.Register();
+            Retail.Daemon.VarDemon.Instance.Start(60000);
             Application.Run(main);
         }
 

@@ -31,34 +31,17 @@ namespace Retail.Tests
             return VarDataLayer.Default.GetProc(ref p).Tables[0];
         }
 
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revert, IntPtr time);
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XSync(IntPtr display, bool discard);
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XCloseDisplay(IntPtr display);
-
-        /// <summary>
-        /// Gives the window the X input focus, as a window manager does when the window is clicked
-        /// (Xvfb runs none): the pads' keys go to the focused window.
-        /// </summary>
-        static void GiveInputFocus(Form form)
-        {
-            IntPtr display = XOpenDisplay(IntPtr.Zero);
-            XSetInputFocus(display, form.Handle, 2, IntPtr.Zero);
-            XSync(display, false);
-            XCloseDisplay(display);
-            POSPopupTests.Pump(200);
-        }
-
         static int s_Items;
 
         /// <summary>An item of this test (its own row, so other tests' changes to items don't touch it).</summary>
-        static Item NewItem(string name, string price, string taxcode)
+        static Item NewItem(string name, string price, string taxcode, string type = "I0100", string member = null, string memberqty = null)
         {
             BLItem bl = new BLItem();
             Item item = (Item)bl.NewItem();
             item.ItemName = name;
             item.Barcode = "78" + DateTime.Now.ToString("HHmmssfff") + (++s_Items).ToString();
-            item.ItemType = "I0100";
+            item.ItemType = type;
+            if (member != null) item.SetItemList.Add(new SetItem { MemberItem = member, MemberQty = memberqty });
             item.InPrice = "1";
             item.OutPrice = price;
             item.OutRateBracket = taxcode;
@@ -84,14 +67,14 @@ namespace Retail.Tests
         }
 
         /// <summary>A code scanned into the barcode box: its text, then Enter.</summary>
-        static void Scan(Control box, string code)
+        internal static void Scan(Control box, string code)
         {
             box.Text = code;
             Invoke(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
 
         /// <summary>The sale screen of the seeded employee, shown; the receipt preview after a sale is closed.</summary>
-        static frmPOS OpenSaleScreen()
+        internal static frmPOS OpenSaleScreen()
         {
             POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
             LoginDevice.Instance.IsPrintCheck = false;
@@ -141,6 +124,108 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C5: the receipt options key opens the last bill; its refund is paid back and saved as a return bill.</summary>
+        [Fact]
+        public void ReceiptOptionsKeyRefundsTheLastBill()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Scan(box, NewItem("POS refund", "6", "T01").Item_CODE);
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+                POSH sold = pos.Biz.LastSavedBill;
+
+                // page F03 in the Transaction tab: Receipt options (100602) in its last cell
+                POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_3_1");
+                Assert.Equal(sold.BillNumber, pos.Biz.POSH.LINK_ID);
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+
+                DataTable h = Query("SELECT Total, ReturnCHK FROM PB_POSH WHERE LINK_ID = @v", sold.BillNumber);
+                Assert.Equal(-6m, Convert.ToDecimal(h.Rows[0]["Total"]));
+                Assert.Equal("1", Convert.ToString(h.Rows[0]["ReturnCHK"]));
+                pos.Close();
+            }
+        }
+
+        /// <summary>C3: the delivery key picks a shipping address of the bill's member; the paid bill keeps it.</summary>
+        [Fact]
+        public void DeliveryKeyPutsTheMembersShippingAddressOnTheBill()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                string code = "E3" + DateTime.Now.ToString("HHmmssfff");
+                Member member = (Member)new BLMember().NewItem();
+                member.Member_CODE = code;
+                member.Customer_CODE = code;
+                member.Name = "Ship " + code;
+                member.ShippingAddressList.Add(new ShippingAddress { Name = "Office " + code, Phone = "555-0199", Address1 = "1 Main St", RowState = E_RowState.New });
+                new BLMember().SaveData(member);
+                pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS parcel", "8", "T01").Item_CODE);
+
+                // page F02 in the Item tab: Delivery (100415) in its last cell
+                POSPopupTests.OnDialog("frmPOSMemberShppingAddress", dialog => POSPopupTests.Click(dialog, "btnSelect"));
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode2"), "btnPOS_3_1");
+                Assert.Equal("Office " + code + ", 555-0199, 1 Main St", pos.Biz.POSH.ShippingAddress);
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+
+                DataTable h = Query("SELECT ShippingAddress FROM PB_POSH WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber);
+                Assert.Equal("Office " + code + ", 555-0199, 1 Main St", Convert.ToString(h.Rows[0]["ShippingAddress"]));
+                pos.Close();
+            }
+        }
+
+        /// <summary>C6, C7: after two sales the closing key writes a batch whose Z report shows their totals; the ZZ report lists it.</summary>
+        [Fact]
+        public void ClosingWritesABatchShownInTheZAndZZReports()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control system = POSPopupTests.Find(pos, "ucPOSFunctionMode3");
+                WorkChange batch = null;
+                List<string> z = null;
+                // page F04 in the System tab: Closing (100438) in its third row; its Z report follows
+                Action close = () =>
+                {
+                    POSPopupTests.OnDialog("frmPOSClosing", dialog => { POSPopupTests.Click(dialog, "btnClosing"); batch = ((frmPOSClosing)dialog).Batch; });
+                    POSPopupTests.OnDialog("frmZReport", dialog =>
+                    {
+                        z = ((ReceiptLabelLayout)((ucReceiptLabelLayoutPreview)POSPopupTests.Find(dialog, "ucReceipt")).ReceiptLayout).ReceiptLabelList.Select(l => l.Text).ToList();
+                        dialog.Close();
+                    });
+                    POSPopupTests.Click(system, "btnPOS_2_0");
+                };
+                close();
+                System.Threading.Thread.Sleep(1100);
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Control payment = POSPopupTests.Find(pos, "ucPOSFunctionMode4");
+                Scan(box, NewItem("POS tea", "3", "T01").Item_CODE);
+                POSPopupTests.Click(payment, "btnPOS_0_0");
+                Scan(box, NewItem("POS jam", "4.5", "T01").Item_CODE);
+                POSPopupTests.Click(payment, "btnPOS_0_0");
+                close();
+
+                Assert.Equal(2, batch.BillCount);
+                Assert.Equal(7.5m, batch.CashAmount);
+                Assert.Contains(batch.BatchNumber, z);
+                Assert.Equal(2, z.Count(t => t == "7.5"));
+
+                List<EmployeeChangeTotal> listed = null;
+                POSPopupTests.OnDialog("frmZZReport", dialog =>
+                {
+                    ((UMonthCalender)POSPopupTests.Find(dialog, "dtpDate")).DateTime = DateTime.Today;
+                    ((UComboBox)POSPopupTests.Find(dialog, "cboConfirm")).MovebyValue(batch.Confirm_Date + LoginSystem.Instance.SpliterChar + batch.Confirm_Employee);
+                    POSPopupTests.Click(dialog, "btnSearch");
+                    listed = ((IEnumerable<EmployeeChangeTotal>)((UGridControl)POSPopupTests.Find(dialog, "gridTotal")).DataSource).ToList();
+                    dialog.Close();
+                });
+                POSPopupTests.Click(system, "btnPOS_2_1");
+                Assert.Contains(listed, t => t.BatchNumber == batch.BatchNumber && t.POS_CODE == batch.POS_CODE);
+                pos.Close();
+            }
+        }
+
         /// <summary>B1: the layout's control list swaps a part by its type name and hands it the business object.</summary>
         [Fact]
         public void ReplaceControlSwapsAPartByTypeName()
@@ -162,6 +247,9 @@ namespace Retail.Tests
                 Assert.IsType<ucPOSMainPaymentInfo2>(part);
                 Assert.Same(biz, ((IPOSMainControl)part).IPOSMainBiz);
                 Assert.Equal(E_ControlMode.Run, ((IPOSMainControl)part).ControlMode);
+                // the swapped part shows the bill, not its sample numbers
+                biz.AddItem(new Item { Item_CODE = "X", OutPrice = "12.5" }, 2, null);
+                Assert.Equal(25m, Dec(POSPopupTests.Find(part, "lblTotalPayment").Text));
                 host.Close();
             }
         }
@@ -204,16 +292,79 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B6: the top bar's sale-type button changes the POS mode; the new bill takes its type.</summary>
+        /// <summary>B4, B5: the totals and customer panels show zeros on a fresh bill: at the start and after a paid bill.</summary>
+        [Fact]
+        public void FreshBillShowsZerosInThePanels()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control summary = POSPopupTests.Find(pos, "ucPOSMainPaymentInfo11");
+                Control customer = POSPopupTests.Find(pos, "ucPOSMainCustomerInfo11");
+                Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
+                Assert.Equal(string.Empty, POSPopupTests.Find(customer, "lblCustomerVisit").Text);
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS fresh", "7.5", "T01").Item_CODE);
+                Assert.Equal(7.5m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
+                pos.Biz.Action("100420");
+                Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
+                Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblItemQty").Text));
+                pos.Close();
+            }
+        }
+
+        /// <summary>B3: Box (100562) turns a box line into its pieces and refuses a kit line (a kit's members are no box).</summary>
+        [Fact]
+        public void BoxChangesOnlyBoxItems()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            POSMainBiz biz = new POSMainBiz(null, new POSBillStore(VarDataLayer.Default));
+            Item piece = NewItem("POS piece", "1", "T01");
+            Item box = NewItem("POS box", "5", "T01", "I0105", piece.Item_CODE, "6");
+            Item kit = NewItem("POS kit", "3", "T01", "I0102", piece.Item_CODE, "2");
+            biz.SearchCode(kit.Item_CODE, 0, null);
+            Assert.Throws<JalvaNiaException>(() => biz.Action("100562"));
+            Assert.Equal(kit.Item_CODE, biz.SelectPOSD.Item_CODE);
+            biz.SearchCode(box.Item_CODE, 0, null);
+            biz.Action("100562");
+            Assert.Equal(piece.Item_CODE, biz.SelectPOSD.Item_CODE);
+            Assert.Equal(6m, Dec(biz.SelectPOSD.Quantity));
+        }
+
+        /// <summary>B3: Item info (100388) of a seeded item shows that item (its price).</summary>
+        [Fact]
+        public void ItemInfoShowsTheSeededItemsPrice()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), "SALE002");
+                string price = null;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmItemInfo", dialog =>
+                {
+                    POSPopupTests.Pump(500);
+                    price = POSPopupTests.Find(dialog, "numOutPrice").Text;
+                    dialog.Close();
+                });
+                pos.Biz.Action("100388");
+                timer.Stop();
+                Assert.Equal(4.25m, Dec(price));
+                pos.Biz.RaiseClearAll();
+                pos.Close();
+            }
+        }
+
+        /// <summary>B6: the top bar's sale-type drop-down opens and changes the POS mode; the new bill takes its type, the bar shows it.</summary>
         [Fact]
         public void TopBarSaleTypeChangesTheMode()
         {
             using (frmPOS pos = OpenSaleScreen())
             {
                 Control top = POSPopupTests.Find(pos, "ucPOSMainTopBar11");
-                POSPopupTests.Click(top, "btnTypeLayaway");
+                Control popup = POSPopupTests.Find(top, "popChangeWork");
+                POSPopupTests.Click(top, "btnChangeWork");
+                Assert.True(popup.Visible);
+                POSPopupTests.Click(popup, "btnTypeLayaway");
                 Assert.Equal(LoginPOS.E_POSMode.Layaway, LoginPOS.Instance.POSMode);
                 Assert.Equal(POSH.UnitCodeBillType.LayAway.Value, pos.Biz.POSH.BillType);
+                Assert.Equal("Layaway", POSPopupTests.Find(top, "btnChangeWork").Text);
                 LoginPOS.Instance.POSMode = LoginPOS.E_POSMode.Sale;
                 pos.Close();
             }
@@ -321,6 +472,56 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>B5: the customer search finds a member by the mobile number keyed in.</summary>
+        [Fact]
+        public void CustomerSearchFindsAMemberByMobile()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                string code = "PH" + DateTime.Now.ToString("HHmmssfff");
+                BLMember blmember = new BLMember();
+                Member member = (Member)blmember.NewItem();
+                member.Member_CODE = code;
+                member.Customer_CODE = code;
+                member.Name = "POS phone " + code;
+                member.Mobile = "0" + DateTime.Now.ToString("HHmmssfff");
+                blmember.SaveData(member);
+
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => dialog.Close());
+                POSPopupTests.Find(pos, "txtBarcode").Text = member.Mobile;
+                pos.Biz.Action("100383");
+                timer.Stop();
+                Assert.Equal(code, pos.Biz.POSH.Customer_CODE);
+                pos.Close();
+            }
+        }
+
+        /// <summary>B10: 100601 shows the receipt of the bill saved last, with its print button.</summary>
+        [Fact]
+        public void PrintReceiptShowsTheLastBill()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS receipt", "3", "T01").Item_CODE);
+                pos.Biz.Action("100420");
+                string bill = pos.Biz.LastSavedBill.BillNumber;
+                bool shown = false, print = false;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSReceipt", dialog =>
+                {
+                    POSPopupTests.Pump(300);
+                    shown = AllControls(dialog).Any(c => c.Text.Contains(bill));
+                    print = POSPopupTests.Find(dialog, "btnPrint").Visible;
+                    POSPopupTests.Click(dialog, "btnPrint");
+                    dialog.Close();
+                });
+                pos.Biz.Action("100601");
+                timer.Stop();
+                Assert.True(shown);
+                Assert.True(print);
+                pos.Close();
+            }
+        }
+
         /// <summary>B10: a payment entry lays out by its payment type: cash, points and store credit get the side label.</summary>
         [Fact]
         public void PaymentEntryLaysOutByPaymentType()
@@ -403,7 +604,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B9: the sale screen's number pad types a barcode into the barcode box; its Enter rings the item up.</summary>
+        /// <summary>B9: the sale screen's number pad types a barcode into the barcode box, its Enter rings the item up; a dialog's keypad types too.</summary>
         [Fact]
         public void NumberPadTypesABarcodeAndRingsItUp()
         {
@@ -411,7 +612,6 @@ namespace Retail.Tests
             {
                 Item item = NewItem("POS pad item", "3.5", "T01");
                 Control box = POSPopupTests.Find(pos, "txtBarcode");
-                GiveInputFocus(pos);
                 box.Focus();
                 Control pad = POSPopupTests.Find(pos, "ucPOSMainNumericPad11");
                 foreach (char digit in item.Barcode)
@@ -424,6 +624,21 @@ namespace Retail.Tests
                 POSPopupTests.Click(pad, "btnEnter");
                 POSPopupTests.Pump(200);
                 Assert.Equal(item.Item_CODE, Assert.Single(pos.Biz.POSH.POSDList).Item_CODE);
+
+                // the English keypad of the customer search types into its search box
+                string typed = null;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog =>
+                {
+                    POSPopupTests.Find(dialog, "txtSearch").Focus();
+                    POSPopupTests.Click(dialog, "btnKeyV");
+                    POSPopupTests.Click(dialog, "btnKeyB");
+                    POSPopupTests.Pump(200);
+                    typed = POSPopupTests.Find(dialog, "txtSearch").Text;
+                    dialog.Close();
+                });
+                pos.Biz.Action("100383");
+                timer.Stop();
+                Assert.Equal("VB", typed);
                 pos.Biz.RaiseClearAll();
                 pos.Close();
             }

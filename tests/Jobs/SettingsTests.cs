@@ -55,6 +55,26 @@ namespace Retail.Tests
             Assert.Equal(server, Setting("A0182").Field1);
         }
 
+        static string OptionRows()
+        {
+            return string.Join("\n", ((List<BASD>)new BLOption().GetData()).Where(b => b.BASH_CODE == "A0").OrderBy(b => b.BAS_CODE)
+                .Select(b => b.BAS_CODE + ":" + string.Join("|", typeof(BASD).GetProperties().Where(p => p.Name.StartsWith("Field")).OrderBy(p => p.Name).Select(p => p.GetValue(b)))));
+        }
+
+        /// <summary>K1: Save&amp;Close of the options console with nothing changed leaves every option row as it was.</summary>
+        [Fact]
+        public void OptionsSavedUnchangedKeepTheirRows()
+        {
+            JobScreens.Login();
+            string before = OptionRows();
+            using (Form form = JobScreens.OpenMenu("190501"))
+            {
+                Click(form, "BtnSaveClose");
+                Assert.False(form.Visible, UMessageBox.LastText);
+            }
+            Assert.Equal(before, OptionRows());
+        }
+
         /// <summary>
         /// K2: in the base-codes window (menu 190508) the customer-group codes (A1) are listed by
         /// ucComboBasInfo; its edit button with no code chosen opens ucBasd in frmUserControl, where the
@@ -94,6 +114,23 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// K2: the code combos of the other editors (the member window's customer groups) offer the
+        /// add and delete buttons to the administrator role, which modifies the members group (100002).
+        /// </summary>
+        [Fact]
+        public void CodeCombosOfTheMemberWindowOfferTheEditButton()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                ucComboBasInfo groups = JobScreens.Field<ucComboBasInfo>(form.Editors.OfType<ucMemberBaseExtends>().Single(), "cboConsumerGroup1");
+                Assert.True(groups.ButtonEdit);
+                Assert.True(groups.ButtonDelete);
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// K3: the receipt layout window (menu 190502) puts a format's layout on the design canvas
         /// (one label control per stored label); a text label added on the canvas is in the layout
         /// Save writes back.
@@ -127,6 +164,47 @@ namespace Retail.Tests
             ReceiptLabelLayout back = (ReceiptLabelLayout)new System.Xml.Serialization.XmlSerializer(typeof(ReceiptLabelLayout)).Deserialize(new System.IO.StringReader(saved));
             Assert.Equal(2, back.ReceiptLabelList.Count);
             Assert.Equal(stamp, back.ReceiptLabelList[0].Text);
+        }
+    
+
+        static ReceiptLabel AddFromMenu(frmReceiptFormat form, string item, int y)
+        {
+            ContextMenuStrip menu = form.Canvas.ContextMenuStrip;
+            menu.Show(form.Canvas, new System.Drawing.Point(40, y));
+            ((ToolStripMenuItem)menu.Items[item]).PerformClick();
+            menu.Close();
+            JobScreens.Pump(100);
+            return (ReceiptLabel)form.Selected;
+        }
+
+        /// <summary>
+        /// K3: the receipt layout window starts a new format; a text and a data label added from the
+        /// canvas's menu are one line high and get their text and field in the property grid; the saved
+        /// format makes the receipt of its kind with both.
+        /// </summary>
+        [Fact]
+        public void NewReceiptFormatPrintsItsTextAndDataLabels()
+        {
+            JobScreens.Login();
+            string type = "T" + JobScreens.Stamp();
+            using (frmReceiptFormat form = (frmReceiptFormat)JobScreens.OpenMenu("190502"))
+            {
+                form.NewFormat();
+                ((frmReceiptFormat.ReceiptFormatRow)form.Selected).ReceiptType = type;
+                ReceiptLabel text = AddFromMenu(form, "text", 40);
+                text.Text = "THANK YOU";
+                form.ApplyProperties();
+                ReceiptLabel data = AddFromMenu(form, "data", 80);
+                data.TableName = "POSH";
+                data.FieldName = "Total";
+                form.ApplyProperties();
+                form.SaveFormat();
+                form.Close();
+            }
+            POSH posh = new POSH { BillType = "10", Total = "7.50" };
+            ReceiptLabelLayout receipt = (ReceiptLabelLayout)new BLReceiptFormatData { ValuePOSH = posh }.MakeReceiptWithData(type, false, false);
+            Assert.Contains(receipt.ReceiptLabelList, l => l.Text == "THANK YOU" && l.Height == 20 && l.FontSize == 9F);
+            Assert.Contains(receipt.ReceiptLabelList, l => l.LabelType == Retail.Object.ReceiptFormat.LabelType.Data && l.Text.Contains("7.5"));
         }
     }
 }
