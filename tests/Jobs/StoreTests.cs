@@ -121,6 +121,25 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>J5: a tax rate typed as 7.5 in the tax code window (menu 190113) is stored and shown as 7.5.</summary>
+        [Fact]
+        public void TaxRateKeepsItsDecimals()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmTax form = (frmTax)JobScreens.OpenMenu("190113"))
+            {
+                JobScreens.Field<Control>(form.TaxScreen, "TxtName").Text = "J5 " + stamp;
+                DevExpress.XtraEditors.BaseEdit rate = JobScreens.Field<DevExpress.XtraEditors.BaseEdit>(form.TaxScreen, "NumRate");
+                rate.Text = "7.5";
+                form.SaveTax();
+                Assert.Equal("7.50", rate.Text);
+                form.Close();
+            }
+            Tax saved = ((List<Tax>)new BLTax().GetData()).Single(t => t.Name == "J5 " + stamp);
+            Assert.Equal(7.5m, ConvertUtil.Instance.ToDecimal(saved.Rate));
+        }
+
         /// <summary>J2: the company window (menu 190405) shows the registered company and saves its contact details.</summary>
         [Fact]
         public void CompanyWindowSavesTheContactDetails()
