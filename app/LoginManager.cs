@@ -77,6 +77,11 @@ namespace Retail.Main.POS
             // Settings first: the texts and formats below read them.
             LoginSystem.Instance.ProgramType = programtype;
             LoadSettings(layer);
+            // the country whose address blocks and forms the screens use: the nation of the system
+            // options (A0178 Field1, a row of the "LA" list, named as E_Language names it)
+            E_Language national;
+            LoginSystem.Instance.National = Enum.TryParse(VarObject.g_BasInfo[VarObject.g_BasInfo.GetBASD("A0178").Field1], true, out national)
+                ? national : E_Language.English;
             // the member of walk-in bills (imported vouchers without an owner get it too)
             LoginSystem.Instance.GeneralMemberCode = SystemSetting.Get("GeneralMemberCode", string.Empty);
 

@@ -140,6 +140,33 @@ namespace Retail.Tests
             Assert.Equal(7.5m, ConvertUtil.Instance.ToDecimal(saved.Rate));
         }
 
+        /// <summary>J6: with the nation of the system options set to USA, the store window shows the USA address block.</summary>
+        [Fact]
+        public void USANationShowsTheUSAAddressBlock()
+        {
+            Retail.DataAccess.CommandParameter set = new Retail.DataAccess.CommandParameter("UPDATE PB_BASD SET Field1 = @v WHERE BAS_CODE = 'A0178'", System.Data.CommandType.Text);
+            set.AddParameter("@v", "LA001");
+            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref set);
+            try
+            {
+                JobScreens.Login();
+                Assert.Equal(E_Language.USA, LoginSystem.Instance.National);
+                using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190404"))
+                {
+                    ucAddressBase address = JobScreens.Field<ucAddressBase>(form.Editors.OfType<ucStoreBase>().Single(), "ucAddressBase1");
+                    Assert.StartsWith("ucAddressUSA", address.Controls[0].GetType().Name);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                set.Parameters.Clear();
+                set.AddParameter("@v", "0");
+                Retail.DataLayer.VarDataLayer.Default.ExecProc(ref set);
+                JobScreens.Login();
+            }
+        }
+
         /// <summary>J2: the company window (menu 190405) shows the registered company and saves its contact details.</summary>
         [Fact]
         public void CompanyWindowSavesTheContactDetails()
