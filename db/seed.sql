@@ -150,7 +150,7 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Fi
 ('B116', 'B1', '16', 'Rental', 'Rental', '', '', '', '', '0'),
 ('B117', 'B1', '17', 'Quote', 'Quote', '', '', '', '', '0'),
 ('B118', 'B1', '18', 'Work order', 'Work order', '', '', '', '', '0'),
-('BD001', 'BD', '001', 'BioStation 2', 'BioStation 2', '', 'BD100', '', '', '0'),
+('BD100', 'BD', '100', 'BioStation 2', 'BioStation 2', '1', 'BD100', '', '', '0'),
 ('C5001', 'C5', '001', 'Office worker', 'Office worker', '', '', '', '', '0'),
 ('C5002', 'C5', '002', 'Student', 'Student', '', '', '', '', '0'),
 ('CA001', 'CA', '001', 'Local currency', 'Local currency', '', '', '1', '', '0'),

@@ -49,6 +49,7 @@ namespace Retail.BusinessLayer
             List<CommandParameter> list = new List<CommandParameter>();
             List<Member> members = new List<Member>(Items<Member>(obj));
             foreach (Member m in members) list.AddRange(dl.GetSaveParam(m));
+            foreach (Member m in members) list.AddRange(new DLFingerPrint(this.AccessLayer).GetSaveParam(m.Member_CODE, m.FingerPrintList));
             this.Exec(list);
             foreach (Member m in members) DataMapper.MarkRead(m);
         }

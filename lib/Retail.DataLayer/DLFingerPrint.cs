@@ -28,6 +28,16 @@ namespace Retail.DataLayer
             return DataMapper.ToList<FingerPrint>(table);
         }
 
+        /// <summary>The writes of a customer's enrolled fingerprints (each inserted or updated on its finger index).</summary>
+        public List<CommandParameter> GetSaveParam(string customercode, List<FingerPrint> fingerprints)
+        {
+            List<CommandParameter> list = new List<CommandParameter>();
+            TableStore table = this.Table("PB_FingerPrint", "Customer_CODE", "F_Index");
+            foreach (FingerPrint f in fingerprints ?? new List<FingerPrint>())
+                list.Add(table.UpsertParameter(f, new Dictionary<string, object> { { "Customer_CODE", customercode } }));
+            return list;
+        }
+
         /// <summary>Hands each member the fingerprint rows of its code (FingerPrintList).</summary>
         public void Merge(List<Member> members, List<FingerPrint> fingerprints)
         {

@@ -194,7 +194,9 @@ namespace DevExpress.XtraEditors
         protected override Control CreatePopupControl()
         {
             if (Properties.Items.Count == 0) return null;
-            var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, Font = Font };
+            // the drop-down's own font first: the list's height below is reckoned from its item height
+            var a = Properties.AppearanceDropDown;
+            var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, Font = a.Options.UseFont && a.IsFontSet ? a.Font : Font };
             if (Properties.DropDownItemHeight > 0) { list.DrawMode = DrawMode.OwnerDrawFixed; list.ItemHeight = Properties.DropDownItemHeight; list.DrawItem += DrawListItem; }
             foreach (var it in Properties.Items) list.Items.Add(Properties.Items.GetItemText(it));
             int rows = Math.Max(1, Math.Min(Properties.Items.Count, Properties.DropDownRows > 0 ? Properties.DropDownRows : 7));
