@@ -29,6 +29,10 @@ namespace Retail.Main.POS
                 if (login.ShowDialog() != DialogResult.OK) return;
             }
 
+            // the background jobs: the BioStar sync queue, carried out every minute
+            Retail.Daemon.BioStarSyncJob.Register();
+            Retail.Daemon.VarDemon.Instance.Start(TimeSpan.FromMinutes(1));
+
             frmMain main = new frmMain();
             main.StartPOS = startpos;
             Application.Run(main);

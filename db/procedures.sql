@@ -720,6 +720,39 @@ END $$
 -- ==== issue 19 ====
 
 -- ==== issue 20 ====
+-- BioStar sync queue: a member written (inserted or changed) and an access item (type I0109) sold
+-- each queue an operation that the program's background job (BioStarSyncJob) carries out to the
+-- BioStar server; a session that sets @DisableSyncTrigger = 1 writes without queuing.
+DROP TRIGGER IF EXISTS trg_PB_Member_BioStarSync_Insert $$
+CREATE TRIGGER trg_PB_Member_BioStarSync_Insert AFTER INSERT ON PB_Member FOR EACH ROW
+BEGIN
+    IF IFNULL(@DisableSyncTrigger, 0) = 0 THEN
+        INSERT INTO PB_BioStarUserSync (Customer_Code, GenerationType, OperationType, OperationScheduledDate)
+        VALUES (NEW.Member_CODE, 'Trigger', 'Insert', NOW());
+    END IF;
+END $$
+
+DROP TRIGGER IF EXISTS trg_PB_Member_BioStarSync_Update $$
+CREATE TRIGGER trg_PB_Member_BioStarSync_Update AFTER UPDATE ON PB_Member FOR EACH ROW
+BEGIN
+    IF IFNULL(@DisableSyncTrigger, 0) = 0 THEN
+        INSERT INTO PB_BioStarUserSync (Customer_Code, GenerationType, OperationType, OperationScheduledDate)
+        VALUES (NEW.Member_CODE, 'Trigger', 'Update', NOW());
+    END IF;
+END $$
+
+DROP TRIGGER IF EXISTS trg_PB_POSD_BioStarAccess $$
+CREATE TRIGGER trg_PB_POSD_BioStarAccess AFTER INSERT ON PB_POSD FOR EACH ROW
+BEGIN
+    IF IFNULL(@DisableSyncTrigger, 0) = 0 THEN
+        INSERT INTO PB_BioStarAccess (Customer_Code, GenerationType, OperationType, OperationScheduledDate, BillNumber, Store_CODE, POS_CODE,
+                                      Item_Code, TransactionType, AccessGroupsIDs_SeparatedComa_ToBeEffacted)
+        SELECT H.Customer_CODE, 'Trigger', IF(NEW.Quantity < 0, 'Remove', 'Add'), NOW(), NEW.BillNumber, H.Store_CODE, H.POS_CODE,
+               NEW.Item_CODE, H.BillType, I.BioStarAGs_SeparatedComa
+          FROM PB_Item I LEFT JOIN PB_POSH H ON H.BillNumber = NEW.BillNumber
+         WHERE I.Item_CODE = NEW.Item_CODE AND I.ItemType = 'I0109';
+    END IF;
+END $$
 
 -- ==== issue 21 ====
 

@@ -155,7 +155,12 @@ namespace Retail.Component.Extend
                 m_MemberList = new List<Member>();
 
                 cboSearch.ClearItems();
-                cboSearch.AddItems(E_MemberSearch.ALL, true);
+                // Only the search types the search below handles are offered.
+                foreach (E_MemberSearch search in new[] { E_MemberSearch.ALL, E_MemberSearch.Member_CODE, E_MemberSearch.Name, E_MemberSearch.IDNO,
+                    E_MemberSearch.AccountNo, E_MemberSearch.Phone, E_MemberSearch.Mobile, E_MemberSearch.ZIP, E_MemberSearch.Address1,
+                    E_MemberSearch.Address2, E_MemberSearch.Mail, E_MemberSearch.ContractLevel, E_MemberSearch.ContractType,
+                    E_MemberSearch.PublicCHK, E_MemberSearch.UserGroup1 })
+                    cboSearch.AddItem(LoginLanguage.Instance.GetValue(search.ToString()), search);
                 cboSearch.SelectedIndex = 0;
 
                 cboSearchSelect.ClearItems();

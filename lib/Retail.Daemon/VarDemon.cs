@@ -22,6 +22,20 @@ namespace Retail.Daemon
             lock (this.m_Jobs) this.m_Jobs.Add(new KeyValuePair<string, Action>(name ?? string.Empty, job));
         }
 
+        private System.Threading.Timer m_Timer;
+        private int m_Running;
+
+        /// <summary>Runs the jobs every period from now on (a turn still running is not started again).</summary>
+        public void Start(TimeSpan period)
+        {
+            this.m_Timer = new System.Threading.Timer(s =>
+            {
+                if (System.Threading.Interlocked.Exchange(ref this.m_Running, 1) == 1) return;
+                try { this.DemonForceExcute(); }
+                finally { this.m_Running = 0; }
+            }, null, period, period);
+        }
+
         /// <summary>Runs every registered job now, in registration order; a failing job does not stop the others.</summary>
         public void DemonForceExcute()
         {

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using CYNERIXRetailAPI.BioStar;
+using CYNERIXRetailAPI.BioStar.DTOs;
+using CYNERIXRetailAPI.BioStar.DTOs.RequestResponse.BaseClasses;
+using Retail.BusinessLayer;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Object;
+using Retail.Util;
+
+namespace Retail.Daemon
+{
+    /// <summary>
+    /// The background job that carries the queued BioStar operations out to the BioStar server: the
+    /// database triggers queue a user operation (PB_BioStarUserSync) when a member is written and an
+    /// access operation (PB_BioStarAccess) when an access item is sold. The sync options (A0224) say
+    /// what is carried: Field1 sync on, Field2 members (0 = not), Field18/19 phone and name sent,
+    /// Field9 the failures after which a member operation is given up, Field10 sales, Field12 a
+    /// buyer unknown to the server is created, Field14 the failures after which a sale is given up.
+    /// </summary>
+    public static class BioStarSyncJob
+    {
+        public const string Name = "BioStarSync";
+
+        /// <summary>Registers the job with the program's background jobs.</summary>
+        public static void Register()
+        {
+            VarDemon.Instance.Register(Name, Run);
+        }
+
+        /// <summary>Carries every open operation out once (the options permitting).</summary>
+        public static void Run()
+        {
+            BASD options = VarObject.g_BasInfo.GetBASD("A0224");
+            if (!ConvertUtil.Instance.ToBoolean(options.Field1)) return;
+            if (!LoginBioStarServer.Instance.CheckLogin(1, CancellationToken.None).GetAwaiter().GetResult()) return;
+
+            if (ConvertUtil.Instance.ToInt32(options.Field2) != 0)
+            {
+                BLBioStarUserSync users = new BLBioStarUserSync();
+                foreach (BioStarUserSync op in users.GetList(true).Where(o => !o.OperationFinished && !o.OperationCancelled))
+                {
+                    op.LastErrorMessage = Try(() => SendUser(op.Customer_Code, options, null, false));
+                    op.OperationFinished = op.OperationSuccess = op.LastErrorMessage == null;
+                    if (op.LastErrorMessage != null)
+                    {
+                        op.LastFaileDate = DateTime.Now;
+                        op.OperationCancelled = ++op.FaileCounter >= ConvertUtil.Instance.ToInt32(options.Field9) && ConvertUtil.Instance.ToInt32(options.Field9) > 0;
+                    }
+                    op.RowState = E_RowState.Modified;
+                    users.SaveDataDisableSyncTriger(op);
+                }
+            }
+            if (ConvertUtil.Instance.ToBoolean(options.Field10))
+            {
+                BLBioStarAccess sales = new BLBioStarAccess();
+                foreach (BioStarAccess op in sales.GetList(true).Where(o => !o.OperationFinished && !o.OperationCancelled))
+                {
+                    List<string> groups = (op.AccessGroupsIDs_SeparatedComa_ToBeEffacted ?? string.Empty).Split(',').Select(g => g.Trim()).Where(g => g.Length > 0).ToList();
+                    op.LastErrorMessage = Try(() => SendUser(op.Customer_Code, options, groups, op.OperationType == "Remove"));
+                    op.OperationFinished = op.OperationSuccess = op.LastErrorMessage == null;
+                    if (op.LastErrorMessage == null) op.Effacted_AccessGroupsIDs_SeparatedComa = string.Join(",", groups);
+                    else
+                    {
+                        op.LastFaileDate = DateTime.Now;
+                        op.OperationCancelled = ++op.FaileCounter >= ConvertUtil.Instance.ToInt32(options.Field14) && ConvertUtil.Instance.ToInt32(options.Field14) > 0;
+                    }
+                    op.RowState = E_RowState.Modified;
+                    sales.SaveDataDisableSyncTriger(op);
+                }
+            }
+        }
+
+        /// <summary>The error of the action; null where it went through.</summary>
+        static string Try(Action action)
+        {
+            try
+            {
+                action();
+                return null;
+            }
+            catch (Exception ex)
+            {
+                return ex.GetBaseException().Message;
+            }
+        }
+
+        /// <summary>
+        /// The member as a user of the server (created where unknown, for a sale only where the options
+        /// say so), with the access groups given added (or, removing, taken away).
+        /// </summary>
+        static void SendUser(string membercode, BASD options, List<string> groups, bool removing)
+        {
+            if (string.IsNullOrWhiteSpace(membercode)) throw new InvalidOperationException("The operation has no member.");
+            CommandParameter p = new CommandParameter("SELECT Name, Phone FROM PB_Customer WHERE Customer_CODE = @c", CommandType.Text);
+            p.AddParameter("@c", membercode);
+            DataTable customer = VarDataLayer.Default.GetProc(ref p).Tables[0];
+            if (customer.Rows.Count == 0) throw new InvalidOperationException("No member " + membercode + ".");
+
+            BioStarAPI api = LoginBioStarServer.Instance.API;
+            BS_User user = api.GetSingleUserAsync(membercode).GetAwaiter().GetResult();
+            if (user == null && groups != null && !ConvertUtil.Instance.ToBoolean(options.Field12))
+                throw new InvalidOperationException("The member " + membercode + " is not a user of the BioStar server.");
+
+            IDictionary<string, object> body = new System.Dynamic.ExpandoObject();
+            body["user_id"] = membercode;
+            if (groups == null || user == null)
+            {
+                if (ConvertUtil.Instance.ToBoolean(options.Field19)) body["name"] = Convert.ToString(customer.Rows[0]["Name"]);
+                if (ConvertUtil.Instance.ToBoolean(options.Field18)) body["phone"] = Convert.ToString(customer.Rows[0]["Phone"]);
+            }
+            if (groups != null)
+            {
+                List<string> have = user == null || user.access_groups == null ? new List<string>() : user.access_groups.Select(g => g.id).ToList();
+                body["access_groups"] = (removing ? have.Except(groups) : have.Union(groups)).Select(id => new { id = id }).ToArray();
+            }
+            BS_ResponseBase reply = user == null
+                ? api.PostAsync<BS_ResponseBase>("api/users", new { User = body }, CancellationToken.None, true).GetAwaiter().GetResult()
+                : api.PutAsync<BS_ResponseBase>("api/users/" + Uri.EscapeDataString(membercode), new { User = body }, CancellationToken.None, true).GetAwaiter().GetResult();
+            if (reply == null || reply.Response == null || !string.Equals(reply.Response.Message, "success", StringComparison.OrdinalIgnoreCase))
+                throw new InvalidOperationException("The BioStar server refused the member " + membercode + ".");
+        }
+    }
+}
