@@ -266,7 +266,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190404', '190400', 'M', 'Store', 'Store', 'Retail.Main.POS.frmStore', 4, '0', '0', ''),
 ('190405', '190400', 'M', 'Company', 'Company', 'Retail.Main.POS.frmCompany', 5, '0', '0', ''),
 ('190406', '190400', 'M', 'Transportation', 'Transportation', 'Retail.Component.Extend.ucTransportation', 6, '0', '0', ''),
-('190407', '190400', 'M', 'POS unit devices', 'POS unit devices', 'Retail.Component.Extend.ucPOSUnitDevices', 7, '0', '0', ''),
+('190407', '190400', 'M', 'POS unit devices', 'POS unit devices', 'Retail.Main.POS.frmPOSUnit', 7, '0', '0', ''),
 ('190500', '190500', 'M', 'Settings', 'Settings', '', 0, '0', '1', ''),
 ('190501', '190500', 'M', 'Options', 'Options', 'Retail.Component.Extend.ucOptions', 1, '0', '0', ''),
 ('190502', '190500', 'M', 'Receipt layout', 'Receipt layout', 'Retail.Main.POS.frmReceiptFormat', 2, '0', '0', ''),
@@ -484,6 +484,18 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 -- ==== issue 19 ====
 
 -- ==== issue 20 ====
+-- the device model lists of the POS unit's device pages (ucPOSDevicePort reads the group of its DeviceCode)
+INSERT INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES
+('P1', 'Receipt printer models', '', '0'), ('P2', 'Ticket printer models', '', '0'), ('P3', 'Label printer models', '', '0'),
+('P4', 'Customer display models', '', '0'), ('P5', 'Card reader (MSR) models', '', '0'), ('P6', 'Serial device models', '', '0'),
+('P7', 'Scanner models', '', '0'), ('P8', 'Scale models', '', '0'), ('PC', 'Cash drawer models', '', '0'), ('VN', 'Card terminal models', '', '0');
+INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, HIDE) VALUES
+('P1001', 'P1', '001', 'Epson TM-T88', 'Epson TM-T88', '', '0'), ('P1002', 'P1', '002', 'Star TSP100', 'Star TSP100', '', '0'),
+('P2001', 'P2', '001', 'Epson TM-T20', 'Epson TM-T20', '', '0'), ('P3001', 'P3', '001', 'Zebra GK420', 'Zebra GK420', '', '0'),
+('P4001', 'P4', '001', 'Epson DM-D110', 'Epson DM-D110', '', '0'), ('P5001', 'P5', '001', 'MagTek USB', 'MagTek USB', '', '0'),
+('P6001', 'P6', '001', 'Serial device', 'Serial device', '', '0'), ('P7001', 'P7', '001', 'Honeywell 1900', 'Honeywell 1900', '', '0'),
+('P8001', 'P8', '001', 'CAS PD-II', 'CAS PD-II', '', '0'), ('PC001', 'PC', '001', 'Printer-driven drawer', 'Printer-driven drawer', '', '0'),
+('VN001', 'VN', '001', 'Ingenico iCT250', 'Ingenico iCT250', '', '0');
 
 -- ==== issue 21 ====
 

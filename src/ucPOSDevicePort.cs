@@ -105,13 +105,17 @@ namespace Retail.Component.Extend
         private void LoadPrinters()
         {
             // Enumerating installed printers goes through the print spooler, so the service is
-            // started first if it is not running.
-            ServiceController sc = new ServiceController("Spooler");
-            if (sc.Status != ServiceControllerStatus.Running)
+            // started first if it is not running. The spooler is a Windows service; elsewhere the
+            // printers are listed without it (Mono has no service controller).
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
-                // Start only requests the start and does not wait, so the printer list may still
-                // come back empty right after a start.
-                sc.Start();
+                ServiceController sc = new ServiceController("Spooler");
+                if (sc.Status != ServiceControllerStatus.Running)
+                {
+                    // Start only requests the start and does not wait, so the printer list may still
+                    // come back empty right after a start.
+                    sc.Start();
+                }
             }
 
             foreach (String item in PrinterSettings.InstalledPrinters)
