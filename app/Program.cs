@@ -29,12 +29,12 @@ namespace Retail.Main.POS
                 if (login.ShowDialog() != DialogResult.OK) return;
             }
 
-            // the background jobs: the BioStar sync queue, carried out every minute
-            Retail.Daemon.BioStarSyncJob.Register();
-            Retail.Daemon.VarDemon.Instance.Start(TimeSpan.FromMinutes(1));
-
             frmMain main = new frmMain();
             main.StartPOS = startpos;
+            // the background jobs (the auto mail, the BioStar sync queue), run every minute
+            AutoMailSender.Register();
+            Retail.Daemon.BioStarSyncJob.Register();
+            Retail.Daemon.VarDemon.Instance.Start(60000);
             Application.Run(main);
         }
 

@@ -179,6 +179,13 @@ namespace Retail.Main.POS
 
         #region Event
 
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            // The parts hooked the business object as they loaded: they show the empty bill, not their samples.
+            m_Biz.RaiseClearAll();
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             if (ReferenceEquals(global::IPOSMainBiz.IPOSFunctionBiz.Current, m_Biz)) global::IPOSMainBiz.IPOSFunctionBiz.Current = null;
@@ -310,7 +317,63 @@ namespace Retail.Main.POS
 
         public void PrintReceipt(POSH posh)
         {
-            using (frmPOSReceipt form = new frmPOSReceipt(posh.BillNumber))
+            // the sale just made: its own receipt (by the bill number it would be shown as a copy)
+            using (frmPOSReceipt form = new frmPOSReceipt(posh, posh.BillType))
+            {
+                form.IsShowPrint = true;
+                form.ShowDialog(this);
+            }
+        }
+
+        public ShippingAddress SelectShippingAddress(Customer customer)
+        {
+            using (frmPOSMemberShppingAddress form = new frmPOSMemberShppingAddress(customer))
+            {
+                return form.ShowDialog(this) == DialogResult.OK ? form.SelectShippingAddress : null;
+            }
+        }
+
+        public void CloseWork()
+        {
+            WorkChange batch;
+            using (frmPOSClosing form = new frmPOSClosing())
+            {
+                if (form.ShowDialog(this) != DialogResult.OK) return;
+                batch = form.Batch;
+            }
+            using (frmZReport form = new frmZReport(batch.POS_CODE, batch.HDATE, batch.HDATE, batch.BatchNumber))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public void ShowZZReport()
+        {
+            using (frmZZReport form = new frmZZReport(LoginPOS.Instance.StoreCode))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public void ShowReceiptOption(string billnumber)
+        {
+            using (frmPOSReceiptOption form = new frmPOSReceiptOption(m_Biz, billnumber))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public void Reserve(string itemcode)
+        {
+            using (frmPOSReservationInfo2 form = new frmPOSReservationInfo2(itemcode, m_Biz, true, null, null))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        public void OpenReservations()
+        {
+            using (frmPOSReservations form = new frmPOSReservations(m_Biz))
             {
                 form.ShowDialog(this);
             }

@@ -26,10 +26,23 @@ namespace Retail.Daemon
     {
         public const string Name = "BioStarSync";
 
-        /// <summary>Registers the job with the program's background jobs.</summary>
+        private static int s_Running;
+
+        /// <summary>
+        /// Registers the job with the program's background jobs: each turn starts a run on a worker
+        /// thread (the server calls must not hold the window thread), unless one is still running.
+        /// </summary>
         public static void Register()
         {
-            VarDemon.Instance.Register(Name, Run);
+            VarDemon.Instance.Register(Name, () =>
+            {
+                if (Interlocked.Exchange(ref s_Running, 1) == 1) return;
+                System.Threading.Tasks.Task.Run(() =>
+                {
+                    try { Run(); }
+                    finally { s_Running = 0; }
+                });
+            });
         }
 
         /// <summary>Carries every open operation out once (the options permitting).</summary>

@@ -22,18 +22,20 @@ namespace Retail.Daemon
             lock (this.m_Jobs) this.m_Jobs.Add(new KeyValuePair<string, Action>(name ?? string.Empty, job));
         }
 
-        private System.Threading.Timer m_Timer;
-        private int m_Running;
+        private System.Windows.Forms.Timer m_Timer;
 
-        /// <summary>Runs the jobs every period from now on (a turn still running is not started again).</summary>
-        public void Start(TimeSpan period)
+        /// <summary>Runs the jobs every interval (ms) from now on, on the thread that starts it (the program's window thread).</summary>
+        public void Start(int interval)
         {
-            this.m_Timer = new System.Threading.Timer(s =>
+            if (this.m_Timer != null) return;
+            this.m_Timer = new System.Windows.Forms.Timer { Interval = interval };
+            this.m_Timer.Tick += (s, e) =>
             {
-                if (System.Threading.Interlocked.Exchange(ref this.m_Running, 1) == 1) return;
+                this.m_Timer.Stop();
                 try { this.DemonForceExcute(); }
-                finally { this.m_Running = 0; }
-            }, null, period, period);
+                finally { this.m_Timer.Start(); }
+            };
+            this.m_Timer.Start();
         }
 
         /// <summary>Runs every registered job now, in registration order; a failing job does not stop the others.</summary>

@@ -125,6 +125,71 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C1: a member found in the POS customer search shows as a member and opens for editing.</summary>
+        [Fact]
+        public void MemberFoundInTheCustomerSearchOpensForEditing()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            string code = "E1" + DateTime.Now.ToString("HHmmssfff");
+            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
+            Member member = (Member)blmember.NewItem();
+            member.Member_CODE = code;
+            member.Customer_CODE = code;
+            member.Name = "Edit " + code;
+            blmember.SaveData(member);
+
+            using (frmPOSCustomerSearch form = new frmPOSCustomerSearch("M"))
+            {
+                form.Show();
+                Pump(500);
+                Find(form, "txtSearch").Text = code;
+                Click(form, "btnImgSearch");
+                Pump(300);
+                Assert.Equal("M", form.m_Customer.Type);
+                Assert.Equal("Member", form.m_Customer.TypeName);
+                bool opened = false;
+                OnDialog("frmMemberInformation", dialog => { opened = true; dialog.Close(); });
+                Click(form, "btnImgUpdate");
+                Assert.True(opened);
+                form.Close();
+            }
+        }
+
+        /// <summary>C2: the store credit changed in the member window is saved; the member's shipping address stays the one.</summary>
+        [Fact]
+        public void StoreCreditChangedInTheMemberWindowIsSaved()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            string code = "E2" + DateTime.Now.ToString("HHmmssfff");
+            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
+            Member member = (Member)blmember.NewItem();
+            member.Member_CODE = code;
+            member.Customer_CODE = code;
+            member.Name = "Credit " + code;
+            member.Note = "Note " + code;
+            member.ShippingAddressList.Add(new ShippingAddress { Name = "Home " + code, RowState = E_RowState.New });
+            blmember.SaveData(member);
+
+            using (frmMemberInformation form = new frmMemberInformation("update", code))
+            {
+                form.Show();
+                Pump(500);
+                Assert.Equal("Note " + code, Find(form, "txtNote").Text);
+                DevExpress.XtraEditors.BaseEdit credit = (DevExpress.XtraEditors.BaseEdit)Find(form, "StoreCredit");
+                typeof(Control).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(credit, new object[] { EventArgs.Empty });
+                Assert.False(credit.Properties.ReadOnly);
+                credit.EditValue = 25m;
+                Click(form, "btnUpdateInfo");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                form.Close();
+            }
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT M.BasicStoreCredit, (SELECT COUNT(*) FROM PB_ShippingAddress S WHERE S.Customer_CODE = M.Member_CODE) AS Addresses FROM PB_Member M WHERE M.Member_CODE = @c", System.Data.CommandType.Text);
+            p.AddParameter("@c", code);
+            System.Data.DataRow row = VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0];
+            Assert.Equal(25m, Convert.ToDecimal(row["BasicStoreCredit"]));
+            Assert.Equal(1L, Convert.ToInt64(row["Addresses"]));
+        }
+
         /// <summary>C13: the item information window (as frmPOS.ShowItemInfo opens it) shows the saved item.</summary>
         [Fact]
         public void ItemInfoShowsTheSavedItem()
@@ -283,7 +348,11 @@ namespace Retail.Tests
                 form.Show();
                 Pump(500);
                 // the preview shows the bill: its number is on the made receipt
-                Assert.NotNull(((ucReceiptLabelLayoutPreview)Find(form, "ucReceipt")).ReceiptLayout);
+                Retail.Object.ReceiptLabelLayout layout = (Retail.Object.ReceiptLabelLayout)((ucReceiptLabelLayoutPreview)Find(form, "ucReceipt")).ReceiptLayout;
+                Assert.Contains(layout.ReceiptLabelList, l => l.Text == "Cash");
+                // the picture mailed has the labels' text on it (dark pixels on the white receipt)
+                using (System.Drawing.Bitmap image = ucReceiptLabelLayout.MakeReceiptIamge(layout))
+                    Assert.Contains(Enumerable.Range(0, image.Width * image.Height), i => image.GetPixel(i % image.Width, i / image.Width).GetBrightness() < 0.3f);
 
                 OnDialog("frmInputEmail", dialog =>
                 {
