@@ -73,6 +73,14 @@ namespace Retail.Tests
             Invoke(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
 
+        /// <summary>The Cash key of the payment page with nothing keyed: the cash payment's OK pays the balance.</summary>
+        internal static void PayCash(Control payment)
+        {
+            System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSPayment", dialog => POSPopupTests.Click(dialog, "btnOK"));
+            POSPopupTests.Click(payment, "btnPOS_0_0");
+            timer.Stop();
+        }
+
         /// <summary>The sale screen of the seeded employee, shown; the receipt preview after a sale is closed.</summary>
         internal static frmPOS OpenSaleScreen()
         {
@@ -106,9 +114,7 @@ namespace Retail.Tests
                 // page F01 in the Payment tab: Cash (100420) in its first cell
                 int count = LoginPOS.Instance.SaleCount.SaleBasic;
                 // nothing keyed: the cash payment asks, holding the balance
-                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSPayment", dialog => POSPopupTests.Click(dialog, "btnOK"));
-                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
-                timer.Stop();
+                PayCash(POSPopupTests.Find(pos, "ucPOSFunctionMode4"));
                 POSH saved = pos.Biz.LastSavedBill;
                 Assert.NotNull(saved);
                 Assert.Empty(pos.Biz.POSH.POSDList);
@@ -135,14 +141,14 @@ namespace Retail.Tests
             {
                 Control box = POSPopupTests.Find(pos, "txtBarcode");
                 Scan(box, NewItem("POS refund", "6", "T01").Item_CODE);
-                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+                PayCash(POSPopupTests.Find(pos, "ucPOSFunctionMode4"));
                 POSH sold = pos.Biz.LastSavedBill;
 
                 // page F03 in the Transaction tab: Receipt options (100602) in its fifth row
                 POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
                 POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_4_0");
                 Assert.Equal(sold.BillNumber, pos.Biz.POSH.LINK_ID);
-                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+                PayCash(POSPopupTests.Find(pos, "ucPOSFunctionMode4"));
 
                 DataTable h = Query("SELECT Total, ReturnCHK FROM PB_POSH WHERE LINK_ID = @v", sold.BillNumber);
                 Assert.Equal(-6m, Convert.ToDecimal(h.Rows[0]["Total"]));
@@ -171,7 +177,7 @@ namespace Retail.Tests
                 POSPopupTests.OnDialog("frmPOSMemberShppingAddress", dialog => POSPopupTests.Click(dialog, "btnSelect"));
                 POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode2"), "btnPOS_3_1");
                 Assert.Equal("Office " + code + ", 555-0199, 1 Main St", pos.Biz.POSH.ShippingAddress);
-                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+                PayCash(POSPopupTests.Find(pos, "ucPOSFunctionMode4"));
 
                 DataTable h = Query("SELECT ShippingAddress FROM PB_POSH WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber);
                 Assert.Equal("Office " + code + ", 555-0199, 1 Main St", Convert.ToString(h.Rows[0]["ShippingAddress"]));
@@ -205,9 +211,9 @@ namespace Retail.Tests
                 Control box = POSPopupTests.Find(pos, "txtBarcode");
                 Control payment = POSPopupTests.Find(pos, "ucPOSFunctionMode4");
                 Scan(box, NewItem("POS tea", "3", "T01").Item_CODE);
-                POSPopupTests.Click(payment, "btnPOS_0_0");
+                PayCash(payment);
                 Scan(box, NewItem("POS jam", "4.5", "T01").Item_CODE);
-                POSPopupTests.Click(payment, "btnPOS_0_0");
+                PayCash(payment);
                 close();
 
                 Assert.Equal(2, batch.BillCount);
