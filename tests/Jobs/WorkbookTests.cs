@@ -82,7 +82,7 @@ namespace Retail.Tests
             }
             finally
             {
-                Execute("UPDATE PB_BASD SET Field2 = NULL WHERE BAS_CODE = 'A0196'");
+                Execute("UPDATE PB_BASD SET Field2 = '0||||' WHERE BAS_CODE = 'A0196'");
                 Thread.CurrentThread.CurrentCulture = culture;
                 CultureInfo.DefaultThreadCurrentCulture = null;
             }
