@@ -15,6 +15,18 @@ namespace Retail.Main.POS
     /// </summary>
     public static class LoginManager
     {
+        /// <summary>
+        /// The program's culture: the machine's, with short dates as year-month-day ("2026-12-15"),
+        /// which the screens store without the dashes ("20261215").
+        /// </summary>
+        public static void SetCulture()
+        {
+            System.Globalization.CultureInfo culture = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.CurrentCulture.Clone();
+            culture.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = culture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+
         /// <summary>The password as the employee table holds it.</summary>
         public static string EncodePassword(string password)
         {
@@ -65,6 +77,8 @@ namespace Retail.Main.POS
             // Settings first: the texts and formats below read them.
             LoginSystem.Instance.ProgramType = programtype;
             LoadSettings(layer);
+            // the member of walk-in bills (imported vouchers without an owner get it too)
+            LoginSystem.Instance.GeneralMemberCode = SystemSetting.Get("GeneralMemberCode", string.Empty);
 
             LoginEmployee login = new LoginEmployee();
             ObjectCopy(employee, login);
@@ -75,6 +89,8 @@ namespace Retail.Main.POS
             LoginStore loginstore = new LoginStore();
             if (store != null) ObjectCopy(store, loginstore);
             else loginstore.Store_CODE = employee.Store_CODE;
+            // the store is under the MRA's e-invoicing where one of its POS units is
+            loginstore.MRA_Enabled = new BLPOSUnit().GetData(loginstore.Store_CODE).Any(u => u.MRA_Enabled);
             LoginStore.Instance = loginstore;
 
             LoginPOS.Instance.StoreCode = loginstore.Store_CODE;
@@ -94,6 +110,8 @@ namespace Retail.Main.POS
             VarObject.g_StoreInfo.m_StoreList = (new BLStore().GetData() as List<Store>) ?? new List<Store>();
             // the sales tax codes (prices, imports and the POS read their rates)
             StoreTax.Instance.TaxSalesHList = (new BLTaxSalesH().GetData() as List<TaxSalesH>) ?? new List<TaxSalesH>();
+            // the item categories (the category drop-downs of the item screens list them)
+            new BLItemCategory().GetData();
 
             LoadLanguage(layer, employee.UseLanguage, employee.UseLanguageField);
         }

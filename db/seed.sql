@@ -28,7 +28,7 @@ INSERT INTO PB_POSWorkDisplay (DisplayCode, DisplayName, DisplayClass, MainAssem
 ('M01', 'Menu: items', '<POSMenuButtonLayout><GroupColumns>3</GroupColumns><GroupRows>1</GroupRows><MenuColumns>3</MenuColumns><MenuRows>3</MenuRows><POSButtonLayoutList><POSButtonLayout><Rows>1</Rows><Columns>3</Columns><POSButtonList><POSButton><ButtonType>MenuGroup</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Items</ButtonText><POSButtonLayoutList><POSButtonLayout><Rows>3</Rows><Columns>3</Columns><POSButtonList><POSButton><ButtonType>item</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Coffee beans</ButtonText><ButtonValue>SALE001</ButtonValue></POSButton><POSButton><ButtonType>item</ButtonType><Column>1</Column><Row>0</Row><ButtonText>Paper cups</ButtonText><ButtonValue>SALE002</ButtonValue></POSButton><POSButton><ButtonType>item</ButtonType><Column>2</Column><Row>0</Row><ButtonText>Milk 1L</ButtonText><ButtonValue>SALE003</ButtonValue></POSButton></POSButtonList></POSButtonLayout></POSButtonLayoutList></POSButton></POSButtonList></POSButtonLayout></POSButtonLayoutList></POSMenuButtonLayout>', '', '', '0', '0'),
 ('F01', 'Function keys: payment', '<POSButtonLayout><Rows>3</Rows><Columns>2</Columns><POSButtonList><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Cash</ButtonText><ButtonValue>100420</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>0</Row><ButtonText>Card</ButtonText><ButtonValue>100421</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>1</Row><ButtonText>Bill D/C</ButtonText><ButtonValue>100413</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>1</Row><ButtonText>Memo</ButtonText><ButtonValue>100412</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>2</Row><ButtonText>Hold</ButtonText><ButtonValue>100410</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>2</Row><ButtonText>Recall</ButtonText><ButtonValue>100381</ButtonValue></POSButton></POSButtonList></POSButtonLayout>', '', '', '0', '0'),
 ('F02', 'Function keys: item', '<POSButtonLayout><Rows>4</Rows><Columns>2</Columns><POSButtonList><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Item info</ButtonText><ButtonValue>100388</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>0</Row><ButtonText>Quantity</ButtonText><ButtonValue>100392</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>1</Row><ButtonText>Price</ButtonText><ButtonValue>100466</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>1</Row><ButtonText>D/C</ButtonText><ButtonValue>100395</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>2</Row><ButtonText>Cancel line</ButtonText><ButtonValue>100393</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>2</Row><ButtonText>Box</ButtonText><ButtonValue>100562</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>3</Row><ButtonText>Style</ButtonText><ButtonValue>100560</ButtonValue></POSButton></POSButtonList></POSButtonLayout>', '', '', '0', '0'),
-('F03', 'Function keys: transaction', '<POSButtonLayout><Rows>4</Rows><Columns>2</Columns><POSButtonList><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Sale</ButtonText><ButtonValue>100373</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>0</Row><ButtonText>Layaway</ButtonText><ButtonValue>100375</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>1</Row><ButtonText>Rental</ButtonText><ButtonValue>100376</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>1</Row><ButtonText>Order</ButtonText><ButtonValue>100380</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>2</Row><ButtonText>Customer</ButtonText><ButtonValue>100383</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>2</Row><ButtonText>Member info</ButtonText><ButtonValue>100401</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>3</Row><ButtonText>No customer</ButtonText><ButtonValue>100406</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>3</Row><ButtonText>Receipt</ButtonText><ButtonValue>100601</ButtonValue></POSButton></POSButtonList></POSButtonLayout>', '', '', '0', '0'),
+('F03', 'Function keys: transaction', '<POSButtonLayout><Rows>4</Rows><Columns>2</Columns><POSButtonList><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Sale</ButtonText><ButtonValue>100373</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>0</Row><ButtonText>Layaway</ButtonText><ButtonValue>100375</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>1</Row><ButtonText>Rental</ButtonText><ButtonValue>100376</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>1</Row><ButtonText>Order</ButtonText><ButtonValue>100380</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>2</Row><ButtonText>Customer</ButtonText><ButtonValue>100383</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>2</Row><ButtonText>Member info</ButtonText><ButtonValue>100401</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>3</Row><ButtonText>No customer</ButtonText><ButtonValue>100406</ButtonValue></POSButton></POSButtonList></POSButtonLayout>', '', '', '0', '0'),
 ('F04', 'Function keys: system', '<POSButtonLayout><Rows>2</Rows><Columns>2</Columns><POSButtonList><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>0</Row><ButtonText>Back office</ButtonText><ButtonValue>100368</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>0</Row><ButtonText>Change employee</ButtonText><ButtonValue>100436</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>1</Row><ButtonText>Lock</ButtonText><ButtonValue>100460</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>1</Row><ButtonText>Exit</ButtonText><ButtonValue>100367</ButtonValue></POSButton></POSButtonList></POSButtonLayout>', '', '', '0', '0');
 
 -- LoginPassword is stored as Encrypt.cEncrypt.Encoding encodes it (SHA-256 of the UTF-8 text, 64
@@ -105,15 +105,15 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, HI
 SELECT CONCAT('A0', c.code), 'A0', c.code, CONCAT('Option ', c.code), CONCAT('Option ', c.code), c.val, '0'
   FROM (SELECT '111' AS code, '0' AS val UNION ALL SELECT '112', '0' UNION ALL SELECT '113', '0'
         UNION ALL SELECT '114', '0' UNION ALL SELECT '115', '0' UNION ALL SELECT '116', '0' UNION ALL SELECT '117', '0'
-        UNION ALL SELECT '120', '0' UNION ALL SELECT '121', '0' UNION ALL SELECT '122', '0' UNION ALL SELECT '123', 'I2001'
-        UNION ALL SELECT '127', '0' UNION ALL SELECT '128', '0' UNION ALL SELECT '129', '0' UNION ALL SELECT '130', '0'
-        UNION ALL SELECT '132', 'LG001' UNION ALL SELECT '135', '0' UNION ALL SELECT '139', 'T01' UNION ALL SELECT '140', 'T01'
+        UNION ALL SELECT '120', '0' UNION ALL SELECT '121', '001' UNION ALL SELECT '122', '' UNION ALL SELECT '123', 'I2001'
+        UNION ALL SELECT '127', 'A5001' UNION ALL SELECT '128', 'A6001' UNION ALL SELECT '129', 'TL01' UNION ALL SELECT '130', '0'
+        UNION ALL SELECT '132', 'LG001' UNION ALL SELECT '135', '20' UNION ALL SELECT '139', 'T01' UNION ALL SELECT '140', 'T01'
         UNION ALL SELECT '142', '0' UNION ALL SELECT '147', '0' UNION ALL SELECT '148', '0' UNION ALL SELECT '158', '0'
-        UNION ALL SELECT '169', '0' UNION ALL SELECT '175', '0' UNION ALL SELECT '178', '0' UNION ALL SELECT '183', '0'
+        UNION ALL SELECT '169', '0' UNION ALL SELECT '175', '0' UNION ALL SELECT '178', 'LA001' UNION ALL SELECT '183', '0'
         UNION ALL SELECT '184', '0' UNION ALL SELECT '185', '0' UNION ALL SELECT '186', '0' UNION ALL SELECT '187', '0'
         UNION ALL SELECT '188', '0' UNION ALL SELECT '189', '0' UNION ALL SELECT '190', '0' UNION ALL SELECT '191', '0'
-        UNION ALL SELECT '192', '0' UNION ALL SELECT '193', '0' UNION ALL SELECT '194', '0' UNION ALL SELECT '195', '0'
-        UNION ALL SELECT '196', '0' UNION ALL SELECT '197', '0' UNION ALL SELECT '199', '0' UNION ALL SELECT '203', '0'
+        UNION ALL SELECT '192', '' UNION ALL SELECT '193', '' UNION ALL SELECT '194', '0' UNION ALL SELECT '195', '0'
+        UNION ALL SELECT '196', '0||||' UNION ALL SELECT '197', '0' UNION ALL SELECT '199', '0' UNION ALL SELECT '203', '0'
         UNION ALL SELECT '204', '0' UNION ALL SELECT '205', '0' UNION ALL SELECT '207', '0' UNION ALL SELECT '223', '0'
         UNION ALL SELECT '224', '0') c;
 
@@ -202,7 +202,7 @@ INSERT INTO PB_PointSetting (MemberLevel, PaymentType, PointRate, Reg_Employee) 
 -- ReceiptClass is the layout the receipt designer edits (ReceiptLabelLayout as XML): data labels name
 -- TableName.FieldName of the bill (POSH), its lines (POSD) and payments (POSAC); type "0" = sale.
 INSERT INTO PB_ReceiptFormat (ReceiptCode, ReceiptName, ReceiptType, ReceiptClass, HIDE) VALUES
-('0001', 'Sale receipt', '0', '<?xml version="1.0" encoding="utf-16"?><ReceiptLabelLayout xmlns:xsd="http://www.w3.org/2001/XMLSchema" xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance"><ColumnLayout>42</ColumnLayout><HeightLayout>200</HeightLayout><LeftLayout>0</LeftLayout><PixelOfOneColumn>8</PixelOfOneColumn><ReceiptLabelList><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>0</GroupIndex><HAlign>Center</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>RECEIPT</Text><Top>20</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>BillNumber</FieldName><FontSize>9</FontSize><GroupIndex>1</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>8</Left><TableName>POSH</TableName><Text>BillNumber</Text><Top>40</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>HDATE</FieldName><FontSize>9</FontSize><GroupIndex>1</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSH</TableName><Text>HDATE</Text><Top>40</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>2</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Line</LabelType><Left>8</Left><TableName /><Text /><Top>60</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Item_CODE</FieldName><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>8</Left><TableName>POSD</TableName><Text>Item</Text><Top>80</Top><Width>160</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Quantity</FieldName><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>168</Left><TableName>POSD</TableName><Text>Qty</Text><Top>80</Top><Width>64</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Amount</FieldName><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSD</TableName><Text>Amount</Text><Top>80</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>4</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Line</LabelType><Left>8</Left><TableName /><Text /><Top>100</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>5</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>TOTAL</Text><Top>120</Top><Width>160</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Total</FieldName><FontSize>9</FontSize><GroupIndex>5</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSH</TableName><Text>Total</Text><Top>120</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>PaymentType</FieldName><FontSize>9</FontSize><GroupIndex>6</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>8</Left><TableName>POSAC</TableName><Text>Payment</Text><Top>140</Top><Width>160</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>PayAmount</FieldName><FontSize>9</FontSize><GroupIndex>6</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSAC</TableName><Text>Paid</Text><Top>140</Top><Width>112</Width></ReceiptLabel></ReceiptLabelList><RowLayout>8</RowLayout><WidthLayout>352</WidthLayout></ReceiptLabelLayout>', '0');
+('0001', 'Sale receipt', '0', '<?xml version="1.0" encoding="utf-16"?><ReceiptLabelLayout xmlns:xsd="http://www.w3.org/2001/XMLSchema" xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance"><ColumnLayout>42</ColumnLayout><HeightLayout>200</HeightLayout><LeftLayout>0</LeftLayout><PixelOfOneColumn>8</PixelOfOneColumn><ReceiptLabelList><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>0</GroupIndex><HAlign>Center</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>RECEIPT</Text><Top>20</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>BillNumber</FieldName><FontSize>9</FontSize><GroupIndex>1</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>8</Left><TableName>POSH</TableName><Text>BillNumber</Text><Top>40</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>HDATE</FieldName><FontSize>9</FontSize><GroupIndex>1</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSH</TableName><Text>HDATE</Text><Top>40</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>2</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Line</LabelType><Left>8</Left><TableName /><Text /><Top>60</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Item_CODE</FieldName><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>8</Left><TableName>POSD</TableName><Text>Item</Text><Top>80</Top><Width>160</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Quantity</FieldName><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>168</Left><TableName>POSD</TableName><Text>Qty</Text><Top>80</Top><Width>64</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Amount</FieldName><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSD</TableName><Text>Amount</Text><Top>80</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>4</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Line</LabelType><Left>8</Left><TableName /><Text /><Top>100</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>5</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>TOTAL</Text><Top>120</Top><Width>160</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Total</FieldName><FontSize>9</FontSize><GroupIndex>5</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSH</TableName><Text>Total</Text><Top>120</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>PaymentTypeName</FieldName><FontSize>9</FontSize><GroupIndex>6</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>8</Left><TableName>POSAC</TableName><Text>Payment</Text><Top>140</Top><Width>160</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>PayAmount</FieldName><FontSize>9</FontSize><GroupIndex>6</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>POSAC</TableName><Text>Paid</Text><Top>140</Top><Width>112</Width></ReceiptLabel></ReceiptLabelList><RowLayout>8</RowLayout><WidthLayout>352</WidthLayout></ReceiptLabelLayout>', '0');
 INSERT INTO PB_ReceiptPrintSetting (Store_CODE, POS_CODE, BillType, ReceiptCode, PrintCount) VALUES ('0001', '01', '10', '0001', 1);
 
 -- ---------------------------------------------------------------- menu groups (section "M": back office)
@@ -225,7 +225,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190101', '190100', 'M', 'Quick item', 'Quick item', 'Retail.Component.Extend.ucItemCreateBasicInfo', 2, '0', '0', ''),
 ('190102', '190100', 'M', 'Item inventory', 'Item inventory', 'Retail.Component.Extend.ucItemInventory', 3, '0', '0', ''),
 ('190103', '190100', 'M', 'Serial items', 'Serial items', 'Retail.Component.Extend.ucSerialItem', 4, '0', '0', ''),
-('190104', '190100', 'M', 'Style item inventory', 'Style item inventory', 'Retail.Component.Extend.ucStyleItemInventoryList', 5, '0', '0', ''),
+('190104', '190100', 'M', 'Style item inventory', 'Style item inventory', 'Retail.Main.POS.frmStyleItemInventory', 5, '0', '0', ''),
 ('190105', '190100', 'M', 'Item import / export', 'Item import / export', 'Retail.Main.POS.frmMasterItem', 6, '0', '0', ''),
 ('190106', '190100', 'M', 'Style item import / export', 'Style item import / export', 'Retail.Main.POS.frmMasterStyleItem', 7, '0', '0', ''),
 ('190107', '190100', 'M', 'Weight scale sync', 'Weight scale sync', 'Retail.Main.POS.frmWeightSync', 8, '0', '0', ''),
@@ -243,24 +243,19 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190203', '190200', 'M', 'Member point list', 'Member point list', 'Retail.Component.Extend.ucMemberPointList', 5, '0', '0', ''),
 ('190204', '190200', 'M', 'Use member points', 'Use member points', 'Retail.Component.Extend.ucMemberUsePoint', 6, '0', '0', ''),
 ('190205', '190200', 'M', 'Member store credit', 'Member store credit', 'Retail.Component.Extend.ucMemberStoreCredit', 7, '0', '0', ''),
-('190206', '190200', 'M', 'Member shipping addresses', 'Member shipping addresses', 'Retail.Component.Extend.ucMemberShppingAddress', 8, '0', '0', ''),
 ('190207', '190200', 'M', 'Member import / export', 'Member import / export', 'Retail.Main.POS.frmMasterMember', 9, '0', '0', ''),
 ('190208', '190200', 'M', 'Voucher import / export', 'Voucher import / export', 'Retail.Main.POS.frmMasterVoucher', 10, '0', '0', ''),
-('190209', '190200', 'M', 'Commission settings', 'Commission settings', 'Retail.Component.Extend.ucCustomerCommissionManager', 11, '0', '0', ''),
 ('190210', '190200', 'M', 'Locker types', 'Locker types', 'Retail.Main.POS.frmLockerH', 12, '0', '0', ''),
-('190211', '190200', 'M', 'Locker rentals', 'Locker rentals', 'Retail.Component.Extend.ucLockersMembers', 13, '0', '0', ''),
+('190211', '190200', 'M', 'Locker rentals', 'Locker rentals', 'Retail.Main.POS.frmLockersMembers', 13, '0', '0', ''),
 ('190212', '190200', 'M', 'Subscription types', 'Subscription types', 'Retail.Main.POS.frmSubscription', 14, '0', '0', ''),
-('190213', '190200', 'M', 'Member subscriptions', 'Member subscriptions', 'Retail.Component.Extend.ucSubscriptionMembers', 15, '0', '0', ''),
+('190213', '190200', 'M', 'Member subscriptions', 'Member subscriptions', 'Retail.Main.POS.frmSubscriptionMembers', 15, '0', '0', ''),
 ('190300', '190300', 'M', 'Sales history', 'Sales history', '', 0, '0', '1', ''),
 ('190301', '190300', 'M', 'Sales transactions', 'Sales transactions', 'Retail.Main.POS.frmSalesHistory', 1, '0', '0', ''),
 ('190304', '190300', 'M', 'POS accounts', 'POS accounts', 'Retail.Main.POS.frmPOSAcount', 4, '0', '0', ''),
 ('190305', '190300', 'M', 'ZZ report', 'ZZ report', 'Retail.Component.Extend.frmZZReport', 5, '0', '0', ''),
 ('190306', '190300', 'M', 'Z report', 'Z report', 'Retail.Component.Extend.frmZReport', 6, '0', '0', ''),
 ('190307', '190300', 'M', 'Reservations report', 'Reservations report', 'Retail.Main.POS.frmReservationsReport', 7, '0', '0', ''),
-('190308', '190300', 'M', 'Serial number register', 'Serial number register', 'Retail.Component.Extend.frmPOSSerailItemRegister', 8, '0', '0', ''),
-('190309', '190300', 'M', 'Receiving by barcode', 'Receiving by barcode', 'Retail.Component.Extend.frmPOSReceivingBarcode', 9, '0', '0', ''),
-('190310', '190300', 'M', 'Purchase orders', 'Purchase orders', 'Retail.Component.Extend.frmPOSHelpPurchaseOrder', 10, '0', '0', ''),
-('190311', '190300', 'M', 'Batch and expiry dates', 'Batch and expiry dates', 'Retail.Component.Extend.frmPOSEnterExpirationDate', 11, '0', '0', ''),
+('190309', '190300', 'M', 'Receiving', 'Receiving', 'Retail.Main.POS.frmPOSReceiving', 9, '0', '0', ''),
 ('190400', '190400', 'M', 'Company and staff', 'Company and staff', '', 0, '0', '1', ''),
 ('190401', '190400', 'M', 'Employee', 'Employee', 'Retail.Main.POS.frmEmployee', 1, '0', '0', ''),
 ('190402', '190400', 'M', 'Security roles', 'Security roles', 'Retail.Main.POS.frmRolePolicy', 2, '0', '0', ''),
@@ -410,10 +405,10 @@ INSERT IGNORE INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Fie
 ('A0102', 'A0', '102', 'Price digits', 'Price digits', '2', '2', '0', '0', '', '', '', '', '', '', '', '0'),
 ('A0103', 'A0', '103', 'VAT digits', 'VAT digits', '2', '2', '', '', '', '', '', '', '', '', '', '0'),
 ('A0104', 'A0', '104', 'Tax rate digits', 'Tax rate digits', '2', '2', '', '', '', '', '', '', '', '', '', '0'),
-('A0119', 'A0', '119', 'Barcode type', 'Barcode type', '', '0', '0', '0', '', '', '', '', '', '', '', '0'),
+('A0119', 'A0', '119', 'Barcode type', 'Barcode type', '', '0', '', '', '', '', '', '', '', '', '', '0'),
 ('A0124', 'A0', '124', 'Back-office logout minutes', 'Back-office logout minutes', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0125', 'A0', '125', 'POS logout minutes', 'POS logout minutes', '0', '', '', '', '', '', '', '', '', '', '', '0'),
-('A0133', 'A0', '133', 'Reasons', 'Reasons', '', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0133', 'A0', '133', 'Reasons', 'Reasons', '1', '1', '1', '1', '1', '1', '1', '1', '1', '1', '1', '0'),
 ('A0141', 'A0', '141', 'Delivery tax', 'Delivery tax', 'T01', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0143', 'A0', '143', 'Scale price rounding', 'Scale price rounding', '0', '0', '0', '0', '', '', '', '', '', '', '', '0'),
 ('A0145', 'A0', '145', 'Member card prefix', 'Member card prefix', '', '', '', '', '', '', '', '', '', '', '', '0'),
@@ -424,14 +419,14 @@ INSERT IGNORE INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Fie
 ('A0155', 'A0', '155', 'Next payment days', 'Next payment days', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0156', 'A0', '156', 'Layaway deposit %', 'Layaway deposit %', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
 ('A0159', 'A0', '159', 'Closing type', 'Closing type', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
-('A0160', 'A0', '160', 'Closing time', 'Closing time', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0160', 'A0', '160', 'Closing time', 'Closing time', '00', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0170', 'A0', '170', 'Barcode digits', 'Barcode digits', '13', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0172', 'A0', '172', 'Update checks', 'Update checks', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
-('A0179', 'A0', '179', 'POS screen location', 'POS screen location', '', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0179', 'A0', '179', 'POS screen location', 'POS screen location', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0180', 'A0', '180', 'Login at cashier change', 'Login at cashier change', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0182', 'A0', '182', 'Update server', 'Update server', '', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0198', 'A0', '198', 'Return within days', 'Return within days', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
-('A0201', 'A0', '201', 'Cashier-in maximum', 'Cashier-in maximum', '0', '', '', '', '', '', '', '', '', '', '', '0'),
+('A0201', 'A0', '201', 'Cashier-in maximum', 'Cashier-in maximum', '0.00', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0206', 'A0', '206', 'Refund type', 'Refund type', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0208', 'A0', '208', 'Expiry warning days', 'Expiry warning days', '0', '0', '0', '', '', '', '', '', '', '', '', '0'),
 ('A0210', 'A0', '210', 'Delivery schedule', 'Delivery schedule', '0', '', '', '', '', '', '', '', '', '', '', '0'),
@@ -439,7 +434,7 @@ INSERT IGNORE INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Fie
 ('A0213', 'A0', '213', 'Invoice QR code', 'Invoice QR code', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0217', 'A0', '217', 'Auto refresh', 'Auto refresh', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
 ('A0218', 'A0', '218', 'Batch number separator', 'Batch number separator', '+', '', '', '', '', '', '', '', '', '', '', '0'),
-('A0225', 'A0', '225', 'Points per voucher', 'Points per voucher', '0', '0', '0', '0', '0', '0', '0', '0', '0', '', '', '0'),
+('A0225', 'A0', '225', 'Points per voucher', 'Points per voucher', '0', '0', '0', '0', '0', '0', '0', '', '0', '', '', '0'),
 ('A0161', 'A0', '161', 'Item scan sequence', 'Item scan sequence', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0162', 'A0', '162', 'Item quantity sequence', 'Item quantity sequence', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0202', 'A0', '202', 'Sale policies', 'Sale policies', '0', '0', '0', '0', '0', '0', '0', '0', '', '', '', '0');
@@ -469,21 +464,322 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Le
 ('LENGTH', 'RG', 'Regular', 0, 2, 'Regular', '2', 'RG', '0');
 
 -- ==== issue 12 ====
+-- English texts of the language ids the code shows through LoginLanguage.GetValue and the message boxes
+-- (UMessageBox/POSMessageBox codes): messages, titles, captions and list items set from code.
+INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
+('1074', 'LG001', 'The e-mail has been sent.'),
+('1075', 'LG001', 'The certificate has no public key.'),
+('1095', 'LG001', 'Employee Group'),
+('1366', 'LG001', 'Confirm'),
+('1540', 'LG001', 'Delete'),
+('1541', 'LG001', 'Delete this serial number?'),
+('1543', 'LG001', 'Import'),
+('1851', 'LG001', 'Done'),
+('1923', 'LG001', 'Please enter the required value.'),
+('1924', 'LG001', 'Serial No.'),
+('1925', 'LG001', 'Duplicate entry.'),
+('1983', 'LG001', 'All'),
+('2000', 'LG001', 'Tax ID'),
+('2076', 'LG001', 'Reset the selected rows?'),
+('2147', 'LG001', 'Information'),
+('2295', 'LG001', 'Not used'),
+('2298', 'LG001', 'Store Group'),
+('2356', 'LG001', 'There is no data to save.'),
+('2434', 'LG001', 'All'),
+('2466', 'LG001', 'Paid'),
+('2471', 'LG001', 'The business registration number is not valid.'),
+('2487', 'LG001', 'This item has already been added.'),
+('2554', 'LG001', 'Name'),
+('2574', 'LG001', 'Supplier Group'),
+('2580', 'LG001', 'Supplier Name'),
+('2685', 'LG001', 'Female'),
+('2686', 'LG001', 'Male'),
+('2708', 'LG001', 'Not available'),
+('2724', 'LG001', 'No data'),
+('2910', 'LG001', 'Employee Card'),
+('2925', 'LG001', 'Single'),
+('2942', 'LG001', 'Married'),
+('2994', 'LG001', 'The ID number is not valid.'),
+('2996', 'LG001', 'This login ID is already in use.'),
+('2997', 'LG001', 'Normal'),
+('2998', 'LG001', 'Deleted'),
+('3004', 'LG001', 'Please enter the login password.'),
+('3036', 'LG001', 'Bad return'),
+('3045', 'LG001', 'Search Customer'),
+('3063', 'LG001', 'Member Information'),
+('3065', 'LG001', 'New Member'),
+('3066', 'LG001', 'Edit Member'),
+('3101', 'LG001', 'Z Report'),
+('3107', 'LG001', 'Only the head office may change zip codes.'),
+('3134', 'LG001', 'Loading the role policy...'),
+('3185', 'LG001', 'Please enter the resignation date.'),
+('3188', 'LG001', 'Only a resigned employee has a resignation date.'),
+('3298', 'LG001', 'Day(s)'),
+('3456', 'LG001', 'Amount'),
+('3479', 'LG001', 'An item cannot be added as its own sub item.'),
+('3484', 'LG001', 'The quantity must be greater than zero.'),
+('3533', 'LG001', 'Please enter the item name.'),
+('3597', 'LG001', 'Cancelled'),
+('3603', 'LG001', 'The login ID must not contain spaces.'),
+('3604', 'LG001', 'The password must not contain spaces.'),
+('3605', 'LG001', 'This ID number is already registered.'),
+('3643', 'LG001', 'Customer No'),
+('3661', 'LG001', 'Add Page'),
+('3732', 'LG001', 'Total'),
+('3747', 'LG001', 'New'),
+('3775', 'LG001', 'Please select a supplier first.'),
+('3791', 'LG001', 'This entry is hidden and cannot be chosen.'),
+('3826', 'LG001', 'Store'),
+('3827', 'LG001', 'Supplier'),
+('3828', 'LG001', 'Member'),
+('3829', 'LG001', 'Employee'),
+('3888', 'LG001', 'Add a new page?'),
+('3940', 'LG001', 'Duplicate fingerprint'),
+('3983', 'LG001', 'Commission'),
+('3994', 'LG001', 'The connection test succeeded.'),
+('4002', 'LG001', 'Serial Registration'),
+('4012', 'LG001', 'You are not allowed to use this function.'),
+('4052', 'LG001', 'Collection'),
+('4202', 'LG001', 'Order'),
+('4378', 'LG001', 'The voucher issue price must not be less than the points per voucher.'),
+('4382', 'LG001', 'Supplier Price'),
+('4388', 'LG001', 'No reservation item matches the criteria.'),
+('4446', 'LG001', 'Quotation'),
+('4447', 'LG001', 'Work Order'),
+('4455', 'LG001', 'Shipping Information'),
+('4490', 'LG001', 'Please check the selected data.'),
+('4504', 'LG001', 'Sale'),
+('4542', 'LG001', 'Please enter a time unit (days, hours or minutes).'),
+('4557', 'LG001', 'Please enter the weight code.'),
+('4609', 'LG001', 'The end date cannot be earlier than the start date.'),
+('4619', 'LG001', 'Only a member can be edited here.'),
+('4622', 'LG001', 'Style Name'),
+('4646', 'LG001', 'Please select a member first.'),
+('4670', 'LG001', 'Apply Amount'),
+('4693', 'LG001', 'A confirmed serial number cannot be deleted.'),
+('4748', 'LG001', 'The customer number may have at most {0} characters.'),
+('4749', 'LG001', 'This customer number is already registered.'),
+('4913', 'LG001', 'Main Supplier'),
+('4918', 'LG001', 'Please select a store first.'),
+('4936', 'LG001', 'Percent (%)'),
+('4956', 'LG001', 'Upload failed'),
+('5035', 'LG001', 'Collection'),
+('5036', 'LG001', 'Order Pick-up'),
+('5037', 'LG001', 'Layaway'),
+('5038', 'LG001', 'Layaway Pick-up'),
+('5039', 'LG001', 'Rental'),
+('5040', 'LG001', 'Quotation'),
+('5041', 'LG001', 'Work Order'),
+('5047', 'LG001', 'Default'),
+('5062', 'LG001', 'Increase'),
+('5063', 'LG001', 'Decrease'),
+('5066', 'LG001', 'No'),
+('5067', 'LG001', 'Yes'),
+('5068', 'LG001', 'Please enter the points to use (more than 0).'),
+('5076', 'LG001', 'The points held cannot be less than zero.'),
+('5090', 'LG001', 'This zip code is not registered. Register it now?'),
+('5110', 'LG001', 'Confirm'),
+('5173', 'LG001', 'This serial number has already been entered.'),
+('5198', 'LG001', 'The serial numbers are confirmed and can no longer be changed.'),
+('5200', 'LG001', 'Please enter the points to add (more than 0).'),
+('5201', 'LG001', 'All Items'),
+('5210', 'LG001', 'Discount Rate (%)'),
+('5216', 'LG001', 'Discount Rate (%)'),
+('5217', 'LG001', 'Discount Amount'),
+('5247', 'LG001', 'A'),
+('5248', 'LG001', 'B'),
+('5249', 'LG001', 'O'),
+('5250', 'LG001', 'AB'),
+('5259', 'LG001', 'Store Credit'),
+('5261', 'LG001', 'Changing the store credit needs a manager''s approval. Continue?'),
+('5328', 'LG001', 'Please select the style.'),
+('5351', 'LG001', 'Collect Amt.'),
+('5413', 'LG001', 'Commission'),
+('5414', 'LG001', 'Balance Due'),
+('5415', 'LG001', 'Completed'),
+('5674', 'LG001', 'The bill has no lines.'),
+('5765', 'LG001', 'Please select a member first.'),
+('5794', 'LG001', 'This item is not a style item.'),
+('5825', 'LG001', 'Scan or enter the item barcode.'),
+('5862', 'LG001', 'Quantity'),
+('5981', 'LG001', 'Enter the quantity received.'),
+('5982', 'LG001', 'Enter the purchase price.'),
+('5986', 'LG001', 'Enter serial number 1.'),
+('5987', 'LG001', 'Enter serial number 2.'),
+('5988', 'LG001', 'Enter serial number 3.'),
+('5989', 'LG001', 'When checked, serial numbers are created automatically.'),
+('5990', 'LG001', 'Serial number 1 is created automatically.'),
+('5991', 'LG001', 'Serial number 2 is created automatically.'),
+('5992', 'LG001', 'Serial number 3 is created automatically.'),
+('5993', 'LG001', 'Enter the starting number of serial 1 (optional).'),
+('5994', 'LG001', 'Enter the starting number of serial 2 (optional).'),
+('5995', 'LG001', 'Enter the starting number of serial 3 (optional).'),
+('5996', 'LG001', 'Enter how many serial numbers to create.'),
+('6074', 'LG001', 'Saved.'),
+('6075', 'LG001', 'Delete this shipping address?'),
+('6097', 'LG001', 'Amount'),
+('6109', 'LG001', 'Member'),
+('6167', 'LG001', 'Basic colour style: choose the style that holds the basic colours.'),
+('6212', 'LG001', 'MSR card: enter both the leading and the trailing digits.'),
+('6213', 'LG001', 'Gift voucher card: enter the prefix.'),
+('6214', 'LG001', 'Coupon card: enter the prefix.'),
+('6248', 'LG001', 'Please enter an e-mail address.'),
+('6249', 'LG001', 'Sending the e-mail...'),
+('6299', 'LG001', 'Returned'),
+('6354', 'LG001', 'Convert this item into a box item?'),
+('6355', 'LG001', 'Change Box Item'),
+('6431', 'LG001', 'Please enter a search word.'),
+('6468', 'LG001', 'The server time difference must be between -23 and 23 hours.'),
+('6477', 'LG001', 'Unlimited'),
+('6484', 'LG001', 'Basic size style: choose the style that holds the basic sizes.'),
+('6671', 'LG001', 'Check the barcode length and prefix set in the options.'),
+('6674', 'LG001', 'This barcode is already in use.'),
+('6678', 'LG001', 'This weight code is already in use.'),
+('6720', 'LG001', 'No duplicate fingerprint was found.'),
+('6727', 'LG001', 'Fee'),
+('6728', 'LG001', 'Fee'),
+('7002', 'LG001', 'The iris reader is not connected.'),
+('7003', 'LG001', 'Iris Reader'),
+('7053', 'LG001', 'There are no vouchers ready to save.'),
+('7093', 'LG001', 'The {0} is a duplicate; the row has been removed.'),
+('7289', 'LG001', 'Some rows could not be imported. Check the list.'),
+('7368', 'LG001', 'Scale'),
+('7371', 'LG001', 'The company name cannot be changed.'),
+('7372', 'LG001', 'The company phone number cannot be changed.'),
+('7377', 'LG001', 'Release License'),
+('7378', 'LG001', 'Release the licence of this computer? The program will close.'),
+('7379', 'LG001', 'The licence has been released. The program will now close.'),
+('7380', 'LG001', 'The licence could not be released.'),
+('7381', 'LG001', 'This licence is not active, so it cannot be released.'),
+('7387', 'LG001', 'The digits of the scale barcode must add up to 12.'),
+('7432', 'LG001', 'Only an Ethernet connection to the scale is supported.'),
+('7434', 'LG001', 'Could not connect to the scale.'),
+('7435', 'LG001', 'Could not read the items from the scale.'),
+('7483', 'LG001', 'The minimum price cannot be higher than the sale price.'),
+('7532', 'LG001', 'The beginning quantity cannot be negative.'),
+('7556', 'LG001', 'Turn on the Fatoorah QR code on receipts?'),
+('7578', 'LG001', 'Not found. Register it as new?'),
+('7586', 'LG001', 'This item already has transactions and cannot be changed.'),
+('7596', 'LG001', 'The period must be at least 1.'),
+('7669', 'LG001', 'At least one employee must be able to log in.'),
+('7681', 'LG001', 'In use'),
+('7697', 'LG001', 'This phone number is already registered.'),
+('7757', 'LG001', 'Returned'),
+('7758', 'LG001', 'Expired, still in use'),
+('7759', 'LG001', 'Before rental period'),
+('7822', 'LG001', 'The layout editor opens now.'),
+('7903', 'LG001', 'Max Overlap Times'),
+('7904', 'LG001', 'Set Max'),
+('7913', 'LG001', 'Minute(s)'),
+('7914', 'LG001', 'Hour(s)'),
+('7932', 'LG001', 'Unavailable Dates'),
+('7933', 'LG001', 'The max overlap times cannot be less than 1.'),
+('7935', 'LG001', 'The sale line of this reservation was not found.'),
+('7972', 'LG001', 'Quality');
 
 -- ==== issue 13 ====
 -- The sale-screen designer: the employee's work display in Design mode, its function keys edited and saved.
 INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
 ('190530', '190500', 'M', 'POS layout', 'POS layout', 'Retail.Main.POS.frmPOSDesign', 30, '0', '0', '');
+-- the transaction page F03 takes the last receipt (100601) in a fifth row
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(REPLACE(DisplayClass, '<Rows>4</Rows>', '<Rows>5</Rows>'), '</POSButtonList>',
+    '<POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>4</Row><ButtonText>Receipt</ButtonText><ButtonValue>100601</ButtonValue></POSButton></POSButtonList>')
+ WHERE DisplayCode = 'F03';
 
 -- ==== issue 14 ====
+-- The POS functions of issue 14: a new member from the customer search, the receipt options of a
+-- bill and the POS closing; the administrator role may use them.
+INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
+('100390', '190900', 'F', 'Save member', 'Save member', '', 36, '0', '0', ''),
+('100403', '190900', 'F', 'New member', 'New member', '', 37, '0', '0', ''),
+('100602', '190900', 'F', 'Receipt options', 'Receipt options', '', 38, '0', '0', ''),
+('100438', '190900', 'F', 'Closing', 'Closing', '', 39, '0', '0', ''),
+('100439', '190900', 'F', 'Z report', 'Z report', '', 40, '0', '0', ''),
+('100440', '190900', 'F', 'ZZ report', 'ZZ report', '', 41, '0', '0', '');
+INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100390', '1', '0'), ('001', '100403', '1', '0'), ('001', '100602', '1', '0'),
+('001', '100438', '1', '0'), ('001', '100439', '1', '0'), ('001', '100440', '1', '0');
+-- the transaction page F03 takes the receipt options in its free place
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
+    '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>3</Row><ButtonText>Receipt options</ButtonText><ButtonValue>100602</ButtonValue></POSButton></POSButtonList>')
+ WHERE DisplayCode = 'F03';
+-- the item page F02 takes the delivery key (the shipping address of the bill's member) in its free place
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
+    '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>3</Row><ButtonText>Delivery</ButtonText><ButtonValue>100415</ButtonValue></POSButton></POSButtonList>')
+ WHERE DisplayCode = 'F02';
+-- the system page F04 takes the closing and the ZZ report in a third row
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(REPLACE(DisplayClass, '<Rows>2</Rows>', '<Rows>3</Rows>'), '</POSButtonList>',
+    '<POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>2</Row><ButtonText>Closing</ButtonText><ButtonValue>100438</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>2</Row><ButtonText>ZZ report</ButtonText><ButtonValue>100440</ButtonValue></POSButton></POSButtonList>')
+ WHERE DisplayCode = 'F04';
+-- the Z report (type 1: one closing batch) and the ZZ report (type 2: the batches confirmed together)
+INSERT INTO PB_ReceiptFormat (ReceiptCode, ReceiptName, ReceiptType, ReceiptClass, HIDE) VALUES
+('0002', 'Z report', '1', '<?xml version="1.0" encoding="utf-16"?><ReceiptLabelLayout xmlns:xsd="http://www.w3.org/2001/XMLSchema" xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance"><ColumnLayout>42</ColumnLayout><HeightLayout>320</HeightLayout><LeftLayout>0</LeftLayout><PixelOfOneColumn>8</PixelOfOneColumn><ReceiptLabelList><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>0</GroupIndex><HAlign>Center</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Z REPORT</Text><Top>20</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>1</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Date</Text><Top>40</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>HDATE</FieldName><FontSize>9</FontSize><GroupIndex>1</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>HDATE</Text><Top>40</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>2</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Batch</Text><Top>60</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>BatchNumber</FieldName><FontSize>9</FontSize><GroupIndex>2</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>BatchNumber</Text><Top>60</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Employee</Text><Top>80</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>EmployeeName</FieldName><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>EmployeeName</Text><Top>80</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>4</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>From</Text><Top>100</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>StartDateTime</FieldName><FontSize>9</FontSize><GroupIndex>4</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>StartDateTime</Text><Top>100</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>5</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>To</Text><Top>120</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>EndDateTime</FieldName><FontSize>9</FontSize><GroupIndex>5</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>EndDateTime</Text><Top>120</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>6</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Line</LabelType><Left>8</Left><TableName /><Text /><Top>140</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>7</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Bills</Text><Top>160</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>BillCount</FieldName><FontSize>9</FontSize><GroupIndex>7</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>BillCount</Text><Top>160</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>8</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Sales</Text><Top>180</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>SaleAmount</FieldName><FontSize>9</FontSize><GroupIndex>8</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>SaleAmount</Text><Top>180</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>9</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Returns</Text><Top>200</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>ReturnAmount</FieldName><FontSize>9</FontSize><GroupIndex>9</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>ReturnAmount</Text><Top>200</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>10</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Cash</Text><Top>220</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>CashAmount</FieldName><FontSize>9</FontSize><GroupIndex>10</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>CashAmount</Text><Top>220</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>11</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Card</Text><Top>240</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>CardAmount</FieldName><FontSize>9</FontSize><GroupIndex>11</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>CardAmount</Text><Top>240</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>12</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Line</LabelType><Left>8</Left><TableName /><Text /><Top>260</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>13</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Cash counted</Text><Top>280</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>CountedCashAmount</FieldName><FontSize>9</FontSize><GroupIndex>13</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>CountedCashAmount</Text><Top>280</Top><Width>112</Width></ReceiptLabel></ReceiptLabelList><RowLayout>14</RowLayout><WidthLayout>352</WidthLayout></ReceiptLabelLayout>', '0'),
+('0003', 'ZZ report', '2', '<?xml version="1.0" encoding="utf-16"?><ReceiptLabelLayout xmlns:xsd="http://www.w3.org/2001/XMLSchema" xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance"><ColumnLayout>42</ColumnLayout><HeightLayout>300</HeightLayout><LeftLayout>0</LeftLayout><PixelOfOneColumn>8</PixelOfOneColumn><ReceiptLabelList><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>0</GroupIndex><HAlign>Center</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>ZZ REPORT</Text><Top>20</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>1</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Date</Text><Top>40</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>HDATE</FieldName><FontSize>9</FontSize><GroupIndex>1</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>HDATE</Text><Top>40</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>2</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Confirmed</Text><Top>60</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>Confirm_Date</FieldName><FontSize>9</FontSize><GroupIndex>2</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>Confirm_Date</Text><Top>60</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>From</Text><Top>80</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>StartDateTime</FieldName><FontSize>9</FontSize><GroupIndex>3</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>StartDateTime</Text><Top>80</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>4</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>To</Text><Top>100</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>EndDateTime</FieldName><FontSize>9</FontSize><GroupIndex>4</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>EndDateTime</Text><Top>100</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>5</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Line</LabelType><Left>8</Left><TableName /><Text /><Top>120</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>6</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Bills</Text><Top>140</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>BillCount</FieldName><FontSize>9</FontSize><GroupIndex>6</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>BillCount</Text><Top>140</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>7</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Sales</Text><Top>160</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>SaleAmount</FieldName><FontSize>9</FontSize><GroupIndex>7</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>SaleAmount</Text><Top>160</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>8</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Returns</Text><Top>180</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>ReturnAmount</FieldName><FontSize>9</FontSize><GroupIndex>8</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>ReturnAmount</Text><Top>180</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>9</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Cash</Text><Top>200</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>CashAmount</FieldName><FontSize>9</FontSize><GroupIndex>9</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>CashAmount</Text><Top>200</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>10</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Card</Text><Top>220</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>CardAmount</FieldName><FontSize>9</FontSize><GroupIndex>10</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>CardAmount</Text><Top>220</Top><Width>112</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>11</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Line</LabelType><Left>8</Left><TableName /><Text /><Top>240</Top><Width>336</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName /><FontSize>9</FontSize><GroupIndex>12</GroupIndex><HAlign>Left</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Text</LabelType><Left>8</Left><TableName /><Text>Cash counted</Text><Top>260</Top><Width>208</Width></ReceiptLabel><ReceiptLabel><ComFontType /><FieldName>CountedCashAmount</FieldName><FontSize>9</FontSize><GroupIndex>12</GroupIndex><HAlign>Right</HAlign><Height>20</Height><ImageType>None</ImageType><LabelType>Data</LabelType><Left>232</Left><TableName>WorkChange</TableName><Text>CountedCashAmount</Text><Top>260</Top><Width>112</Width></ReceiptLabel></ReceiptLabelList><RowLayout>13</RowLayout><WidthLayout>352</WidthLayout></ReceiptLabelLayout>', '0');
 
 -- ==== issue 15 ====
 
+-- A supplier (a vendor is a customer of type C too) and two items it delivers: a serial item (one
+-- serial part) and one whose batch and expiry date are taken on receiving.
+INSERT INTO PB_Vendor (Vendor_CODE, Name, Customer_CODE, PublicCHK, HIDE) VALUES ('V00001', 'Fresh Supply', 'V00001', '0', '0');
+INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES ('V00001', 'C', 'Fresh Supply', '0001', '0');
+INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, SerialMultiSection, expiryAddReceiving, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, Vendor_CODE, HIDE) VALUES
+('RCV001', 'Espresso machine', '8800000000042', 'I0101', '1', '0', 'I2001', 499, 320, 'T01', 'I1101', 'V00001', '0'),
+('RCV002', 'Yoghurt 500g', '8800000000059', 'I0100', '', '1', 'I2001', 3.5, 1.9, 'T01', 'I1101', 'V00001', '0');
+-- The transaction keys get the purchase mode (100379), which opens the receiving window.
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
+  '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>3</Row><ButtonText>Purchase</ButtonText><ButtonValue>100379</ButtonValue></POSButton></POSButtonList>')
+ WHERE DisplayCode = 'F03';
+
 -- ==== issue 16 ====
+-- a locker is an item of the item master of type I0112; a locker type (menu 190210) picks its lockers
+INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Field2, Field3, Field4, HIDE) VALUES
+('I0112', 'I0', '112', 'Locker', 'Locker', '', '', '', '', '0');
+-- the locker rentals and member subscriptions lists can be sent by an auto-mail group
+UPDATE PB_MenuManager SET AutoMailSendStrategy = '1' WHERE MenuID IN ('190211', '190213');
+-- the reservations scheduler of the sale screen (function 100716), on the system key page
+INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
+('100716', '190900', 'F', 'Reservations', 'Reservations', '', 36, '0', '0', '');
+INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100716', '1', '0');
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(REPLACE(DisplayClass, '<Rows>2</Rows>', '<Rows>3</Rows>'), '</POSButtonList>',
+    '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>2</Row><ButtonText>Reservations</ButtonText><ButtonValue>100716</ButtonValue></POSButton></POSButtonList>')
+ WHERE DisplayCode = 'F04';
 
 -- ==== issue 17 ====
+-- The further fields of option rows seeded above, as the options console shows them, so that its Save with
+-- nothing changed writes them back unchanged (contract types and levels of vendors, staff and members, ...).
+UPDATE PB_BASD SET Field2 = '1', Field3 = '0', Field4 = '1', Field5 = '1', Field6 = '1', Field7 = '1', Field8 = '0', Field9 = '0', Field10 = '0', Field11 = '0' WHERE BAS_CODE = 'A0122';
+UPDATE PB_BASD SET Field2 = 'A5001', Field3 = 'A5001', Field4 = 'A5001' WHERE BAS_CODE = 'A0127';
+UPDATE PB_BASD SET Field2 = 'A6001', Field3 = 'A6001', Field4 = 'A6001' WHERE BAS_CODE = 'A0128';
+UPDATE PB_BASD SET Field2 = '0' WHERE BAS_CODE = 'A0158';
+UPDATE PB_BASD SET Field3 = '0', Field4 = '0', Field5 = '1' WHERE BAS_CODE = 'A0178';
+UPDATE PB_BASD SET Field10 = '0', Field11 = '0' WHERE BAS_CODE = 'A0189';
+UPDATE PB_BASD SET Field2 = '0', Field3 = '0', Field7 = '0', Field8 = '0', Field9 = '0', Field10 = '0', Field11 = '0', Field13 = '0', Field14 = '0', Field15 = '0' WHERE BAS_CODE = 'A0194';
+UPDATE PB_BASD SET Field2 = '0||||', Field3 = '0||||' WHERE BAS_CODE = 'A0196';
+UPDATE PB_BASD SET Field2 = '0', Field3 = '0', Field4 = '1', Field5 = '0', Field6 = '0', Field7 = '0' WHERE BAS_CODE = 'A0199';
+-- The code combos (ucComboBasInfo) show their add and delete buttons to a role that modifies the
+-- members group (menu 100002, a parent row the grant of every screen above leaves out).
+INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100002', '2', '0');
+-- the code groups of the member window's categorized-group combos (ucMemberBaseExtends), whose "..." adds a code
+INSERT IGNORE INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES
+('C1', 'Member categorized group 1', '', '0'), ('C2', 'Member categorized group 2', '', '0'),
+('C3', 'Member categorized group 3', '', '0'), ('C4', 'Member categorized group 4', '', '0');
 
 -- ==== issue 18 ====
+-- item categories: the names, and the large / middle / small combinations ("10000" an unused level;
+-- the combination's code is a plain number); the items to sell are groceries
+INSERT INTO PB_CategoryItem (CategoryItemCode, CategoryItemName, HIDE) VALUES
+('10001', 'Groceries', '0'), ('10002', 'Drinks', '0'), ('10003', 'Coffee', '0'), ('10004', 'Milk', '0');
+INSERT INTO PB_ItemCategory (CategoryCode, LargeCategory, LargeCategorySNO, MiddleCategory, MiddleCategorySNO, SmallCategory, SmallCategorySNO, HIDE) VALUES
+('1', '10001', '0', '10000', '0', '10000', '0', '0'),
+('2', '10001', '0', '10002', '0', '10000', '0', '0'),
+('3', '10001', '0', '10002', '0', '10003', '0', '0'),
+('4', '10001', '0', '10002', '0', '10004', '1', '0');
+-- the item stock the item window's inventory tab opens (with the item's code and name), out of the menu tree
+INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
+('100457', '190100', 'M', 'Item stock', 'Item stock', 'Retail.Main.POS.frmStyleItemInventory', 99, '1', '0', '');
+UPDATE PB_Item SET CategoryCode = IF(Item_CODE = 'SALE003', '4', '3'), LargeCategoryCode = '10001', MiddleCategoryCode = '10002',
+       SmallCategoryCode = IF(Item_CODE = 'SALE003', '10004', '10003'), LargeCategoryName = 'Groceries', MiddleCategoryName = 'Drinks',
+       SmallCategoryName = IF(Item_CODE = 'SALE003', 'Milk', 'Coffee')
+ WHERE Item_CODE IN ('SALE001', 'SALE002', 'SALE003');
 
 -- ==== issue 19 ====
 
@@ -492,3 +788,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 -- ==== issue 21 ====
 
 -- ==== issue 22 ====
+-- the general member (walk-in customer), named by the setting GeneralMemberCode
+INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
+('00000000', 'M', 'General member', '0001', '0');
+INSERT INTO PB_Member (Member_CODE, Name, HIDE) VALUES ('00000000', 'General member', '0');

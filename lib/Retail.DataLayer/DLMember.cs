@@ -42,7 +42,19 @@ namespace Retail.DataLayer
 
         public List<Member> FillData(CommandParameter parameter)
         {
-            return this.FillData(FirstTable(parameter));
+            List<Member> list = this.FillData(FirstTable(parameter));
+            // the one member of the member window comes with its shipping addresses and fingerprints
+            if (parameter != null && parameter.CommandText == "sp_PB_Member_GetNew")
+            {
+                foreach (Member m in list)
+                {
+                    m.ShippingAddressList = this.Table("PB_ShippingAddress", "Customer_CODE", "SNO").SelectList<ShippingAddress>("Customer_CODE = @c AND IFNULL(HIDE, '0') <> '1'", "SNO", "@c", m.Member_CODE);
+                    m.FingerPrintList = this.Table("PB_FingerPrint", "Customer_CODE", "F_Index").SelectBy<FingerPrint>("F_Index", "Customer_CODE", m.Member_CODE);
+                    m.ShippingAddressList.ForEach(a => DataMapper.MarkRead(a));
+                    m.FingerPrintList.ForEach(f => DataMapper.MarkRead(f));
+                }
+            }
+            return list;
         }
 
         public List<Member> FillData(DataTable table)
@@ -53,6 +65,7 @@ namespace Retail.DataLayer
             {
                 Member m = DataMapper.ToObject<Member>(row);
                 DataMapper.FillChild(m, "CustomerSaleTotal", row);
+                DataMapper.FillChild(m, "PurchaseSaleTotal", row);
                 DataMapper.MarkRead(m);
                 list.Add(m);
             }
@@ -65,22 +78,53 @@ namespace Retail.DataLayer
             List<CommandParameter> list = new List<CommandParameter>();
             if (string.IsNullOrEmpty(member.Member_CODE))
                 member.Member_CODE = this.Table(TableName, "Member_CODE").NextCode("Member_CODE", 8, null);
+            // the member's customer row (its addresses, points, commission) goes by the member's code
+            if (string.IsNullOrEmpty(member.Customer_CODE)) member.Customer_CODE = member.Member_CODE;
             list.Add(this.Table(TableName, "Member_CODE").SaveParameter(member));
             list.Add(new DLCustomer(this.AccessLayer).GetSyncParam(member.Member_CODE, "M", member));
+            // the store credit of the member window, its shipping addresses (the default one it adds) and fingerprints
+            list.Add(this.Table(TableName, "Member_CODE").UpsertParameter(new { member.Member_CODE, member.CustomerSaleTotal.BasicStoreCredit }));
+            DLShippingAddress shipping = new DLShippingAddress(this.AccessLayer);
+            foreach (ShippingAddress address in member.ShippingAddressList)
+            {
+                address.Customer_CODE = member.Member_CODE;
+                list.Add(shipping.GetSaveParam(address));
+            }
+            TableStore fingerprints = this.Table("PB_FingerPrint", "Customer_CODE", "F_Index");
+            foreach (FingerPrint fingerprint in member.FingerPrintList)
+                list.Add(fingerprints.SaveParameter(fingerprint, new Dictionary<string, object> { { "Customer_CODE", member.Member_CODE } }));
+            list.Add(new DLCustomer(this.AccessLayer).GetPolicyParam(member.Member_CODE, member));
             return list;
         }
 
-        /// <summary>The writes of imported members (each inserted or updated on its code).</summary>
+        /// <summary>
+        /// The writes of imported members (each inserted or updated on its code; a member without a
+        /// code gets the next one, as GetSaveParam numbers it): the sheet's basic points and house
+        /// account go into the member row, its shipping addresses into PB_ShippingAddress.
+        /// </summary>
         public List<CommandParameter> GetSaveMasterParam(List<Member> members)
         {
             List<CommandParameter> list = new List<CommandParameter>();
             if (members == null) return list;
             TableStore table = this.Table(TableName, "Member_CODE");
             DLCustomer customer = new DLCustomer(this.AccessLayer);
+            DLShippingAddress shipping = new DLShippingAddress(this.AccessLayer);
+            long next = 0;
             foreach (Member m in members)
             {
-                list.Add(table.UpsertParameter(m));
+                if (string.IsNullOrEmpty(m.Member_CODE))
+                {
+                    if (next == 0) next = long.Parse(table.NextCode("Member_CODE", 8, null));
+                    m.Member_CODE = (next++).ToString().PadLeft(8, '0');
+                }
+                list.Add(table.UpsertParameter(m, new Dictionary<string, object> {
+                    { "BasicPoint", m.CustomerSaleTotal.BasicPoint }, { "OutstandAmount", m.PurchaseSaleTotal.OutAmount } }));
                 list.Add(customer.GetSyncParam(m.Member_CODE, "M", m));
+                foreach (ShippingAddress address in m.ShippingAddressList)
+                {
+                    address.Customer_CODE = m.Member_CODE;
+                    list.Add(shipping.GetSaveParam(address));
+                }
             }
             return list;
         }

@@ -67,14 +67,22 @@ namespace Retail.Tests
         }
 
         /// <summary>A code scanned into the barcode box: its text, then Enter.</summary>
-        static void Scan(Control box, string code)
+        internal static void Scan(Control box, string code)
         {
             box.Text = code;
             Invoke(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
 
+        /// <summary>The Cash key with nothing keyed: the cash payment opens holding the balance; its OK pays it.</summary>
+        internal static void PayCash(Action press)
+        {
+            System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSPayment", dialog => POSPopupTests.Click(dialog, "btnOK"));
+            press();
+            timer.Stop();
+        }
+
         /// <summary>The sale screen of the seeded employee, shown; the receipt preview after a sale is closed.</summary>
-        static frmPOS OpenSaleScreen()
+        internal static frmPOS OpenSaleScreen()
         {
             POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
             LoginDevice.Instance.IsPrintCheck = false;
@@ -105,10 +113,7 @@ namespace Retail.Tests
 
                 // page F01 in the Payment tab: Cash (100420) in its first cell
                 int count = LoginPOS.Instance.SaleCount.SaleBasic;
-                // nothing keyed: the cash payment asks, holding the balance
-                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSPayment", dialog => POSPopupTests.Click(dialog, "btnOK"));
-                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
-                timer.Stop();
+                PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
                 POSH saved = pos.Biz.LastSavedBill;
                 Assert.NotNull(saved);
                 Assert.Empty(pos.Biz.POSH.POSDList);
@@ -123,6 +128,108 @@ namespace Retail.Tests
                 DataTable ac = Query("SELECT PaymentType, PayAmount FROM PB_POSAC WHERE BillNumber = @v", saved.BillNumber);
                 Assert.Equal(POSAC.UnitCodePaymentType.Cash.Value, (string)ac.Rows[0]["PaymentType"]);
                 Assert.Equal(14.7m, Convert.ToDecimal(ac.Rows[0]["PayAmount"]));
+                pos.Close();
+            }
+        }
+
+        /// <summary>C5: the receipt options key opens the last bill; its refund is paid back and saved as a return bill.</summary>
+        [Fact]
+        public void ReceiptOptionsKeyRefundsTheLastBill()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Scan(box, NewItem("POS refund", "6", "T01").Item_CODE);
+                PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+                POSH sold = pos.Biz.LastSavedBill;
+
+                // page F03 in the Transaction tab: Receipt options (100602) in its last cell
+                POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_3_1");
+                Assert.Equal(sold.BillNumber, pos.Biz.POSH.LINK_ID);
+                PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+
+                DataTable h = Query("SELECT Total, ReturnCHK FROM PB_POSH WHERE LINK_ID = @v", sold.BillNumber);
+                Assert.Equal(-6m, Convert.ToDecimal(h.Rows[0]["Total"]));
+                Assert.Equal("1", Convert.ToString(h.Rows[0]["ReturnCHK"]));
+                pos.Close();
+            }
+        }
+
+        /// <summary>C3: the delivery key picks a shipping address of the bill's member; the paid bill keeps it.</summary>
+        [Fact]
+        public void DeliveryKeyPutsTheMembersShippingAddressOnTheBill()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                string code = "E3" + DateTime.Now.ToString("HHmmssfff");
+                Member member = (Member)new BLMember().NewItem();
+                member.Member_CODE = code;
+                member.Customer_CODE = code;
+                member.Name = "Ship " + code;
+                member.ShippingAddressList.Add(new ShippingAddress { Name = "Office " + code, Phone = "555-0199", Address1 = "1 Main St", RowState = E_RowState.New });
+                new BLMember().SaveData(member);
+                pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS parcel", "8", "T01").Item_CODE);
+
+                // page F02 in the Item tab: Delivery (100415) in its last cell
+                POSPopupTests.OnDialog("frmPOSMemberShppingAddress", dialog => POSPopupTests.Click(dialog, "btnSelect"));
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode2"), "btnPOS_3_1");
+                Assert.Equal("Office " + code + ", 555-0199, 1 Main St", pos.Biz.POSH.ShippingAddress);
+                PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+
+                DataTable h = Query("SELECT ShippingAddress FROM PB_POSH WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber);
+                Assert.Equal("Office " + code + ", 555-0199, 1 Main St", Convert.ToString(h.Rows[0]["ShippingAddress"]));
+                pos.Close();
+            }
+        }
+
+        /// <summary>C6, C7: after two sales the closing key writes a batch whose Z report shows their totals; the ZZ report lists it.</summary>
+        [Fact]
+        public void ClosingWritesABatchShownInTheZAndZZReports()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control system = POSPopupTests.Find(pos, "ucPOSFunctionMode3");
+                WorkChange batch = null;
+                List<string> z = null;
+                // page F04 in the System tab: Closing (100438) in its third row; its Z report follows
+                Action close = () =>
+                {
+                    POSPopupTests.OnDialog("frmPOSClosing", dialog => { POSPopupTests.Click(dialog, "btnClosing"); batch = ((frmPOSClosing)dialog).Batch; });
+                    POSPopupTests.OnDialog("frmZReport", dialog =>
+                    {
+                        z = ((ReceiptLabelLayout)((ucReceiptLabelLayoutPreview)POSPopupTests.Find(dialog, "ucReceipt")).ReceiptLayout).ReceiptLabelList.Select(l => l.Text).ToList();
+                        dialog.Close();
+                    });
+                    POSPopupTests.Click(system, "btnPOS_2_0");
+                };
+                close();
+                System.Threading.Thread.Sleep(1100);
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Control payment = POSPopupTests.Find(pos, "ucPOSFunctionMode4");
+                Scan(box, NewItem("POS tea", "3", "T01").Item_CODE);
+                PayCash(() => POSPopupTests.Click(payment, "btnPOS_0_0"));
+                Scan(box, NewItem("POS jam", "4.5", "T01").Item_CODE);
+                PayCash(() => POSPopupTests.Click(payment, "btnPOS_0_0"));
+                close();
+
+                Assert.Equal(2, batch.BillCount);
+                Assert.Equal(7.5m, batch.CashAmount);
+                Assert.Contains(batch.BatchNumber, z);
+                Assert.Equal(2, z.Count(t => t == "7.5"));
+
+                List<EmployeeChangeTotal> listed = null;
+                POSPopupTests.OnDialog("frmZZReport", dialog =>
+                {
+                    ((UMonthCalender)POSPopupTests.Find(dialog, "dtpDate")).DateTime = DateTime.Today;
+                    ((UComboBox)POSPopupTests.Find(dialog, "cboConfirm")).MovebyValue(batch.Confirm_Date + LoginSystem.Instance.SpliterChar + batch.Confirm_Employee);
+                    POSPopupTests.Click(dialog, "btnSearch");
+                    listed = ((IEnumerable<EmployeeChangeTotal>)((UGridControl)POSPopupTests.Find(dialog, "gridTotal")).DataSource).ToList();
+                    dialog.Close();
+                });
+                POSPopupTests.Click(system, "btnPOS_2_1");
+                Assert.Contains(listed, t => t.BatchNumber == batch.BatchNumber && t.POS_CODE == batch.POS_CODE);
                 pos.Close();
             }
         }
