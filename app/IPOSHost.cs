@@ -48,9 +48,6 @@ namespace Retail.Main.POS
         /// <summary>Shows the receipt of a saved bill; its print button prints it.</summary>
         void PrintReceipt(POSH posh);
 
-        /// <summary>Asks the amount of a payment of the type (a BAS_CODE of group "PF") toward the balance; null when cancelled.</summary>
-        string AskPayment(string paymenttype, decimal balance);
-
         /// <summary>Lets the user pick one of the customer's shipping addresses; null when cancelled.</summary>
         ShippingAddress SelectShippingAddress(Customer customer);
 
@@ -67,5 +64,8 @@ namespace Retail.Main.POS
 
         /// <summary>Opens the reservations scheduler.</summary>
         void OpenReservations();
+
+        /// <summary>Asks the amount of a payment of the type (a BAS_CODE of group "PF") toward the balance; null when cancelled.</summary>
+        string AskPayment(string paymenttype, decimal balance);
     }
 }

@@ -326,15 +326,6 @@ namespace Retail.Main.POS
             }
         }
 
-        public string AskPayment(string paymenttype, decimal balance)
-        {
-            BASD basd = VarObject.g_BasInfo.GetBASDList("PF").FirstOrDefault(p => p.BAS_CODE == paymenttype) ?? new BASD { BAS_CODE = paymenttype, Name = paymenttype };
-            using (frmPOSPayment form = new frmPOSPayment(basd, balance))
-            {
-                return form.ShowDialog(this) == DialogResult.OK ? form.Amount : null;
-            }
-        }
-
         public ShippingAddress SelectShippingAddress(Customer customer)
         {
             using (frmPOSMemberShppingAddress form = new frmPOSMemberShppingAddress(customer))
@@ -386,6 +377,15 @@ namespace Retail.Main.POS
             using (frmPOSReservations form = new frmPOSReservations(m_Biz))
             {
                 form.ShowDialog(this);
+            }
+        }
+
+        public string AskPayment(string paymenttype, decimal balance)
+        {
+            BASD basd = VarObject.g_BasInfo.GetBASDList("PF").FirstOrDefault(p => p.BAS_CODE == paymenttype) ?? new BASD { BAS_CODE = paymenttype, Name = paymenttype };
+            using (frmPOSPayment form = new frmPOSPayment(basd, balance))
+            {
+                return form.ShowDialog(this) == DialogResult.OK ? form.Amount : null;
             }
         }
 

@@ -143,9 +143,9 @@ namespace Retail.Tests
                 PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
                 POSH sold = pos.Biz.LastSavedBill;
 
-                // page F03 in the Transaction tab: Receipt options (100602) in its last cell
+                // page F03 in the Transaction tab: Receipt options (100602) in its fifth row
                 POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
-                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_3_1");
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_4_0");
                 Assert.Equal(sold.BillNumber, pos.Biz.POSH.LINK_ID);
                 PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
 
@@ -205,6 +205,7 @@ namespace Retail.Tests
                     POSPopupTests.Click(system, "btnPOS_2_0");
                 };
                 close();
+                // bills are told from the last batch by their time in seconds
                 System.Threading.Thread.Sleep(1100);
                 Control box = POSPopupTests.Find(pos, "txtBarcode");
                 Control payment = POSPopupTests.Find(pos, "ucPOSFunctionMode4");
@@ -219,6 +220,7 @@ namespace Retail.Tests
                 Assert.Contains(batch.BatchNumber, z);
                 Assert.Equal(2, z.Count(t => t == "7.5"));
 
+                // ZZ report (100440) in the fourth row: the day picked, the closing's confirmation searched
                 List<EmployeeChangeTotal> listed = null;
                 POSPopupTests.OnDialog("frmZZReport", dialog =>
                 {
@@ -228,7 +230,7 @@ namespace Retail.Tests
                     listed = ((IEnumerable<EmployeeChangeTotal>)((UGridControl)POSPopupTests.Find(dialog, "gridTotal")).DataSource).ToList();
                     dialog.Close();
                 });
-                POSPopupTests.Click(system, "btnPOS_2_1");
+                POSPopupTests.Click(system, "btnPOS_3_0");
                 Assert.Contains(listed, t => t.BatchNumber == batch.BatchNumber && t.POS_CODE == batch.POS_CODE);
                 pos.Close();
             }

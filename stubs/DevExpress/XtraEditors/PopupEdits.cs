@@ -69,7 +69,11 @@ namespace DevExpress.XtraEditors
         {
             if (!IsPopupOpen) return;
             closeMode = mode;
-            dropDown.Close();
+            // Mono's Close leaves the keyboard captured by the closed drop-down, so the keys typed next
+            // (in any editor of the window) are lost; its internal Dismiss closes it and lets the keyboard go
+            var dismiss = typeof(ToolStripDropDown).GetMethod("Dismiss", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(ToolStripDropDownCloseReason) }, null);
+            if (dismiss != null) dismiss.Invoke(dropDown, new object[] { ToolStripDropDownCloseReason.CloseCalled });
+            else dropDown.Close();
         }
         void OnDropDownClosed()
         {
@@ -202,7 +206,9 @@ namespace DevExpress.XtraEditors
         protected override Control CreatePopupControl()
         {
             if (Properties.Items.Count == 0) return null;
-            var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, Font = Font };
+            // the drop-down's own font first: the list's height below is reckoned from its item height
+            var a = Properties.AppearanceDropDown;
+            var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, Font = a.Options.UseFont && a.IsFontSet ? a.Font : Font };
             if (Properties.DropDownItemHeight > 0) { list.DrawMode = DrawMode.OwnerDrawFixed; list.ItemHeight = Properties.DropDownItemHeight; list.DrawItem += DrawListItem; }
             foreach (var it in Properties.Items) list.Items.Add(Properties.Items.GetItemText(it));
             int rows = Math.Max(1, Math.Min(Properties.Items.Count, Properties.DropDownRows > 0 ? Properties.DropDownRows : 7));
