@@ -36,7 +36,7 @@ namespace Retail.Tests
         static POSMainBiz NewBiz(MemoryBillStore store)
         {
             // the employee's role allows the functions used here
-            LoginEmployee.Instance = new LoginEmployee { RolePolicy = new RolePolicy { RoleMenuControlList = new[] { "100392", "100393", "100395", "100420" }
+            LoginEmployee.Instance = new LoginEmployee { RolePolicy = new RolePolicy { RoleMenuControlList = new[] { "100392", "100393", "100395", "100413", "100420" }
                 .Select(id => new RoleMenuControl { MenuID = id, UseLevel = "1" }).ToList() } };
             POSMainBiz biz = new POSMainBiz(null, store);
             biz.SearchCode("A", 0, null);
