@@ -721,7 +721,7 @@ INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, SerialMultiSection,
 ('RCV002', 'Yoghurt 500g', '8800000000059', 'I0100', '', '1', 'I2001', 3.5, 1.9, 'T01', 'I1101', 'V00001', '0');
 -- The transaction keys get the purchase mode (100379), which opens the receiving window.
 UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
-  '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>3</Row><ButtonText>Purchase</ButtonText><ButtonValue>100379</ButtonValue></POSButton></POSButtonList>')
+  '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>4</Row><ButtonText>Purchase</ButtonText><ButtonValue>100379</ButtonValue></POSButton></POSButtonList>')
  WHERE DisplayCode = 'F03';
 
 -- ==== issue 16 ====

@@ -161,7 +161,7 @@ namespace Retail.Tests
             finally
             {
                 set.Parameters.Clear();
-                set.AddParameter("@v", "0");
+                set.AddParameter("@v", "LA001");
                 Retail.DataLayer.VarDataLayer.Default.ExecProc(ref set);
                 JobScreens.Login();
             }
