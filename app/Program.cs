@@ -31,8 +31,9 @@ namespace Retail.Main.POS
 
             frmMain main = new frmMain();
             main.StartPOS = startpos;
-            // the background jobs (the auto mail), run every minute
+            // the background jobs (the auto mail, the BioStar sync queue), run every minute
             AutoMailSender.Register();
+            Retail.Daemon.BioStarSyncJob.Register();
             Retail.Daemon.VarDemon.Instance.Start(60000);
             Application.Run(main);
         }

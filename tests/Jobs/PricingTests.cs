@@ -80,6 +80,37 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>F1: a supplier cost row keeps its inventory unit, main-supplier mark and cost tax.</summary>
+        [Fact]
+        public void SupplierCostRowKeepsUnitMainSupplierAndCostTax()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            BLVendor blvendor = new BLVendor();
+            Vendor vendor = (Vendor)blvendor.NewItem();
+            vendor.Name = "F1C vendor " + stamp;
+            blvendor.SaveData(vendor);
+            Item item = NewItem("F1C", stamp);
+
+            using (frmCustomerPrice form = (frmCustomerPrice)SalesHistoryTests.OpenMenu("190108"))
+            {
+                form.VendorCode = vendor.Vendor_CODE;
+                typeof(ucCustomerPrice).GetMethod("Item_Modify", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.Editor, new object[] { new List<Item> { item } });
+                CustomerPrice row = form.Editor.CustomerPriceList.First(c => c.Item_CODE == item.Item_CODE);
+                row.InUnit = "6";
+                row.BasicVendorSection = "1";
+                row.RateBracket = "T01";
+                form.SavePrices();
+
+                form.LoadPrices();
+                row = Assert.Single(form.Editor.CustomerPriceList.Where(c => c.Item_CODE == item.Item_CODE));
+                Assert.Equal(6m, decimal.Parse(row.InUnit, System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Equal("1", row.BasicVendorSection);
+                Assert.Equal("T01", row.RateBracket);
+                form.Close();
+            }
+        }
+
         /// <summary>F3: a coupon issued in the coupon editor (menu 190110, Save and close) is stored with what it applies to.</summary>
         [Fact]
         public void CouponIsIssued()
@@ -115,6 +146,35 @@ namespace Retail.Tests
             Assert.Equal(3m, Convert.ToDecimal(apply.Rows[0]["ApplyPrice"]));
         }
 
+        /// <summary>F3: "Auto Generate" with 3 coupons issues three coupons, each under its own code with its apply row.</summary>
+        [Fact]
+        public void AutoGenerateIssuesTheNumberOfCoupons()
+        {
+            SalesHistoryTests.Login();
+            string memo = "F3A" + Stamp();
+            Form form = SalesHistoryTests.OpenMenu("190110");
+            try
+            {
+                SalesHistoryTests.Pump(300);
+                ucCoupon editor = AllControls(form).OfType<ucCoupon>().Single();
+                ((Retail.Component.Base.UCheckBox)Field(editor, "chkAutoGenerateCoupons")).Checked = true;
+                ((Control)Field(editor, "numNumberOfCoupons")).Text = "3";
+                ((Control)Field(editor, "numCouponIssueQty")).Text = "1";
+                ((Control)Field(editor, "memo")).Text = memo;
+                ((DevExpress.XtraEditors.BaseEdit)Field(editor, "numApplyPrice")).EditValue = 2m;
+                editor.SaveData();
+            }
+            finally
+            {
+                if (!form.IsDisposed) form.Dispose();
+            }
+
+            DataTable vouchers = Query("SELECT V.Voucher_CODE, (SELECT COUNT(*) FROM PB_CouponApplyItem A WHERE A.Voucher_CODE = V.Voucher_CODE) AS Applies FROM PB_Voucher V WHERE V.Memo = @c", memo);
+            List<string> codes = vouchers.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Voucher_CODE"])).ToList();
+            Assert.Equal(3, codes.Distinct().Count(c => c.Length > 0 && c != "0"));
+            Assert.All(vouchers.Rows.Cast<DataRow>(), r => Assert.Equal(1L, Convert.ToInt64(r["Applies"])));
+        }
+
         /// <summary>F4: a user discount is saved with its discount row and opens again as saved.</summary>
         [Fact]
         public void UserDiscountIsSavedAndReopened()
@@ -133,6 +193,29 @@ namespace Retail.Tests
                 DataTable prices = Query("SELECT ApplyPrice FROM PB_PromotionPrice WHERE PromotionCode = @c", code);
                 Assert.Equal(1, prices.Rows.Count);
                 Assert.Equal(10m, Convert.ToDecimal(prices.Rows[0]["ApplyPrice"]));
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// F4: once the price type is picked from its drop-down ("Rate"), the keyboard is free again for the
+        /// discount value box (Mono keeps it for a drop-down closed without dismissing it, and the keys
+        /// typed are lost), so a 5 % discount is kept as 5.
+        /// </summary>
+        [Fact]
+        public void PriceTypeDropDownLetsTheKeyboardGo()
+        {
+            SalesHistoryTests.Login();
+            using (frmUserSpecifyDiscount form = (frmUserSpecifyDiscount)SalesHistoryTests.OpenMenu("190111"))
+            {
+                Retail.Component.Base.UComboBox pricetype = (Retail.Component.Base.UComboBox)Field(form.Editor, "cboPriceType");
+                pricetype.ShowPopup();
+                SalesHistoryTests.Pump(100);
+                pricetype.SelectedIndex = 1;
+                pricetype.ClosePopup();
+                SalesHistoryTests.Pump(100);
+                PropertyInfo capture = typeof(Application).GetProperty("KeyboardCapture", BindingFlags.Static | BindingFlags.NonPublic);
+                Assert.Null(capture.GetValue(null, null));
                 form.Close();
             }
         }
@@ -158,6 +241,29 @@ namespace Retail.Tests
                 Retail.Util.PromotionPrice saved = Assert.Single(form.Editor.PromotionPriceList);
                 Assert.Equal(item.Item_CODE, saved.TargetCode);
                 Assert.Equal(7.5m, decimal.Parse(saved.ApplyPrice, System.Globalization.CultureInfo.InvariantCulture));
+                form.Close();
+            }
+        }
+
+        /// <summary>F2: a gift promotion's gift quantity is saved and shows again when the promotion is opened.</summary>
+        [Fact]
+        public void GiftPromotionKeepsItsGiftQuantity()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            string code;
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.PromotionName = "F2G " + stamp;
+                ((ComboBox)Field(form, "cboKind")).SelectedIndex = 2;
+                form.Editor.txtApplyQty.Value = 3m;
+                code = form.SavePromotion();
+                form.Close();
+            }
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.OpenPromotion(code);
+                Assert.Equal(3m, form.Editor.txtApplyQty.Value);
                 form.Close();
             }
         }
