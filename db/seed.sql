@@ -719,9 +719,10 @@ INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VA
 INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, SerialMultiSection, expiryAddReceiving, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, Vendor_CODE, HIDE) VALUES
 ('RCV001', 'Espresso machine', '8800000000042', 'I0101', '1', '0', 'I2001', 499, 320, 'T01', 'I1101', 'V00001', '0'),
 ('RCV002', 'Yoghurt 500g', '8800000000059', 'I0100', '', '1', 'I2001', 3.5, 1.9, 'T01', 'I1101', 'V00001', '0');
--- The transaction page F03 gets a fifth row with the purchase mode (100379), which opens the receiving window.
-UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(REPLACE(DisplayClass, '<Rows>4</Rows>', '<Rows>5</Rows>'), '</POSButtonList>',
-    '<POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>4</Row><ButtonText>Purchase</ButtonText><ButtonValue>100379</ButtonValue></POSButton></POSButtonList>')
+-- The transaction page F03 takes the purchase mode (100379), which opens the receiving window, beside
+-- the receipt options in its fifth row.
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
+    '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>4</Row><ButtonText>Purchase</ButtonText><ButtonValue>100379</ButtonValue></POSButton></POSButtonList>')
  WHERE DisplayCode = 'F03';
 
 -- ==== issue 16 ====
