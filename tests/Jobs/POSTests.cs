@@ -105,7 +105,10 @@ namespace Retail.Tests
 
                 // page F01 in the Payment tab: Cash (100420) in its first cell
                 int count = LoginPOS.Instance.SaleCount.SaleBasic;
+                // nothing keyed: the cash payment asks, holding the balance
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSPayment", dialog => POSPopupTests.Click(dialog, "btnOK"));
                 POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
+                timer.Stop();
                 POSH saved = pos.Biz.LastSavedBill;
                 Assert.NotNull(saved);
                 Assert.Empty(pos.Biz.POSH.POSDList);
@@ -135,9 +138,9 @@ namespace Retail.Tests
                 POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
                 POSH sold = pos.Biz.LastSavedBill;
 
-                // page F03 in the Transaction tab: Receipt options (100602) in its last cell
+                // page F03 in the Transaction tab: Receipt options (100602) in its fifth row
                 POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
-                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_3_1");
+                POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_4_0");
                 Assert.Equal(sold.BillNumber, pos.Biz.POSH.LINK_ID);
                 POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0");
 
@@ -197,6 +200,7 @@ namespace Retail.Tests
                     POSPopupTests.Click(system, "btnPOS_2_0");
                 };
                 close();
+                // bills are told from the last batch by their time in seconds
                 System.Threading.Thread.Sleep(1100);
                 Control box = POSPopupTests.Find(pos, "txtBarcode");
                 Control payment = POSPopupTests.Find(pos, "ucPOSFunctionMode4");
@@ -211,6 +215,7 @@ namespace Retail.Tests
                 Assert.Contains(batch.BatchNumber, z);
                 Assert.Equal(2, z.Count(t => t == "7.5"));
 
+                // ZZ report (100440) in the fourth row: the day picked, the closing's confirmation searched
                 List<EmployeeChangeTotal> listed = null;
                 POSPopupTests.OnDialog("frmZZReport", dialog =>
                 {
@@ -220,7 +225,7 @@ namespace Retail.Tests
                     listed = ((IEnumerable<EmployeeChangeTotal>)((UGridControl)POSPopupTests.Find(dialog, "gridTotal")).DataSource).ToList();
                     dialog.Close();
                 });
-                POSPopupTests.Click(system, "btnPOS_2_1");
+                POSPopupTests.Click(system, "btnPOS_3_0");
                 Assert.Contains(listed, t => t.BatchNumber == batch.BatchNumber && t.POS_CODE == batch.POS_CODE);
                 pos.Close();
             }
@@ -304,7 +309,7 @@ namespace Retail.Tests
                 Assert.Equal(string.Empty, POSPopupTests.Find(customer, "lblCustomerVisit").Text);
                 Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS fresh", "7.5", "T01").Item_CODE);
                 Assert.Equal(7.5m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
-                pos.Biz.Action("100420");
+                pos.Biz.Action("100420", string.Empty, "7.5");
                 Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblTotalAmount").Text));
                 Assert.Equal(0m, Dec(POSPopupTests.Find(summary, "lblItemQty").Text));
                 pos.Close();
@@ -503,7 +508,7 @@ namespace Retail.Tests
             using (frmPOS pos = OpenSaleScreen())
             {
                 Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS receipt", "3", "T01").Item_CODE);
-                pos.Biz.Action("100420");
+                pos.Biz.Action("100420", string.Empty, "3");
                 string bill = pos.Biz.LastSavedBill.BillNumber;
                 bool shown = false, print = false;
                 System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSReceipt", dialog =>
@@ -519,6 +524,68 @@ namespace Retail.Tests
                 Assert.True(shown);
                 Assert.True(print);
                 pos.Close();
+            }
+        }
+
+        /// <summary>B10: Cash with nothing keyed opens the cash payment; its quick-tender button 20 pays 20 for 12.50 (7.50 change).</summary>
+        [Fact]
+        public void CashPaymentTakesAQuickTender()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS quick", "12.5", "T01").Item_CODE);
+                List<string> tenders = null;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSPayment", dialog =>
+                {
+                    POSPopupTests.Pump(200);
+                    List<UButton> buttons = AllControls(POSPopupTests.Find(dialog, "IntelligentButtonLayout")).OfType<UButton>().ToList();
+                    tenders = buttons.Select(b => b.Text).ToList();
+                    Invoke(buttons.First(b => Dec(b.Text) == 20m), "OnClick", EventArgs.Empty);
+                });
+                pos.Biz.Action("100420");
+                timer.Stop();
+                Assert.Equal(new[] { 12.5m, 13m, 15m, 20m, 50m, 100m }, tenders.Select(Dec).ToArray());
+                POSH saved = pos.Biz.LastSavedBill;
+                Assert.Equal(12.5m, Dec(Assert.Single(saved.POSACList).PayAmount));
+                Assert.Equal(7.5m, Dec(saved.ChangeAmount));
+                pos.Close();
+            }
+        }
+
+        /// <summary>
+        /// B1, B7, B8: the layout designer (menu 190530) shows the work display in Design mode; a
+        /// function key whose caption is edited in its page and saved shows so on the next sale screen.
+        /// </summary>
+        [Fact]
+        public void DesignerSavesAChangedKeyForTheNextStart()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            BLPOSWorkDisplay bl = new BLPOSWorkDisplay();
+            string f01 = bl.GetByCode("F01").DisplayClass;
+            try
+            {
+                using (Form design = JobScreens.OpenMenu("190530"))
+                {
+                    Control page = POSPopupTests.Find(design, "ucPOSFunctionMode4");
+                    Assert.Equal(E_ControlMode.Design, ((IPOSMainControl)page).ControlMode);
+                    Invoke(page, "OnClick", EventArgs.Empty);
+                    POSPopupTests.Click(POSPopupTests.Find(design, "ucPage"), "btnPOS_0_0");
+                    POSPopupTests.Find(design, "txtButtonName").Text = "Cash now";
+                    POSPopupTests.Click(design, "btnApply");
+                    POSPopupTests.Click(design, "btnSave");
+                    design.Close();
+                }
+                using (frmPOS pos = OpenSaleScreen())
+                {
+                    Assert.Equal("Cash now", POSPopupTests.Find(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0").Text);
+                    pos.Close();
+                }
+            }
+            finally
+            {
+                POSWorkDisplay saved = bl.GetByCode("F01");
+                saved.DisplayClass = f01;
+                bl.SaveData(saved);
             }
         }
 
