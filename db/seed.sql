@@ -730,12 +730,12 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Fi
 ('I0112', 'I0', '112', 'Locker', 'Locker', '', '', '', '', '0');
 -- the locker rentals and member subscriptions lists can be sent by an auto-mail group
 UPDATE PB_MenuManager SET AutoMailSendStrategy = '1' WHERE MenuID IN ('190211', '190213');
--- the reservations scheduler of the sale screen (function 100716), on the system key page, in a row of its own
+-- the reservations scheduler of the sale screen (function 100716), on the system key page beside the closing key
 INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
 ('100716', '190900', 'F', 'Reservations', 'Reservations', '', 36, '0', '0', '');
 INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100716', '1', '0');
-UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(REPLACE(REPLACE(DisplayClass, '<Rows>2</Rows>', '<Rows>4</Rows>'), '<Rows>3</Rows>', '<Rows>4</Rows>'), '</POSButtonList>',
-    '<POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>3</Row><ButtonText>Reservations</ButtonText><ButtonValue>100716</ButtonValue></POSButton></POSButtonList>')
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(REPLACE(DisplayClass, '<Rows>2</Rows>', '<Rows>3</Rows>'), '</POSButtonList>',
+    '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>2</Row><ButtonText>Reservations</ButtonText><ButtonValue>100716</ButtonValue></POSButton></POSButtonList>')
  WHERE DisplayCode = 'F04';
 
 -- ==== issue 17 ====
