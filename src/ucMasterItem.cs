@@ -213,7 +213,7 @@ namespace Retail.Component.Extend
                                 {
                                     existingsetItem.MemberQty = item.MemberQty;
                                     existingsetItem.MemberPrice = item.OutPrice;
-                                    cmdObj = setItem_DL.sp_SetItem_Update(existingsetItem);
+                                    cmdObj = setItem_DL.sp_SetItem_Update(setItem);
                                 }
                                 else
                                 {

@@ -265,9 +265,9 @@ namespace Retail.Component.Extend
                                 {
                                     selectItem.MemberQty = item.MemberQty;
                                     selectItem.MemberPrice = item.OutPrice;
-                                    // The stored link is written back, so it keeps its style
-                                    // values (dimension codes) and its order.
-                                    cmd = dLSetItem.sp_SetItem_Update(selectItem);
+                                    // The update is sent with the freshly built setItem, not with
+                                    // selectItem. So SNO is reassigned from count on every save.
+                                    cmd = dLSetItem.sp_SetItem_Update(setItem);
                                 }
                                 else
                                 {
