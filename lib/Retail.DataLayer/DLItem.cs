@@ -73,7 +73,7 @@ namespace Retail.DataLayer
         /// The master-data import's write, for new and changed rows alike: a row without a code is
         /// the stored item of its barcode, else takes the next free code; a row whose code is stored
         /// replaces the stored row, but what the sheet left empty (a blank cell, a column not
-        /// exported) keeps its stored value.
+        /// exported) and what no sheet carries (the flags and numbers) keep their stored values.
         /// </summary>
         public CommandParameter sp_MasterItem_Insert(Item item)
         {
@@ -83,11 +83,12 @@ namespace Retail.DataLayer
             if (string.IsNullOrWhiteSpace(item.Item_CODE)) item.Item_CODE = stored.Rows.Count > 0 ? System.Convert.ToString(stored.Rows[0]["Item_CODE"]) : store.NextCode("Item_CODE", 8, null);
             if (stored.Rows.Count > 0)
             {
+                Item kept = this.FillData(stored.Rows[0]);
                 foreach (System.Reflection.PropertyInfo property in typeof(Item).GetProperties())
                 {
-                    if (property.PropertyType == typeof(string) && property.CanWrite && stored.Columns.Contains(property.Name)
-                        && string.IsNullOrEmpty((string)property.GetValue(item, null)))
-                        property.SetValue(item, System.Convert.ToString(stored.Rows[0][property.Name]), null);
+                    if (property.CanWrite && stored.Columns.Contains(property.Name)
+                        && (property.PropertyType != typeof(string) || string.IsNullOrEmpty((string)property.GetValue(item, null))))
+                        property.SetValue(item, property.GetValue(kept, null), null);
                 }
             }
             return store.UpsertParameter(item);
