@@ -77,12 +77,13 @@ namespace Retail.Main.POS
         }
 
         /// <summary>
-        /// Sets the screen going: run mode, the business object, the layout (which hands both to every
-        /// part), the parts the layout replaces, the button pages and the splitters.
+        /// Sets the screen going: run mode (or the designer's mode), the business object, the layout
+        /// (which hands both to every part), the parts the layout replaces, the button pages and the
+        /// splitters.
         /// </summary>
-        public static void StartScreen(ucPOSMainBase screen, Retail.IPOSMainBiz biz, POSMainControlLayout layout, List<POSWorkDisplay> displays)
+        public static void StartScreen(ucPOSMainBase screen, Retail.IPOSMainBiz biz, POSMainControlLayout layout, List<POSWorkDisplay> displays, E_ControlMode mode = E_ControlMode.Run)
         {
-            screen.ControlMode = E_ControlMode.Run;
+            screen.ControlMode = mode;
             screen.IPOSMainBiz = biz;
             screen.POSMainControlLayout = layout;
             foreach (POSMainControl control in layout.MainControlList)
@@ -376,6 +377,15 @@ namespace Retail.Main.POS
             using (frmPOSReservations form = new frmPOSReservations(m_Biz))
             {
                 form.ShowDialog(this);
+            }
+        }
+
+        public string AskPayment(string paymenttype, decimal balance)
+        {
+            BASD basd = VarObject.g_BasInfo.GetBASDList("PF").FirstOrDefault(p => p.BAS_CODE == paymenttype) ?? new BASD { BAS_CODE = paymenttype, Name = paymenttype };
+            using (frmPOSPayment form = new frmPOSPayment(basd, balance))
+            {
+                return form.ShowDialog(this) == DialogResult.OK ? form.Amount : null;
             }
         }
 

@@ -36,9 +36,9 @@ namespace Retail.Component.Base
                 case "Zero": case "Int": case "Integer": case "Count": case "Wonhwa":
                 case "NoUse": case "CalcZero":
                     return 0;
-                // no kind set (the designers' default, prices among them): amounts' decimals, so a
-                // cost of 3.50 is not shown as 4
-                case "None": case "NONE": case "NotSet":
+                // no kind set (the designers' default, prices among them; Kind0, the tax rate's, names
+                // no decimals either): amounts' decimals, so a cost of 3.50 is not shown as 4
+                case "None": case "NONE": case "NotSet": case "Kind0":
                     return AmountDecimals;
             }
             Match m = Regex.Match(name, @"(\d+)");
@@ -66,8 +66,8 @@ namespace Retail.Component.Base
             if (properties == null) return;
             int decimals = GetDecimals(point);
             string format = "n" + decimals;
+            // the spin buttons keep their step (Increment, 1 unless set): the decimals are of the value, not of the step
             properties.IsFloatValue = decimals > 0;
-            properties.Increment = decimals > 0 ? (decimal)Math.Pow(10, -decimals) : 1m;
             properties.Mask.MaskType = MaskType.Numeric;
             properties.Mask.EditMask = format;
             properties.Mask.UseMaskAsDisplayFormat = true;
