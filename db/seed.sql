@@ -771,6 +771,7 @@ INSERT INTO PB_ItemCategory (CategoryCode, LargeCategory, LargeCategorySNO, Midd
 -- the item stock the item window's inventory tab opens (with the item's code and name), out of the menu tree
 INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
 ('100457', '190100', 'M', 'Item stock', 'Item stock', 'Retail.Main.POS.frmStyleItemInventory', 99, '1', '0', '');
+INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100457', '2', '0');
 UPDATE PB_Item SET CategoryCode = IF(Item_CODE = 'SALE003', '4', '3'), LargeCategoryCode = '10001', MiddleCategoryCode = '10002',
        SmallCategoryCode = IF(Item_CODE = 'SALE003', '10004', '10003'), LargeCategoryName = 'Groceries', MiddleCategoryName = 'Drinks',
        SmallCategoryName = IF(Item_CODE = 'SALE003', 'Milk', 'Coffee')
