@@ -53,8 +53,9 @@ namespace Retail.Main.POS
         {
             if (menu == null) throw new ArgumentNullException("menu");
             if (string.IsNullOrWhiteSpace(menu.UIClass)) return null;
-            // the logged-in employee's role must allow the menu (PB_RoleMenuControl)
-            LoginEmployee.Instance.CheckFunctionRole(menu.MenuID);
+            // the logged-in employee's role must allow the menu (PB_RoleMenuControl); a screen outside the
+            // menu tree (UseManage "1") is part of the screen that opens it
+            if (menu.UseManage != "1") LoginEmployee.Instance.CheckFunctionRole(menu.MenuID);
             Type type = FindType(menu.UIClass);
             if (type == null) throw new JalvaNiaException("Not Registered Form! " + menu.UIClass);
 

@@ -48,7 +48,8 @@ namespace Retail.BusinessLayer
         /// <summary>
         /// The menu rows of a section, in menu order: those the logged-in employee's role may use
         /// (PB_RoleMenuControl, LoginEmployee.HasFunctionRole) with their parents, each with the role's
-        /// UseLevel. "%" gives every row of all sections (lookups and the role editor).
+        /// UseLevel; screens outside the menu tree (UseManage "1") stay, as parts of the screens opening
+        /// them. "%" gives every row of all sections (lookups and the role editor).
         /// </summary>
         public List<MenuManager> GetData(string menusection)
         {
@@ -61,7 +62,7 @@ namespace Retail.BusinessLayer
                 RoleMenuControl right = rights.Find(p => p.MenuID == menu.MenuID);
                 menu.UseLevel = right == null ? RoleMenuControl.UnitCodeUseLevel.NoUse.Value : right.UseLevel;
             }
-            List<MenuManager> allowed = this.m_List.FindAll(m => !m.IsParent && LoginEmployee.Instance.HasFunctionRole(m.MenuID));
+            List<MenuManager> allowed = this.m_List.FindAll(m => !m.IsParent && (m.UseManage == "1" || LoginEmployee.Instance.HasFunctionRole(m.MenuID)));
             this.m_List = this.m_List.FindAll(m => m.IsParent ? allowed.Exists(c => c.ParentsID == m.MenuID) : allowed.Contains(m));
             return this.m_List;
         }

@@ -35,9 +35,9 @@ namespace Retail.Tests
 
         static POSMainBiz NewBiz(MemoryBillStore store)
         {
-            // the employee's role allows the functions used here
-            LoginEmployee.Instance = new LoginEmployee { RolePolicy = new RolePolicy { RoleMenuControlList = new[] { "100392", "100393", "100395", "100420" }
-                .Select(id => new RoleMenuControl { MenuID = id, UseLevel = "1" }).ToList() } };
+            // the employee's role allows every function of the sale screen
+            LoginEmployee.Instance = new LoginEmployee { RolePolicy = new RolePolicy { RoleMenuControlList = typeof(POSFunctionCode).GetFields()
+                .Select(f => new RoleMenuControl { MenuID = (string)f.GetValue(null), UseLevel = "1" }).ToList() } };
             POSMainBiz biz = new POSMainBiz(null, store);
             biz.SearchCode("A", 0, null);
             biz.SearchCode("B", 0, null);
