@@ -85,7 +85,7 @@ INSERT INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES
 ('BD', 'Fingerprint device models', '', '0'),
 ('C5', 'Jobs', '', '0'),
 ('CA', 'Currencies', '', '0'),
-('CB', 'Cash denominations', 'Field1 currency code, Field3 face value', '0'),
+('CB', 'Cash denominations', 'Field1 currency code, Field2 name, Field3 face value', '0'),
 ('I0', 'Item types', '', '0'),
 ('I1', 'Inventory states', '', '0'),
 ('I2', 'Units', '', '0'),
@@ -151,15 +151,15 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Fi
 ('B116', 'B1', '16', 'Rental', 'Rental', '', '', '', '', '0'),
 ('B117', 'B1', '17', 'Quote', 'Quote', '', '', '', '', '0'),
 ('B118', 'B1', '18', 'Work order', 'Work order', '', '', '', '', '0'),
-('BD001', 'BD', '001', 'BioStation 2', 'BioStation 2', '', 'BD100', '', '', '0'),
+('BD100', 'BD', '100', 'BioStation 2', 'BioStation 2', '1', 'BD100', '', '', '0'),
 ('C5001', 'C5', '001', 'Office worker', 'Office worker', '', '', '', '', '0'),
 ('C5002', 'C5', '002', 'Student', 'Student', '', '', '', '', '0'),
-('CA001', 'CA', '001', 'Local currency', 'Local currency', '', '', '1', '', '0'),
-('CB001', 'CB', '001', '1', '1', 'CA001', '', '1', '', '0'),
-('CB002', 'CB', '002', '5', '5', 'CA001', '', '5', '', '0'),
-('CB003', 'CB', '003', '10', '10', 'CA001', '', '10', '', '0'),
-('CB004', 'CB', '004', '50', '50', 'CA001', '', '50', '', '0'),
-('CB005', 'CB', '005', '100', '100', 'CA001', '', '100', '', '0'),
+('CA001', 'CA', '001', 'Local currency', 'Local currency', '', 'Cash', '1', '', '0'),
+('CB001', 'CB', '001', '1', '1', 'CA001', '1', '1', '', '0'),
+('CB002', 'CB', '002', '5', '5', 'CA001', '5', '5', '', '0'),
+('CB003', 'CB', '003', '10', '10', 'CA001', '10', '10', '', '0'),
+('CB004', 'CB', '004', '50', '50', 'CA001', '50', '50', '', '0'),
+('CB005', 'CB', '005', '100', '100', 'CA001', '100', '100', '', '0'),
 ('I0100', 'I0', '100', 'Item', 'Item', '', '', '', '', '0'),
 ('I0101', 'I0', '101', 'Serial item', 'Serial item', '', '', '', '', '0'),
 ('I0102', 'I0', '102', 'Kit item', 'Kit item', '', '', '', '', '0'),
@@ -224,7 +224,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('100035', '190100', 'M', 'Item', 'Item', 'Retail.Main.POS.frmItem', 1, '0', '0', ''),
 ('190101', '190100', 'M', 'Quick item', 'Quick item', 'Retail.Component.Extend.ucItemCreateBasicInfo', 2, '0', '0', ''),
 ('190102', '190100', 'M', 'Item inventory', 'Item inventory', 'Retail.Component.Extend.ucItemInventory', 3, '0', '0', ''),
-('190103', '190100', 'M', 'Serial items', 'Serial items', 'Retail.Component.Extend.ucSerialItem', 4, '0', '0', ''),
+('190103', '190100', 'M', 'Serial items', 'Serial items', 'Retail.Main.POS.frmSerialItems', 4, '0', '0', ''),
 ('190104', '190100', 'M', 'Style item inventory', 'Style item inventory', 'Retail.Main.POS.frmStyleItemInventory', 5, '0', '0', ''),
 ('190105', '190100', 'M', 'Item import / export', 'Item import / export', 'Retail.Main.POS.frmMasterItem', 6, '0', '0', ''),
 ('190106', '190100', 'M', 'Style item import / export', 'Style item import / export', 'Retail.Main.POS.frmMasterStyleItem', 7, '0', '0', ''),
@@ -262,12 +262,10 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190404', '190400', 'M', 'Store', 'Store', 'Retail.Main.POS.frmStore', 4, '0', '0', ''),
 ('190405', '190400', 'M', 'Company', 'Company', 'Retail.Main.POS.frmCompany', 5, '0', '0', ''),
 ('190406', '190400', 'M', 'Transportation', 'Transportation', 'Retail.Component.Extend.ucTransportation', 6, '0', '0', ''),
-('190407', '190400', 'M', 'POS unit devices', 'POS unit devices', 'Retail.Component.Extend.ucPOSUnitDevices', 7, '0', '0', ''),
+('190407', '190400', 'M', 'POS unit devices', 'POS unit devices', 'Retail.Main.POS.frmPOSUnit', 7, '0', '0', ''),
 ('190500', '190500', 'M', 'Settings', 'Settings', '', 0, '0', '1', ''),
 ('190501', '190500', 'M', 'Options', 'Options', 'Retail.Component.Extend.ucOptions', 1, '0', '0', ''),
 ('190502', '190500', 'M', 'Receipt layout', 'Receipt layout', 'Retail.Main.POS.frmReceiptFormat', 2, '0', '0', ''),
-('190503', '190500', 'M', 'Label printer', 'Label printer', 'Retail.Component.Extend.Backoffice_Control.Option.ucLabelProperties', 3, '0', '0', ''),
-('190504', '190500', 'M', 'Label data', 'Label data', 'Retail.Component.Extend.Backoffice_Control.Option.ucLabelData', 4, '0', '0', ''),
 ('190505', '190500', 'M', 'Auto mail', 'Auto mail', 'Retail.Main.POS.frmAutoMail', 5, '0', '0', ''),
 ('190507', '190500', 'M', 'BioStar', 'BioStar', 'Retail.Component.Extend.frmBioStar', 7, '0', '0', ''),
 ('190508', '190500', 'M', 'Base codes', 'Base codes', 'Retail.Main.POS.frmBaseCodes', 8, '0', '0', ''),
@@ -678,10 +676,14 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 ('7972', 'LG001', 'Quality');
 
 -- ==== issue 13 ====
+-- The sale-screen designer: the employee's work display in Design mode, its function keys edited and saved.
+INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
+('190530', '190500', 'M', 'POS layout', 'POS layout', 'Retail.Main.POS.frmPOSDesign', 30, '0', '0', '');
 
 -- ==== issue 14 ====
--- The POS functions of issue 14: a new member from the customer search, the receipt options of a
--- bill and the POS closing; the administrator role may use them.
+-- The POS functions of issue 14: saving a member and a new member from the customer search (the
+-- member window checks 100390, the search 100403), the receipt options of a bill, the POS closing and
+-- the Z (100439, frmZZReport's menu) and ZZ reports; the administrator role may use them.
 INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
 ('100390', '190900', 'F', 'Save member', 'Save member', '', 36, '0', '0', ''),
 ('100403', '190900', 'F', 'New member', 'New member', '', 37, '0', '0', ''),
@@ -691,17 +693,17 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('100440', '190900', 'F', 'ZZ report', 'ZZ report', '', 41, '0', '0', '');
 INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE) VALUES ('001', '100390', '1', '0'), ('001', '100403', '1', '0'), ('001', '100602', '1', '0'),
 ('001', '100438', '1', '0'), ('001', '100439', '1', '0'), ('001', '100440', '1', '0');
--- the transaction page F03 takes the receipt options in its free place
-UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
-    '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>3</Row><ButtonText>Receipt options</ButtonText><ButtonValue>100602</ButtonValue></POSButton></POSButtonList>')
+-- the transaction page F03 takes the receipt options in a fifth row
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(REPLACE(DisplayClass, '<Rows>4</Rows>', '<Rows>5</Rows>'), '</POSButtonList>',
+    '<POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>4</Row><ButtonText>Receipt options</ButtonText><ButtonValue>100602</ButtonValue></POSButton></POSButtonList>')
  WHERE DisplayCode = 'F03';
 -- the item page F02 takes the delivery key (the shipping address of the bill's member) in its free place
 UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
     '<POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>3</Row><ButtonText>Delivery</ButtonText><ButtonValue>100415</ButtonValue></POSButton></POSButtonList>')
  WHERE DisplayCode = 'F02';
--- the system page F04 takes the closing and the ZZ report in a third row
-UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(REPLACE(DisplayClass, '<Rows>2</Rows>', '<Rows>3</Rows>'), '</POSButtonList>',
-    '<POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>2</Row><ButtonText>Closing</ButtonText><ButtonValue>100438</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>1</Column><Row>2</Row><ButtonText>ZZ report</ButtonText><ButtonValue>100440</ButtonValue></POSButton></POSButtonList>')
+-- the system page F04 takes the closing and the ZZ report in the first column of a third and fourth row
+UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(REPLACE(DisplayClass, '<Rows>2</Rows>', '<Rows>4</Rows>'), '</POSButtonList>',
+    '<POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>2</Row><ButtonText>Closing</ButtonText><ButtonValue>100438</ButtonValue></POSButton><POSButton><ButtonType>funcKey</ButtonType><Column>0</Column><Row>3</Row><ButtonText>ZZ report</ButtonText><ButtonValue>100440</ButtonValue></POSButton></POSButtonList>')
  WHERE DisplayCode = 'F04';
 -- the Z report (type 1: one closing batch) and the ZZ report (type 2: the batches confirmed together)
 INSERT INTO PB_ReceiptFormat (ReceiptCode, ReceiptName, ReceiptType, ReceiptClass, HIDE) VALUES
@@ -777,6 +779,18 @@ UPDATE PB_Item SET CategoryCode = IF(Item_CODE = 'SALE003', '4', '3'), LargeCate
 -- ==== issue 19 ====
 
 -- ==== issue 20 ====
+-- the device model lists of the POS unit's device pages (ucPOSDevicePort reads the group of its DeviceCode)
+INSERT INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES
+('P1', 'Receipt printer models', '', '0'), ('P2', 'Ticket printer models', '', '0'), ('P3', 'Label printer models', '', '0'),
+('P4', 'Customer display models', '', '0'), ('P5', 'Card reader (MSR) models', '', '0'), ('P6', 'Serial device models', '', '0'),
+('P7', 'Scanner models', '', '0'), ('P8', 'Scale models', '', '0'), ('PC', 'Cash drawer models', '', '0'), ('VN', 'Card terminal models', '', '0');
+INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, HIDE) VALUES
+('P1001', 'P1', '001', 'Epson TM-T88', 'Epson TM-T88', '', '0'), ('P1002', 'P1', '002', 'Star TSP100', 'Star TSP100', '', '0'),
+('P2001', 'P2', '001', 'Epson TM-T20', 'Epson TM-T20', '', '0'), ('P3001', 'P3', '001', 'Zebra GK420', 'Zebra GK420', '', '0'),
+('P4001', 'P4', '001', 'Epson DM-D110', 'Epson DM-D110', '', '0'), ('P5001', 'P5', '001', 'MagTek USB', 'MagTek USB', '', '0'),
+('P6001', 'P6', '001', 'Serial device', 'Serial device', '', '0'), ('P7001', 'P7', '001', 'Honeywell 1900', 'Honeywell 1900', '', '0'),
+('P8001', 'P8', '001', 'CAS PD-II', 'CAS PD-II', '', '0'), ('PC001', 'PC', '001', 'Printer-driven drawer', 'Printer-driven drawer', '', '0'),
+('VN001', 'VN', '001', 'Ingenico iCT250', 'Ingenico iCT250', '', '0');
 
 -- ==== issue 21 ====
 
