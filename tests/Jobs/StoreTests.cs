@@ -160,9 +160,8 @@ namespace Retail.Tests
             }
             finally
             {
-                set.Parameters.Clear();
-                set.AddParameter("@v", "0");
-                Retail.DataLayer.VarDataLayer.Default.ExecProc(ref set);
+                Retail.DataAccess.CommandParameter reset = new Retail.DataAccess.CommandParameter("UPDATE PB_BASD SET Field1 = '0' WHERE BAS_CODE = 'A0178'", System.Data.CommandType.Text);
+                Retail.DataLayer.VarDataLayer.Default.ExecProc(ref reset);
                 JobScreens.Login();
             }
         }

@@ -29,6 +29,13 @@ namespace Retail.Tests
             VarDataLayer.Default.ExecProc(ref p);
         }
 
+        /// <summary>The workbook screen, without a grid layout saved by an earlier run (the export writes the grid's columns).</summary>
+        static System.Windows.Forms.Form OpenMenu(string menuid)
+        {
+            Retail.Component.Base.UForm.LayoutDirectory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "layout-" + Guid.NewGuid().ToString("N"));
+            return SalesHistoryTests.OpenMenu(menuid);
+        }
+
         static void Wait(Task task)
         {
             DateTime end = DateTime.Now.AddSeconds(60);
@@ -67,7 +74,7 @@ namespace Retail.Tests
                 SalesHistoryTests.Login();
                 string code = "GV" + DateTime.Now.ToString("HHmmssfff");
                 string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vouchers-" + code + ".xls");
-                using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190208"))
+                using (frmMasterData form = (frmMasterData)OpenMenu("190208"))
                 {
                     form.MakeTemplate(file);
                     WriteRow(file, 2, LoginLanguage.Instance.GetValue("4090"), code, LoginLanguage.Instance.GetValue("5732"), "G",
@@ -98,7 +105,7 @@ namespace Retail.Tests
             string stamp = DateTime.Now.ToString("HHmmssfff");
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "members-" + stamp + ".xls");
             string before = Convert.ToString(Query("SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Member_CODE, Name, FirstName, BasicPoint, ManagerStore))), 0)) FROM PB_Member").Rows[0][0]);
-            using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190207"))
+            using (frmMasterData form = (frmMasterData)OpenMenu("190207"))
             {
                 form.Export(file);
                 DataTable exported = frmMasterData.ReadWorkbook(file);
@@ -144,7 +151,7 @@ namespace Retail.Tests
             string before = Convert.ToString(Query(items).Rows[0][0]), setsbefore = Convert.ToString(Query(sets).Rows[0][0]);
 
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "styles-" + stamp + ".xls");
-            using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190106"))
+            using (frmMasterData form = (frmMasterData)OpenMenu("190106"))
             {
                 form.Export(file);
                 form.Import(file);
