@@ -140,7 +140,7 @@ namespace Retail.Tests
             Assert.Equal(7.5m, ConvertUtil.Instance.ToDecimal(saved.Rate));
         }
 
-        /// <summary>J6: with the nation of the system options set to USA, the store window shows the USA address block.</summary>
+        /// <summary>J6: with the nation of the system options set to USA (as seeded), the store window shows the USA address block.</summary>
         [Fact]
         public void USANationShowsTheUSAAddressBlock()
         {
@@ -160,7 +160,7 @@ namespace Retail.Tests
             }
             finally
             {
-                Retail.DataAccess.CommandParameter reset = new Retail.DataAccess.CommandParameter("UPDATE PB_BASD SET Field1 = '0' WHERE BAS_CODE = 'A0178'", System.Data.CommandType.Text);
+                Retail.DataAccess.CommandParameter reset = new Retail.DataAccess.CommandParameter("UPDATE PB_BASD SET Field1 = 'LA001' WHERE BAS_CODE = 'A0178'", System.Data.CommandType.Text);
                 Retail.DataLayer.VarDataLayer.Default.ExecProc(ref reset);
                 JobScreens.Login();
             }

@@ -114,13 +114,13 @@ namespace Retail.Tests
                 Wait(form.Save());
                 Assert.Equal(before, Convert.ToString(Query("SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Member_CODE, Name, FirstName, BasicPoint, ManagerStore))), 0)) FROM PB_Member").Rows[0][0]));
 
-                WriteRow(file, exported.Rows.Count + 2, LoginLanguage.Instance.GetValue("6707"), "New" + stamp,
+                WriteRow(file, exported.Rows.Count + 2, LoginLanguage.Instance.GetValue("2693"), "New" + stamp,
                     LoginLanguage.Instance.GetValue("3103"), "150", LoginLanguage.Instance.GetValue("2005"), "1 Road " + stamp);
                 form.Import(file);
                 Wait(form.Save());
                 form.Close();
             }
-            DataTable added = Query("SELECT Member_CODE, BasicPoint FROM PB_Member WHERE FirstName = @n", "@n", "New" + stamp);
+            DataTable added = Query("SELECT Member_CODE, BasicPoint FROM PB_Member WHERE Name = @n", "@n", "New" + stamp);
             string code = Convert.ToString(Assert.Single(added.Rows.Cast<DataRow>())["Member_CODE"]);
             Assert.Matches("^[0-9]{8}$", code);
             Assert.Equal(150m, Convert.ToDecimal(added.Rows[0]["BasicPoint"]));
