@@ -148,6 +148,11 @@ namespace Retail.Tests
                 foreach (string size in new[] { "S", "M" })
                     bl.SaveData(new Item { ItemName = "E6S " + colour + size, Barcode = "E6S" + stamp + colour + size, ItemType = "I0100", ParentsItemCode = parent.Item_CODE,
                         StyleCode = colour.ToUpper(), StyleCodeName = colour, StyleCode2 = size, StyleCodeName2 = size, HIDE = "0" });
+            // the members tied to the style item as the style tab ties them (PB_SetItem)
+            Retail.DataAccess.CommandParameter link = new Retail.DataAccess.CommandParameter(
+                "INSERT INTO PB_SetItem (Item_CODE, MemberItem, DimensionCode1, DimensionCode2, MemberPrice, HIDE) SELECT ParentsItemCode, Item_CODE, StyleCode, StyleCode2, OutPrice, '0' FROM PB_Item WHERE ParentsItemCode = @p AND Item_CODE <> @p", System.Data.CommandType.Text);
+            link.AddParameter("@p", parent.Item_CODE);
+            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref link);
             Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter(
                 "INSERT INTO PB_Inventory (Item_CODE, Warehouse_CODE, Store_CODE, Quantity) SELECT Item_CODE, '01', @s, 3 FROM PB_Item WHERE Barcode = @b", System.Data.CommandType.Text);
             p.AddParameter("@s", LoginStore.Instance.Store_CODE);
