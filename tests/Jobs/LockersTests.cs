@@ -111,7 +111,7 @@ namespace Retail.Tests
                 SellTo(pos, "O2" + stamp);
                 POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), locker.Item_CODE);
                 Assert.Equal(7m, Dec(pos.Biz.POSH.Total));
-                pos.Biz.Action(POSFunctionCode.PayCash);
+                pos.Biz.Action(POSFunctionCode.PayCash, null, pos.Biz.POSH.Total);
                 pos.Close();
             }
 
@@ -142,7 +142,7 @@ namespace Retail.Tests
 
                 SellTo(pos, "P2" + stamp);
                 POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), type.Item_CODE);
-                pos.Biz.Action(POSFunctionCode.PayCash);
+                pos.Biz.Action(POSFunctionCode.PayCash, null, pos.Biz.POSH.Total);
                 pos.Close();
             }
 

@@ -79,7 +79,7 @@ namespace Retail.Tests
                 POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), room.Item_CODE);
                 POSD line = Assert.Single(pos.Biz.POSH.POSDList);
                 Assert.NotNull(line.POSD_Reserv);
-                pos.Biz.Action(POSFunctionCode.PayCash);
+                pos.Biz.Action(POSFunctionCode.PayCash, null, pos.Biz.POSH.Total);
                 Assert.Empty(pos.Biz.POSH.POSDList);
                 pos.Close();
             }
