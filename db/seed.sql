@@ -794,6 +794,13 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, HI
 
 -- ==== issue 21 ====
 
+-- The menu lists and opens only what the login's role allows: the administrator role (001) gets its
+-- rights on the menus the sections above added too, as on the first ones.
+INSERT IGNORE INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, HIDE)
+SELECT '001', MenuID, CASE WHEN MenuSection = 'F' THEN '1' ELSE '2' END, '0'
+  FROM PB_MenuManager
+ WHERE MenuID BETWEEN '100000' AND '199999' AND IsParent = '0' AND UseManage = '0';
+
 -- the price types of the promotion detail grid, which shows them by their language code
 INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 ('PromotionPrice.Price', 'LG001', 'Price'), ('PromotionPrice.Rate', 'LG001', 'Rate'), ('PromotionPrice.Amount', 'LG001', 'Amount');
