@@ -740,11 +740,6 @@ BEGIN
     HAVING COUNT(*) > 0;
 END $$
 
--- ==== issue 12 ====
-
--- ==== issue 13 ====
-
--- ==== issue 14 ====
 DROP PROCEDURE IF EXISTS sp_PB_WorkChange_Close $$
 CREATE PROCEDURE sp_PB_WorkChange_Close(Store_CODE VARCHAR(50), POS_CODE VARCHAR(50), HDATE VARCHAR(8), Employee_CODE VARCHAR(50),
     CountedCashAmount DECIMAL(18,4), CashType VARCHAR(50), CardType VARCHAR(50))
@@ -779,8 +774,6 @@ BEGIN
     VALUES (Store_CODE, POS_CODE, HDATE, v_Batch, Employee_CODE, CountedCashAmount, DATE_FORMAT(v_End, '%Y%m%d%H%i%s'), Employee_CODE, v_End);
     CALL spView_PB_WorkChange_GetZ(Store_CODE, POS_CODE, HDATE, v_Batch);
 END $$
-
--- ==== issue 15 ====
 
 DROP PROCEDURE IF EXISTS sp_PB_PurchaseOrder_Get $$
 CREATE PROCEDURE sp_PB_PurchaseOrder_Get(Store_CODE VARCHAR(50), StartDate VARCHAR(8), EndDate VARCHAR(8), Customer_CODE VARCHAR(50), Status VARCHAR(10))
@@ -820,15 +813,6 @@ BEGIN
      WHERE P.BillNumber = BillNumber;
 END $$
 
--- ==== issue 16 ====
-
--- ==== issue 17 ====
-
--- ==== issue 18 ====
-
--- ==== issue 19 ====
-
--- ==== issue 20 ====
 -- BioStar sync queue: a member written (inserted or changed) and an access item (type I0109) sold
 -- each queue an operation that the program's background job (BioStarSyncJob) carries out to the
 -- BioStar server; a session that sets @DisableSyncTrigger = 1 writes without queuing.
@@ -862,9 +846,5 @@ BEGIN
          WHERE I.Item_CODE = NEW.Item_CODE AND I.ItemType = 'I0109';
     END IF;
 END $$
-
--- ==== issue 21 ====
-
--- ==== issue 22 ====
 
 DELIMITER ;

@@ -1675,14 +1675,6 @@ CREATE TABLE `PB_ItemUnit` (
   PRIMARY KEY (`Store_CODE`, `Item_CODE`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- ==== issue 12 ====
-
--- ==== issue 13 ====
-
--- ==== issue 14 ====
-
--- ==== issue 15 ====
-
 -- the lines of purchase (receiving) bills and of purchase orders, with the batch of each line
 DROP TABLE IF EXISTS `PB_PurchaseBillDetail`;
 CREATE TABLE `PB_PurchaseBillDetail` (
@@ -1710,14 +1702,6 @@ CREATE TABLE `PB_BatchExpiry` (
   PRIMARY KEY (`Store_CODE`, `Item_CODE`, `batchDetails`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- ==== issue 16 ====
-
--- ==== issue 17 ====
-
--- ==== issue 18 ====
-
--- ==== issue 19 ====
-
 -- the credit terms of a store, vendor, member or employee (Customer.CustomerPolicy), by its customer code
 DROP TABLE IF EXISTS `PB_CustomerPolicy`;
 CREATE TABLE `PB_CustomerPolicy` (
@@ -1730,8 +1714,3 @@ CREATE TABLE `PB_CustomerPolicy` (
   PRIMARY KEY (`Customer_CODE`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- ==== issue 20 ====
-
--- ==== issue 21 ====
-
--- ==== issue 22 ====
