@@ -85,14 +85,14 @@ namespace Retail.Main.POS
         public const string BoxItemType = "I0105";
         private const string BoxRow = " AND `Item_CODE` IN (SELECT `Item_CODE` FROM `" + TableItem + "` WHERE `ItemType` = @type)";
 
-        /// <summary>The rows of a box item: the piece item it holds (MemberItem) and how many (MemberQty).</summary>
+        /// <summary>The rows of a box item: its packs (MemberItem) and how many pieces each holds (MemberQty).</summary>
         public virtual List<SetItem> FindBoxMembers(string boxitemcode)
         {
             return new TableStore(AccessLayer, "PB_SetItem", "Item_CODE", "MemberItem")
                 .SelectList<SetItem>("`Item_CODE` = @code AND IFNULL(`HIDE`, '0') <> '1'" + BoxRow, null, "@code", boxitemcode ?? string.Empty, "@type", BoxItemType);
         }
 
-        /// <summary>The box items that hold the piece item.</summary>
+        /// <summary>The box items whose pack the item is.</summary>
         public virtual List<SetItem> FindBoxOf(string pieceitemcode)
         {
             return new TableStore(AccessLayer, "PB_SetItem", "Item_CODE", "MemberItem")

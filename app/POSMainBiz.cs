@@ -620,29 +620,29 @@ namespace Retail.Main.POS
         }
 
         /// <summary>
-        /// Swaps the line between a box item and the piece item it holds (box items list their piece
-        /// item and how many pieces a box holds): a box line becomes its pieces; a piece line becomes
-        /// boxes where its quantity fills whole boxes.
+        /// Swaps the line between a box item's single piece and its box pack (the box tab lists the
+        /// item's packs, each with how many pieces it holds): a pack line becomes its pieces; a piece
+        /// line becomes packs where its quantity fills whole packs.
         /// </summary>
         private void ChangeBox()
         {
             if (!RequireLine()) return;
             decimal quantity = Dec(m_SelectPOSD.Quantity);
             string code = m_SelectPOSD.Item_CODE;
-            SetItem piece = m_Store.FindBoxMembers(code).FirstOrDefault();
+            SetItem pack = m_Store.FindBoxOf(code).FirstOrDefault();
             Item item;
-            if (piece != null)
+            if (pack != null)
             {
-                item = m_Store.FindItem(piece.MemberItem);
-                quantity = quantity * Dec(piece.MemberQty);
+                item = m_Store.FindItem(pack.Item_CODE);
+                quantity = quantity * Dec(pack.MemberQty);
             }
             else
             {
-                SetItem box = m_Store.FindBoxOf(code).FirstOrDefault();
+                SetItem box = m_Store.FindBoxMembers(code).FirstOrDefault();
                 if (box == null) throw new JalvaNiaException("The item has no box unit.");
                 decimal perbox = Dec(box.MemberQty);
                 if (perbox == 0 || quantity % perbox != 0) throw new JalvaNiaException("The quantity does not fill whole boxes.");
-                item = m_Store.FindItem(box.Item_CODE);
+                item = m_Store.FindItem(box.MemberItem);
                 quantity = quantity / perbox;
             }
             if (item == null) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1045", "Item not found: ") + code);

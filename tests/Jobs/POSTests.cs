@@ -327,13 +327,14 @@ namespace Retail.Tests
         {
             POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
             POSMainBiz biz = new POSMainBiz(null, new POSBillStore(VarDataLayer.Default));
-            Item piece = NewItem("POS piece", "1", "T01");
-            Item box = NewItem("POS box", "5", "T01", "I0105", piece.Item_CODE, "6");
-            Item kit = NewItem("POS kit", "3", "T01", "I0102", piece.Item_CODE, "2");
+            // as the item window's box tab stores them: the piece (a box item) lists its pack of 6
+            Item pack = NewItem("POS box", "5", "T01");
+            Item piece = NewItem("POS piece", "1", "T01", "I0105", pack.Item_CODE, "6");
+            Item kit = NewItem("POS kit", "3", "T01", "I0102", pack.Item_CODE, "2");
             biz.SearchCode(kit.Item_CODE, 0, null);
             Assert.Throws<JalvaNiaException>(() => biz.Action("100562"));
             Assert.Equal(kit.Item_CODE, biz.SelectPOSD.Item_CODE);
-            biz.SearchCode(box.Item_CODE, 0, null);
+            biz.SearchCode(pack.Item_CODE, 0, null);
             biz.Action("100562");
             Assert.Equal(piece.Item_CODE, biz.SelectPOSD.Item_CODE);
             Assert.Equal(6m, Dec(biz.SelectPOSD.Quantity));
