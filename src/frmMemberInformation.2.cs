@@ -218,7 +218,7 @@ namespace Retail.Component.Extend
         private bool checkMenuAuthority(string menuId)
         {
             RoleMenuControl _control = ((Employee)LoginEmployee.Instance).RolePolicy.RoleMenuControlList.Find(p => p.MenuID.Equals(menuId));
-            if (_control == null || _control.UseLevel != "1")
+            if (_control == null)
             {
                 return false;
             }

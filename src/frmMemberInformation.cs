@@ -161,8 +161,9 @@ namespace Retail.Component.Extend
                     RefreshData();
                 }
 
-                // Without menu right 100733 the store credit input is hidden, but SaveValidate
-                // still reads StoreCredit.EditValue, so the loaded value is saved back unchanged.
+                // Where the role has no right row for 100733 the store credit input is hidden, but
+                // SaveValidate still reads StoreCredit.EditValue, so the loaded value is saved back
+                // unchanged. A role holding it at "0" sees it and must pass a manager's approval.
                 if (!checkMenuAuthority("100733"))
                 {
                     ucPOSInputBase2.Visible = false;

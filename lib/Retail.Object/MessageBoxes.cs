@@ -38,7 +38,8 @@ namespace Retail.Object
             if (ex == null) return;
             if (ex is JalvaNiaException || ex is UTongException)
             {
-                Show(ex.Message, Text("MSG.Notice", "Notice"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                // an empty message only stops the action (the screens throw one where the user said No)
+                if (ex.Message.Length > 0) Show(ex.Message, Text("MSG.Notice", "Notice"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             Exception inner = ex;

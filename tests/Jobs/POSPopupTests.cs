@@ -190,6 +190,55 @@ namespace Retail.Tests
             Assert.Equal(1L, Convert.ToInt64(row["Addresses"]));
         }
 
+        /// <summary>C2: a role holding the store credit right at "0" sees the field and changes it only with a manager's approval.</summary>
+        [Fact]
+        public void StoreCreditNeedsAManagersApprovalWhereTheRoleHoldsItAtNoUse()
+        {
+            // the member window looks the approval up in the entry assembly, which the runner's test domain lacks:
+            // the program is entered (its login closed) to be it
+            if (System.Reflection.Assembly.GetEntryAssembly() == null)
+            {
+                OnDialog("frmLogin", f => f.Close());
+                AppDomain.CurrentDomain.ExecuteAssembly(typeof(frmLoginPopup).Assembly.Location);
+            }
+            Login(LoginSystem.E_ProgramType.POS);
+            LoginEmployee.Instance.RolePolicy.RoleMenuControlList.Find(p => p.MenuID == "100733").UseLevel = "0";
+            string code = "E3" + DateTime.Now.ToString("HHmmssfff");
+            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
+            Member member = (Member)blmember.NewItem();
+            member.Member_CODE = code;
+            member.Name = "Approval " + code;
+            blmember.SaveData(member);
+
+            using (frmMemberInformation form = new frmMemberInformation("update", code))
+            {
+                form.Show();
+                Pump(500);
+                DevExpress.XtraEditors.BaseEdit credit = (DevExpress.XtraEditors.BaseEdit)Find(form, "StoreCredit");
+                Assert.True(credit.Visible);
+                string refused = null;
+                OnDialog("frmLoginPopup", popup =>
+                {
+                    Find(popup, "txtEmployee").Text = "0001";
+                    Find(popup, "txtPassword").Text = "9999";
+                    Click(popup, "btnOK");
+                    refused = popup.Visible ? Find(popup, "lblMessage").Text : null;
+                    Find(popup, "txtPassword").Text = "1234";
+                    Click(popup, "btnOK");
+                });
+                typeof(Control).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(credit, new object[] { EventArgs.Empty });
+                Assert.False(string.IsNullOrEmpty(refused));
+                Assert.False(credit.Properties.ReadOnly);
+                credit.EditValue = 40m;
+                Click(form, "btnUpdateInfo");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                form.Close();
+            }
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT BasicStoreCredit FROM PB_Member WHERE Member_CODE = @c", System.Data.CommandType.Text);
+            p.AddParameter("@c", code);
+            Assert.Equal(40m, Convert.ToDecimal(VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]));
+        }
+
         /// <summary>C13: the item information window (as frmPOS.ShowItemInfo opens it) shows the saved item.</summary>
         [Fact]
         public void ItemInfoShowsTheSavedItem()

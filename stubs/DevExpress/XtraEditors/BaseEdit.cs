@@ -207,6 +207,14 @@ namespace DevExpress.XtraEditors
             }
         }
         protected virtual bool AllowEnterMoveNext() { return true; }
+        // Mono runs the dialog keys (Tab, arrows) outside its message loop's catch: a handler's exception
+        // (an Enter handler reached by Tab) would end the running dialog and leave its owner disabled;
+        // as .NET does, it goes to Application.ThreadException.
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            try { return base.ProcessDialogKey(keyData); }
+            catch (Exception ex) { Application.OnThreadException(ex); return true; }
+        }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); if (!e.Handled) properties.RaiseKeyPress(this, e); }
         protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); if (!e.Handled) properties.RaiseKeyUp(this, e); }
         protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); properties.RaiseMouseDown(this, e); }
