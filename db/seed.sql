@@ -114,7 +114,7 @@ SELECT CONCAT('A0', c.code), 'A0', c.code, CONCAT('Option ', c.code), CONCAT('Op
         UNION ALL SELECT '188', '0' UNION ALL SELECT '189', '0' UNION ALL SELECT '190', '0' UNION ALL SELECT '191', '0'
         UNION ALL SELECT '192', '' UNION ALL SELECT '193', '' UNION ALL SELECT '194', '0' UNION ALL SELECT '195', '0'
         UNION ALL SELECT '196', '0||||' UNION ALL SELECT '197', '0' UNION ALL SELECT '199', '0' UNION ALL SELECT '203', '0'
-        UNION ALL SELECT '204', '0' UNION ALL SELECT '205', '0' UNION ALL SELECT '207', '0' UNION ALL SELECT '223', '0'
+        UNION ALL SELECT '204', '0' UNION ALL SELECT '205', '0' UNION ALL SELECT '207', '0' UNION ALL SELECT '223', ''
         UNION ALL SELECT '224', '0') c;
 
 -- A0110: the order of the address fields (ZipCode property names) that ucZip, ucZipSearch and
@@ -543,6 +543,7 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 ('4388', 'LG001', 'No reservation item matches the criteria.'),
 ('4446', 'LG001', 'Quotation'),
 ('4447', 'LG001', 'Work Order'),
+('4456', 'LG001', 'Login'),
 ('4455', 'LG001', 'Shipping Information'),
 ('4490', 'LG001', 'Please check the selected data.'),
 ('4504', 'LG001', 'Sale'),

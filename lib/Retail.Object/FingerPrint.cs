@@ -6,6 +6,7 @@ namespace Retail.Object
 {
     public class FingerPrint : IHideField
     {
+        public string Customer_CODE { get; set; } = string.Empty;
         public string F_Index { get; set; } = string.Empty;
         public string HIDE { get; set; } = string.Empty;
         public string Quality0 { get; set; } = string.Empty;

@@ -39,7 +39,7 @@ namespace BioStarStandIn
             m_AdminId = adminId;
             m_AdminPassword = adminPassword;
             m_StateFile = stateFile;
-            m_State = stateFile != null && File.Exists(stateFile) ? JObject.Parse(File.ReadAllText(stateFile)) : new JObject();
+            m_State = stateFile != null && File.Exists(stateFile) ? JsonConvert.DeserializeObject<JObject>(File.ReadAllText(stateFile), new JsonSerializerSettings { DateParseHandling = DateParseHandling.None }) : new JObject();
             foreach (string list in new[] { "users", "user_groups", "access_groups", "devices" })
             {
                 if (!(m_State[list] is JArray)) m_State[list] = new JArray();
@@ -138,7 +138,8 @@ namespace BioStarStandIn
             {
                 string body;
                 using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8)) body = reader.ReadToEnd();
-                JObject json = string.IsNullOrWhiteSpace(body) ? new JObject() : JObject.Parse(body);
+                // dates stay the text the client sent, as the server keeps them
+                JObject json = string.IsNullOrWhiteSpace(body) ? new JObject() : JsonConvert.DeserializeObject<JObject>(body, new JsonSerializerSettings { DateParseHandling = DateParseHandling.None });
                 reply = this.Route(context.Request.HttpMethod, context.Request.Url.AbsolutePath.Trim('/'), json, context.Request.Headers["bs-session-id"]);
             }
             catch (JsonException ex)

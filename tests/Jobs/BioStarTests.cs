@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Retail.BusinessLayer;
 using Retail.Component.Base;
@@ -182,7 +183,13 @@ namespace Retail.Tests
             member.Customer_CODE = code;
             member.Name = "Bio " + code;
             member.Phone = "77" + code.Substring(2);
+            member.FingerPrintList.Add(new FingerPrint { F_Index = "1", HIDE = "0", template0 = "AQID", template1 = "BAUG" });
             blmember.SaveData(member);
+            // two access groups of the server, both ticked for the upload
+            CYNERIXRetailAPI.BioStar.BioStarAPI check = new CYNERIXRetailAPI.BioStar.BioStarAPI();
+            check.Config("admin", "secret", address);
+            foreach (string name in new[] { "Gym ", "Pool " })
+                check.PostAsync<object>("api/access_groups", new { AccessGroup = new { name = name + code } }, System.Threading.CancellationToken.None).GetAwaiter().GetResult();
 
             {
                 // the server settings are entered and saved in the login dialog the hub opens
@@ -202,10 +209,12 @@ namespace Retail.Tests
                     UComboBox groups = (UComboBox)POSPopupTests.Find(upload, "cboUserGroup");
                     POSPopupTests.Click(upload, "btnRefresh");
                     Assert.True(POSPopupTests.WaitFor(() => groups.Properties.Items.Count > 0, 15000), "no user groups; last message: " + UMessageBox.LastText);
+                    UCheckedComboBox accessgroups = (UCheckedComboBox)POSPopupTests.Find(upload, "cboAccessGroups");
+                    Assert.True(POSPopupTests.WaitFor(() => accessgroups.Properties.Items.Count >= 2, 15000), "no access groups; last message: " + UMessageBox.LastText);
+                    for (int i = 0; i < accessgroups.Properties.Items.Count; i++)
+                        accessgroups.SetItemChecked(i, accessgroups.Properties.Items[i].ToString().EndsWith(code));
                     // the summary box of the upload stays until the user closes it (closing it
                     // earlier cancels the upload): closed once the server has the member
-                    CYNERIXRetailAPI.BioStar.BioStarAPI check = new CYNERIXRetailAPI.BioStar.BioStarAPI();
-                    check.Config("admin", "secret", address);
                     Func<bool> uploaded = () => { try { return check.GetSingleUserAsync(code).Result != null; } catch { return false; } };
                     bool closed = false;
                     POSPopupTests.OnDialog("UWaitCancelMessageBox", box => { POSPopupTests.WaitFor(uploaded, 15000); POSPopupTests.Pump(500); box.Close(); closed = true; });
@@ -220,6 +229,8 @@ namespace Retail.Tests
                 var user = api.GetSingleUserAsync(code).Result;
                 Assert.True(user != null, "not uploaded; last message: " + UMessageBox.LastText);
                 Assert.Equal("Bio " + code, user.name);
+                Assert.Equal(new[] { "Gym " + code, "Pool " + code }, user.access_groups.Select(g => g.name).OrderBy(n => n));
+                Assert.Equal("AQID", Assert.Single(user.fingerprint_templates).template0);
             }
         }
     }
