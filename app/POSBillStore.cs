@@ -22,7 +22,7 @@ namespace Retail.Main.POS
         public const string TablePOSD = "PB_POSD";
         public const string TablePOSAC = "PB_POSAC";
         public const string ItemTypeReservation = "I0110";
-        public const string ItemTypeSubscription = "I0111";
+        public const string ItemTypeSubscription = "I0109";
         public const string ItemTypeLocker = "I0112";
 
         private readonly IAccessLayer m_AccessLayer;

@@ -813,7 +813,8 @@ BEGIN
      WHERE P.BillNumber = BillNumber;
 END $$
 
--- BioStar sync queue: a member written (inserted or changed) and an access item (type I0109) sold
+-- BioStar sync queue: a member written (inserted or changed) and a subscription item (type I0109, the
+-- items linked to access groups) sold
 -- each queue an operation that the program's background job (BioStarSyncJob) carries out to the
 -- BioStar server; a session that sets @DisableSyncTrigger = 1 writes without queuing.
 DROP TRIGGER IF EXISTS trg_PB_Member_BioStarSync_Insert $$

@@ -36,12 +36,12 @@ namespace Retail.BusinessLayer
         }
 
         /// <summary>
-        /// The item row (PB_Item, type I0111) and the employees allowed to sell the item
+        /// The item row (PB_Item, type I0109, as ucSubscriptionBase checks its barcode) and the employees allowed to sell the item
         /// (PB_ItemAuthorizedEmployee), replaced as a whole.
         /// </summary>
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Subscription item)
         {
-            yield return this.Table("PB_Item", "Item_CODE").UpsertParameter(item, new Dictionary<string, object> { { "ItemType", "I0111" } });
+            yield return this.Table("PB_Item", "Item_CODE").UpsertParameter(item, new Dictionary<string, object> { { "ItemType", "I0109" } });
             CommandParameter clear = new CommandParameter("DELETE FROM PB_ItemAuthorizedEmployee WHERE Item_CODE = @i", System.Data.CommandType.Text);
             clear.AddParameter("@i", item.Item_CODE);
             yield return clear;

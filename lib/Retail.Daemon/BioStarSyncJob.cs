@@ -17,9 +17,10 @@ namespace Retail.Daemon
     /// <summary>
     /// The background job that carries the queued BioStar operations out to the BioStar server: the
     /// database triggers queue a user operation (PB_BioStarUserSync) when a member is written and an
-    /// access operation (PB_BioStarAccess) when an access item is sold. The sync options (A0224) say
+    /// access operation (PB_BioStarAccess) when a subscription item (I0109) is sold. The sync options (A0224) say
     /// what is carried: Field1 sync on, Field2 members (0 = not), Field18/19 phone and name sent,
-    /// Field9 the failures after which a member operation is given up, Field10 sales, Field12 a
+    /// Field9 the failures after which a member operation is given up (finished without success; the
+    /// histories' reset of the fail counter reopens it), Field10 sales, Field12 a
     /// buyer unknown to the server is created, Field14 the failures after which a sale is given up.
     /// </summary>
     public static class BioStarSyncJob
@@ -62,7 +63,7 @@ namespace Retail.Daemon
                     if (op.LastErrorMessage != null)
                     {
                         op.LastFaileDate = DateTime.Now;
-                        op.OperationCancelled = ++op.FaileCounter >= ConvertUtil.Instance.ToInt32(options.Field9) && ConvertUtil.Instance.ToInt32(options.Field9) > 0;
+                        op.OperationFinished = ++op.FaileCounter >= ConvertUtil.Instance.ToInt32(options.Field9) && ConvertUtil.Instance.ToInt32(options.Field9) > 0;
                     }
                     op.RowState = E_RowState.Modified;
                     users.SaveDataDisableSyncTriger(op);
@@ -80,7 +81,7 @@ namespace Retail.Daemon
                     else
                     {
                         op.LastFaileDate = DateTime.Now;
-                        op.OperationCancelled = ++op.FaileCounter >= ConvertUtil.Instance.ToInt32(options.Field14) && ConvertUtil.Instance.ToInt32(options.Field14) > 0;
+                        op.OperationFinished = ++op.FaileCounter >= ConvertUtil.Instance.ToInt32(options.Field14) && ConvertUtil.Instance.ToInt32(options.Field14) > 0;
                     }
                     op.RowState = E_RowState.Modified;
                     sales.SaveDataDisableSyncTriger(op);

@@ -14,7 +14,7 @@ using Xunit;
 namespace Retail.Tests
 {
     /// <summary>
-    /// M3/M6: a member written and an access item sold are queued by the database triggers, and the
+    /// M3/M6: a member written and a subscription item (I0109) sold are queued by the database triggers, and the
     /// background job carries both out to the BioStar stand-in as the sync options say.
     /// </summary>
     public class BioStarSyncTests

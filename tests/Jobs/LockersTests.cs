@@ -124,7 +124,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// P2: a subscription type is an item (numbered with the items, type I0111); sold at the POS to
+        /// P2: a subscription type is an item (numbered with the items, type I0109); sold at the POS to
         /// a member it is in the "Member subscriptions" list under its own name for its period.
         /// </summary>
         [Fact]
