@@ -83,6 +83,8 @@ namespace DevExpress.XtraGrid.Views.Base
             int prev = focusedRowHandle;
             focusedRowHandle = GridControl.InvalidRowHandle;
             selected.Clear();
+            // the first row of a new list is focused and, as DevExpress does, selected
+            if (rows.Count > 0) selected.Add(0);
             SetFocusedRowCore(rows.Count > 0 ? 0 : GridControl.InvalidRowHandle, prev, true);
             LayoutChanged();
         }
