@@ -2,6 +2,8 @@
 -- who can log in (code 0001, password 1234), the role and sale-screen layout that employee uses,
 -- the settings groups (PB_BASH) and their rows (PB_BASD) the screens read, and the menu groups.
 -- Loaded by db/setup.sh after schema.sql (which empties every table first).
+-- Seed rows are no member changes or sales for the BioStar sync triggers (procedures.sql) to queue.
+SET @DisableSyncTrigger = 1;
 
 -- ---------------------------------------------------------------- store, POS unit, warehouse
 INSERT INTO PB_Store (Store_CODE, Name, Name2, Phone, Address1, TaxID, HIDE)

@@ -18,7 +18,9 @@ namespace Retail.Daemon
     /// The background job that carries the queued BioStar operations out to the BioStar server: the
     /// database triggers queue a user operation (PB_BioStarUserSync) when a member is written and an
     /// access operation (PB_BioStarAccess) when a subscription item (I0109) is sold. The sync options (A0224) say
-    /// what is carried: Field1 sync on, Field2 members (0 = not), Field18/19 phone and name sent,
+    /// what is carried: Field1 sync on, Field2 members (0 = not), Field18/19 phone and name sent
+    /// (Field15/16 the characters replaced in them), Field4 members with fingerprints only, Field5 the
+    /// active days of a new user (and, Field13, of a sale's buyer),
     /// Field9 the failures after which a member operation is given up (finished without success; the
     /// histories' reset of the fail counter reopens it), Field10 sales, Field12 a
     /// buyer unknown to the server is created, Field14 the failures after which a sale is given up.
@@ -89,6 +91,14 @@ namespace Retail.Daemon
             }
         }
 
+        /// <summary>The text with the characters of the option's list (ReplacingC, Field16 names, Field15 phones) replaced.</summary>
+        static string Replace(string text, string pairs)
+        {
+            foreach (ReplacingC r in ReplacingC.StringToList(pairs))
+                if (!string.IsNullOrEmpty(r.Char)) text = text.Replace(r.Char, r.ReplacingChar ?? string.Empty);
+            return text;
+        }
+
         /// <summary>The error of the action; null where it went through.</summary>
         static string Try(Action action)
         {
@@ -119,13 +129,36 @@ namespace Retail.Daemon
             BS_User user = api.GetSingleUserAsync(membercode).GetAwaiter().GetResult();
             if (user == null && groups != null && !ConvertUtil.Instance.ToBoolean(options.Field12))
                 throw new InvalidOperationException("The member " + membercode + " is not a user of the BioStar server.");
+            // a member operation: Field2 1 creates and updates the user, 2 only creates, 3 only updates;
+            // Field4 carries only members with fingerprints; the fingerprints go as the upload page sends them
+            List<FingerPrint> fingers = new List<FingerPrint>();
+            if (groups == null)
+            {
+                int mode = ConvertUtil.Instance.ToInt32(options.Field2);
+                if (mode == 2 && user != null || mode == 3 && user == null) return;
+                DLFingerPrint dl = new DLFingerPrint();
+                CommandParameter fp = dl.sp_FingerPrint_GetWithNoImages(membercode, "0");
+                fingers = dl.FillData(VarDataLayer.Default.GetProc(ref fp).Tables[0]);
+                if (fingers.Count == 0 && ConvertUtil.Instance.ToBoolean(options.Field4)) return;
+            }
 
             IDictionary<string, object> body = new System.Dynamic.ExpandoObject();
             body["user_id"] = membercode;
             if (groups == null || user == null)
             {
-                if (ConvertUtil.Instance.ToBoolean(options.Field19)) body["name"] = Convert.ToString(customer.Rows[0]["Name"]);
-                if (ConvertUtil.Instance.ToBoolean(options.Field18)) body["phone"] = Convert.ToString(customer.Rows[0]["Phone"]);
+                if (ConvertUtil.Instance.ToBoolean(options.Field19)) body["name"] = Replace(Convert.ToString(customer.Rows[0]["Name"]), options.Field16);
+                if (ConvertUtil.Instance.ToBoolean(options.Field18)) body["phone"] = Replace(Convert.ToString(customer.Rows[0]["Phone"]), options.Field15);
+            }
+            List<BS_FingerprintTemplate> held = user == null || user.fingerprint_templates == null ? new List<BS_FingerprintTemplate>() : user.fingerprint_templates;
+            List<BS_FingerprintTemplate> added = fingers.Where(f => !held.Any(h => h.template0 == f.template0 && h.template1 == f.template1)).Select(f => (BS_FingerprintTemplate)f).ToList();
+            added.ForEach(f => f.isNew = true);
+            if (added.Count > 0) body["fingerprint_templates"] = added.Concat(held).ToArray();
+            // the active period, Field5 days from now: of a member made a user, and of a sale's buyer where Field13 says so
+            int days = ConvertUtil.Instance.ToInt32(options.Field5);
+            if (days > 0 && (user == null || groups != null && !removing && ConvertUtil.Instance.ToBoolean(options.Field13)))
+            {
+                body["start_datetime"] = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss.ffZ");
+                body["expiry_datetime"] = DateTime.Now.AddDays(days).ToString("yyyy-MM-ddTHH:mm:ss.ffZ");
             }
             if (groups != null)
             {
