@@ -725,8 +725,12 @@ namespace Retail.Component.Base
             {
                 m_NumericPoint = value;
                 SetNumericPoint();
+                m_NumericPointAtEndInit = value != E_NumericPoint.None && this.Properties.IsLoading;
             }
         }
+
+        /// <summary>The designer sets its own mask after NumericPoint, between BeginInit and EndInit of Properties.</summary>
+        private bool m_NumericPointAtEndInit;
 
         private bool m_IsUseSpinButton;
         /// <summary>Shows the up/down buttons.</summary>
@@ -766,9 +770,16 @@ namespace Retail.Component.Base
         {
             base.OnCreateControl();
             // The designer adds the spin buttons and its own mask after it sets IsUseSpinButton and
-            // NumericPoint, so both are applied again once the editor is created.
+            // NumericPoint, so both are applied again: the kind at the designer's EndInit, or here where
+            // the designer had none and left no mask (a mask the code set after the designer stays).
             foreach (EditorButton button in this.Properties.Buttons) button.Visible = m_IsUseSpinButton;
-            if (m_NumericPoint != E_NumericPoint.None && !DesignMode) SetNumericPoint();
+            if (m_NumericPoint != E_NumericPoint.None && !DesignMode && string.IsNullOrEmpty(this.Properties.Mask.EditMask)) SetNumericPoint();
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            if (m_NumericPointAtEndInit && !DesignMode) { m_NumericPointAtEndInit = false; SetNumericPoint(); }
+            base.OnPropertiesChanged();
         }
     }
 

@@ -236,6 +236,8 @@ namespace Retail.Tests
                 Assert.Equal(new System.Drawing.Size(240, 160), form.Canvas.Size);
                 Assert.True(JobScreens.Field<UCheckBox>(fields, "uCboItemPrice").Checked);
                 Assert.Equal(60m, JobScreens.Field<UNumericUpDown>(fields, "uItemPriceY").Value);
+                // a position shows in the box's whole-number mask, not in the five decimals of its designer kind
+                Assert.Equal("060", JobScreens.Field<UNumericUpDown>(fields, "uItemPriceY").Text);
                 Assert.Equal("240", JobScreens.Field<Control>(size, "utxtLabelWidth").Text);
                 form.Close();
             }

@@ -186,7 +186,8 @@ namespace DevExpress.XtraEditors
         {
             var v = EditValue;
             if (v == null || v is DBNull) return "";
-            if (Properties.Mask.IsPercent) return Properties.Mask.Format(RepositoryItemSpinEdit.ToDecimal(v));
+            // as DevExpress's: a numeric mask formats the text being edited (EditFormat is for editors without one)
+            if (Properties.Mask.MaskType == Mask.MaskType.Numeric && !string.IsNullOrEmpty(Properties.Mask.EditMask)) return Properties.Mask.Format(RepositoryItemSpinEdit.ToDecimal(v));
             if (Properties.EditFormat != null && !Properties.EditFormat.IsEmpty) return Properties.EditFormat.GetDisplayText(v);
             return Convert.ToString(v, CultureInfo.CurrentCulture);
         }
