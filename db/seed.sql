@@ -798,3 +798,8 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
 ('00000000', 'M', 'General member', '0001', '0');
 INSERT INTO PB_Member (Member_CODE, Name, HIDE) VALUES ('00000000', 'General member', '0');
+
+-- ==== item workbook ====
+-- the seeded items carry a cost tax, as the item window stores every item (a blank one would take
+-- the default tax on an unchanged workbook round trip)
+UPDATE PB_Item SET InRateBracket = 'T01' WHERE Item_CODE IN ('SALE001', 'SALE002', 'SALE003', 'RCV001', 'RCV002');

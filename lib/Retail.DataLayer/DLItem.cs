@@ -2,6 +2,8 @@ namespace Retail.DataLayer
 {
     using System.Collections.Generic;
     using System.Data;
+    using System.Globalization;
+    using System.Linq;
     using Retail.DataAccess;
     using Retail.Object;
 
@@ -70,10 +72,23 @@ namespace Retail.DataLayer
         }
 
         /// <summary>
+        /// What an item sheet carries, each with the columns the import derives from it (a code's name,
+        /// a category name's codes).
+        /// </summary>
+        private static readonly string[][] SheetColumns =
+        {
+            new[] { "ItemName" }, new[] { "Barcode" }, new[] { "Standard" }, new[] { "DESC1" }, new[] { "DESC2" }, new[] { "DESC3" }, new[] { "BeginQty" },
+            new[] { "ManufactureName" }, new[] { "MemberQty" }, new[] { "ParentsItemCode" }, new[] { "WeightCode" }, new[] { "OutPrice" }, new[] { "InPrice" }, new[] { "MSRP" },
+            new[] { "ItemType", "ItemTypeName" }, new[] { "UnitCode", "UnitCodeName" }, new[] { "InRateBracket", "InRateBracketName" }, new[] { "OutRateBracket", "OutRateBracketName" },
+            new[] { "LargeCategoryName", "LargeCategoryCode", "CategoryCode" }, new[] { "MiddleCategoryName", "MiddleCategoryCode", "CategoryCode" }, new[] { "SmallCategoryName", "SmallCategoryCode", "CategoryCode" },
+        };
+
+        /// <summary>
         /// The master-data import's write, for new and changed rows alike: a row without a code is
         /// the stored item of its barcode, else takes the next free code; a row whose code is stored
-        /// replaces the stored row, but what the sheet left empty (a blank cell, a column not
-        /// exported) and what no sheet carries (the flags and numbers) keep their stored values.
+        /// changes only in what the sheet changed (with what the import derives from it), so the
+        /// import's own stamps (store, employee, warehouse) and what the sheet left empty (a blank
+        /// cell, a column not exported, a blank category the import names "...") stay as stored.
         /// </summary>
         public CommandParameter sp_MasterItem_Insert(Item item)
         {
@@ -81,17 +96,28 @@ namespace Retail.DataLayer
             DataTable stored = store.Select(string.IsNullOrWhiteSpace(item.Item_CODE) ? "Barcode = @barcode AND @barcode <> ''" : "Item_CODE = @code", null,
                 "@code", item.Item_CODE ?? string.Empty, "@barcode", item.Barcode ?? string.Empty);
             if (string.IsNullOrWhiteSpace(item.Item_CODE)) item.Item_CODE = stored.Rows.Count > 0 ? System.Convert.ToString(stored.Rows[0]["Item_CODE"]) : store.NextCode("Item_CODE", 8, null);
-            if (stored.Rows.Count > 0)
+            if (stored.Rows.Count == 0) return store.UpsertParameter(item);
+            CommandParameter p = NewSql(string.Empty);
+            List<string> sets = new List<string> { "Item_CODE = @Item_CODE" };
+            foreach (string column in SheetColumns.Where(g => SheetChanged(item, stored.Rows[0], g[0])).SelectMany(g => g).Distinct())
             {
-                Item kept = this.FillData(stored.Rows[0]);
-                foreach (System.Reflection.PropertyInfo property in typeof(Item).GetProperties())
-                {
-                    if (property.CanWrite && stored.Columns.Contains(property.Name)
-                        && (property.PropertyType != typeof(string) || string.IsNullOrEmpty((string)property.GetValue(item, null))))
-                        property.SetValue(item, property.GetValue(kept, null), null);
-                }
+                sets.Add(column + " = @" + column);
+                p.AddParameter("@" + column, DataMapper.ToDbValue(DataMapper.GetValue(item, column)));
             }
-            return store.UpsertParameter(item);
+            p.CommandText = "UPDATE PB_Item SET " + string.Join(", ", sets) + " WHERE Item_CODE = @Item_CODE";
+            p.AddParameter("@Item_CODE", item.Item_CODE);
+            return p;
+        }
+
+        /// <summary>Whether the sheet holds a value of the column other than the stored one (numbers compared as numbers).</summary>
+        private static bool SheetChanged(Item item, DataRow stored, string column)
+        {
+            string value = System.Convert.ToString(DataMapper.GetValue(item, column)).Trim(), old = System.Convert.ToString(stored[column], CultureInfo.InvariantCulture).Trim();
+            decimal a, b;
+            if (value.Length == 0 || value == "...") return false;
+            if (decimal.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out a)
+                && decimal.TryParse(old, NumberStyles.Number, CultureInfo.InvariantCulture, out b)) return a != b;
+            return value != old;
         }
 
         /// <summary>Writes the item as its RowState says.</summary>

@@ -408,7 +408,8 @@ namespace Retail.Tests
             item.SmallCategoryName = "Milk";
             item.AdminStore = LoginStore.Instance.Store_CODE;
             bl.SaveData(item);
-            Item before = Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == item.Item_CODE));
+            // the whole stored row: nothing of it (stamps, derived codes and names, Reg_Date) may change
+            string before = string.Join("|", Rows("SELECT * FROM PB_Item WHERE Item_CODE = @c", item.Item_CODE).Rows[0].ItemArray);
 
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "items-unchanged-" + stamp + ".xls");
             using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190105"))
@@ -419,12 +420,7 @@ namespace Retail.Tests
                 form.Close();
             }
 
-            Item after = Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == item.Item_CODE));
-            foreach (string name in new[] { "ItemName", "ItemType", "UnitCode", "InRateBracket", "OutRateBracket", "CategoryCode", "WeightCode", "OutPrice" })
-            {
-                System.Reflection.PropertyInfo property = typeof(Item).GetProperty(name);
-                Assert.True(Equals(property.GetValue(before), property.GetValue(after)), name + ": " + property.GetValue(before) + " became " + property.GetValue(after));
-            }
+            Assert.Equal(before, string.Join("|", Rows("SELECT * FROM PB_Item WHERE Item_CODE = @c", item.Item_CODE).Rows[0].ItemArray));
         }
 
         /// <summary>E12: an exported item workbook, changed and imported again, changes the stored item.</summary>
