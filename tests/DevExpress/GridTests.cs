@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -58,6 +60,45 @@ namespace Retail.Tests
                 // a row added to the table appears in the view
                 table.Rows.Add("D04", "Date", 2m);
                 Assert.Equal(4, view.DataRowCount);
+            }
+        }
+
+        /// <summary>
+        /// A click on a cell opens its editor, but a double click goes to the view's DoubleClick (a
+        /// dialog it opens, like the supplier cost history): no editor is left open on the cell.
+        /// </summary>
+        [Fact]
+        public void DoubleClickOnACellOpensNoEditor()
+        {
+            using (Form form = new Form())
+            {
+                GridControl grid = new GridControl { Dock = DockStyle.Fill };
+                GridView view = new GridView();
+                grid.MainView = view;
+                view.Columns.AddVisible("ItemName", "Name");
+                form.Controls.Add(grid);
+                grid.DataSource = Items();
+                form.Show();
+                DataGridView host = (DataGridView)grid.Controls[0];
+                System.Reflection.MethodInfo down = typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                System.Action<int, int> press = (row, clicks) =>
+                {
+                    Rectangle cell = host.GetCellDisplayRectangle(0, row, false);
+                    down.Invoke(host, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, cell.X + 5, cell.Y + 5, 0) });
+                };
+
+                // a cell clicked, then clicked again, opens its editor
+                press(1, 1);
+                press(1, 1);
+                SalesHistoryTests.Pump(100);
+                Assert.NotNull(view.ActiveEditor);
+
+                // a cell clicked, then double-clicked, opens none
+                press(2, 1);
+                press(2, 1);
+                press(2, 2);
+                SalesHistoryTests.Pump(100);
+                Assert.Null(view.ActiveEditor);
             }
         }
     }
