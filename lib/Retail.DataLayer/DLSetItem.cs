@@ -31,13 +31,14 @@ namespace Retail.DataLayer
         }
 
         /// <summary>
-        /// The imports' update of a member link: its quantity, price and place; the rest of the link
-        /// (the style's dimension codes) stays as stored.
+        /// The imports' update of a member link: its quantity and price where the sheet gives them (a
+        /// blank keeps the stored one, as a box's pack quantity, which no sheet carries); the rest of
+        /// the link (its place, the style's dimension codes) stays as stored.
         /// </summary>
         public CommandParameter sp_SetItem_Update(SetItem setitem)
         {
-            CommandParameter p = NewSql("UPDATE PB_SetItem SET MemberQty = @MemberQty, MemberPrice = @MemberPrice, SNO = @SNO WHERE Item_CODE = @Item_CODE AND MemberItem = @MemberItem");
-            foreach (string column in new[] { "MemberQty", "MemberPrice", "SNO", "Item_CODE", "MemberItem" })
+            CommandParameter p = NewSql("UPDATE PB_SetItem SET MemberQty = IFNULL(NULLIF(@MemberQty, ''), MemberQty), MemberPrice = IFNULL(NULLIF(@MemberPrice, ''), MemberPrice) WHERE Item_CODE = @Item_CODE AND MemberItem = @MemberItem");
+            foreach (string column in new[] { "MemberQty", "MemberPrice", "Item_CODE", "MemberItem" })
                 p.AddParameter("@" + column, DataMapper.ToDbValue(DataMapper.GetValue(setitem, column)));
             return p;
         }

@@ -126,7 +126,7 @@ namespace Retail.Tests
             Assert.Equal(150m, Convert.ToDecimal(added.Rows[0]["BasicPoint"]));
             Assert.Equal("1 Road " + stamp, Convert.ToString(Query("SELECT Address1 FROM PB_ShippingAddress WHERE Customer_CODE = @c", "@c", code).Rows[0][0]));
         }
-            /// <summary>A style item with its members, exported and imported unchanged: no item and no style member changes.</summary>
+            /// <summary>A style item with its members, exported and imported unchanged: no item and no style member link (its quantity, place) changes.</summary>
         [Fact]
         public void StyleItemWorkbookReimportsUnchanged()
         {
@@ -143,11 +143,11 @@ namespace Retail.Tests
             foreach (string colour in new[] { "RED", "BLU" })
             {
                 Item member = new Item { Item_CODE = "0A6" + stamp + colour, ItemName = "A6 " + colour, Barcode = "A6" + stamp + colour, ItemType = "I0100", OutPrice = "5", AdminStore = parent.AdminStore };
-                parent.StyleItemList.Add(new SetItem { MemberItemObject = member, DimensionCode1 = colour, MemberPrice = "5", HIDE = "0" });
+                parent.StyleItemList.Add(new SetItem { MemberItemObject = member, DimensionCode1 = colour, MemberPrice = "5", MemberQty = "1", HIDE = "0" });
             }
             bl.SaveData(parent);
             const string items = "SELECT CONCAT(COUNT(*), ':', SUM(CRC32(CONCAT_WS('|', Item_CODE, Barcode, ItemName, IFNULL(ParentsItemCode, ''), ItemType, OutPrice)))) FROM PB_Item";
-            const string sets = "SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Item_CODE, MemberItem, DimensionCode1, MemberPrice))), 0)) FROM PB_SetItem";
+            const string sets = "SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Item_CODE, MemberItem, DimensionCode1, MemberPrice, MemberQty, SNO))), 0)) FROM PB_SetItem";
             string before = Convert.ToString(Query(items).Rows[0][0]), setsbefore = Convert.ToString(Query(sets).Rows[0][0]);
 
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "styles-" + stamp + ".xls");
