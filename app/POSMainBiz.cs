@@ -107,6 +107,8 @@ namespace Retail.Main.POS
         {
             if (m_POSH.POSDList.Count == 0) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5674", "The bill has no lines."));
             m_POSH.BillType = POSH.UnitCodeBillType.LayAway.Value;
+            // its lines, added in another mode (the reservation dialog's layaway), are not picked up either
+            foreach (POSD d in m_POSH.POSDList) d.BillType = m_POSH.BillType;
             SaveBill();
         }
 
@@ -819,6 +821,8 @@ namespace Retail.Main.POS
             posh.DiscountAmount = Str(0);
             posh.ChangeAmount = Str(0);
             posh.Deposit = Str(0);
+            // open ("0"; 3 = closed, 9 = cancelled): an order or layaway shows its balance due
+            posh.Status = "0";
             posh.Note = string.Empty;
             // A bill the screen starts is made: the payment panels show it (zeros) at once.
             posh.IsStartMake = true;

@@ -580,23 +580,33 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_POSH_GetOrderList_FOR_ReservatinInfo $$
 CREATE PROCEDURE sp_PB_POSH_GetOrderList_FOR_ReservatinInfo(Store_CODE VARCHAR(50), Link_ID VARCHAR(50))
 BEGIN
-    SELECT H.*, C.Name AS CustomerName, B.Name AS BillTypeName
+    -- the bills of an order: those linked to it, a bill with no link being its own order (the link, a
+    -- bill number, names the store); its LINK_ID first, so the H.* copy comes second (LINK_ID1)
+    SELECT COALESCE(NULLIF(H.LINK_ID, ''), H.BillNumber) AS LINK_ID, H.*, C.Name AS CustomerName, B.Name AS BillTypeName
       FROM PB_POSH H
       LEFT JOIN PB_Customer C ON C.Customer_CODE = H.Customer_CODE
       LEFT JOIN PB_BASD B ON B.BAS_CODE = CONCAT('B1', H.BillType)
-     WHERE H.Store_CODE LIKE Store_CODE AND H.LINK_ID = Link_ID
+     WHERE COALESCE(NULLIF(H.LINK_ID, ''), H.BillNumber) = Link_ID
      ORDER BY H.HDATE, H.HNO;
 END $$
 
 DROP PROCEDURE IF EXISTS sp_PB_POSD_GetOrderItemList $$
 CREATE PROCEDURE sp_PB_POSD_GetOrderItemList(LINK_ID VARCHAR(50), BillType VARCHAR(10))
 BEGIN
+    -- the items (of every bill type: picked up or still open), payments and bills of an order (as above)
     SELECT D.*, I.ItemName, I.Barcode, I.ItemType, I.UnitCodeName
       FROM PB_POSD D
       JOIN PB_POSH H ON H.BillNumber = D.BillNumber
       LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE
-     WHERE H.LINK_ID = LINK_ID AND H.BillType LIKE BillType
+     WHERE COALESCE(NULLIF(H.LINK_ID, ''), H.BillNumber) = LINK_ID
      ORDER BY H.HDATE, H.HNO, D.SNO;
+    SELECT A.* FROM PB_POSAC A JOIN PB_POSH H ON H.BillNumber = A.BillNumber
+     WHERE COALESCE(NULLIF(H.LINK_ID, ''), H.BillNumber) = LINK_ID
+     ORDER BY H.HDATE, H.HNO, A.SNO;
+    SELECT H.*, B.Name AS BillTypeName FROM PB_POSH H
+      LEFT JOIN PB_BASD B ON B.BAS_CODE = CONCAT('B1', H.BillType)
+     WHERE COALESCE(NULLIF(H.LINK_ID, ''), H.BillNumber) = LINK_ID
+     ORDER BY H.HDATE, H.HNO;
 END $$
 
 DROP PROCEDURE IF EXISTS sp_PB_POSD_Lock_GetList $$
@@ -677,7 +687,7 @@ BEGIN
     -- the appointments with their item and the bill they are on (H_: none for a booking without receipt)
     SELECT R.*, R.Pattern_UniqueID AS UniqueID, I.ItemName,
            IFNULL(H.BillType, '') AS H_LatestBillType, IFNULL(H.BillNumber, '') AS H_LatestBillNumber,
-           IFNULL(H.LINK_ID, '') AS H_LINK_ID, IFNULL(H.Status, '') AS H_Status
+           COALESCE(NULLIF(H.LINK_ID, ''), H.BillNumber, '') AS H_LINK_ID, IFNULL(H.Status, '') AS H_Status
       FROM PB_Appointment R
       LEFT JOIN PB_Item I ON I.Item_CODE = R.D_Item_CODE
       LEFT JOIN PB_POSH H ON H.BillNumber = R.BillNumber

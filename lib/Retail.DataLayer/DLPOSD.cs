@@ -48,8 +48,9 @@ namespace Retail.DataLayer
         }
 
         /// <summary>
-        /// Lines of the table; withitem fills each line's Item, withlock its POSD_LOCK (and that one's
-        /// Member), withsub its POSD_SUB (and Member) from the same row.
+        /// Lines of the table, each with its Item (the order items of the reservation dialog bind
+        /// Item.ItemName with withitem false); withlock fills its POSD_LOCK (and that one's Member),
+        /// withsub its POSD_SUB (and Member) from the same row.
         /// </summary>
         public List<POSD> FillData(DataTable table, bool withitem, bool withlock, bool withsub)
         {
@@ -58,7 +59,7 @@ namespace Retail.DataLayer
             foreach (DataRow row in table.Rows)
             {
                 POSD d = DataMapper.ToObject<POSD>(row);
-                if (withitem || withlock || withsub) DataMapper.FillChild(d, "Item", row);
+                DataMapper.FillChild(d, "Item", row);
                 if (withlock)
                 {
                     object lockd = DataMapper.FillChild(d, "POSD_LOCK", row);

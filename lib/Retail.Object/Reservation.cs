@@ -73,10 +73,12 @@ namespace Retail.Object
             return TotalMinutes(this.FreeTimeUnitDay, this.FreeTimeUnitHoure, this.FreeTimeUnitMinut);
         }
 
-        /// <summary>Takes over the settings an existing appointment was booked with.</summary>
+        /// <summary>Takes over the settings and the times an existing appointment was booked with.</summary>
         public void OverRiteData(Appointment appointment)
         {
             if (appointment == null) return;
+            this.StartDate = appointment.StartTime;
+            this.EndDate = appointment.EndTime;
             if (!string.IsNullOrEmpty(appointment.CanChangeDefultTime)) this.CanChangeDefultTime = appointment.CanChangeDefultTime;
             if (!string.IsNullOrEmpty(appointment.IsCalcPriceBsedOnTime)) this.IsCalcPriceBsedOnTime = appointment.IsCalcPriceBsedOnTime;
             if (!string.IsNullOrEmpty(appointment.A_Price)) this.OutPrice = appointment.A_Price;

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.DataAccess;
 using Retail.DataLayer;
@@ -137,6 +138,62 @@ namespace Retail.Tests
                 Assert.Single(scheduler.DataStorage.Appointments.Items);
                 report.Close();
             }
+        }
+
+        /// <summary>
+        /// N1: "order as layaway" puts the booking on an open layaway bill; opened again from the
+        /// sale screen's scheduler, the dialog shows the booking's start and end and that bill with its
+        /// balance due.
+        /// </summary>
+        [Fact]
+        public void LayawayBookingReopensWithItsTimesAndOpenBill()
+        {
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            DateTime start = DateTime.Today.AddHours(8), end = DateTime.Today.AddHours(10), shownStart = DateTime.MinValue, shownEnd = DateTime.MinValue;
+            System.Collections.Generic.List<POSH> bills = null;
+            // "change the bill's customer to the booking's?" is answered yes
+            UMessageBox.Answer = (text, caption, buttons, icon) => buttons == System.Windows.Forms.MessageBoxButtons.YesNo ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.OK;
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                Reservation room = new Reservation { ItemName = "Studio " + stamp, OutPrice = "25", CanChangeDefultTime = "1", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
+                new Retail.BusinessLayer.BLItem().SaveData(room);
+                using (frmPOSReservationInfo2 form = new frmPOSReservationInfo2(room.Item_CODE, pos.Biz, true, null, null))
+                {
+                    form.Show();
+                    POSPopupTests.Pump(500);
+                    POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => dialog.Close());
+                    POSPopupTests.Click(form, "btnSelectWorkOrderMember");
+                    POSPopupTests.Pump(300);
+                    POSPopupTests.Find(form, "txtCustomerName").Text = "Layaway " + stamp;
+                    ((UMonthCalender)POSPopupTests.Find(form, "calStartDate")).DateTime = start;
+                    ((UMonthCalender)POSPopupTests.Find(form, "calEndDateTime")).DateTime = end;
+                    POSPopupTests.Click(form, "btnOrderAsLayaway");
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
+                }
+                using (frmPOSReservations window = new frmPOSReservations(pos.Biz))
+                {
+                    window.Show();
+                    POSPopupTests.Pump(300);
+                    window.Scheduler.FilterItems(room.Item_CODE);
+                    window.Scheduler.SelectedAppointments.Add(Assert.Single(window.Scheduler.DataStorage.Appointments.Items));
+                    POSPopupTests.OnDialog("frmPOSReservationInfo2", form =>
+                    {
+                        shownStart = ((UMonthCalender)POSPopupTests.Find(form, "calStartDate")).DateTime;
+                        shownEnd = ((UMonthCalender)POSPopupTests.Find(form, "calEndDateTime")).DateTime;
+                        bills = ((UGridControl)POSPopupTests.Find(form, "gridPOSH")).DataSource as System.Collections.Generic.List<POSH>;
+                        form.Close();
+                    });
+                    POSPopupTests.Click(window, "btnOpen");
+                    window.Close();
+                }
+                pos.Close();
+            }
+            UMessageBox.Answer = null;
+            Assert.Equal(start, shownStart);
+            Assert.Equal(end, shownEnd);
+            POSH bill = Assert.Single(bills);
+            Assert.Equal(POSH.UnitCodeBillType.LayAway.Value, bill.BillType);
+            Assert.Equal(LoginLanguage.Instance.GetValue("5414"), bill.StatusName);
         }
     }
 }

@@ -137,6 +137,8 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void OnMaskBoxGotFocus() { if (!AlwaysShowDisplayText) UpdateDisplayText(); ApplyAppearance(); }
         protected virtual void OnMaskBoxLostFocus() { CommitText(); UpdateDisplayText(); ApplyAppearance(); }
+        /// <summary>As DevExpress's: the typed text becomes the value before the editor is validated (focus leaves before the box loses it).</summary>
+        protected override void OnValidating(CancelEventArgs e) { CommitText(); base.OnValidating(e); }
         /// <summary>Called when editing ends (focus leaves, Enter): subclasses parse the final text.</summary>
         protected virtual void CommitText() { }
 

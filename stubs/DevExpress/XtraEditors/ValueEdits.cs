@@ -42,13 +42,15 @@ namespace DevExpress.XtraEditors
             if (Properties.EditFormat != null && !Properties.EditFormat.IsEmpty) return Properties.EditFormat.GetDisplayText(v);
             return GetDisplayText();
         }
-        /// <summary>While typing the value is not changed; the final text is parsed when editing ends.</summary>
+        /// <summary>While typing the value is not changed; the final text is parsed when editing ends,
+        /// and TextChanged is raised again then (as DevExpress's mask does while typing), so that its
+        /// handlers read the typed date.</summary>
         protected override void OnUserTextChanged(string text) { }
         protected override void CommitText()
         {
             string t = MaskBox.Text.Trim();
             if (t == GetDisplayText()) return;
-            if (t.Length == 0) { SetEditValue(null, true); return; }
+            if (t.Length == 0) { SetEditValue(null, true); OnTextChanged(EventArgs.Empty); return; }
             DateTime d;
             string mask = Properties.Mask.EditMask;
             if (!string.IsNullOrEmpty(mask) && mask.Length > 1 && DateTime.TryParseExact(t, mask, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d)
@@ -57,6 +59,7 @@ namespace DevExpress.XtraEditors
                 if (d < Properties.MinValue) d = Properties.MinValue;
                 if (d > Properties.MaxValue) d = Properties.MaxValue;
                 SetEditValue(d, true);
+                OnTextChanged(EventArgs.Empty);
             }
             else RaiseInvalidValue("Invalid date", null, t);
         }
