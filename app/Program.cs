@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Retail.Object;
@@ -36,6 +37,31 @@ namespace Retail.Main.POS
             Retail.Daemon.BioStarSyncJob.Register();
             Retail.Daemon.VarDemon.Instance.Start(60000);
             Application.Run(main);
+        }
+
+        /// <summary>
+        /// Runs an action of a window and shows its error in a message (the error a call by name wraps, as
+        /// itself); a busy window shows the wait cursor meanwhile.
+        /// </summary>
+        internal static void Run(Action action, Control busy = null)
+        {
+            try
+            {
+                if (busy != null) busy.Cursor = Cursors.WaitCursor;
+                action();
+            }
+            catch (TargetInvocationException ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex.InnerException ?? ex);
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+            finally
+            {
+                if (busy != null) busy.Cursor = Cursors.Default;
+            }
         }
 
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)

@@ -10,6 +10,7 @@ using Retail.Component.Extend;
 using Retail.DataAccess;
 using Retail.DataLayer;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -35,10 +36,10 @@ namespace Retail.Main.POS
         public frmCustomerPrice()
         {
             InitializeComponent();
-            this.btnLoad.Click += (s, e) => Run(LoadPrices);
-            this.cboVendor.SelectedIndexChanged += (s, e) => Run(LoadPrices);
-            this.btnAdd.Click += (s, e) => Run(ucCustomerPrice1.SearchMultiItems);
-            this.btnSave.Click += (s, e) => Run(SavePrices);
+            this.btnLoad.Click += (s, e) => Run(LoadPrices, this);
+            this.cboVendor.SelectedIndexChanged += (s, e) => Run(LoadPrices, this);
+            this.btnAdd.Click += (s, e) => Run(ucCustomerPrice1.SearchMultiItems, this);
+            this.btnSave.Click += (s, e) => Run(SavePrices, this);
             this.btnClose.Click += (s, e) => this.Close();
         }
 
@@ -85,27 +86,10 @@ namespace Retail.Main.POS
             this.lblMessage.Text = LoginLanguage.Instance.GetValue("MSG.Saved", "Saved.");
         }
 
-        private void Run(Action action)
-        {
-            try
-            {
-                Cursor = Cursors.WaitCursor;
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
-            finally
-            {
-                Cursor = Cursors.Default;
-            }
-        }
-
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            Run(LoadVendors);
+            Run(LoadVendors, this);
         }
 
         protected override void Dispose(bool disposing)

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Object;
 using IUserControl = Retail.Component.Extend.IUserControl;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -224,22 +225,6 @@ namespace Retail.Main.POS
         {
             if (item == null) return;
             SetRecord(item.Record);
-        }
-
-        private void Run(Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (TargetInvocationException ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex.InnerException ?? ex);
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -78,12 +79,6 @@ namespace Retail.Main.POS
             {
                 this.ucSearchMainMenu1.Visible = true;
             }
-        }
-
-        private void Run(Action action)
-        {
-            try { action(); }
-            catch (Exception ex) { UMessageBox.NotifyErrorStatus(ex); }
         }
 
         protected override void Dispose(bool disposing)

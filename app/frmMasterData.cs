@@ -11,6 +11,7 @@ using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
 using Excel = Microsoft.Office.Interop.Excel;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -44,15 +45,15 @@ namespace Retail.Main.POS
             // each screen keeps its own grid layout (the item and style-item grids share a name)
             this.Name = "frmMasterData" + master.GetType().Name;
             this.Text = title;
-            this.btnTemplate.Click += (s, e) => Run(() => { string f = AskSave("template"); if (f != null) MakeTemplate(f); });
-            this.btnExport.Click += (s, e) => Run(() => { string f = AskSave("export"); if (f != null) Export(f); });
+            this.btnTemplate.Click += (s, e) => Run(() => { string f = AskSave("template"); if (f != null) MakeTemplate(f); }, this);
+            this.btnExport.Click += (s, e) => Run(() => { string f = AskSave("export"); if (f != null) Export(f); }, this);
             this.btnImport.Click += (s, e) => Run(() =>
             {
                 using (OpenFileDialog dialog = new OpenFileDialog { Filter = "Excel workbook (*.xls;*.xlsx)|*.xls;*.xlsx|All files (*.*)|*.*" })
                 {
                     if (dialog.ShowDialog(this) == DialogResult.OK) Import(dialog.FileName);
                 }
-            });
+            }, this);
             this.btnSave.Click += async (s, e) =>
             {
                 try
@@ -190,23 +191,6 @@ namespace Retail.Main.POS
             using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Excel workbook (*.xls)|*.xls", FileName = m_Master.Name + "_" + what + ".xls" })
             {
                 return dialog.ShowDialog(this) == DialogResult.OK ? dialog.FileName : null;
-            }
-        }
-
-        private void Run(Action action)
-        {
-            try
-            {
-                Cursor = Cursors.WaitCursor;
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
-            finally
-            {
-                Cursor = Cursors.Default;
             }
         }
 

@@ -8,6 +8,7 @@ using Retail.Component.Extend;
 using Retail.DataAccess;
 using Retail.DataLayer;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -33,7 +34,7 @@ namespace Retail.Main.POS
         public frmPOSAcount()
         {
             InitializeComponent();
-            this.btnSearch.Click += (s, e) => Run(Search);
+            this.btnSearch.Click += (s, e) => Run(Search, this);
         }
 
         #region Property
@@ -61,27 +62,10 @@ namespace Retail.Main.POS
             this.ucPOSAcount1.SetData(this.POSAcountList);
         }
 
-        private void Run(Action action)
-        {
-            try
-            {
-                Cursor = Cursors.WaitCursor;
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
-            finally
-            {
-                Cursor = Cursors.Default;
-            }
-        }
-
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            Run(Search);
+            Run(Search, this);
         }
 
         protected override void Dispose(bool disposing)

@@ -8,6 +8,7 @@ using Retail.Component.Extend;
 using Retail.Object;
 using Retail.Object.Report;
 using Retail.Util;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -109,12 +110,6 @@ namespace Retail.Main.POS
             ucProperty.Enabled = true;
             ucProperty.POSButtonType = button.POSButton.ButtonType;
             ucProperty.SetLayout(button.POSButton);
-        }
-
-        private static void Run(Action action)
-        {
-            try { action(); }
-            catch (Exception ex) { UMessageBox.NotifyErrorStatus(ex); }
         }
     }
 }

@@ -12,6 +12,7 @@ using Retail.Component.Extend;
 using Retail.DataAccess;
 using Retail.DataLayer;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -58,12 +59,12 @@ namespace Retail.Main.POS
         public frmPOSReceiving()
         {
             InitializeComponent();
-            this.btnBarcode.Click += (s, e) => Run(KeyLines);
-            this.btnOrder.Click += (s, e) => Run(TakeOrder);
-            this.btnDetail.Click += (s, e) => Run(() => EnterDetail(FocusedLine()));
-            this.gridLines.CellDoubleClick += (s, e) => Run(() => EnterDetail(FocusedLine()));
-            this.btnSave.Click += (s, e) => Run(Save);
-            this.btnSaveOrder.Click += (s, e) => Run(SaveOrder);
+            this.btnBarcode.Click += (s, e) => Run(KeyLines, this);
+            this.btnOrder.Click += (s, e) => Run(TakeOrder, this);
+            this.btnDetail.Click += (s, e) => Run(() => EnterDetail(FocusedLine()), this);
+            this.gridLines.CellDoubleClick += (s, e) => Run(() => EnterDetail(FocusedLine()), this);
+            this.btnSave.Click += (s, e) => Run(Save, this);
+            this.btnSaveOrder.Click += (s, e) => Run(SaveOrder, this);
             this.btnClose.Click += (s, e) => this.Close();
             NewBill();
         }
@@ -340,27 +341,10 @@ namespace Retail.Main.POS
             return string.IsNullOrWhiteSpace(vendor.Customer_CODE) ? vendor.Vendor_CODE : vendor.Customer_CODE;
         }
 
-        private void Run(Action action)
-        {
-            try
-            {
-                Cursor = Cursors.WaitCursor;
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
-            finally
-            {
-                Cursor = Cursors.Default;
-            }
-        }
-
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            Run(LoadVendors);
+            Run(LoadVendors, this);
         }
 
         protected override void Dispose(bool disposing)

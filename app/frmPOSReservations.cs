@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -79,18 +80,6 @@ namespace Retail.Main.POS
             UButton button = new UButton { Name = name, Text = LoginLanguage.Instance.GetValue(text, text), Size = new Size(text.Length > 3 ? 110 : 44, 36) };
             button.Click += (s, e) => Run(action);
             return button;
-        }
-
-        private static void Run(Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
         }
     }
 }

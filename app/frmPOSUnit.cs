@@ -8,6 +8,7 @@ using Retail.BusinessLayer;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -84,18 +85,6 @@ namespace Retail.Main.POS
         {
             this.lstUnits.Items.Clear();
             foreach (POSUnit unit in new BLPOSUnit().GetData(LoginStore.Instance.Store_CODE)) this.lstUnits.Items.Add(new UnitItem(unit));
-        }
-
-        private void Run(Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
         }
 
         private class UnitItem

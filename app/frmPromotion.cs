@@ -11,6 +11,7 @@ using Retail.DataAccess;
 using Retail.DataLayer;
 using Retail.Object;
 using PromotionPrice = Retail.Util.PromotionPrice;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -35,14 +36,14 @@ namespace Retail.Main.POS
         {
             InitializeComponent();
             this.Text = title;
-            this.btnNew.Click += (s, e) => Run(NewPromotion);
-            this.btnSave.Click += (s, e) => Run(() => SavePromotion());
+            this.btnNew.Click += (s, e) => Run(NewPromotion, this);
+            this.btnSave.Click += (s, e) => Run(() => SavePromotion(), this);
             this.btnClose.Click += (s, e) => this.Close();
             this.lstPromotions.DoubleClick += (s, e) => Run(() =>
             {
                 Promotion p = this.lstPromotions.SelectedItem is PromotionItem ? ((PromotionItem)this.lstPromotions.SelectedItem).Promotion : null;
                 if (p != null) OpenPromotion(p.PromotionCode);
-            });
+            }, this);
         }
 
         /// <summary>The promotion on screen.</summary>
@@ -103,23 +104,6 @@ namespace Retail.Main.POS
             foreach (Promotion p in new DLPromotionSubInfo().GetPromotionList()) this.lstPromotions.Items.Add(new PromotionItem(p));
         }
 
-        protected void Run(Action action)
-        {
-            try
-            {
-                Cursor = Cursors.WaitCursor;
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
-            finally
-            {
-                Cursor = Cursors.Default;
-            }
-        }
-
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
@@ -127,7 +111,7 @@ namespace Retail.Main.POS
             {
                 RefreshList();
                 if (m_Promotion == null) NewPromotion();
-            });
+            }, this);
         }
 
         protected override void Dispose(bool disposing)
@@ -263,7 +247,7 @@ namespace Retail.Main.POS
             header.Controls.Add(dtStart, 5, 0);
             header.Controls.Add(new ULabel { Text = "To", Dock = DockStyle.Fill }, 6, 0);
             header.Controls.Add(dtEnd, 7, 0);
-            cboKind.SelectedIndexChanged += (s, e) => Run(() => m_Editor.DetailType = Kinds[Math.Max(0, cboKind.SelectedIndex)][0]);
+            cboKind.SelectedIndexChanged += (s, e) => Run(() => m_Editor.DetailType = Kinds[Math.Max(0, cboKind.SelectedIndex)][0], this);
             m_Editor.Dock = DockStyle.Fill;
             this.pnlEditor.Controls.Add(m_Editor);
             this.pnlEditor.Controls.Add(header);

@@ -13,6 +13,7 @@ using Retail.Component.Extend;
 using Retail.Component.Extend.Backoffice_Control.Option;
 using Retail.DataLayer;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -203,18 +204,6 @@ namespace Retail.Main.POS
             m_Formats.Add(m_Format);
             this.cboFormat.AddItem(m_Format.ReceiptCode + "  " + m_Format.ReceiptName, m_Format.ReceiptCode);
             this.cboFormat.SelectedIndex = m_Formats.Count - 1;
-        }
-
-        private void Run(Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
         }
     }
 }

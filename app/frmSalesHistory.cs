@@ -6,6 +6,7 @@ using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
 using Retail.Util;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -41,9 +42,9 @@ namespace Retail.Main.POS
         public frmSalesHistory()
         {
             InitializeComponent();
-            this.btnSearch.Click += (s, e) => Run(Search);
-            this.tabLists.SelectedIndexChanged += (s, e) => Run(LoadDetail);
-            this.ucCostMethod1.OnDateValueChanged += (s, e) => Run(() => this.ucPOSHList1.ChangeCostMethod(this.ucCostMethod1.FieldName));
+            this.btnSearch.Click += (s, e) => Run(Search, this);
+            this.tabLists.SelectedIndexChanged += (s, e) => Run(LoadDetail, this);
+            this.ucCostMethod1.OnDateValueChanged += (s, e) => Run(() => this.ucPOSHList1.ChangeCostMethod(this.ucCostMethod1.FieldName), this);
         }
 
         #region Property
@@ -131,27 +132,10 @@ namespace Retail.Main.POS
             return string.IsNullOrEmpty(value) ? "%" : value;
         }
 
-        private void Run(Action action)
-        {
-            try
-            {
-                Cursor = Cursors.WaitCursor;
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
-            finally
-            {
-                Cursor = Cursors.Default;
-            }
-        }
-
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            Run(Search);
+            Run(Search, this);
         }
 
         protected override void Dispose(bool disposing)

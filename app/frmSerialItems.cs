@@ -7,6 +7,7 @@ using Retail.BusinessLayer;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -60,18 +61,6 @@ namespace Retail.Main.POS
             if (list == null) return;
             new BLSerialItem().SaveAdjustment(list, LoginStore.Instance.Store_CODE);
             ShowItem(this.ucSerialItem1.ItemCode);
-        }
-
-        private void Run(Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
         }
 
         protected override void Dispose(bool disposing)

@@ -7,6 +7,7 @@ using Retail.BusinessLayer;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -78,18 +79,6 @@ namespace Retail.Main.POS
         {
             lstTax.Items.Clear();
             foreach (Tax tax in (List<Tax>)m_BLTax.GetData()) lstTax.Items.Add(new TaxItem(tax));
-        }
-
-        private void Run(Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
         }
 
         private class TaxItem

@@ -10,6 +10,7 @@ using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Component.Extend.WeightScales;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -38,10 +39,10 @@ namespace Retail.Main.POS
         public frmWeightSync()
         {
             InitializeComponent();
-            this.btnLoad.Click += (s, e) => Run(LoadItems);
-            this.btnSend.Click += (s, e) => Run(() => Send());
-            this.btnRead.Click += (s, e) => Run(() => Read());
-            this.btnSave.Click += (s, e) => Run(() => SaveRead());
+            this.btnLoad.Click += (s, e) => Run(LoadItems, this);
+            this.btnSend.Click += (s, e) => Run(() => Send(), this);
+            this.btnRead.Click += (s, e) => Run(() => Read(), this);
+            this.btnSave.Click += (s, e) => Run(() => SaveRead(), this);
             this.btnClose.Click += (s, e) => this.Close();
         }
 
@@ -163,27 +164,10 @@ namespace Retail.Main.POS
             return basd == null ? string.Empty : (basd.Field2 ?? string.Empty);
         }
 
-        private void Run(Action action)
-        {
-            try
-            {
-                Cursor = Cursors.WaitCursor;
-                action();
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
-            finally
-            {
-                Cursor = Cursors.Default;
-            }
-        }
-
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            Run(LoadItems);
+            Run(LoadItems, this);
         }
 
         protected override void Dispose(bool disposing)
