@@ -28,6 +28,20 @@ namespace Retail.Tests
             task.GetAwaiter().GetResult();
         }
 
+        /// <summary>A new item saved through BLItem with its name, barcode, type and unit; set fills in what else the test needs.</summary>
+        internal static Item SaveItem(string name, string barcode, string type, string unit, Action<Item> set = null)
+        {
+            BLItem bl = new BLItem();
+            Item item = (Item)bl.NewItem();
+            item.ItemName = name;
+            item.Barcode = barcode;
+            item.ItemType = type;
+            item.UnitCode = unit;
+            if (set != null) set(item);
+            bl.SaveData(item);
+            return item;
+        }
+
         /// <summary>E1: the item window (menu 100035) saves what its base tab holds.</summary>
         [Fact]
         public void ItemWindowSavesANewItem()
@@ -96,15 +110,7 @@ namespace Retail.Tests
         {
             SalesHistoryTests.Login();
             string stamp = Stamp();
-            BLItem bl = new BLItem();
-            Item member = (Item)bl.NewItem();
-            member.ItemName = "E4 member " + stamp;
-            member.Barcode = "E4M" + stamp;
-            member.ItemType = "I0100";
-            member.UnitCode = "I2001";
-            member.OutPrice = "3";
-            member.AdminStore = LoginStore.Instance.Store_CODE;
-            bl.SaveData(member);
+            Item member = SaveItem("E4 member " + stamp, "E4M" + stamp, "I0100", "I2001", i => { i.OutPrice = "3"; i.AdminStore = LoginStore.Instance.Store_CODE; });
 
             using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
             {
@@ -145,16 +151,7 @@ namespace Retail.Tests
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
             BLItem bl = new BLItem();
             System.Collections.Generic.List<Item> members = new System.Collections.Generic.List<Item>();
-            for (int i = 1; i <= 2; i++)
-            {
-                Item member = (Item)bl.NewItem();
-                member.ItemName = "E4R member " + i + " " + stamp;
-                member.Barcode = "E4R" + i + stamp;
-                member.ItemType = "I0100";
-                member.UnitCode = "I2001";
-                bl.SaveData(member);
-                members.Add(member);
-            }
+            for (int i = 1; i <= 2; i++) members.Add(SaveItem("E4R member " + i + " " + stamp, "E4R" + i + stamp, "I0100", "I2001"));
 
             using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
             {
@@ -249,12 +246,7 @@ namespace Retail.Tests
             string stamp = Stamp();
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
             BLItem bl = new BLItem();
-            Item item = (Item)bl.NewItem();
-            item.ItemName = "E3 " + stamp;
-            item.Barcode = "E3" + stamp;
-            item.ItemType = "I0100";
-            item.UnitCode = "I2001";
-            bl.SaveData(item);
+            Item item = SaveItem("E3 " + stamp, "E3" + stamp, "I0100", "I2001");
             Func<frmEditorHost, string, DevExpress.XtraEditors.BaseEdit> reorder = (form, name) =>
                 (DevExpress.XtraEditors.BaseEdit)typeof(ucItemInventory).GetField(name, flags).GetValue(form.EditorControls.OfType<ucItemInventory>().Single());
 
@@ -286,13 +278,7 @@ namespace Retail.Tests
             string stamp = Stamp();
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
             BLItem bl = new BLItem();
-            Item item = (Item)bl.NewItem();
-            item.ItemName = "E7 " + stamp;
-            item.Barcode = "E7" + stamp;
-            item.ItemType = "I0101";
-            item.UnitCode = "I2001";
-            item.SerialMultiSection = "1";
-            bl.SaveData(item);
+            Item item = SaveItem("E7 " + stamp, "E7" + stamp, "I0101", "I2001", i => i.SerialMultiSection = "1");
             string store = LoginStore.Instance.Store_CODE;
             // as receiving records them: the serials in stock and their movements
             for (int i = 1; i <= 2; i++)
@@ -329,13 +315,7 @@ namespace Retail.Tests
         {
             SalesHistoryTests.Login();
             string stamp = Stamp();
-            BLItem bl = new BLItem();
-            Item item = (Item)bl.NewItem();
-            item.ItemName = "E7A " + stamp;
-            item.Barcode = "E7A" + stamp;
-            item.ItemType = "I0101";
-            item.SerialMultiSection = "1";
-            bl.SaveData(item);
+            Item item = SaveItem("E7A " + stamp, "E7A" + stamp, "I0101", string.Empty, i => i.SerialMultiSection = "1");
             string store = LoginStore.Instance.Store_CODE;
             // a serial received into the store's basic warehouse
             Rows("INSERT INTO PB_SerialItem (Store_CODE, Item_CODE, SerialNo1, Warehouse_CODE, Quantity, HIDE) VALUES ('" + store + "', @c, 'OLD" + stamp + "', '01', 1, '0'); SELECT 1", item.Item_CODE);
@@ -392,22 +372,19 @@ namespace Retail.Tests
             SalesHistoryTests.Login();
             string stamp = Stamp();
             BLItem bl = new BLItem();
-            Item item = (Item)bl.NewItem();
-            item.ItemName = "E12U " + stamp;
-            item.Barcode = "E12U" + stamp;
-            item.ItemType = "I0108";
-            item.ItemTypeName = "Weight item";
-            item.UnitCode = "I2002";
-            item.UnitCodeName = "BOX";
-            item.OutPrice = "5";
-            item.InRateBracket = item.OutRateBracket = "T02";
-            item.WeightCode = "7" + stamp.Substring(5);
-            item.CategoryCode = "4";
-            item.LargeCategoryName = "Groceries";
-            item.MiddleCategoryName = "Drinks";
-            item.SmallCategoryName = "Milk";
-            item.AdminStore = LoginStore.Instance.Store_CODE;
-            bl.SaveData(item);
+            Item item = SaveItem("E12U " + stamp, "E12U" + stamp, "I0108", "I2002", i =>
+            {
+                i.ItemTypeName = "Weight item";
+                i.UnitCodeName = "BOX";
+                i.OutPrice = "5";
+                i.InRateBracket = i.OutRateBracket = "T02";
+                i.WeightCode = "7" + stamp.Substring(5);
+                i.CategoryCode = "4";
+                i.LargeCategoryName = "Groceries";
+                i.MiddleCategoryName = "Drinks";
+                i.SmallCategoryName = "Milk";
+                i.AdminStore = LoginStore.Instance.Store_CODE;
+            });
             Item before = Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == item.Item_CODE));
 
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "items-unchanged-" + stamp + ".xls");
@@ -433,16 +410,7 @@ namespace Retail.Tests
         {
             SalesHistoryTests.Login();
             string stamp = Stamp();
-            BLItem bl = new BLItem();
-            Item item = (Item)bl.NewItem();
-            item.ItemName = "E12 " + stamp;
-            item.Barcode = "E12" + stamp;
-            item.ItemType = "I0100";
-            item.UnitCode = "I2001";
-            item.InPrice = "2.5";
-            item.OutPrice = "5";
-            item.AdminStore = LoginStore.Instance.Store_CODE;
-            bl.SaveData(item);
+            Item item = SaveItem("E12 " + stamp, "E12" + stamp, "I0100", "I2001", i => { i.InPrice = "2.5"; i.OutPrice = "5"; i.AdminStore = LoginStore.Instance.Store_CODE; });
 
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "items-" + stamp + ".xls");
             using (frmMasterData form = (frmMasterData)SalesHistoryTests.OpenMenu("190105"))
@@ -493,16 +461,7 @@ namespace Retail.Tests
             SalesHistoryTests.Login();
             string stamp = DateTime.Now.ToString("HHmmssfff");
             string weightcode = (20000 + (int)(DateTime.Now.TimeOfDay.TotalMilliseconds % 70000)).ToString();
-            BLItem bl = new BLItem();
-            Item item = (Item)bl.NewItem();
-            item.ItemName = "E13 " + stamp;
-            item.Barcode = "E13" + stamp;
-            item.ItemType = "I0108";
-            item.WeightType = "0";
-            item.WeightCode = weightcode;
-            item.OutPrice = "7.25";
-            item.AdminStore = LoginStore.Instance.Store_CODE;
-            bl.SaveData(item);
+            Item item = ItemsTests.SaveItem("E13 " + stamp, "E13" + stamp, "I0108", string.Empty, i => { i.WeightType = "0"; i.WeightCode = weightcode; i.OutPrice = "7.25"; i.AdminStore = LoginStore.Instance.Store_CODE; });
 
             using (frmWeightSync form = (frmWeightSync)SalesHistoryTests.OpenMenu("190107"))
             {
