@@ -16,29 +16,18 @@ namespace Retail.Tests
     {
         internal static void Login()
         {
-            UMessageBox.Answer = (text, caption, buttons, icon) => buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
-            LoginManager.SetLogin(LoginManager.CheckLogin("0001", "1234"), LoginSystem.E_ProgramType.BackOffice);
+            JobScreens.Login();
         }
 
         internal static void Pump(int ms)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
+            JobScreens.Pump(ms);
         }
 
         /// <summary>The menu's screen, opened as the main window opens it (not modal) and shown.</summary>
         internal static Form OpenMenu(string menuid)
         {
-            MenuManager menu = MenuOpener.FindMenu(menuid);
-            Assert.NotNull(menu);
-            Form form = MenuOpener.CreateWindow(MenuOpener.FindType(menu.UIClass), null);
-            form.Show();
-            Pump(300);
-            return form;
+            return JobScreens.OpenMenu(menuid);
         }
 
         [Fact]
