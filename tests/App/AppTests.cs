@@ -158,14 +158,7 @@ namespace Retail.Tests
         [Fact]
         public void MailServiceSendsThroughTheMailSettings()
         {
-            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            System.Environment.SetEnvironmentVariable("RETAIL_SMTPHOST", "127.0.0.1");
-            System.Environment.SetEnvironmentVariable("RETAIL_SMTPPORT", port.ToString());
-            System.Environment.SetEnvironmentVariable("RETAIL_MAILFROM", "pos@localhost");
-            using (MailStandIn.SmtpServer server = new MailStandIn.SmtpServer(port))
+            using (MailStandIn.SmtpServer server = AutoMailTests.MailServer())
             {
                 server.Start();
                 Assert.True(Retail.SystemMenu.Instance.UseMailService);

@@ -33,6 +33,16 @@ namespace Retail.Tests
             return ((List<AutoMailLayoutOptionsGroup>)new BLAutoMailLayoutOptionsGroup().GetData()).Single(g => g.Group_Code == code);
         }
 
+        /// <summary>A mail stand-in (not started yet) on a free port, where the mail settings (RETAIL_SMTP*) send.</summary>
+        internal static MailStandIn.SmtpServer MailServer()
+        {
+            int port = JobScreens.FreePort();
+            Environment.SetEnvironmentVariable("RETAIL_SMTPHOST", "127.0.0.1");
+            Environment.SetEnvironmentVariable("RETAIL_SMTPPORT", port.ToString());
+            Environment.SetEnvironmentVariable("RETAIL_MAILFROM", "pos@localhost");
+            return new MailStandIn.SmtpServer(port);
+        }
+
         /// <summary>
         /// Q1: a new group is saved with its name, day range and the export-options group chosen in
         /// the definition, whose attachment settings (PDF, not compressed) come back as they were saved.
@@ -131,14 +141,7 @@ namespace Retail.Tests
             group.MenuManagers = ShellTests.PickMenus(new List<MenuManager>(), "190301");
             bl.SaveData(group);
 
-            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Environment.SetEnvironmentVariable("RETAIL_SMTPHOST", "127.0.0.1");
-            Environment.SetEnvironmentVariable("RETAIL_SMTPPORT", port.ToString());
-            Environment.SetEnvironmentVariable("RETAIL_MAILFROM", "pos@localhost");
-            using (MailStandIn.SmtpServer server = new MailStandIn.SmtpServer(port))
+            using (MailStandIn.SmtpServer server = MailServer())
             {
                 server.Start();
                 AutoMailSender.SendDue(DateTime.Now);

@@ -59,11 +59,7 @@ namespace Retail.Tests
 
         internal static string FreeAddress()
         {
-            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return "http://127.0.0.1:" + port + "/";
+            return "http://127.0.0.1:" + JobScreens.FreePort() + "/";
         }
 
         /// <summary>M5: the sync options saved on the hub's options page are stored (BASD A0224).</summary>

@@ -334,14 +334,7 @@ namespace Retail.Tests
             posh.POSACList.Add(new POSAC { PaymentType = "PF001", PayAmount = "7.50" });
             new POSBillStore(VarDataLayer.Default).SaveBill(posh);
 
-            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Environment.SetEnvironmentVariable("RETAIL_SMTPHOST", "127.0.0.1");
-            Environment.SetEnvironmentVariable("RETAIL_SMTPPORT", port.ToString());
-            Environment.SetEnvironmentVariable("RETAIL_MAILFROM", "pos@localhost");
-            using (MailStandIn.SmtpServer server = new MailStandIn.SmtpServer(port))
+            using (MailStandIn.SmtpServer server = AutoMailTests.MailServer())
             using (frmPOSReceipt form = new frmPOSReceipt(posh.BillNumber))
             {
                 server.Start();

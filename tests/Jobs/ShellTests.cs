@@ -88,15 +88,6 @@ namespace Retail.Tests
             Assert.Equal(new[] { "190304", "190301" }, picked.Select(m => m.MenuID).ToArray());
         }
 
-        static int FreePort()
-        {
-            System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         /// <summary>
         /// A4: against the licence stand-in the licence window (menu 190510) runs in demo mode (no
         /// release button) and shows the product key as a QR code; a release asked for anyway, with a
@@ -106,7 +97,7 @@ namespace Retail.Tests
         public void LicenceReleaseIsRefusedByTheLicenceServer()
         {
             JobScreens.Login();
-            int port = FreePort();
+            int port = JobScreens.FreePort();
             using (LicenceStandIn.LicenceServer server = new LicenceStandIn.LicenceServer(port))
             {
                 server.Start();

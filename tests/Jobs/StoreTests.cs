@@ -18,15 +18,6 @@ namespace Retail.Tests
     /// <summary>Jobs J: store, company, tax, zip and transport, opened from the back-office menu as the main window opens them.</summary>
     public class StoreTests
     {
-        static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         /// <summary>
         /// J3: on the store window's MRA tab (menu 190404) the MRA account is saved encrypted and the
         /// POS unit's MRA id with it; "send test cases" of the unit fiscalises the test invoices on the
@@ -37,7 +28,7 @@ namespace Retail.Tests
         {
             JobScreens.Login();
             string stamp = JobScreens.Stamp();
-            int port = FreePort();
+            int port = JobScreens.FreePort();
             using (MRAStandIn.MRAServer server = new MRAStandIn.MRAServer(port))
             {
                 server.AddAccount("j3" + stamp, "pw" + stamp, "EBS" + stamp, "100");

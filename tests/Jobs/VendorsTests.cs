@@ -55,6 +55,16 @@ namespace Retail.Tests
         {
             return DateTime.Now.ToString("HHmmssfff");
         }
+
+        /// <summary>A port of this machine that nothing listens on, for a stand-in server.</summary>
+        internal static int FreePort()
+        {
+            System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
     }
 
     /// <summary>Jobs H: vendors, opened from the back-office menu as the main window opens them.</summary>

@@ -20,19 +20,10 @@ namespace Retail.Tests
     /// <summary>The product's clients of outside servers, against the stand-ins started in-process.</summary>
     public class OutsideTests
     {
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         [Fact]
         public void MemberUploadedThroughTheClientAppearsOnTheBioStarServer()
         {
-            int port = FreePort();
+            int port = JobScreens.FreePort();
             using (var server = new BioStarStandIn.BioStarServer(port, "admin", "secret"))
             {
                 server.Start();
@@ -69,7 +60,7 @@ namespace Retail.Tests
         [Fact]
         public void LicenceServerRefusesSoTheProgramStaysInDemoMode()
         {
-            int port = FreePort();
+            int port = JobScreens.FreePort();
             using (var server = new LicenceStandIn.LicenceServer(port))
             {
                 server.Start();
@@ -94,7 +85,7 @@ namespace Retail.Tests
         [Fact]
         public void MraTestInvoicesAreFiscalisedOnlyWithTheRightAccount()
         {
-            int port = FreePort();
+            int port = JobScreens.FreePort();
             using (var server = new MRAStandIn.MRAServer(port))
             {
                 server.AddAccount("till1", "pw", "EBS-1", "100");
