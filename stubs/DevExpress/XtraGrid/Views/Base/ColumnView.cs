@@ -769,38 +769,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void AddNewRow()
         {
             if (list == null) return;
-            object newRow = null;
-            inListChange = true;
-            try
-            {
-                DataView dv = source as DataView;
-                if (dv != null)
-                {
-                    DataRow dr = dv.Table.NewRow();
-                    dv.Table.Rows.Add(dr);
-                    newRow = dr;
-                }
-                else
-                {
-                    IBindingList bl = list as IBindingList;
-                    if (bl != null && bl.AllowNew) newRow = bl.AddNew();
-                    else if (!list.IsFixedSize)
-                    {
-                        Type t = ItemType();
-                        if (t != null) { newRow = Activator.CreateInstance(t); list.Add(newRow); }
-                    }
-                    ICancelAddNew can = list as ICancelAddNew;
-                    if (can != null && newRow != null) can.EndNew(list.IndexOf(newRow));
-                }
-            }
-            finally { inListChange = false; }
+            object newRow = CreateSourceRow();
             RebuildRows();
-            int h = GridControl.InvalidRowHandle;
-            if (newRow is DataRow)
-            {
-                for (int i = 0; i < rows.Count; i++) { DataRowView d = list[rows[i]] as DataRowView; if (d != null && d.Row == newRow) { h = i; break; } }
-            }
-            else if (newRow != null) h = GetRowHandleOf(newRow);
+            int h = newRow == null ? GridControl.InvalidRowHandle : GetRowHandleOf(newRow);
             if (GridControl != null) GridControl.Host.OnRowsChanged(this);
             RaiseRowCountChanged();
             if (h != GridControl.InvalidRowHandle)
