@@ -610,6 +610,12 @@ namespace Retail.Main.POS
             if (!RequireLine() || m_Host == null) return;
             Item item = m_Host.SelectStyleItem(m_SelectPOSD.Item);
             if (item == null) return;
+            ChangeLineItem(item);
+        }
+
+        /// <summary>The selected line becomes the item at its sale price; the bill is summed again.</summary>
+        private void ChangeLineItem(Item item)
+        {
             m_SelectPOSD.Item = item;
             m_SelectPOSD.Item_CODE = item.Item_CODE;
             m_SelectPOSD.DefaultPrice = Str(Dec(item.OutPrice));
@@ -646,14 +652,8 @@ namespace Retail.Main.POS
                 quantity = quantity / perbox;
             }
             if (item == null) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1045", "Item not found: ") + code);
-            m_SelectPOSD.Item = item;
-            m_SelectPOSD.Item_CODE = item.Item_CODE;
             m_SelectPOSD.Quantity = Str(quantity);
-            m_SelectPOSD.DefaultPrice = Str(Dec(item.OutPrice));
-            m_SelectPOSD.SalesFullPrice = Str(Dec(item.OutPrice));
-            m_SelectPOSD.SalesPrice = Str(Dec(item.OutPrice));
-            ModifyPOSH();
-            Raise(OnGridViewRowChangePress, EventArgs.Empty);
+            ChangeLineItem(item);
         }
 
         /// <summary>One of the shipping addresses of the bill's member, picked, goes on the bill.</summary>
