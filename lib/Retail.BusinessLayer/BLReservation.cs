@@ -34,16 +34,25 @@ namespace Retail.BusinessLayer
             this.EnsureCode(item, this.TableName, "Item_CODE", 8);
         }
 
-        /// <summary>The employees allowed to sell the item (PB_ItemAuthorizedEmployee), replaced as a whole.</summary>
+        /// <summary>The employees allowed to sell the item, replaced as a whole.</summary>
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Reservation item)
         {
+            return EmployeeParams(item.Item_CODE, item.AutharizedEmployees_List);
+        }
+
+        /// <summary>The where of the employees allowed to sell the item @i.</summary>
+        internal const string EmployeesOfItem = "Employee_CODE IN (SELECT A.Employee_CODE FROM PB_ItemAuthorizedEmployee A WHERE A.Item_CODE = @i)";
+
+        /// <summary>The employees allowed to sell an item (PB_ItemAuthorizedEmployee, of reservation and subscription items), replaced as a whole.</summary>
+        internal static IEnumerable<CommandParameter> EmployeeParams(string itemcode, List<Employee> employees)
+        {
             CommandParameter clear = new CommandParameter("DELETE FROM PB_ItemAuthorizedEmployee WHERE Item_CODE = @i", System.Data.CommandType.Text);
-            clear.AddParameter("@i", item.Item_CODE);
+            clear.AddParameter("@i", itemcode);
             yield return clear;
-            foreach (Employee e in item.AutharizedEmployees_List ?? new List<Employee>())
+            foreach (Employee e in employees ?? new List<Employee>())
             {
                 CommandParameter p = new CommandParameter("INSERT IGNORE INTO PB_ItemAuthorizedEmployee (Item_CODE, Employee_CODE) VALUES (@i, @e)", System.Data.CommandType.Text);
-                p.AddParameter("@i", item.Item_CODE);
+                p.AddParameter("@i", itemcode);
                 p.AddParameter("@e", e.Employee_CODE);
                 yield return p;
             }
@@ -55,8 +64,7 @@ namespace Retail.BusinessLayer
             List<Reservation> list = this.GetList(false);
             TableStore employees = this.Table("PB_Employee", "Employee_CODE");
             foreach (Reservation item in list)
-                item.AutharizedEmployees_List = employees.SelectList<Employee>(
-                    "Employee_CODE IN (SELECT A.Employee_CODE FROM PB_ItemAuthorizedEmployee A WHERE A.Item_CODE = @i)", "Employee_CODE", "@i", item.Item_CODE);
+                item.AutharizedEmployees_List = employees.SelectList<Employee>(EmployeesOfItem, "Employee_CODE", "@i", item.Item_CODE);
             return list;
         }
     }

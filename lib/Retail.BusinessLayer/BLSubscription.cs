@@ -42,16 +42,7 @@ namespace Retail.BusinessLayer
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Subscription item)
         {
             yield return this.Table("PB_Item", "Item_CODE").UpsertParameter(item, new Dictionary<string, object> { { "ItemType", "I0111" } });
-            CommandParameter clear = new CommandParameter("DELETE FROM PB_ItemAuthorizedEmployee WHERE Item_CODE = @i", System.Data.CommandType.Text);
-            clear.AddParameter("@i", item.Item_CODE);
-            yield return clear;
-            foreach (Employee e in item.AutharizedEmployees_List ?? new List<Employee>())
-            {
-                CommandParameter p = new CommandParameter("INSERT IGNORE INTO PB_ItemAuthorizedEmployee (Item_CODE, Employee_CODE) VALUES (@i, @e)", System.Data.CommandType.Text);
-                p.AddParameter("@i", item.Item_CODE);
-                p.AddParameter("@e", e.Employee_CODE);
-                yield return p;
-            }
+            foreach (CommandParameter p in BLReservation.EmployeeParams(item.Item_CODE, item.AutharizedEmployees_List)) yield return p;
         }
 
         /// <summary>The items not hidden, each with its authorised employees.</summary>
@@ -60,8 +51,7 @@ namespace Retail.BusinessLayer
             List<Subscription> list = this.GetList(false);
             TableStore employees = this.Table("PB_Employee", "Employee_CODE");
             foreach (Subscription item in list)
-                item.AutharizedEmployees_List = employees.SelectList<Employee>(
-                    "Employee_CODE IN (SELECT A.Employee_CODE FROM PB_ItemAuthorizedEmployee A WHERE A.Item_CODE = @i)", "Employee_CODE", "@i", item.Item_CODE);
+                item.AutharizedEmployees_List = employees.SelectList<Employee>(BLReservation.EmployeesOfItem, "Employee_CODE", "@i", item.Item_CODE);
             return list;
         }
     }
