@@ -67,12 +67,7 @@ namespace Retail.Tests
         /// <summary>A member sold to on the sale screen, set on its bill.</summary>
         static Member SellTo(frmPOS pos, string code)
         {
-            BLMember bl = new BLMember();
-            Member member = (Member)bl.NewItem();
-            member.Member_CODE = code;
-            member.Customer_CODE = code;
-            member.Name = "Member " + code;
-            bl.SaveData(member);
+            Member member = JobScreens.SaveMember(code, "Member " + code);
             pos.Biz.SetCustomer(new POSBillStore(null).FindCustomer(code));
             return member;
         }

@@ -43,11 +43,7 @@ namespace Retail.Tests
             JobScreens.Login();
             string stamp = JobScreens.Stamp();
             BLMember blmember = new BLMember();
-            Member member = (Member)blmember.NewItem();
-            member.Member_CODE = "G2" + stamp;
-            member.Customer_CODE = "G2" + stamp;
-            member.Name = "G2 " + stamp;
-            blmember.SaveData(member);
+            JobScreens.SaveMember("G2" + stamp, "G2 " + stamp);
 
             using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
             {
@@ -80,11 +76,7 @@ namespace Retail.Tests
             JobScreens.Login();
             string stamp = JobScreens.Stamp();
             BLMember blmember = new BLMember();
-            Member member = (Member)blmember.NewItem();
-            member.Member_CODE = "G4" + stamp;
-            member.Customer_CODE = "G4" + stamp;
-            member.Name = "G4 " + stamp;
-            blmember.SaveData(member);
+            JobScreens.SaveMember("G4" + stamp, "G4 " + stamp);
 
             using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
             {
@@ -116,15 +108,7 @@ namespace Retail.Tests
         {
             JobScreens.Login();
             string stamp = JobScreens.Stamp();
-            BLMember blmember = new BLMember();
-            foreach (string suffix in new[] { "A", "B" })
-            {
-                Member member = (Member)blmember.NewItem();
-                member.Member_CODE = "G5" + stamp + suffix;
-                member.Customer_CODE = "G5" + stamp + suffix;
-                member.Name = "G5 " + stamp + " " + suffix;
-                blmember.SaveData(member);
-            }
+            foreach (string suffix in new[] { "A", "B" }) JobScreens.SaveMember("G5" + stamp + suffix, "G5 " + stamp + " " + suffix);
 
             using (Form host = new Form())
             using (ucCustomerSearch search = new ucCustomerSearch())

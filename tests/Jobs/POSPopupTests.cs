@@ -108,13 +108,7 @@ namespace Retail.Tests
         {
             Login(LoginSystem.E_ProgramType.POS);
             string code = "C1" + DateTime.Now.ToString("HHmmssfff");
-            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
-            Member member = (Member)blmember.NewItem();
-            member.Member_CODE = code;
-            member.Customer_CODE = code;
-            member.Name = "Search " + code;
-            member.Phone = "91" + code.Substring(2);
-            blmember.SaveData(member);
+            Member member = JobScreens.SaveMember(code, "Search " + code, m => m.Phone = "91" + code.Substring(2));
 
             using (frmPOSCustomerSearch form = new frmPOSCustomerSearch("M"))
             {
@@ -131,12 +125,7 @@ namespace Retail.Tests
         {
             Login(LoginSystem.E_ProgramType.POS);
             string code = "E1" + DateTime.Now.ToString("HHmmssfff");
-            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
-            Member member = (Member)blmember.NewItem();
-            member.Member_CODE = code;
-            member.Customer_CODE = code;
-            member.Name = "Edit " + code;
-            blmember.SaveData(member);
+            Member member = JobScreens.SaveMember(code, "Edit " + code);
 
             using (frmPOSCustomerSearch form = new frmPOSCustomerSearch("M"))
             {
@@ -276,12 +265,7 @@ namespace Retail.Tests
         {
             Login(LoginSystem.E_ProgramType.POS);
             string code = "C3" + DateTime.Now.ToString("HHmmssfff");
-            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
-            Member member = (Member)blmember.NewItem();
-            member.Member_CODE = code;
-            member.Customer_CODE = code;
-            member.Name = "Ship " + code;
-            blmember.SaveData(member);
+            Member member = JobScreens.SaveMember(code, "Ship " + code);
 
             using (frmPOSMemberShppingAddress form = new frmPOSMemberShppingAddress(member))
             {

@@ -163,12 +163,7 @@ namespace Retail.Tests
             using (frmPOS pos = OpenSaleScreen())
             {
                 string code = "E3" + DateTime.Now.ToString("HHmmssfff");
-                Member member = (Member)new BLMember().NewItem();
-                member.Member_CODE = code;
-                member.Customer_CODE = code;
-                member.Name = "Ship " + code;
-                member.ShippingAddressList.Add(new ShippingAddress { Name = "Office " + code, Phone = "555-0199", Address1 = "1 Main St", RowState = E_RowState.New });
-                new BLMember().SaveData(member);
+                Member member = JobScreens.SaveMember(code, "Ship " + code, m => m.ShippingAddressList.Add(new ShippingAddress { Name = "Office " + code, Phone = "555-0199", Address1 = "1 Main St", RowState = E_RowState.New }));
                 pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
                 Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS parcel", "8", "T01").Item_CODE);
 
@@ -461,12 +456,7 @@ namespace Retail.Tests
             using (frmPOS pos = OpenSaleScreen())
             {
                 string code = "PM" + DateTime.Now.ToString("HHmmssfff");
-                BLMember blmember = new BLMember();
-                Member member = (Member)blmember.NewItem();
-                member.Member_CODE = code;
-                member.Customer_CODE = code;
-                member.Name = "POS member " + code;
-                blmember.SaveData(member);
+                Member member = JobScreens.SaveMember(code, "POS member " + code);
 
                 System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => dialog.Close());
                 POSPopupTests.Find(pos, "txtBarcode").Text = member.Name;
@@ -490,13 +480,7 @@ namespace Retail.Tests
             using (frmPOS pos = OpenSaleScreen())
             {
                 string code = "PH" + DateTime.Now.ToString("HHmmssfff");
-                BLMember blmember = new BLMember();
-                Member member = (Member)blmember.NewItem();
-                member.Member_CODE = code;
-                member.Customer_CODE = code;
-                member.Name = "POS phone " + code;
-                member.Mobile = "0" + DateTime.Now.ToString("HHmmssfff");
-                blmember.SaveData(member);
+                Member member = JobScreens.SaveMember(code, "POS phone " + code, m => m.Mobile = "0" + DateTime.Now.ToString("HHmmssfff"));
 
                 System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => dialog.Close());
                 POSPopupTests.Find(pos, "txtBarcode").Text = member.Mobile;

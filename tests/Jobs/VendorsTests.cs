@@ -56,6 +56,19 @@ namespace Retail.Tests
             return DateTime.Now.ToString("HHmmssfff");
         }
 
+        /// <summary>A new member saved through BLMember, the code its member and customer code; set fills in what else the test needs.</summary>
+        internal static Member SaveMember(string code, string name, Action<Member> set = null)
+        {
+            BLMember bl = new BLMember();
+            Member member = (Member)bl.NewItem();
+            member.Member_CODE = code;
+            member.Customer_CODE = code;
+            member.Name = name;
+            if (set != null) set(member);
+            bl.SaveData(member);
+            return member;
+        }
+
         /// <summary>A port of this machine that nothing listens on, for a stand-in server.</summary>
         internal static int FreePort()
         {
