@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Retail.BusinessLayer;
 using Retail.Component.Extend;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -47,16 +48,12 @@ namespace Retail.Main.POS
             if (customer == null || string.IsNullOrEmpty(customer.Customer_CODE) || !host.IsHandleCreated) return;
             host.BeginInvoke(new Action(() =>
             {
-                try
+                Run(() =>
                 {
                     List<Retail.DataAccess.CommandParameter> list = editor.GetParamRefresh(customer.Customer_CODE);
                     new Retail.DataLayer.CDataLayerBase().GetDataSetProc(ref list);
                     editor.SetParamRefresh();
-                }
-                catch (Exception ex)
-                {
-                    UMessageBox.NotifyErrorStatus(ex);
-                }
+                });
             }));
         }
 
@@ -87,7 +84,7 @@ namespace Retail.Main.POS
         /// </summary>
         internal static void OpenOrPrefill(frmEditorHost host, params string[] namesandvalues)
         {
-            try
+            Run(() =>
             {
                 object found = FindStored(host, namesandvalues[0], namesandvalues[1]);
                 if (found != null)
@@ -104,11 +101,7 @@ namespace Retail.Main.POS
                         property.SetValue(record, namesandvalues[i + 1], null);
                 }
                 host.SetRecord(record);
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
+            });
         }
 
         private static object FindStored(frmEditorHost host, string name, string value)
@@ -352,14 +345,7 @@ namespace Retail.Main.POS
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            try
-            {
-                this.SetRecord(new BLCompany().GetData());
-            }
-            catch (Exception ex)
-            {
-                UMessageBox.NotifyErrorStatus(ex);
-            }
+            Run(() => this.SetRecord(new BLCompany().GetData()));
         }
     }
 

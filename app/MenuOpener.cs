@@ -7,6 +7,7 @@ using Retail.BusinessLayer;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
+using static Retail.Main.POS.Program;
 
 namespace Retail.Main.POS
 {
@@ -116,33 +117,13 @@ namespace Retail.Main.POS
                     // an editor whose record needs its loaded controls (lists filled on Load)
                     // starts it once it is on screen
                     frmUserControl window = NewEditorWindow((UserControl)control, editor);
-                    window.Shown += (s, e) =>
-                    {
-                        try
-                        {
-                            editor.NewItem();
-                        }
-                        catch (Exception ex)
-                        {
-                            UMessageBox.NotifyErrorStatus(ex);
-                        }
-                    };
+                    window.Shown += (s, e) => Run(editor.NewItem);
                     return window;
                 }
                 frmUserControl editorwindow = NewEditorWindow((UserControl)control, editor);
                 // The options console edits the settings rows themselves: it gets them once its pages are loaded.
                 if (biz is BLOption)
-                    editorwindow.Shown += (s, e) =>
-                    {
-                        try
-                        {
-                            editor.SetData(((BLOption)biz).GetData());
-                        }
-                        catch (Exception ex)
-                        {
-                            UMessageBox.NotifyErrorStatus(ex);
-                        }
-                    };
+                    editorwindow.Shown += (s, e) => Run(() => editor.SetData(((BLOption)biz).GetData()));
                 return editorwindow;
             }
             return new frmHostControl(control);
