@@ -373,6 +373,16 @@ namespace Retail.Main.POS
         }
     }
 
+    /// <summary>Transportation window (menu 190406): the delivery trucks (BLZipCode.GetData()) and the truck editor.</summary>
+    public class frmTransportation : frmEditorHost
+    {
+        public frmTransportation()
+            : base("Transportation", typeof(ucTransportation))
+        {
+            this.Name = "frmTransportation";
+        }
+    }
+
     /// <summary>Subscription type window: base, price levels and employees.</summary>
     public class frmSubscription : frmEditorHost
     {

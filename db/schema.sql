@@ -984,6 +984,8 @@ CREATE TABLE `PB_ZipCode` (
   `SEQ` TEXT NULL,
   `Delivery_EMPCharge` TEXT NULL,
   `Delivery_Fee` TEXT NULL,
+  `InUse` TEXT NULL,
+  `TransName` TEXT NULL,
   `ZIP` VARCHAR(50) NOT NULL DEFAULT '',
   PRIMARY KEY (`ZIP`, `SNO`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;

@@ -261,7 +261,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190402', '190400', 'M', 'Security roles', 'Security roles', 'Retail.Main.POS.frmRolePolicy', 2, '0', '0', ''),
 ('190404', '190400', 'M', 'Store', 'Store', 'Retail.Main.POS.frmStore', 4, '0', '0', ''),
 ('190405', '190400', 'M', 'Company', 'Company', 'Retail.Main.POS.frmCompany', 5, '0', '0', ''),
-('190406', '190400', 'M', 'Transportation', 'Transportation', 'Retail.Component.Extend.ucTransportation', 6, '0', '0', ''),
+('190406', '190400', 'M', 'Transportation', 'Transportation', 'Retail.Main.POS.frmTransportation', 6, '0', '0', ''),
 ('190407', '190400', 'M', 'POS unit devices', 'POS unit devices', 'Retail.Main.POS.frmPOSUnit', 7, '0', '0', ''),
 ('190500', '190500', 'M', 'Settings', 'Settings', '', 0, '0', '1', ''),
 ('190501', '190500', 'M', 'Options', 'Options', 'Retail.Component.Extend.ucOptions', 1, '0', '0', ''),

@@ -135,6 +135,8 @@ namespace Retail.Component.Extend
                 // ConvertUtil.ToDecimal.
                 m_ZipCode.Delivery_EMPCharge = NumEMPCharge.Value.ToString();
                 m_ZipCode.Delivery_Fee = NumFee.Value.ToString();
+                m_ZipCode.TransName = TxtTransName.Text;
+                m_ZipCode.InUse = uCheckBox1.Checked ? "1" : "0";
             }
             catch { throw; }
             finally { }
@@ -147,6 +149,8 @@ namespace Retail.Component.Extend
             {
                 NumEMPCharge.Value = ConvertUtil.Instance.ToDecimal(m_ZipCode.Delivery_EMPCharge);
                 NumFee.Value = ConvertUtil.Instance.ToDecimal(m_ZipCode.Delivery_Fee);
+                TxtTransName.Text = m_ZipCode.TransName;
+                uCheckBox1.Checked = ConvertUtil.Instance.ToBoolean(m_ZipCode.InUse);
             }
             catch { throw; }
             finally { }

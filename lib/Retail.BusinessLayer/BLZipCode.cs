@@ -29,21 +29,27 @@ namespace Retail.BusinessLayer
             get { return new[] { "ZIP", "SNO" }; }
         }
 
-        /// <summary>Postal codes whose code or address parts hold the text.</summary>
+        /// <summary>
+        /// The delivery trucks ucTransportation saves: the rows of the empty ZIP (a postal code always
+        /// has its ZIP, ucZip requires it), told apart by SNO.
+        /// </summary>
+        public override object GetData()
+        {
+            return this.Store.SelectList<ZipCode>("IFNULL(HIDE, '0') <> '1' AND ZIP = ''", "SNO");
+        }
+
+        /// <summary>Postal codes whose code or address parts hold the text (not the trucks).</summary>
         public object GetData(string searchtext)
         {
             return this.Store.SelectList<ZipCode>(
-                "IFNULL(HIDE, '0') <> '1' AND (@t = '' OR ZIP LIKE CONCAT('%', @t, '%') OR SIDO LIKE CONCAT('%', @t, '%') OR GUGUN LIKE CONCAT('%', @t, '%') OR DONG LIKE CONCAT('%', @t, '%') OR RI LIKE CONCAT('%', @t, '%') OR BUNJI LIKE CONCAT('%', @t, '%'))",
+                "IFNULL(HIDE, '0') <> '1' AND ZIP <> '' AND (@t = '' OR ZIP LIKE CONCAT('%', @t, '%') OR SIDO LIKE CONCAT('%', @t, '%') OR GUGUN LIKE CONCAT('%', @t, '%') OR DONG LIKE CONCAT('%', @t, '%') OR RI LIKE CONCAT('%', @t, '%') OR BUNJI LIKE CONCAT('%', @t, '%'))",
                 "ZIP", "@t", searchtext ?? string.Empty);
         }
 
-        /// <summary>A new postal code row gets the next number (SNO) among the rows of its ZIP.</summary>
-        protected override IDictionary<string, object> ExtraColumns(ZipCode item)
+        /// <summary>A new row gets the next number (SNO) among the rows of its ZIP; a stored row keeps its own.</summary>
+        protected override void BeforeSave(ZipCode item)
         {
-            string sno = Convert.ToString(DataMapper.GetValue(item, "SNO"));
-            if (!string.IsNullOrEmpty(sno) && sno != "0") return null;
-            if (!DataMapper.IsInsertState(item)) return null;
-            return new Dictionary<string, object> { { "SNO", this.Store.NextCode("SNO", 1, "ZIP = @z", "@z", item.ZIP) } };
+            if (string.IsNullOrEmpty(item.SNO)) item.SNO = this.Store.NextCode("SNO", 1, "ZIP = @z", "@z", item.ZIP);
         }
     }
 }
