@@ -1326,10 +1326,9 @@ CREATE TABLE `PB_Tax` (
 
 CREATE TABLE `PB_TaxSheet` (
   `Tax_Code` VARCHAR(50) NOT NULL,
-  `FromAmount` VARCHAR(50) NOT NULL DEFAULT '',
-  `ToAmount` VARCHAR(200) NULL,
-  `SalesTax` VARCHAR(200) NULL,
-  PRIMARY KEY (`Tax_Code`, `FromAmount`)
+  `SalesTax` VARCHAR(50) NOT NULL DEFAULT '',
+  `UpperBracket` VARCHAR(200) NULL,
+  PRIMARY KEY (`Tax_Code`, `SalesTax`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE `PB_SerialItem` (

@@ -144,13 +144,12 @@ namespace Retail.Object
         public E_RowState RowState { get; set; }
     }
 
-    /// <summary>A bracket of a tax: the tax amount for a sales amount band.</summary>
+    /// <summary>A bracket of a tax's dollar sheet: the tax (SalesTax) of sales amounts up to UpperBracket.</summary>
     public class TaxSheet
     {
         public string Tax_Code { get; set; } = string.Empty;
-        public string FromAmount { get; set; } = string.Empty;
-        public string ToAmount { get; set; } = string.Empty;
         public string SalesTax { get; set; } = string.Empty;
+        public string UpperBracket { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 

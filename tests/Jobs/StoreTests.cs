@@ -140,6 +140,26 @@ namespace Retail.Tests
             Assert.Equal(7.5m, ConvertUtil.Instance.ToDecimal(saved.Rate));
         }
 
+        /// <summary>J5: upper brackets typed into two rows of a new tax's dollar sheet are saved and come back on their tax amounts.</summary>
+        [Fact]
+        public void TaxDollarSheetKeepsItsBrackets()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmTax form = (frmTax)JobScreens.OpenMenu("190113"))
+            {
+                JobScreens.Field<Control>(form.TaxScreen, "TxtName").Text = "J5 sheet " + stamp;
+                UGridView sheet = JobScreens.Field<UGridView>(form.TaxScreen, "gvTaxSheet");
+                sheet.SetRowCellValue(1, "UpperBracket", 0.07m);
+                sheet.SetRowCellValue(2, "UpperBracket", 0.21m);
+                form.SaveTax();
+                form.Close();
+            }
+            Tax saved = ((List<Tax>)new BLTax().GetData()).Single(t => t.Name == "J5 sheet " + stamp);
+            Assert.Equal(new[] { "0.01 0.07", "0.02 0.21" }, saved.TaxSheetList.Where(s => s.UpperBracket != "")
+                .Select(s => ConvertUtil.Instance.ToDecimal(s.SalesTax).ToString("0.00") + " " + ConvertUtil.Instance.ToDecimal(s.UpperBracket).ToString("0.00")));
+        }
+
         /// <summary>J6: with the nation of the system options set to USA (as seeded), the store window shows the USA address block.</summary>
         [Fact]
         public void USANationShowsTheUSAAddressBlock()
