@@ -984,6 +984,8 @@ CREATE TABLE `PB_ZipCode` (
   `SEQ` TEXT NULL,
   `Delivery_EMPCharge` TEXT NULL,
   `Delivery_Fee` TEXT NULL,
+  `InUse` TEXT NULL,
+  `TransName` TEXT NULL,
   `ZIP` VARCHAR(50) NOT NULL DEFAULT '',
   PRIMARY KEY (`ZIP`, `SNO`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
@@ -1326,10 +1328,9 @@ CREATE TABLE `PB_Tax` (
 
 CREATE TABLE `PB_TaxSheet` (
   `Tax_Code` VARCHAR(50) NOT NULL,
-  `FromAmount` VARCHAR(50) NOT NULL DEFAULT '',
-  `ToAmount` VARCHAR(200) NULL,
-  `SalesTax` VARCHAR(200) NULL,
-  PRIMARY KEY (`Tax_Code`, `FromAmount`)
+  `SalesTax` VARCHAR(50) NOT NULL DEFAULT '',
+  `UpperBracket` VARCHAR(200) NULL,
+  PRIMARY KEY (`Tax_Code`, `SalesTax`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE `PB_SerialItem` (
