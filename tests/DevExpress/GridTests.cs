@@ -90,14 +90,14 @@ namespace Retail.Tests
                 // a cell clicked, then clicked again, opens its editor
                 press(1, 1);
                 press(1, 1);
-                SalesHistoryTests.Pump(100);
+                JobScreens.Pump(100);
                 Assert.NotNull(view.ActiveEditor);
 
                 // a cell clicked, then double-clicked, opens none
                 press(2, 1);
                 press(2, 1);
                 press(2, 2);
-                SalesHistoryTests.Pump(100);
+                JobScreens.Pump(100);
                 Assert.Null(view.ActiveEditor);
             }
         }
