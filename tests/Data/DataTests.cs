@@ -53,6 +53,7 @@ namespace Retail.Tests
         {
             Item item = (Item)new BLItem().NewItem();
             item.ItemName = "Test item";
+            item.ItemType = "I0100";
             item.Barcode = new BLItem().CreateAutoBarcode();
             new BLItem().SaveData(item);
 
