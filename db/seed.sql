@@ -262,7 +262,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190402', '190400', 'M', 'Security roles', 'Security roles', 'Retail.Main.POS.frmRolePolicy', 2, '0', '0', ''),
 ('190404', '190400', 'M', 'Store', 'Store', 'Retail.Main.POS.frmStore', 4, '0', '0', ''),
 ('190405', '190400', 'M', 'Company', 'Company', 'Retail.Main.POS.frmCompany', 5, '0', '0', ''),
-('190406', '190400', 'M', 'Transportation', 'Transportation', 'Retail.Component.Extend.ucTransportation', 6, '0', '0', ''),
+('190406', '190400', 'M', 'Transportation', 'Transportation', 'Retail.Main.POS.frmTransportation', 6, '0', '0', ''),
 ('190407', '190400', 'M', 'POS unit devices', 'POS unit devices', 'Retail.Main.POS.frmPOSUnit', 7, '0', '0', ''),
 ('190500', '190500', 'M', 'Settings', 'Settings', '', 0, '0', '1', ''),
 ('190501', '190500', 'M', 'Options', 'Options', 'Retail.Component.Extend.ucOptions', 1, '0', '0', ''),
@@ -800,3 +800,8 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
 ('00000000', 'M', 'General member', '0001', '0');
 INSERT INTO PB_Member (Member_CODE, Name, HIDE) VALUES ('00000000', 'General member', '0');
+
+-- ==== item workbook ====
+-- the seeded items carry a cost tax, as the item window stores every item (a blank one would take
+-- the default tax on an unchanged workbook round trip)
+UPDATE PB_Item SET InRateBracket = 'T01' WHERE Item_CODE IN ('SALE001', 'SALE002', 'SALE003', 'RCV001', 'RCV002');

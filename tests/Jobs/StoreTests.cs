@@ -18,15 +18,6 @@ namespace Retail.Tests
     /// <summary>Jobs J: store, company, tax, zip and transport, opened from the back-office menu as the main window opens them.</summary>
     public class StoreTests
     {
-        static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         /// <summary>
         /// J3: on the store window's MRA tab (menu 190404) the MRA account is saved encrypted and the
         /// POS unit's MRA id with it; "send test cases" of the unit fiscalises the test invoices on the
@@ -37,7 +28,7 @@ namespace Retail.Tests
         {
             JobScreens.Login();
             string stamp = JobScreens.Stamp();
-            int port = FreePort();
+            int port = JobScreens.FreePort();
             using (MRAStandIn.MRAServer server = new MRAStandIn.MRAServer(port))
             {
                 server.AddAccount("j3" + stamp, "pw" + stamp, "EBS" + stamp, "100");
@@ -138,6 +129,26 @@ namespace Retail.Tests
             }
             Tax saved = ((List<Tax>)new BLTax().GetData()).Single(t => t.Name == "J5 " + stamp);
             Assert.Equal(7.5m, ConvertUtil.Instance.ToDecimal(saved.Rate));
+        }
+
+        /// <summary>J5: upper brackets typed into two rows of a new tax's dollar sheet are saved and come back on their tax amounts.</summary>
+        [Fact]
+        public void TaxDollarSheetKeepsItsBrackets()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmTax form = (frmTax)JobScreens.OpenMenu("190113"))
+            {
+                JobScreens.Field<Control>(form.TaxScreen, "TxtName").Text = "J5 sheet " + stamp;
+                UGridView sheet = JobScreens.Field<UGridView>(form.TaxScreen, "gvTaxSheet");
+                sheet.SetRowCellValue(1, "UpperBracket", 0.07m);
+                sheet.SetRowCellValue(2, "UpperBracket", 0.21m);
+                form.SaveTax();
+                form.Close();
+            }
+            Tax saved = ((List<Tax>)new BLTax().GetData()).Single(t => t.Name == "J5 sheet " + stamp);
+            Assert.Equal(new[] { "0.01 0.07", "0.02 0.21" }, saved.TaxSheetList.Where(s => s.UpperBracket != "")
+                .Select(s => ConvertUtil.Instance.ToDecimal(s.SalesTax).ToString("0.00") + " " + ConvertUtil.Instance.ToDecimal(s.UpperBracket).ToString("0.00")));
         }
 
         /// <summary>J6: with the nation of the system options set to USA (as seeded), the store window shows the USA address block.</summary>
