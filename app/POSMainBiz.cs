@@ -107,6 +107,8 @@ namespace Retail.Main.POS
         {
             if (m_POSH.POSDList.Count == 0) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5674", "The bill has no lines."));
             m_POSH.BillType = POSH.UnitCodeBillType.LayAway.Value;
+            // its lines, added in another mode (the reservation dialog's layaway), are not picked up either
+            foreach (POSD d in m_POSH.POSDList) d.BillType = m_POSH.BillType;
             SaveBill();
         }
 
@@ -610,6 +612,12 @@ namespace Retail.Main.POS
             if (!RequireLine() || m_Host == null) return;
             Item item = m_Host.SelectStyleItem(m_SelectPOSD.Item);
             if (item == null) return;
+            ChangeLineItem(item);
+        }
+
+        /// <summary>The selected line becomes the item at its sale price; the bill is summed again.</summary>
+        private void ChangeLineItem(Item item)
+        {
             m_SelectPOSD.Item = item;
             m_SelectPOSD.Item_CODE = item.Item_CODE;
             m_SelectPOSD.DefaultPrice = Str(Dec(item.OutPrice));
@@ -646,14 +654,8 @@ namespace Retail.Main.POS
                 quantity = quantity / perbox;
             }
             if (item == null) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1045", "Item not found: ") + code);
-            m_SelectPOSD.Item = item;
-            m_SelectPOSD.Item_CODE = item.Item_CODE;
             m_SelectPOSD.Quantity = Str(quantity);
-            m_SelectPOSD.DefaultPrice = Str(Dec(item.OutPrice));
-            m_SelectPOSD.SalesFullPrice = Str(Dec(item.OutPrice));
-            m_SelectPOSD.SalesPrice = Str(Dec(item.OutPrice));
-            ModifyPOSH();
-            Raise(OnGridViewRowChangePress, EventArgs.Empty);
+            ChangeLineItem(item);
         }
 
         /// <summary>One of the shipping addresses of the bill's member, picked, goes on the bill.</summary>
@@ -819,6 +821,8 @@ namespace Retail.Main.POS
             posh.DiscountAmount = Str(0);
             posh.ChangeAmount = Str(0);
             posh.Deposit = Str(0);
+            // open ("0"; 3 = closed, 9 = cancelled): an order or layaway shows its balance due
+            posh.Status = "0";
             posh.Note = string.Empty;
             // A bill the screen starts is made: the payment panels show it (zeros) at once.
             posh.IsStartMake = true;

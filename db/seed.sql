@@ -2,6 +2,8 @@
 -- who can log in (code 0001, password 1234), the role and sale-screen layout that employee uses,
 -- the settings groups (PB_BASH) and their rows (PB_BASD) the screens read, and the menu groups.
 -- Loaded by db/setup.sh after schema.sql (which empties every table first).
+-- Seed rows are no member changes or sales for the BioStar sync triggers (procedures.sql) to queue.
+SET @DisableSyncTrigger = 1;
 
 -- ---------------------------------------------------------------- store, POS unit, warehouse
 INSERT INTO PB_Store (Store_CODE, Name, Name2, Phone, Address1, TaxID, HIDE)
@@ -114,7 +116,7 @@ SELECT CONCAT('A0', c.code), 'A0', c.code, CONCAT('Option ', c.code), CONCAT('Op
         UNION ALL SELECT '188', '0' UNION ALL SELECT '189', '0' UNION ALL SELECT '190', '0' UNION ALL SELECT '191', '0'
         UNION ALL SELECT '192', '' UNION ALL SELECT '193', '' UNION ALL SELECT '194', '0' UNION ALL SELECT '195', '0'
         UNION ALL SELECT '196', '0||||' UNION ALL SELECT '197', '0' UNION ALL SELECT '199', '0' UNION ALL SELECT '203', '0'
-        UNION ALL SELECT '204', '0' UNION ALL SELECT '205', '0' UNION ALL SELECT '207', '0' UNION ALL SELECT '223', '0'
+        UNION ALL SELECT '204', '0' UNION ALL SELECT '205', '0' UNION ALL SELECT '207', '0' UNION ALL SELECT '223', ''
         UNION ALL SELECT '224', '0') c;
 
 -- A0110: the order of the address fields (ZipCode property names) that ucZip, ucZipSearch and
@@ -166,9 +168,8 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Fi
 ('I0105', 'I0', '105', 'Box item', 'Box item', '', '', '', '', '0'),
 ('I0107', 'I0', '107', 'Style item', 'Style item', '', '', '', '', '0'),
 ('I0108', 'I0', '108', 'Weight item', 'Weight item', '', '', '', '', '0'),
-('I0109', 'I0', '109', 'Access item', 'Access item', '', '', '', '', '0'),
+('I0109', 'I0', '109', 'Subscription item', 'Subscription item', '', '', '', '', '0'),
 ('I0110', 'I0', '110', 'Reservation item', 'Reservation item', '', '', '', '', '0'),
-('I0111', 'I0', '111', 'Subscription item', 'Subscription item', '', '', '', '', '0'),
 ('I1101', 'I1', '101', 'Normal', 'Normal', '', '', '', '', '0'),
 ('I1102', 'I1', '102', 'Discontinued', 'Discontinued', '', '', '', '', '0'),
 ('I2001', 'I2', '001', 'EA', 'EA', '', '', '', '', '0'),
@@ -261,7 +262,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190402', '190400', 'M', 'Security roles', 'Security roles', 'Retail.Main.POS.frmRolePolicy', 2, '0', '0', ''),
 ('190404', '190400', 'M', 'Store', 'Store', 'Retail.Main.POS.frmStore', 4, '0', '0', ''),
 ('190405', '190400', 'M', 'Company', 'Company', 'Retail.Main.POS.frmCompany', 5, '0', '0', ''),
-('190406', '190400', 'M', 'Transportation', 'Transportation', 'Retail.Component.Extend.ucTransportation', 6, '0', '0', ''),
+('190406', '190400', 'M', 'Transportation', 'Transportation', 'Retail.Main.POS.frmTransportation', 6, '0', '0', ''),
 ('190407', '190400', 'M', 'POS unit devices', 'POS unit devices', 'Retail.Main.POS.frmPOSUnit', 7, '0', '0', ''),
 ('190500', '190500', 'M', 'Settings', 'Settings', '', 0, '0', '1', ''),
 ('190501', '190500', 'M', 'Options', 'Options', 'Retail.Component.Extend.ucOptions', 1, '0', '0', ''),
@@ -543,6 +544,7 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 ('4388', 'LG001', 'No reservation item matches the criteria.'),
 ('4446', 'LG001', 'Quotation'),
 ('4447', 'LG001', 'Work Order'),
+('4456', 'LG001', 'Login'),
 ('4455', 'LG001', 'Shipping Information'),
 ('4490', 'LG001', 'Please check the selected data.'),
 ('4504', 'LG001', 'Sale'),
@@ -798,3 +800,8 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
 ('00000000', 'M', 'General member', '0001', '0');
 INSERT INTO PB_Member (Member_CODE, Name, HIDE) VALUES ('00000000', 'General member', '0');
+
+-- ==== item workbook ====
+-- the seeded items carry a cost tax, as the item window stores every item (a blank one would take
+-- the default tax on an unchanged workbook round trip)
+UPDATE PB_Item SET InRateBracket = 'T01' WHERE Item_CODE IN ('SALE001', 'SALE002', 'SALE003', 'RCV001', 'RCV002');

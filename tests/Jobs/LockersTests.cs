@@ -67,12 +67,7 @@ namespace Retail.Tests
         /// <summary>A member sold to on the sale screen, set on its bill.</summary>
         static Member SellTo(frmPOS pos, string code)
         {
-            BLMember bl = new BLMember();
-            Member member = (Member)bl.NewItem();
-            member.Member_CODE = code;
-            member.Customer_CODE = code;
-            member.Name = "Member " + code;
-            bl.SaveData(member);
+            Member member = JobScreens.SaveMember(code, "Member " + code);
             pos.Biz.SetCustomer(new POSBillStore(null).FindCustomer(code));
             return member;
         }
@@ -124,7 +119,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// P2: a subscription type is an item (numbered with the items, type I0111); sold at the POS to
+        /// P2: a subscription type is an item (numbered with the items, type I0109); sold at the POS to
         /// a member it is in the "Member subscriptions" list under its own name for its period.
         /// </summary>
         [Fact]

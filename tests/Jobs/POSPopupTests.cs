@@ -108,13 +108,7 @@ namespace Retail.Tests
         {
             Login(LoginSystem.E_ProgramType.POS);
             string code = "C1" + DateTime.Now.ToString("HHmmssfff");
-            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
-            Member member = (Member)blmember.NewItem();
-            member.Member_CODE = code;
-            member.Customer_CODE = code;
-            member.Name = "Search " + code;
-            member.Phone = "91" + code.Substring(2);
-            blmember.SaveData(member);
+            Member member = JobScreens.SaveMember(code, "Search " + code, m => m.Phone = "91" + code.Substring(2));
 
             using (frmPOSCustomerSearch form = new frmPOSCustomerSearch("M"))
             {
@@ -131,12 +125,7 @@ namespace Retail.Tests
         {
             Login(LoginSystem.E_ProgramType.POS);
             string code = "E1" + DateTime.Now.ToString("HHmmssfff");
-            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
-            Member member = (Member)blmember.NewItem();
-            member.Member_CODE = code;
-            member.Customer_CODE = code;
-            member.Name = "Edit " + code;
-            blmember.SaveData(member);
+            Member member = JobScreens.SaveMember(code, "Edit " + code);
 
             using (frmPOSCustomerSearch form = new frmPOSCustomerSearch("M"))
             {
@@ -325,12 +314,7 @@ namespace Retail.Tests
         {
             Login(LoginSystem.E_ProgramType.POS);
             string code = "C3" + DateTime.Now.ToString("HHmmssfff");
-            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
-            Member member = (Member)blmember.NewItem();
-            member.Member_CODE = code;
-            member.Customer_CODE = code;
-            member.Name = "Ship " + code;
-            blmember.SaveData(member);
+            Member member = JobScreens.SaveMember(code, "Ship " + code);
 
             using (frmPOSMemberShppingAddress form = new frmPOSMemberShppingAddress(member))
             {
@@ -383,14 +367,7 @@ namespace Retail.Tests
             posh.POSACList.Add(new POSAC { PaymentType = "PF001", PayAmount = "7.50" });
             new POSBillStore(VarDataLayer.Default).SaveBill(posh);
 
-            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Environment.SetEnvironmentVariable("RETAIL_SMTPHOST", "127.0.0.1");
-            Environment.SetEnvironmentVariable("RETAIL_SMTPPORT", port.ToString());
-            Environment.SetEnvironmentVariable("RETAIL_MAILFROM", "pos@localhost");
-            using (MailStandIn.SmtpServer server = new MailStandIn.SmtpServer(port))
+            using (MailStandIn.SmtpServer server = AutoMailTests.MailServer())
             using (frmPOSReceipt form = new frmPOSReceipt(posh.BillNumber))
             {
                 server.Start();
