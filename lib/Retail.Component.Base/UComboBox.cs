@@ -112,6 +112,13 @@ namespace Retail.Component.Base
         {
             string text = ControlExtendHelper.GetLanguageText(m_LanguageCode);
             if (text != null) this.Properties.NullText = text;
+            // a designer item's ImageIndex is the language id of its text, as a grid column's is
+            foreach (object o in this.Properties.Items)
+            {
+                ImageComboBoxItem item = o as ImageComboBoxItem;
+                string itemtext = item != null && item.ImageIndex > 0 ? ControlExtendHelper.GetLanguageText(item.ImageIndex.ToString()) : null;
+                if (itemtext != null) item.Description = itemtext;
+            }
         }
 
         protected override void OnHandleCreated(EventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Retail.Main.POS;
 using Retail.Object;
@@ -22,6 +23,23 @@ namespace Retail.Tests
                 Exception refused = Record.Exception(() => form.SaveRecord());
                 form.Close();
                 Assert.Equal("Please enter the required value.", Assert.IsType<UTongException>(refused).Message);
+            }
+        }
+
+        /// <summary>
+        /// The vendor window (menu 100045) shows its drop-down items in the employee's language: the designer's
+        /// Korean item of language id 2295 (its ImageIndex) reads "Not used".
+        /// </summary>
+        [Fact]
+        public void VendorDropDownItemsShowTheirLanguageText()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100045"))
+            {
+                Retail.Component.Base.UComboBox contract = form.EditorControls.OfType<Retail.Component.Extend.ucVendorExtends>().Single()
+                    .Controls.Find("cboInContractSection", true).OfType<Retail.Component.Base.UComboBox>().Single();
+                form.Close();
+                Assert.Equal("Not used", contract.Properties.Items[0].Description);
             }
         }
     }
