@@ -909,7 +909,7 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 ('5145', 'LG001', 'Approval Date'), ('5146', 'LG001', 'Card Issuer Code'), ('5147', 'LG001', 'Issuer Merchant No.'),
 ('5148', 'LG001', 'Issuer Serial No.'), ('5149', 'LG001', 'Acquirer Code'), ('5151', 'LG001', 'Tip Employee'),
 ('5152', 'LG001', 'Payment Change Type'), ('5183', 'LG001', 'Closing Date'),
-('5246', 'LG001', 'Store Credit Available'), ('5274', 'LG001', 'Inventory Control'), ('5304', 'LG001', '(F1) Name'),
+('5246', 'LG001', 'Store Credit'), ('5274', 'LG001', 'Inventory Control'), ('5304', 'LG001', '(F1) Name'),
 ('5324', 'LG001', 'Style Item'), ('5362', 'LG001', 'Quick Search'), ('5376', 'LG001', 'Item Target Type'),
 ('5511', 'LG001', 'Member Point List'), ('5543', 'LG001', 'Customer Name'), ('5585', 'LG001', 'Parent Code Totals'),
 ('5586', 'LG001', 'Reset'), ('5596', 'LG001', 'Closing Receipt'), ('5784', 'LG001', 'e.g. 123456{0}{1}{2}'),
