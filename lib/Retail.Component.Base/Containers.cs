@@ -122,26 +122,29 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Where the designer put several controls into one cell, .NET gives the cell to the one
-        /// added last and moves the others, last first, to the next free cells; Mono gives it to
-        /// the first. The others are moved here as .NET moves them.
+        /// Where the designer put several controls into one cell, .NET gives the cells in the order
+        /// of its table layout's own quick sort of the controls by row and column (which moves equal
+        /// cells about: of two controls in one cell the last added comes first, of three in a column
+        /// the first added stays first) and moves a control whose cell is taken to the next free
+        /// cells; Mono gives the cell to the first. The others are moved here as .NET moves them.
         /// </summary>
         void MoveSharedCells()
         {
             if (this.ColumnCount < 1) return;
-            HashSet<int> taken = new HashSet<int>();
-            List<Control> moved = new List<Control>();
-            for (int i = this.Controls.Count - 1; i >= 0; i--)
+            List<Control> placed = new List<Control>();
+            foreach (Control control in this.Controls)
             {
-                Control control = this.Controls[i];
                 TableLayoutPanelCellPosition cell = this.GetCellPosition(control);
-                if (cell.Column < 0 || cell.Row < 0) continue;
-                if (!Take(taken, cell.Column, cell.Row, control, true)) moved.Add(control);
+                if (cell.Column >= 0 && cell.Row >= 0) placed.Add(control);
             }
-            foreach (Control control in moved)
+            Control[] order = placed.ToArray();
+            if (order.Length > 1) QuickSort(order, 0, order.Length - 1);
+            HashSet<int> taken = new HashSet<int>();
+            foreach (Control control in order)
             {
                 TableLayoutPanelCellPosition cell = this.GetCellPosition(control);
-                for (int index = cell.Row * this.ColumnCount + cell.Column; ; index++)
+                if (Take(taken, cell.Column, cell.Row, control, true)) continue;
+                for (int index = cell.Row * this.ColumnCount + cell.Column + 1; ; index++)
                 {
                     int column = index % this.ColumnCount, row = index / this.ColumnCount;
                     if (Take(taken, column, row, control, false))
@@ -151,6 +154,56 @@ namespace Retail.Component.Base
                     }
                 }
             }
+        }
+
+        /// <summary>The quick sort of .NET's table layout (its early Array.Sort), by row, then column.</summary>
+        void QuickSort(Control[] keys, int left, int right)
+        {
+            do
+            {
+                int i = left, j = right, middle = left + ((right - left) >> 1);
+                SwapIfLater(keys, i, middle);
+                SwapIfLater(keys, i, j);
+                SwapIfLater(keys, middle, j);
+                Control pivot = keys[middle];
+                do
+                {
+                    while (CompareCells(keys[i], pivot) < 0) i++;
+                    while (CompareCells(pivot, keys[j]) < 0) j--;
+                    if (i > j) break;
+                    if (i < j) Swap(keys, i, j);
+                    i++;
+                    j--;
+                } while (i <= j);
+                if (j - left <= right - i)
+                {
+                    if (left < j) QuickSort(keys, left, j);
+                    left = i;
+                }
+                else
+                {
+                    if (i < right) QuickSort(keys, i, right);
+                    right = j;
+                }
+            } while (left < right);
+        }
+
+        void SwapIfLater(Control[] keys, int a, int b)
+        {
+            if (a != b && CompareCells(keys[a], keys[b]) > 0) Swap(keys, a, b);
+        }
+
+        static void Swap(Control[] keys, int a, int b)
+        {
+            Control control = keys[a];
+            keys[a] = keys[b];
+            keys[b] = control;
+        }
+
+        int CompareCells(Control a, Control b)
+        {
+            TableLayoutPanelCellPosition x = this.GetCellPosition(a), y = this.GetCellPosition(b);
+            return x.Row != y.Row ? x.Row.CompareTo(y.Row) : x.Column.CompareTo(y.Column);
         }
 
         /// <summary>Marks the cells the control spans from (column, row) as taken, if all are free.</summary>

@@ -80,10 +80,10 @@ namespace Retail.DataLayer
                 member.Member_CODE = this.Table(TableName, "Member_CODE").NextCode("Member_CODE", 8, null);
             // the member's customer row (its addresses, points, commission) goes by the member's code
             if (string.IsNullOrEmpty(member.Customer_CODE)) member.Customer_CODE = member.Member_CODE;
-            list.Add(this.Table(TableName, "Member_CODE").SaveParameter(member));
+            // one write of the member row, with the store credit of the member window (each write queues a BioStar sync)
+            list.Add(this.Table(TableName, "Member_CODE").SaveParameter(member, new Dictionary<string, object> { { "BasicStoreCredit", member.CustomerSaleTotal.BasicStoreCredit } }));
             list.Add(new DLCustomer(this.AccessLayer).GetSyncParam(member.Member_CODE, "M", member));
-            // the store credit of the member window, its shipping addresses (the default one it adds) and fingerprints
-            list.Add(this.Table(TableName, "Member_CODE").UpsertParameter(new { member.Member_CODE, member.CustomerSaleTotal.BasicStoreCredit }));
+            // its shipping addresses (the default one it adds) and fingerprints
             DLShippingAddress shipping = new DLShippingAddress(this.AccessLayer);
             foreach (ShippingAddress address in member.ShippingAddressList)
             {

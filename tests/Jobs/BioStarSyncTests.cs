@@ -68,6 +68,7 @@ namespace Retail.Tests
                 BioStarSyncJob.Run();
 
                 DataTable user = Query("SELECT OperationSuccess FROM PB_BioStarUserSync WHERE Customer_Code = @c", "@c", member.Member_CODE);
+                Assert.Equal(1, user.Rows.Count);
                 Assert.Equal("1", Convert.ToString(user.Rows[0][0]));
                 DataTable access = Query("SELECT OperationSuccess, Effacted_AccessGroupsIDs_SeparatedComa FROM PB_BioStarAccess WHERE BillNumber = @b", "@b", posh.BillNumber);
                 Assert.Equal("1", Convert.ToString(access.Rows[0][0]));

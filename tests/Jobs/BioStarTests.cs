@@ -79,6 +79,9 @@ namespace Retail.Tests
                     ucBioStarSyncOptions options = (ucBioStarSyncOptions)POSPopupTests.Find(form, "ucBioStarSyncOptions1");
                     ((UToggleSwitch)POSPopupTests.Find(options, "togSync")).IsOn = true;
                     ((DevExpress.XtraEditors.BaseEdit)POSPopupTests.Find(options, "numCustomerActiveDays")).EditValue = days;
+                    // the members' max failures field is shown whole inside its group (the group has the taller row)
+                    Control failures = POSPopupTests.Find(options, "numMaxCustomerFaileCount"), group = POSPopupTests.Find(options, "grbxCustomerOptions");
+                    Assert.True(group.RectangleToClient(failures.RectangleToScreen(failures.ClientRectangle)).Bottom <= group.ClientSize.Height);
                     POSPopupTests.Click(options, "btnSave");
                     POSPopupTests.Pump(300);
                     form.Close();
