@@ -197,13 +197,19 @@ END $$
 DROP PROCEDURE IF EXISTS spView_PB_StoreItemChangeLog_Get $$
 CREATE PROCEDURE spView_PB_StoreItemChangeLog_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50))
 BEGIN
-    -- the latest change of each type (order, sale, ...) with the employee who made it
+    -- the item's registration (type '0', as the item row holds it), then the latest change of
+    -- each type (order, sale, ...) with the employee who made it
+    SELECT '0' AS Type, I.Reg_Date, I.Reg_Employee, E.Name AS Reg_EmployeeName
+      FROM PB_Item I
+      LEFT JOIN PB_Employee E ON E.Employee_CODE = I.Reg_Employee
+     WHERE I.Item_CODE = Item_CODE
+    UNION ALL
     SELECT L.Type, L.Reg_Date, L.Reg_Employee, E.Name AS Reg_EmployeeName
       FROM PB_StoreItemChangeLog L
       LEFT JOIN PB_Employee E ON E.Employee_CODE = L.Reg_Employee
      WHERE L.Store_CODE LIKE Store_CODE AND L.Item_CODE = Item_CODE
        AND L.SNO = (SELECT MAX(X.SNO) FROM PB_StoreItemChangeLog X WHERE X.Store_CODE = L.Store_CODE AND X.Item_CODE = L.Item_CODE AND X.Type = L.Type)
-     ORDER BY L.Type;
+     ORDER BY Type;
 END $$
 
 DROP PROCEDURE IF EXISTS sp_PB_InventoryMonthStock_Get $$

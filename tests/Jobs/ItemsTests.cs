@@ -56,6 +56,7 @@ namespace Retail.Tests
                 Find("txtBarcode").Text = "E1" + stamp;
                 ((DevExpress.XtraEditors.BaseEdit)Find("numInPrice")).EditValue = 3.5m;
                 ((DevExpress.XtraEditors.BaseEdit)Find("numOutPrice")).EditValue = 7.25m;
+                ((ucItemCategory)Find("ucItemCategory1")).Text = "4";
 
                 form.SaveRecord();
                 form.Close();
@@ -66,6 +67,9 @@ namespace Retail.Tests
             Assert.Equal(3.5m, decimal.Parse(saved.InPrice, System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal(7.25m, decimal.Parse(saved.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
             Assert.False(string.IsNullOrEmpty(saved.Item_CODE));
+            // what the save stamps: registration date and employee, admin store, the category's codes
+            DataRow row = Rows("SELECT DATE(Reg_Date), Reg_Employee, AdminStore, LargeCategoryCode, MiddleCategoryCode, SmallCategoryCode FROM PB_Item WHERE Item_CODE = @c", saved.Item_CODE).Rows[0];
+            Assert.Equal(new object[] { DateTime.Today, LoginEmployee.Instance.Employee_CODE, LoginStore.Instance.Store_CODE, "10001", "10002", "10004" }, row.ItemArray);
         }
 
         /// <summary>E2: the picture put on the extra tab is saved with the item and shows again when the item is opened.</summary>
