@@ -401,6 +401,7 @@ namespace Retail.Component.Base
                 if (m_Checked == value) return;
                 m_Checked = value;
                 RefreshStateImage();
+                Invalidate();
                 EventHandler handler = OnCheckedValueChanged;
                 if (handler != null) handler(this, EventArgs.Empty);
             }
@@ -460,7 +461,7 @@ namespace Retail.Component.Base
     }
 
     /// <summary>
-    /// POS image button (scroll, save, clear ...): an image label with state images.
+    /// POS image button (scroll, save, clear ...): an image label with state images on the face its ButtonType names.
     /// </summary>
     [ToolboxItem(true)]
     public class UPOSImageButton : UButtonImage
@@ -477,7 +478,22 @@ namespace Retail.Component.Base
         public UPOSImageButton(IContainer container) : base(container) { }
 
         [Category("JalvaNiaProperty")]
-        public ButtonImageType ButtonType { get; set; }
+        public ButtonImageType ButtonType { get { return m_ButtonType; } set { m_ButtonType = value; Invalidate(); } }
+        private ButtonImageType m_ButtonType;
+
+        /// <summary>The face of the type, under the state image (the designers write white text on it; an empty
+        /// button is light for its dark text); darker while checked, lighter while disabled.</summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            Color face = m_ButtonType == ButtonImageType.Button_Empty ? Color.FromArgb(226, 232, 242)
+                : m_ButtonType == ButtonImageType.Clear ? Color.FromArgb(178, 64, 64)
+                : m_ButtonType == ButtonImageType.Save || m_ButtonType == ButtonImageType.Confirm ? Color.FromArgb(52, 130, 82)
+                : Color.FromArgb(64, 96, 156);
+            if (!Enabled) face = ControlPaint.Light(face);
+            else if (UseCheckButton && Checked) face = ControlPaint.Dark(face, 0.1f);
+            using (SolidBrush brush = new SolidBrush(face)) e.Graphics.FillRectangle(brush, ClientRectangle);
+        }
     }
 
     /// <summary>

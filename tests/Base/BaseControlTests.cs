@@ -135,5 +135,20 @@ namespace Retail.Tests
                 File.Delete(attachment.FilePath);
             }
         }
+
+        [Fact]
+        public void POSImageButtonDrawsTheFaceOfItsTypeUnderItsWhiteText()
+        {
+            // the customer search's Select: white text on the button art of its ButtonType
+            using (Form form = new Form())
+            using (UPOSImageButton button = new UPOSImageButton { ButtonType = UPOSImageButton.ButtonImageType.Select, Text = "Select", AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None, Size = new System.Drawing.Size(108, 47) })
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(108, 47))
+            {
+                button.Appearance.ForeColor = System.Drawing.Color.White;
+                form.Controls.Add(button);
+                button.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, 108, 47));
+                Assert.True(bitmap.GetPixel(3, 43).GetBrightness() < 0.5f);
+            }
+        }
     }
 }

@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>A label painted with its Appearance (alignment, wrapping, image); sizes itself per AutoSizeMode.</summary>
+    /// <summary>A label painted with its Appearance (alignment, wrapping, image: centred under the text where ImageAlignToText is None, else before it); sizes itself per AutoSizeMode.</summary>
     public class LabelControl : BaseStyleControl
     {
         LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
@@ -72,10 +72,10 @@ namespace DevExpress.XtraEditors
             if (img != null)
             {
                 var ir = new Rectangle(r.X, r.Y + (r.Height - img.Height) / 2, img.Width, img.Height);
-                if (ImageAlignToText == ImageAlignToText.None && string.IsNullOrEmpty(Text))
+                if (ImageAlignToText == ImageAlignToText.None)
                     ir = DXPaint.ImageBounds(r, img.Size, ImageLocation.MiddleCenter);
                 e.Graphics.DrawImage(img, ir);
-                if (!string.IsNullOrEmpty(Text)) r = new Rectangle(ir.Right + 4, r.Y, Math.Max(0, r.Right - ir.Right - 4), r.Height);
+                if (ImageAlignToText != ImageAlignToText.None && !string.IsNullOrEmpty(Text)) r = new Rectangle(ir.Right + 4, r.Y, Math.Max(0, r.Right - ir.Right - 4), r.Height);
             }
             var flags = TextFormatFlags.EndEllipsis;
             var to = Appearance.TextOptions;
