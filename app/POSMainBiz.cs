@@ -728,6 +728,12 @@ namespace Retail.Main.POS
 
             if (m_POSH.POSACList.Sum(p => Dec(p.PayAmount)) == total)
             {
+                // a layaway paid in full is completed: it is saved as a sale (bill type 10)
+                if (m_POSH.BillType == POSH.UnitCodeBillType.LayAway.Value)
+                {
+                    m_POSH.BillType = POSH.UnitCodeBillType.SaleBasic.Value;
+                    foreach (POSD d in m_POSH.POSDList) d.BillType = m_POSH.BillType;
+                }
                 SaveBill();
             }
         }
@@ -816,7 +822,8 @@ namespace Retail.Main.POS
             posh.HDATE = DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
             posh.BillType = BillTypeOf(LoginPOS.Instance.POSMode);
             posh.Reg_Employee = LoginEmployee.Instance.Employee_CODE;
-            posh.Customer_CODE = string.Empty;
+            // a new bill is the general member's (walk-in) until a customer is chosen
+            posh.Customer_CODE = LoginSystem.Instance.GeneralMemberCode;
             posh.Total = Str(0);
             posh.DiscountAmount = Str(0);
             posh.ChangeAmount = Str(0);

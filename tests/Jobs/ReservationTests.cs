@@ -195,5 +195,41 @@ namespace Retail.Tests
             Assert.Equal(POSH.UnitCodeBillType.LayAway.Value, bill.BillType);
             Assert.Equal(LoginLanguage.Instance.GetValue("5414"), bill.StatusName);
         }
+
+        /// <summary>
+        /// N1: a fresh bill is the general member's, so a new booking takes a walk-in's name at once and
+        /// orders it as layaway without asking to change the bill's customer.
+        /// </summary>
+        [Fact]
+        public void NewBookingOnAFreshBillTakesAWalkInName()
+        {
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            int questions = 0;
+            bool enabled;
+            System.Windows.Forms.DialogResult result;
+            UMessageBox.Answer = (text, caption, buttons, icon) => { questions++; return System.Windows.Forms.DialogResult.No; };
+            Environment.SetEnvironmentVariable("RETAIL_GENERALMEMBERCODE", "00000000");
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                Reservation room = new Reservation { ItemName = "Desk " + stamp, OutPrice = "15", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
+                new Retail.BusinessLayer.BLItem().SaveData(room);
+                using (frmPOSReservationInfo2 form = new frmPOSReservationInfo2(room.Item_CODE, pos.Biz, true, null, null))
+                {
+                    form.Show();
+                    POSPopupTests.Pump(500);
+                    enabled = POSPopupTests.Find(form, "txtCustomerName").Enabled;
+                    POSPopupTests.Find(form, "txtCustomerName").Text = "Walk in " + stamp;
+                    POSPopupTests.Click(form, "btnOrderAsLayaway");
+                    result = form.DialogResult;
+                }
+                pos.Close();
+            }
+            UMessageBox.Answer = null;
+            Environment.SetEnvironmentVariable("RETAIL_GENERALMEMBERCODE", null);
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            Assert.True(enabled);
+            Assert.Equal(System.Windows.Forms.DialogResult.OK, result);
+            Assert.Equal(0, questions);
+        }
     }
 }
