@@ -176,14 +176,11 @@ namespace Retail.Tests
             string address = ServerAddress();
 
             string code = "BS" + DateTime.Now.ToString("HHmmssfff");
-            BLMember blmember = new BLMember();
-            Member member = (Member)blmember.NewItem();
-            member.Member_CODE = code;
-            member.Customer_CODE = code;
-            member.Name = "Bio " + code;
-            member.Phone = "77" + code.Substring(2);
-            member.FingerPrintList.Add(new FingerPrint { F_Index = "1", HIDE = "0", template0 = "AQID", template1 = "BAUG" });
-            blmember.SaveData(member);
+            Member member = JobScreens.SaveMember(code, "Bio " + code, m =>
+            {
+                m.Phone = "77" + code.Substring(2);
+                m.FingerPrintList.Add(new FingerPrint { F_Index = "1", HIDE = "0", template0 = "AQID", template1 = "BAUG" });
+            });
             // two access groups of the server, both ticked for the upload
             CYNERIXRetailAPI.BioStar.BioStarAPI check = new CYNERIXRetailAPI.BioStar.BioStarAPI();
             check.Config("admin", "secret", address);

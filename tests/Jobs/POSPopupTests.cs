@@ -150,14 +150,11 @@ namespace Retail.Tests
         {
             Login(LoginSystem.E_ProgramType.POS);
             string code = "E2" + DateTime.Now.ToString("HHmmssfff");
-            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
-            Member member = (Member)blmember.NewItem();
-            member.Member_CODE = code;
-            member.Customer_CODE = code;
-            member.Name = "Credit " + code;
-            member.Note = "Note " + code;
-            member.ShippingAddressList.Add(new ShippingAddress { Name = "Home " + code, RowState = E_RowState.New });
-            blmember.SaveData(member);
+            JobScreens.SaveMember(code, "Credit " + code, member =>
+            {
+                member.Note = "Note " + code;
+                member.ShippingAddressList.Add(new ShippingAddress { Name = "Home " + code, RowState = E_RowState.New });
+            });
 
             using (frmMemberInformation form = new frmMemberInformation("update", code))
             {
@@ -193,11 +190,7 @@ namespace Retail.Tests
             Login(LoginSystem.E_ProgramType.POS);
             LoginEmployee.Instance.RolePolicy.RoleMenuControlList.Find(p => p.MenuID == "100733").UseLevel = "0";
             string code = "E3" + DateTime.Now.ToString("HHmmssfff");
-            Retail.BusinessLayer.BLMember blmember = new Retail.BusinessLayer.BLMember();
-            Member member = (Member)blmember.NewItem();
-            member.Member_CODE = code;
-            member.Name = "Approval " + code;
-            blmember.SaveData(member);
+            JobScreens.SaveMember(code, "Approval " + code);
 
             using (frmMemberInformation form = new frmMemberInformation("update", code))
             {
