@@ -2,7 +2,8 @@
 # Starts MariaDB (when it is not running), creates the database `retail`, the user retail/retail
 # (password login over TCP at 127.0.0.1:3306) and the database `dbo` with the function the code
 # selects, then (re)loads schema.sql, procedures.sql and seed.sql. Safe to run again: every table,
-# procedure and row is dropped and created anew.
+# procedure and row is dropped and created anew; with --keep (./start.sh) db/ is loaded only while
+# `retail` has no tables yet, so the data entered stays.
 # Runs as root (CI, a fresh machine) or as a user with sudo.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -61,6 +62,8 @@ GRANT ALL PRIVILEGES ON dbo.* TO 'retail'@'127.0.0.1';
 GRANT ALL PRIVILEGES ON dbo.* TO 'retail'@'localhost';
 FLUSH PRIVILEGES;
 EOF
+
+if [ "${1:-}" = "--keep" ] && [ "$(root_sql -N -e "SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = 'retail'")" != "0" ]; then exit 0; fi
 
 # Procedures and functions keep the sql_mode they are created with, so each file runs with it.
 load() { { echo "SET SESSION sql_mode = '$SQL_MODE';"; cat "$1"; } | root_sql retail; }
