@@ -86,13 +86,13 @@ namespace Retail.BusinessLayer
                     document.PrinterSettings = settings;
                     document.PrintPage += (s, e) =>
                     {
-                        using (Font font = new Font(FontFamily.GenericMonospace, 9f))
+                        foreach (ReceiptLabel label in layout.ReceiptLabelList)
                         {
-                            foreach (ReceiptLabel label in layout.ReceiptLabelList)
-                            {
-                                int top = Convert.ToInt32(DataMapper.GetValue(label, "Top") ?? 0);
-                                e.Graphics.DrawString(label.Text ?? string.Empty, font, Brushes.Black, new RectangleF(label.Left, top, Math.Max(1, label.Width), Math.Max(1, label.Height)));
-                            }
+                            int top = Convert.ToInt32(DataMapper.GetValue(label, "Top") ?? 0);
+                            using (Font font = new Font(FontFamily.GenericMonospace, label.FontSize))
+                            // not clipped: Mono's printer page drops a right-aligned text clipped to its box
+                            using (StringFormat format = new StringFormat(StringFormatFlags.NoClip) { Alignment = label.HAlign == LabelHAlign.Center ? StringAlignment.Center : label.HAlign == LabelHAlign.Right ? StringAlignment.Far : StringAlignment.Near })
+                                e.Graphics.DrawString(label.Text ?? string.Empty, font, Brushes.Black, new RectangleF(label.Left, top, Math.Max(1, label.Width), Math.Max(1, label.Height)), format);
                         }
                     };
                     document.Print();
@@ -179,7 +179,9 @@ namespace Retail.BusinessLayer
             if (row != null) return row.Table.Columns.Contains(field) ? row[field] : null;
             IDictionary dictionary = source as IDictionary;
             if (dictionary != null) return dictionary.Contains(field) ? dictionary[field] : null;
-            return DataMapper.GetValue(source, field);
+            // a field of a part is named by its path, as the sale grid's "Item.ItemName" of a line
+            foreach (string name in field.Split('.')) source = DataMapper.GetValue(source, name);
+            return source;
         }
 
         private static string Format(object value)

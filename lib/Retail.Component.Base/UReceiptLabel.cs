@@ -43,7 +43,7 @@ namespace Retail.Component.Base
         [Browsable(false)]
         public bool IsDesign { get; set; }
 
-        /// <summary>The layout object this control shows; setting it places and sizes the control.</summary>
+        /// <summary>The layout object this control shows; setting it places and sizes the control and sets its font size and alignment.</summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public ReceiptLabel ReceiptLabelProperty
@@ -111,6 +111,8 @@ namespace Retail.Component.Base
             ReceiptLabel p = m_ReceiptLabelProperty;
             if (p == null) return;
             this.SetBounds(p.Left, p.Top, Math.Max(1, p.Width), Math.Max(1, p.Height));
+            this.Font = new Font(this.Font.FontFamily, p.FontSize);
+            this.TextAlign = p.HAlign == RF.LabelHAlign.Center ? ContentAlignment.MiddleCenter : p.HAlign == RF.LabelHAlign.Right ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
             string type = p.LabelType.ToString();
             // In the designer a data label shows its field; on a made receipt its Text holds the value.
             if (type == "Data")

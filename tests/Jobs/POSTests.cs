@@ -491,28 +491,32 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B10: 100601 shows the receipt of the bill saved last, with its print button.</summary>
+        /// <summary>B10: 100601 shows the receipt of the bill saved last, with its print button; the printer's page holds its line (the item's name) and total.</summary>
         [Fact]
         public void PrintReceiptShowsTheLastBill()
         {
             using (frmPOS pos = OpenSaleScreen())
             {
-                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS receipt", "3", "T01").Item_CODE);
-                pos.Biz.Action("100420", string.Empty, "3");
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS receipt", "3.75", "T01").Item_CODE);
+                pos.Biz.Action("100420", string.Empty, "3.75");
                 string bill = pos.Biz.LastSavedBill.BillNumber;
                 bool shown = false, print = false;
+                string printed = null;
                 System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSReceipt", dialog =>
                 {
                     POSPopupTests.Pump(300);
                     shown = AllControls(dialog).Any(c => c.Text.Contains(bill));
                     print = POSPopupTests.Find(dialog, "btnPrint").Visible;
-                    POSPopupTests.Click(dialog, "btnPrint");
+                    printed = JobScreens.Printed(() => POSPopupTests.Click(dialog, "btnPrint"));
                     dialog.Close();
                 });
                 pos.Biz.Action("100601");
                 timer.Stop();
                 Assert.True(shown);
                 Assert.True(print);
+                Assert.Contains(bill, printed);
+                Assert.Contains("POS receipt", printed);
+                Assert.Contains("3.75", printed);
                 pos.Close();
             }
         }
@@ -607,7 +611,7 @@ namespace Retail.Tests
             }
         }
 
-        static IEnumerable<Control> AllControls(Control root)
+        internal static IEnumerable<Control> AllControls(Control root)
         {
             foreach (Control c in root.Controls)
             {

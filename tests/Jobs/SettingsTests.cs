@@ -180,7 +180,8 @@ namespace Retail.Tests
         /// <summary>
         /// K3: the receipt layout window starts a new format; a text and a data label added from the
         /// canvas's menu are one line high and get their text and field in the property grid; the saved
-        /// format makes the receipt of its kind with both.
+        /// format makes the receipt of its kind with both, the data label in its font size and alignment
+        /// on the preview and on the printed page.
         /// </summary>
         [Fact]
         public void NewReceiptFormatPrintsItsTextAndDataLabels()
@@ -197,14 +198,29 @@ namespace Retail.Tests
                 ReceiptLabel data = AddFromMenu(form, "data", 80);
                 data.TableName = "POSH";
                 data.FieldName = "Total";
+                data.FontSize = 14F;
+                data.HAlign = Retail.Object.ReceiptFormat.LabelHAlign.Center;
                 form.ApplyProperties();
                 form.SaveFormat();
                 form.Close();
             }
             POSH posh = new POSH { BillType = "10", Total = "7.50" };
-            ReceiptLabelLayout receipt = (ReceiptLabelLayout)new BLReceiptFormatData { ValuePOSH = posh }.MakeReceiptWithData(type, false, false);
-            Assert.Contains(receipt.ReceiptLabelList, l => l.Text == "THANK YOU" && l.Height == 20 && l.FontSize == 9F);
-            Assert.Contains(receipt.ReceiptLabelList, l => l.LabelType == Retail.Object.ReceiptFormat.LabelType.Data && l.Text.Contains("7.5"));
+            using (frmPOSReceipt preview = new frmPOSReceipt(posh, type) { IsShowPrint = true })
+            {
+                preview.Show();
+                JobScreens.Pump(300);
+                ReceiptLabelLayout receipt = (ReceiptLabelLayout)((ucReceiptLabelLayoutPreview)POSPopupTests.Find(preview, "ucReceipt")).ReceiptLayout;
+                Assert.Contains(receipt.ReceiptLabelList, l => l.Text == "THANK YOU" && l.Height == 20 && l.FontSize == 9F);
+                UReceiptLabel total = POSTests.AllControls(preview).OfType<UReceiptLabel>().Single(c => c.Text == "7.50");
+                Assert.Equal(14F, total.Font.SizeInPoints);
+                Assert.Equal(System.Drawing.ContentAlignment.MiddleCenter, total.TextAlign);
+                // on the page the total is 14 points high and centred on its label
+                string printed = JobScreens.Printed(() => POSPopupTests.Click(preview, "btnPrint"), "-bbox");
+                double[] box = System.Text.RegularExpressions.Regex.Match(printed, "xMin=\"(.*?)\" yMin=\"(.*?)\" xMax=\"(.*?)\" yMax=\"(.*?)\">7.50<").Groups.Cast<System.Text.RegularExpressions.Group>().Skip(1).Select(g => double.Parse(g.Value, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+                Assert.InRange(box[3] - box[1], 14 * 0.75, 14);
+                Assert.InRange((box[0] + box[2]) / 2 - (total.ReceiptLabelProperty.Left + total.ReceiptLabelProperty.Width / 2.0), -3, 3);
+                preview.Close();
+            }
         }
     
 

@@ -69,6 +69,26 @@ namespace Retail.Tests
             return member;
         }
 
+        /// <summary>The text (pdftotext with these options) of the pages that print sends to the PDF printer (into ~/PDF).</summary>
+        internal static string Printed(Action print, string options = "")
+        {
+            string folder = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            System.IO.Directory.CreateDirectory(folder);
+            string[] before = System.IO.Directory.GetFiles(folder, "*.pdf");
+            print();
+            for (int i = 0; i < 150; i++)
+            {
+                foreach (string file in System.IO.Directory.GetFiles(folder, "*.pdf").Except(before))
+                {
+                    System.Diagnostics.Process pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", options + " \"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                    string text = pdftotext.StandardOutput.ReadToEnd();
+                    if (text.Trim().Length > 0) return text;
+                }
+                Pump(200);
+            }
+            return string.Empty;
+        }
+
         /// <summary>A port of this machine that nothing listens on, for a stand-in server.</summary>
         internal static int FreePort()
         {
