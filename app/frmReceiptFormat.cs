@@ -134,6 +134,7 @@ namespace Retail.Main.POS
             m_Layout = string.IsNullOrWhiteSpace(m_Format.ReceiptClass)
                 ? new ReceiptLabelLayout { ColumnLayout = 42, RowLayout = 8, PixelOfOneColumn = BLReceiptLabelLayout.OneColumn }
                 : (ReceiptLabelLayout)new XmlSerializer(typeof(ReceiptLabelLayout)).Deserialize(new StringReader(m_Format.ReceiptClass));
+            Size typed = new Size(m_Layout.WidthLayout, m_Layout.HeightLayout);
             ucReceiptLabelLayout canvas = new ucReceiptLabelLayout();
             canvas.IsDesign = true;
             canvas.Location = new Point(0, 0);
@@ -142,6 +143,8 @@ namespace Retail.Main.POS
             // the canvas builds its design tools on load, then takes the layout and its labels
             canvas.SetReceiptLabelLayout = m_Layout;
             canvas.SetLabelsOnLayout = m_Layout.ReceiptLabelList;
+            // a label keeps the size typed for it, which the grid of whole columns and rows rounds
+            if (m_Format.ReceiptType == LabelFormatType) canvas.Size = typed;
             // the label clicked, the label just added (the last of the list) or the layout whose rows
             // changed is edited in the property grid
             canvas.OnObjectClick += (s, e) => this.pgProperties.SelectedObject = ((UReceiptLabel)s).ReceiptLabelStatus == Retail.Object.ReceiptFormat.ObjectStatus.Removed ? (object)m_Layout : ((UReceiptLabel)s).ReceiptLabelProperty;
@@ -188,9 +191,11 @@ namespace Retail.Main.POS
             if (m_Format == null || m_Layout == null) return;
             if (m_Format.ReceiptType == LabelFormatType)
             {
-                // the label's size in whole columns and rows (the nearest), its fields as the labels on the canvas
+                // the label's size as typed and in whole columns and rows (the nearest), its fields as the labels on the canvas
                 m_Layout.ColumnLayout = (this.Canvas.Width + BLReceiptLabelLayout.OneColumn / 2) / BLReceiptLabelLayout.OneColumn - BLReceiptLabelLayout.ColumnMargin;
                 m_Layout.RowLayout = (this.Canvas.Height + BLReceiptLabelLayout.OneRow / 2) / BLReceiptLabelLayout.OneRow - BLReceiptLabelLayout.RowMargin;
+                m_Layout.WidthLayout = this.Canvas.Width;
+                m_Layout.HeightLayout = this.Canvas.Height;
                 m_Layout.ReceiptLabelList = this.Canvas.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<UReceiptLabel>()).Select(c => c.ReceiptLabelProperty).ToList();
             }
             StringWriter text = new StringWriter();

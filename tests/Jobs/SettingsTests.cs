@@ -240,8 +240,9 @@ namespace Retail.Tests
                 form.ApplyProperties();
                 Retail.Component.Extend.Backoffice_Control.Option.ucLabelProperties size = JobScreens.Field<Retail.Component.Extend.Backoffice_Control.Option.ucLabelProperties>(form, "ucLabelProperties1");
                 JobScreens.Field<UComboBox>(size, "uCboUnit").SelectedIndex = 2;
-                JobScreens.Field<Control>(size, "utxtLabelWidth").Text = "240";
-                JobScreens.Field<Control>(size, "utxtLabelHeight").Text = "160";
+                // 3 x 2 in, not whole rows of the 20-pixel grid
+                JobScreens.Field<Control>(size, "utxtLabelWidth").Text = "288";
+                JobScreens.Field<Control>(size, "utxtLabelHeight").Text = "192";
                 Retail.Component.Extend.Backoffice_Control.Option.ucLabelData fields = JobScreens.Field<Retail.Component.Extend.Backoffice_Control.Option.ucLabelData>(form, "ucLabelData1");
                 JobScreens.Field<UCheckBox>(fields, "uCboItemPrice").Checked = true;
                 JobScreens.Field<UNumericUpDown>(fields, "uItemPriceX").Value = 16;
@@ -249,12 +250,12 @@ namespace Retail.Tests
                 form.SaveFormat();
                 code = ((frmReceiptFormat.ReceiptFormatRow)form.Selected).ReceiptCode;
                 form.ShowFormat(code);
-                Assert.Equal(new System.Drawing.Size(240, 160), form.Canvas.Size);
+                Assert.Equal(new System.Drawing.Size(288, 192), form.Canvas.Size);
                 Assert.True(JobScreens.Field<UCheckBox>(fields, "uCboItemPrice").Checked);
                 Assert.Equal(60m, JobScreens.Field<UNumericUpDown>(fields, "uItemPriceY").Value);
                 // a position shows in the box's whole-number mask, not in the five decimals of its designer kind
                 Assert.Equal("060", JobScreens.Field<UNumericUpDown>(fields, "uItemPriceY").Text);
-                Assert.Equal("240", JobScreens.Field<Control>(size, "utxtLabelWidth").Text);
+                Assert.Equal("192", JobScreens.Field<Control>(size, "utxtLabelHeight").Text);
                 form.Close();
             }
         }
