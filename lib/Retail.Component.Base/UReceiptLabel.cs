@@ -36,6 +36,9 @@ namespace Retail.Component.Base
             this.TextAlign = ContentAlignment.MiddleLeft;
             this.UseMnemonic = false;
             this.SetStyle(ControlStyles.Selectable, true);
+            // Mono's Label leaves out a line taller than its box (LineLimit): a font larger than its row shows, clipped to it, as on Windows
+            System.Reflection.FieldInfo format = typeof(Label).GetField("string_format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (format != null) ((StringFormat)format.GetValue(this)).FormatFlags &= ~StringFormatFlags.LineLimit;
         }
 
         #region Properties

@@ -212,8 +212,14 @@ namespace Retail.Tests
                 ReceiptLabelLayout receipt = (ReceiptLabelLayout)((ucReceiptLabelLayoutPreview)POSPopupTests.Find(preview, "ucReceipt")).ReceiptLayout;
                 Assert.Contains(receipt.ReceiptLabelList, l => l.Text == "THANK YOU" && l.Height == 20 && l.FontSize == 9F);
                 UReceiptLabel total = POSTests.AllControls(preview).OfType<UReceiptLabel>().Single(c => c.Text == "7.50");
-                Assert.Equal(14F, total.Font.SizeInPoints);
-                Assert.Equal(System.Drawing.ContentAlignment.MiddleCenter, total.TextAlign);
+                // on screen the digits are some 14 px high (9 points: 9 px) and centred on the label
+                using (System.Drawing.Bitmap ink = new System.Drawing.Bitmap(total.Width, total.Height))
+                {
+                    total.DrawToBitmap(ink, new System.Drawing.Rectangle(0, 0, ink.Width, ink.Height));
+                    List<System.Drawing.Point> dark = (from x in Enumerable.Range(0, ink.Width) from y in Enumerable.Range(0, ink.Height) where ink.GetPixel(x, y).GetBrightness() < 0.5f select new System.Drawing.Point(x, y)).ToList();
+                    Assert.InRange(dark.Max(p => p.Y) - dark.Min(p => p.Y), 12, 20);
+                    Assert.InRange(dark.Min(p => p.X) + dark.Max(p => p.X) - ink.Width, -4, 4);
+                }
                 // on the page the total is 14 points high and centred on its label
                 string printed = JobScreens.Printed(() => POSPopupTests.Click(preview, "btnPrint"), "-bbox");
                 double[] box = System.Text.RegularExpressions.Regex.Match(printed, "xMin=\"(.*?)\" yMin=\"(.*?)\" xMax=\"(.*?)\" yMax=\"(.*?)\">7.50<").Groups.Cast<System.Text.RegularExpressions.Group>().Skip(1).Select(g => double.Parse(g.Value, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
