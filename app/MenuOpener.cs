@@ -131,7 +131,8 @@ namespace Retail.Main.POS
 
         /// <summary>
         /// frmUserControl sized to the editor: the editor's ControlSize, or its own size where it
-        /// sets ControlSize only when it loads (the window then takes that size once shown).
+        /// sets ControlSize only when it loads (the window then takes that size once shown, never smaller than
+        /// the editor's designer size).
         /// </summary>
         private static frmUserControl NewEditorWindow(UserControl control, Retail.Component.Extend.IUserControl editor)
         {
@@ -142,7 +143,7 @@ namespace Retail.Main.POS
             window.Shown += (s, e) =>
             {
                 System.Drawing.Size now = editor.ControlSize;
-                if (!now.IsEmpty && now != before) window.ClientSize = new System.Drawing.Size(Math.Max(now.Width, window.ClientSize.Width), now.Height + buttons);
+                if (!now.IsEmpty && now != before) window.ClientSize = new System.Drawing.Size(Math.Max(now.Width, window.ClientSize.Width), Math.Max(now.Height + buttons, window.ClientSize.Height));
             };
             return window;
         }

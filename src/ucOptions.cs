@@ -71,6 +71,9 @@ namespace Retail.Component.Extend
                 uTabControl1.SelectedTabPage = this.xtraTabPage1;
 
                 ControlSize = new System.Drawing.Size(630, 334);
+
+                // a page taller than its tab scrolls
+                foreach (DevExpress.XtraTab.XtraTabPage page in uTabControl1.TabPages) { page.AutoScroll = true; page.AutoScrollMinSize = new System.Drawing.Size(0, ((UUserControl)page.Controls[0]).DesignSize.Height); }
                 
             }
             catch

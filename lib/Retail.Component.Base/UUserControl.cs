@@ -91,6 +91,11 @@ namespace Retail.Component.Base
         [Category("JalvaNiaProperty"), DefaultValue(0f)]
         public float MinHeightFactor { get; set; }
 
+        /// <summary>The size its own designer gave the control: its size when first placed in a parent.</summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public System.Drawing.Size DesignSize { get; private set; }
+
         /// <summary>
         /// The state flag of the data layer this control last saved through.
         /// </summary>
@@ -197,6 +202,12 @@ namespace Retail.Component.Base
                     Retail.Object.UMessageBox.NotifyErrorStatus(ex);
                 }
             }
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            if (DesignSize.IsEmpty) DesignSize = Size;
+            base.OnParentChanged(e);
         }
 
         /// <summary>Sets the title text from the language table when it has the code.</summary>

@@ -76,6 +76,28 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// K1: the options window is not smaller than the console's designer size, and its default-settings
+        /// page, taller than its place, scrolls down to the last row of its Employee part.
+        /// </summary>
+        [Fact]
+        public void OptionsPageScrollsToItsLastRow()
+        {
+            JobScreens.Login();
+            using (Form form = JobScreens.OpenMenu("190501"))
+            {
+                ucOptions options = Editor<ucOptions>(form);
+                Assert.True(options.Height >= 550, "options " + options.Size);
+                Control page = JobScreens.Field<Control>(options, "ucOptionBase1");
+                Control last = JobScreens.Field<Control>(page, "cboEmployeeAddInfo2");
+                ScrollableControl tab = (ScrollableControl)page.Parent;
+                tab.AutoScrollPosition = new System.Drawing.Point(0, page.Height);
+                System.Drawing.Rectangle shown = tab.RectangleToClient(last.RectangleToScreen(last.ClientRectangle));
+                form.Close();
+                Assert.True(shown.Top >= 0 && shown.Bottom <= tab.ClientSize.Height, "last row at " + shown + " in " + tab.ClientSize);
+            }
+        }
+
+        /// <summary>
         /// K2: in the base-codes window (menu 190508) the customer-group codes (A1) are listed by
         /// ucComboBasInfo; its edit button with no code chosen opens ucBasd in frmUserControl, where the
         /// new code's name is typed and saved: the code is stored and listed.
