@@ -57,7 +57,7 @@ namespace Retail.Main.POS
             // The work display's MainAssembly names the sale screen, MainLayout its saved layout.
             POSMainControlLayout layout = new BLPOSWorkDisplay().GetMainControlLayout(employee.DisplayCode);
             if (layout == null || string.IsNullOrWhiteSpace(layout.MainAssembly))
-                throw new JalvaNiaException(LoginLanguage.Instance.GetValue("7001", "No sale screen is set for the employee (POS screen).") + " " + employee.DisplayCode);
+                throw new JalvaNiaException("No sale screen is set for the employee (POS screen). " + employee.DisplayCode);
 
             Type type = MenuOpener.FindType(TypeNameOf(layout.MainAssembly));
             if (type == null || !typeof(ucPOSMainBase).IsAssignableFrom(type))

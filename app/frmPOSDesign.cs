@@ -40,7 +40,7 @@ namespace Retail.Main.POS
             new BLEmployee().GetComboData(ref rolepolicylist, ref displays);
             POSMainControlLayout layout = new BLPOSWorkDisplay().GetMainControlLayout(LoginEmployee.Instance.DisplayCode);
             if (layout == null || string.IsNullOrWhiteSpace(layout.MainAssembly))
-                throw new JalvaNiaException(LoginLanguage.Instance.GetValue("7001", "No sale screen is set for the employee (POS screen).") + " " + LoginEmployee.Instance.DisplayCode);
+                throw new JalvaNiaException("No sale screen is set for the employee (POS screen). " + LoginEmployee.Instance.DisplayCode);
             Type type = MenuOpener.FindType(frmPOS.TypeNameOf(layout.MainAssembly));
             if (type == null || !typeof(ucPOSMainBase).IsAssignableFrom(type))
                 throw new JalvaNiaException("Not Registered Form! " + layout.MainAssembly);

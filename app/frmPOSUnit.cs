@@ -56,7 +56,24 @@ namespace Retail.Main.POS
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
+            Run(() => ShowPages(this.ucPOSUnitDevices1));
             Run(RefreshList);
+        }
+
+        /// <summary>
+        /// Shows each device page once, before a unit goes in: a page fills its model list when it
+        /// loads, and a unit's devices find their models only in filled lists.
+        /// </summary>
+        private static void ShowPages(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                DevExpress.XtraTab.XtraTabControl tabs = child as DevExpress.XtraTab.XtraTabControl;
+                if (tabs == null) { ShowPages(child); continue; }
+                DevExpress.XtraTab.XtraTabPage shown = tabs.SelectedTabPage;
+                foreach (DevExpress.XtraTab.XtraTabPage page in tabs.TabPages) { tabs.SelectedTabPage = page; ShowPages(page); }
+                tabs.SelectedTabPage = shown;
+            }
         }
 
         /// <summary>A new unit of the login store with the code and name given, in the device pages.</summary>

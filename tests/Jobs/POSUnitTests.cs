@@ -8,21 +8,41 @@ using Xunit;
 
 namespace Retail.Tests
 {
-    /// <summary>L1/L2: the POS unit window (menu 190407) makes a new unit and keeps its receipt printer on a port.</summary>
+    /// <summary>L1/L2: the POS unit window (menu 190407) makes a new unit and keeps its devices.</summary>
     public class POSUnitTests
     {
+        /// <summary>The POS unit window with a new unit of the code given, on the device page the user picks by its nav item.</summary>
+        static frmPOSUnit NewUnitOnPage(string code, string navitem)
+        {
+            JobScreens.Login();
+            frmPOSUnit form = (frmPOSUnit)JobScreens.OpenMenu("190407");
+            form.NewUnit(code, "POS " + code);
+            var nav = JobScreens.Field<DevExpress.XtraNavBar.NavBarControl>(form.Devices, "uNavBar1");
+            nav.SelectedLink = JobScreens.Field<DevExpress.XtraNavBar.NavBarItem>(form.Devices, navitem).Links[0];
+            JobScreens.Pump(300);
+            return form;
+        }
+
+        static POSUnit SavedUnit(string code)
+        {
+            return new BLPOSUnit().GetData(LoginStore.Instance.Store_CODE).Single(u => u.POS_CODE == code);
+        }
+
+        /// <summary>The saved unit opened again in a new POS unit window.</summary>
+        static frmPOSUnit Reopen(string code)
+        {
+            frmPOSUnit form = (frmPOSUnit)JobScreens.OpenMenu("190407");
+            form.OpenUnit(SavedUnit(code));
+            return form;
+        }
+
+        /// <summary>L1: a new unit keeps its receipt printer on a port, named in words, and shows its model when reopened.</summary>
         [Fact]
         public void NewPOSUnitKeepsItsReceiptPrinter()
         {
-            JobScreens.Login();
             string code = "U" + DateTime.Now.ToString("mmss");
-            using (frmPOSUnit form = (frmPOSUnit)JobScreens.OpenMenu("190407"))
+            using (frmPOSUnit form = NewUnitOnPage(code, "navBarItemReceipt"))
             {
-                form.NewUnit(code, "POS " + code);
-                // the user picks the receipt printer page
-                var nav = JobScreens.Field<DevExpress.XtraNavBar.NavBarControl>(form.Devices, "uNavBar1");
-                nav.SelectedLink = JobScreens.Field<DevExpress.XtraNavBar.NavBarItem>(form.Devices, "navBarItemReceipt").Links[0];
-                JobScreens.Pump(300);
                 var receipt = JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSDevicePortReceipt");
                 JobScreens.Field<UComboBox>(receipt, "cboModel").MovebyValue("P1001");
                 var port = JobScreens.Field<DevExpress.XtraEditors.ImageComboBoxEdit>(receipt, "cboPort");
@@ -30,10 +50,40 @@ namespace Retail.Tests
                 form.SaveUnit();
                 form.Close();
             }
-            POSUnit unit = new BLPOSUnit().GetData(LoginStore.Instance.Store_CODE).Single(u => u.POS_CODE == code);
-            POSDevice printer = unit.POSDeviceList.Single(d => d.SettingType == "B00");
+            POSDevice printer = SavedUnit(code).POSDeviceList.Single(d => d.SettingType == "B00");
             Assert.Equal("P1001", printer.ModelCode);
             Assert.False(string.IsNullOrEmpty(printer.Port));
+            Assert.Equal("Receipt Printer", printer.DeviceName);
+            using (frmPOSUnit form = Reopen(code))
+            {
+                object model = JobScreens.Field<UComboBox>(JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSDevicePortReceipt"), "cboModel").EditValue;
+                form.Close();
+                Assert.Equal("P1001", model);
+            }
+        }
+
+        /// <summary>L2: a card VAN picked on the credit card page shows the card terminal (CAT) settings, saved and shown again with the unit.</summary>
+        [Fact]
+        public void CardVanKeepsItsTerminalSettings()
+        {
+            string code = "V" + DateTime.Now.ToString("mmss");
+            using (frmPOSUnit form = NewUnitOnPage(code, "navBarItemSignPad"))
+            {
+                JobScreens.Field<UComboBox>(form.Devices, "cboVanCompany").MovebyValue("PD104");
+                JobScreens.Pump(300);
+                Assert.True(JobScreens.Field<UGroupBox>(form.Devices, "uGroupBox17").Visible);
+                JobScreens.Field<System.Windows.Forms.Control>(JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSCATPort"), "txtTerminalID").Text = "T-01";
+                form.SaveUnit();
+                form.Close();
+            }
+            using (frmPOSUnit form = Reopen(code))
+            {
+                var cat = JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSCATPort");
+                string shown = JobScreens.Field<UComboBox>(form.Devices, "cboVanCompany").EditValue + " " + JobScreens.Field<UComboBox>(cat, "cboVAN").EditValue
+                    + " " + JobScreens.Field<System.Windows.Forms.Control>(cat, "txtTerminalID").Text;
+                form.Close();
+                Assert.Equal("PD104 PD104 T-01", shown);
+            }
         }
     }
 }

@@ -91,7 +91,8 @@ namespace Retail.Tests
         /// <summary>
         /// A4: against the licence stand-in the licence window (menu 190510) runs in demo mode (no
         /// release button) and shows the product key as a QR code; a release asked for anyway, with a
-        /// reason typed in frmReason, is refused by the server and reported, and the program goes on.
+        /// reason typed in frmReason (which asks for one in words when OK finds none), is refused by the
+        /// server and reported, and the program goes on.
         /// </summary>
         [Fact]
         public void LicenceReleaseIsRefusedByTheLicenceServer()
@@ -111,6 +112,8 @@ namespace Retail.Tests
                     frmReason reason = Application.OpenForms.OfType<frmReason>().FirstOrDefault();
                     if (reason == null) return;
                     answer.Stop();
+                    // OK with no reason asks for one in words
+                    Invoke(reason, "btnOK_Click", reason, EventArgs.Empty);
                     JobScreens.Field<Control>(reason, "txtManual").Text = "moving to a new machine";
                     Invoke(reason, "btnOK_Click", reason, EventArgs.Empty);
                 };
@@ -129,7 +132,8 @@ namespace Retail.Tests
                     Assert.True(form.Visible);
                     form.Close();
                 }
-                Assert.Equal(2, messages.Count);
+                Assert.Equal(3, messages.Count);
+                Assert.Equal("Please enter the reason.", messages[1]);
             }
             Environment.SetEnvironmentVariable("RETAIL_LICENCE_SERVER", null);
         }

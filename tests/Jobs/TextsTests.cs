@@ -42,5 +42,26 @@ namespace Retail.Tests
                 Assert.Equal("Not used", contract.Properties.Items[0].Description);
             }
         }
+
+        /// <summary>
+        /// The help box of an option page (menu 190501) words the field entered: the scale page's code value
+        /// digits (help id 3515).
+        /// </summary>
+        [Fact]
+        public void OptionPageHelpBoxShowsWords()
+        {
+            JobScreens.Login();
+            using (Form form = JobScreens.OpenMenu("190501"))
+            {
+                Retail.Component.Extend.ucOptions options = SettingsTests.Editor<Retail.Component.Extend.ucOptions>(form);
+                Control scale = JobScreens.Field<Control>(options, "ucOptionItemScale1");
+                JobScreens.Field<DevExpress.XtraTab.XtraTabControl>(options, "uTabControl1").SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)scale.Parent;
+                JobScreens.Field<Control>(scale, "numericCodeGuNo").Focus();
+                JobScreens.Pump(200);
+                string help = JobScreens.Field<Control>(JobScreens.Field<Control>(scale, "ucMessageInformation1"), "lblTagInformation").Text;
+                form.Close();
+                Assert.StartsWith("The number of digits", help);
+            }
+        }
     }
 }
