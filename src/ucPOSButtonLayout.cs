@@ -396,9 +396,9 @@ namespace Retail.Component.Extend
             button.Name = string.Format("btnPOS_{0}_{1}", posbutton.Row, posbutton.Column);
             button.Dock = DockStyle.Fill;
             button.Margin = new Padding(1);
-            // Captions keep their line breaks; a language key, where set, replaces the caption.
+            // Captions keep their line breaks; a language key gives the caption where none is typed.
             string text = ConvertUtil.Instance.ToString(posbutton.ButtonText);
-            if (!string.IsNullOrEmpty(posbutton.ButtonLaguage))
+            if (string.IsNullOrEmpty(text) && !string.IsNullOrEmpty(posbutton.ButtonLaguage))
             {
                 string translated = LoginLanguage.Instance.GetValue(posbutton.ButtonLaguage);
                 if (!string.IsNullOrEmpty(translated))

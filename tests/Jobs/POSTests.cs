@@ -410,7 +410,10 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B8: the button editor's command picker lists the POS functions; the chosen one becomes the button's command.</summary>
+        /// <summary>
+        /// B8: the button editor's command picker lists the POS functions; the chosen one becomes the button's
+        /// command, and a caption typed after the pick is the key's caption.
+        /// </summary>
         [Fact]
         public void ButtonPropertyTakesTheFunctionPickedInTheHelp()
         {
@@ -442,9 +445,19 @@ namespace Retail.Tests
                 timer.Stop();
 
                 Assert.True(listed > 20, "functions listed: " + listed);
+                // a caption typed after the pick wins over the function's name on the key
+                POSPopupTests.Find(property, "txtButtonName").Text = "Pay now";
                 POSButton button = property.GetLayout();
                 Assert.Equal("100420", button.ButtonValue);
                 Assert.Equal("Cash", button.ButtonValueName);
+                POSButtonLayout page = new BLPOSWorkDisplay().NewPOSButtonLayout(E_ControlType.BasicButton, 1, 1);
+                page.POSButtonList[0] = button;
+                using (ucPOSButtonLayout buttons = new ucPOSButtonLayout())
+                {
+                    host.Controls.Add(buttons);
+                    buttons.SetLayout(page);
+                    Assert.Equal("Pay now", POSPopupTests.Find(buttons, "btnPOS_0_0").Text);
+                }
                 host.Close();
             }
         }
@@ -579,7 +592,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B10: a payment entry lays out by its payment type: cash, points and store credit get the side label.</summary>
+        /// <summary>B10: a payment entry lays out by its payment type: cash, points and store credit get the side label; the title names the type.</summary>
         [Fact]
         public void PaymentEntryLaysOutByPaymentType()
         {
@@ -601,6 +614,8 @@ namespace Retail.Tests
                 Assert.True(POSPopupTests.Find(entries[POSAC.UnitCodePaymentType.Point.Value], "lblLeft").Visible);
                 Assert.True(POSPopupTests.Find(entries[POSAC.UnitCodePaymentType.StoreCredit.Value], "lblLeft").Visible);
                 Assert.False(POSPopupTests.Find(entries[POSAC.UnitCodePaymentType.Card.Value], "lblLeft").Visible);
+                // the entry's title is its payment type's name in the employee's language
+                Assert.Equal("Card", POSPopupTests.Find(entries[POSAC.UnitCodePaymentType.Card.Value], "lblTitle").Text);
                 entries[POSAC.UnitCodePaymentType.Card.Value].Amount = "12.5";
                 Assert.Equal(12.5m, Dec(entries[POSAC.UnitCodePaymentType.Card.Value].Amount));
                 host.Close();
