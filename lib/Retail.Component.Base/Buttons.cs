@@ -846,6 +846,17 @@ namespace Retail.Component.Base
         {
             this.FlatStyle = FlatStyle.Flat;
             this.UseVisualStyleBackColor = false;
+            // Like the pad keys, a POS button leaves the focus on the code box: a click does not
+            // take it, and the focus a layout gives its selected button goes back where it was.
+            SetStyle(ControlStyles.Selectable, false);
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_SETFOCUS = 0x0007;
+            Control from = m.Msg == WM_SETFOCUS ? Control.FromHandle(m.WParam) : null;
+            if (from != null && from.FindForm() == FindForm() && from.Focus()) return;
+            base.WndProc(ref m);
         }
 
         /// <summary>The button definition (text, colours, function code).</summary>

@@ -651,6 +651,8 @@ namespace Retail.Component.Base
 
         void InitControl()
         {
+            // A click on a page's header leaves the focus where it is (the sale screen's code box).
+            SetStyle(ControlStyles.Selectable, false);
         }
 
         [Category("JalvaNiaProperty"), DefaultValue(true)]

@@ -46,6 +46,11 @@ namespace Retail.Component.Base
         public static string LayoutDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Layout");
         #endregion
 
+        static UForm()
+        {
+            X11DeleteKey.Mend();
+        }
+
         public UForm()
         {
             this.KeyPreview = true;

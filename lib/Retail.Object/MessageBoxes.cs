@@ -27,9 +27,14 @@ namespace Retail.Object
             LastCaption = caption;
             if (Answer != null) return Answer(text, caption, buttons, icon);
             Form owner = Form.ActiveForm;
-            return owner != null && !owner.InvokeRequired
-                ? MessageBox.Show(owner, text ?? string.Empty, caption ?? string.Empty, buttons, icon)
-                : MessageBox.Show(text ?? string.Empty, caption ?? string.Empty, buttons, icon);
+            if (owner == null || owner.InvokeRequired) return MessageBox.Show(text ?? string.Empty, caption ?? string.Empty, buttons, icon);
+            Control focused = owner.ActiveControl;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null) focused = ((ContainerControl)focused).ActiveControl;
+            DialogResult result = MessageBox.Show(owner, text ?? string.Empty, caption ?? string.Empty, buttons, icon);
+            // the control the box came from takes the keys again (the sale screen's pads and scanner)
+            Retail.Component.Base.XInputFocus.Give(owner);
+            if (focused != null) focused.Focus();
+            return result;
         }
 
         /// <summary>Reports an exception: a user message (JalvaNia/UTong) as a warning, anything else as an error with its type.</summary>

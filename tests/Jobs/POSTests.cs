@@ -661,7 +661,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B9: the sale screen's number pad types a barcode into the barcode box, its Enter rings the item up; a dialog's keypad types too.</summary>
+        /// <summary>B9: the sale screen's number pad types a barcode into the barcode box (its Clear empties the box first), its Enter rings the item up; a dialog's keypad types too.</summary>
         [Fact]
         public void NumberPadTypesABarcodeAndRingsItUp()
         {
@@ -671,9 +671,9 @@ namespace Retail.Tests
                 Control box = POSPopupTests.Find(pos, "txtBarcode");
                 box.Focus();
                 Control pad = POSPopupTests.Find(pos, "ucPOSMainNumericPad11");
-                foreach (char digit in item.Barcode)
+                foreach (string key in new[] { "btnNumber5", "btnClear" }.Concat(item.Barcode.Select(digit => "btnNumber" + digit)))
                 {
-                    POSPopupTests.Click(pad, "btnNumber" + digit);
+                    POSPopupTests.Click(pad, key);
                     POSPopupTests.Pump(20);
                 }
                 POSPopupTests.Pump(200);
@@ -697,6 +697,31 @@ namespace Retail.Tests
                 timer.Stop();
                 Assert.Equal("VB", typed);
                 pos.Biz.RaiseClearAll();
+                pos.Close();
+            }
+        }
+
+        /// <summary>Issue 27: a page tab, a function key and a menu button pressed leave the focus on the code box: the pad keeps typing there.</summary>
+        [Fact]
+        public void PressedButtonsLeaveTheFocusOnTheCodeBox()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                box.Focus();
+                Control pad = POSPopupTests.Find(pos, "ucPOSMainNumericPad11");
+                Control tabs = POSPopupTests.Find(pos, "uTabControl2");
+                foreach (Func<Control> pressed in new Func<Control>[] { () => tabs, () => AllControls(tabs).First(c => c.Text == "Item info" && c.Visible),
+                    () => AllControls(POSPopupTests.Find(pos, "ucPOSMenu1")).First(c => c.Text == "Items") })
+                {
+                    Control control = pressed();
+                    MethodInfo wndproc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                    foreach (int message in new[] { 0x0201, 0x0202 }) // the mouse's left button down and up (on the tabs: the second header)
+                        wndproc.Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)1, (IntPtr)((control.Height - 8) << 16 | control.Width * 3 / 8)) });
+                    POSPopupTests.Click(pad, "btnNumber5");
+                    POSPopupTests.Pump(200);
+                }
+                Assert.Equal("555", box.Text);
                 pos.Close();
             }
         }
