@@ -85,8 +85,9 @@ namespace Retail.Main.POS
             E_Language national;
             LoginSystem.Instance.National = Enum.TryParse(VarObject.g_BasInfo[VarObject.g_BasInfo.GetBASD("A0178").Field1], true, out national)
                 ? national : E_Language.English;
-            // the member of walk-in bills (imported vouchers without an owner get it too)
-            LoginSystem.Instance.GeneralMemberCode = SystemSetting.Get("GeneralMemberCode", string.Empty);
+            // the member of walk-in bills (imported vouchers without an owner get it too); the sale
+            // screens' receipt options know it as 9999999999
+            LoginSystem.Instance.GeneralMemberCode = SystemSetting.Get("GeneralMemberCode", "9999999999");
 
             LoginEmployee login = new LoginEmployee();
             ObjectCopy(employee, login);

@@ -167,6 +167,8 @@ namespace Retail.Main.POS
             foreach (POSD posd in posh.POSDList)
             {
                 commands.Add(Insert(lines, posd, posh, "HDATE1", posh.HDATE));
+                // a refund counts as returned on the lines of the bill it refunds (what is left to return)
+                if (posh.ReturnCHK == "1" && !string.IsNullOrEmpty(posh.LINK_ID)) commands.Add(Returned(posh.LINK_ID, posd));
                 // a sold reservation, locker rental or subscription keeps its own row
                 if (posd.POSD_Reserv != null && posd.POSD_Reserv.Appointment != null) commands.Add(Booking(appointments, posh, posd));
                 if (POSMainBiz.Dec(posd.Quantity) <= 0 || posd.Item == null) continue;
@@ -229,6 +231,16 @@ namespace Retail.Main.POS
             p.AddParameter("@end", start.AddDays((int)POSMainBiz.Dec(type.Period_ByDay)));
             p.AddParameter("@group", type.UserGroup);
             p.AddParameter("@member", posh.Customer_CODE);
+            return p;
+        }
+
+        /// <summary>A refund line's quantity added to ReturnQuantity of the refunded bill's line of the same number.</summary>
+        private static CommandParameter Returned(string billnumber, POSD posd)
+        {
+            CommandParameter p = new CommandParameter("UPDATE PB_POSD SET ReturnQuantity = IFNULL(ReturnQuantity, 0) - @qty WHERE BillNumber = @bill AND SNO = @sno", CommandType.Text);
+            p.AddParameter("@qty", POSMainBiz.Dec(posd.Quantity));
+            p.AddParameter("@bill", billnumber);
+            p.AddParameter("@sno", posd.SNO);
             return p;
         }
 

@@ -394,6 +394,8 @@ namespace Retail.Main.POS
                     ChangeMode(POSFunctionCode.ModeSale, new object[0]);
                     break;
                 case POSFunctionCode.GeneralMember:
+                case POSFunctionCode.RemoveCustomer:
+                    // "No customer" leaves the bill to the general member (walk-in), as a new bill starts
                     if (m_Store != null) SetCustomer(m_Store.FindCustomer(LoginSystem.Instance.GeneralMemberCode));
                     break;
                 case POSFunctionCode.CustomerSearch:
@@ -407,9 +409,6 @@ namespace Retail.Main.POS
                     if (string.IsNullOrEmpty(m_POSH.Customer_CODE)) throw new JalvaNiaException("No member on the bill.");
                     if (m_Host != null) m_Host.ShowMemberInformation(m_POSH.Customer_CODE);
                     if (m_Store != null) SetCustomer(m_Store.FindCustomer(m_POSH.Customer_CODE) ?? m_POSH.Customer);
-                    break;
-                case POSFunctionCode.RemoveCustomer:
-                    SetCustomer(null);
                     break;
                 case POSFunctionCode.ItemInfo:
                     if (RequireLine() && m_Host != null) m_Host.ShowItemInfo(m_SelectPOSD.Item);
@@ -507,8 +506,13 @@ namespace Retail.Main.POS
                     }
                     break;
                 case POSFunctionCode.PrintReceipt:
-                    if (LastSavedBill == null) throw new JalvaNiaException("No bill has been saved yet.");
-                    if (m_Host != null) m_Host.PrintReceipt(LastSavedBill);
+                    {
+                        // the bill saved last at this POS, in this run or an earlier one
+                        string billnumber = m_Store.LastBillNumber(m_POSH.Store_CODE, m_POSH.POS_CODE);
+                        POSH last = string.IsNullOrWhiteSpace(billnumber) ? null : m_Store.LoadBill(billnumber);
+                        if (last == null) throw new JalvaNiaException("No bill has been saved yet.");
+                        if (m_Host != null) m_Host.PrintReceipt(last);
+                    }
                     break;
                 case POSFunctionCode.Reservations:
                     if (m_Host != null) m_Host.OpenReservations();
@@ -679,8 +683,19 @@ namespace Retail.Main.POS
 
         private void RecallBill()
         {
-            if (m_HoldBills.Count == 0) throw new JalvaNiaException("No bill is on hold.");
+            // a bill number keyed in brings back that layaway saved open, to be paid off
+            string billnumber = InputString.Trim();
+            InputString = string.Empty;
+            POSH layaway = billnumber.Length == 0 ? null : m_Store.LoadBill(billnumber);
+            if (billnumber.Length > 0 && (layaway == null || layaway.BillType != POSH.UnitCodeBillType.LayAway.Value))
+                throw new JalvaNiaException("No layaway is open under this number: " + billnumber);
+            if (layaway == null && m_HoldBills.Count == 0) throw new JalvaNiaException("No bill is on hold.");
             if (m_POSH.POSDList.Count > 0) HoldBill();
+            if (layaway != null)
+            {
+                SearchBill(LoginPOS.Instance.POSMode, layaway);
+                return;
+            }
             POSH posh = m_HoldBills[0];
             m_HoldBills.RemoveAt(0);
             m_POSH = posh;
@@ -726,7 +741,8 @@ namespace Retail.Main.POS
             Raise(OnPaymentChange, EventArgs.Empty);
             Raise(OnChangePOSH, EventArgs.Empty);
 
-            if (m_POSH.POSACList.Sum(p => Dec(p.PayAmount)) == total)
+            paid = m_POSH.POSACList.Sum(p => Dec(p.PayAmount));
+            if (paid == total)
             {
                 // a layaway paid in full is completed: it is saved as a sale (bill type 10)
                 if (m_POSH.BillType == POSH.UnitCodeBillType.LayAway.Value)
@@ -736,6 +752,11 @@ namespace Retail.Main.POS
                 }
                 SaveBill();
             }
+            // a layaway with its deposit paid (the bill's share, else option A0156's, of the total) is
+            // saved open with its balance due; Recall with its number brings it back to be paid off
+            else if (m_POSH.BillType == POSH.UnitCodeBillType.LayAway.Value
+                && paid >= total * (m_POSH.OrderMiniumPercnet != 0 ? m_POSH.OrderMiniumPercnet : Dec(VarObject.g_BasInfo.GetBASD("A0156").Field1)) / 100)
+                SaveLayawayBill();
         }
 
         /// <summary>Saves the bill in progress, prints it where printing is on, and starts a new one.</summary>
@@ -860,7 +881,8 @@ namespace Retail.Main.POS
         private POSD CopyLine(POSH bill, POSD source, decimal quantity)
         {
             POSD line = new POSD();
-            line.SNO = bill.POSDList.Count + 1;
+            // the line keeps its number: a refund is counted back on the line of that number
+            line.SNO = source.SNO;
             line.Item_CODE = source.Item_CODE;
             line.Item = source.Item ?? (m_Store == null ? null : m_Store.FindItem(source.Item_CODE)) ?? new Item { Item_CODE = source.Item_CODE };
             line.ItemKind = POSD.E_ItemKind.Main;

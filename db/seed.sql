@@ -798,8 +798,8 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 
 -- the general member (walk-in customer), named by the setting GeneralMemberCode
 INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
-('00000000', 'M', 'General member', '0001', '0');
-INSERT INTO PB_Member (Member_CODE, Name, HIDE) VALUES ('00000000', 'General member', '0');
+('9999999999', 'M', 'General member', '0001', '0');
+INSERT INTO PB_Member (Member_CODE, Name, HIDE) VALUES ('9999999999', 'General member', '0');
 
 -- ==== item workbook ====
 -- the seeded items carry a cost tax, as the item window stores every item (a blank one would take

@@ -77,7 +77,7 @@ namespace Retail.DataLayer
         {
             List<CommandParameter> list = new List<CommandParameter>();
             if (string.IsNullOrEmpty(member.Member_CODE))
-                member.Member_CODE = this.Table(TableName, "Member_CODE").NextCode("Member_CODE", 8, null);
+                member.Member_CODE = this.Table(TableName, "Member_CODE").NextCode("Member_CODE", 8, "`Member_CODE` <> @general", "@general", LoginSystem.Instance.GeneralMemberCode);
             // the member's customer row (its addresses, points, commission) goes by the member's code
             if (string.IsNullOrEmpty(member.Customer_CODE)) member.Customer_CODE = member.Member_CODE;
             // one write of the member row, with the store credit of the member window (each write queues a BioStar sync)
@@ -114,7 +114,7 @@ namespace Retail.DataLayer
             {
                 if (string.IsNullOrEmpty(m.Member_CODE))
                 {
-                    if (next == 0) next = long.Parse(table.NextCode("Member_CODE", 8, null));
+                    if (next == 0) next = long.Parse(table.NextCode("Member_CODE", 8, "`Member_CODE` <> @general", "@general", LoginSystem.Instance.GeneralMemberCode));
                     m.Member_CODE = (next++).ToString().PadLeft(8, '0');
                 }
                 list.Add(table.UpsertParameter(m, new Dictionary<string, object> {

@@ -144,14 +144,46 @@ namespace Retail.Tests
                 POSH sold = pos.Biz.LastSavedBill;
 
                 // page F03 in the Transaction tab: Receipt options (100602) in its fifth row
-                POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
+                bool member = false; // a walk-in bill can still be given a member (issue 27)
+                POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => { member = POSPopupTests.Find(dialog, "btnMember").Visible; POSPopupTests.Click(dialog, "btnRefund"); });
                 POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_4_0");
+                Assert.True(member);
                 Assert.Equal(sold.BillNumber, pos.Biz.POSH.LINK_ID);
                 PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
 
                 DataTable h = Query("SELECT Total, ReturnCHK FROM PB_POSH WHERE LINK_ID = @v", sold.BillNumber);
                 Assert.Equal(-6m, Convert.ToDecimal(h.Rows[0]["Total"]));
                 Assert.Equal("1", Convert.ToString(h.Rows[0]["ReturnCHK"]));
+
+                // a second refund of the bill finds nothing left to return (issue 27)
+                POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
+                pos.Biz.Action("100602", string.Empty, sold.BillNumber);
+                Assert.Empty(pos.Biz.POSH.POSDList);
+                pos.Close();
+            }
+        }
+
+        /// <summary>Issue 27: a layaway is saved open once its deposit is paid; Recall with its number brings it back, and paying the rest makes it a sale.</summary>
+        [Fact]
+        public void LayawayIsSavedOpenWithItsDepositAndPaidOffLater()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                pos.Biz.Action("100375");
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS layaway", "40", "T01").Item_CODE);
+                pos.Biz.POSH.OrderMiniumPercnet = 25;
+                pos.Biz.Action("100420", string.Empty, "5");
+                Assert.Single(pos.Biz.POSH.POSDList);
+                pos.Biz.Action("100420", string.Empty, "5");
+                string bill = pos.Biz.LastSavedBill.BillNumber;
+                Assert.Empty(pos.Biz.POSH.POSDList);
+                Assert.Equal("14 40 10", string.Join(" ", Query("SELECT BillType, ROUND(Total), ROUND(TenderAmount) FROM PB_POSH WHERE BillNumber = @v", bill).Rows[0].ItemArray));
+
+                pos.Biz.InputString = bill;
+                pos.Biz.Action("100381");
+                pos.Biz.Action("100420", string.Empty, "30");
+                Assert.Equal("10 40 40", string.Join(" ", Query("SELECT BillType, ROUND(Total), ROUND(TenderAmount) FROM PB_POSH WHERE BillNumber = @v", bill).Rows[0].ItemArray));
+                pos.Biz.Action("100373");
                 pos.Close();
             }
         }
@@ -449,7 +481,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B5: a customer found from the keyed text shows on the customer panel; 100406 takes it off.</summary>
+        /// <summary>B5: a customer found from the keyed text shows on the customer panel; 100406 takes it off, leaving the general member (issue 27).</summary>
         [Fact]
         public void CustomerPanelShowsTheBillsCustomer()
         {
@@ -467,8 +499,8 @@ namespace Retail.Tests
                 Assert.Equal(member.Name, POSPopupTests.Find(panel, "lblCustomerName").Text);
 
                 pos.Biz.Action("100406");
-                Assert.Equal(string.Empty, pos.Biz.POSH.Customer_CODE);
-                Assert.Equal(string.Empty, POSPopupTests.Find(panel, "lblCustomerName").Text);
+                Assert.Equal("9999999999", pos.Biz.POSH.Customer_CODE);
+                Assert.Equal("General member", POSPopupTests.Find(panel, "lblCustomerName").Text);
                 pos.Close();
             }
         }
@@ -491,7 +523,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B10: 100601 shows the receipt of the bill saved last, with its print button.</summary>
+        /// <summary>B10: 100601 shows the receipt of the bill saved last, with its print button, also on a sale screen started again (issue 27).</summary>
         [Fact]
         public void PrintReceiptShowsTheLastBill()
         {
@@ -509,7 +541,7 @@ namespace Retail.Tests
                     POSPopupTests.Click(dialog, "btnPrint");
                     dialog.Close();
                 });
-                pos.Biz.Action("100601");
+                using (frmPOS again = OpenSaleScreen()) again.Biz.Action("100601");
                 timer.Stop();
                 Assert.True(shown);
                 Assert.True(print);

@@ -208,7 +208,7 @@ namespace Retail.Tests
             bool enabled;
             System.Windows.Forms.DialogResult result;
             UMessageBox.Answer = (text, caption, buttons, icon) => { questions++; return System.Windows.Forms.DialogResult.No; };
-            Environment.SetEnvironmentVariable("RETAIL_GENERALMEMBERCODE", "00000000");
+            Environment.SetEnvironmentVariable("RETAIL_GENERALMEMBERCODE", "9999999999");
             using (frmPOS pos = POSTests.OpenSaleScreen())
             {
                 Reservation room = new Reservation { ItemName = "Desk " + stamp, OutPrice = "15", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };

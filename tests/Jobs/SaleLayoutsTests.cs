@@ -67,14 +67,14 @@ namespace Retail.Tests
         [Fact]
         public void GeneralMemberButtonSetsTheGeneralMember()
         {
-            Environment.SetEnvironmentVariable("RETAIL_GENERALMEMBERCODE", "00000000");
+            Environment.SetEnvironmentVariable("RETAIL_GENERALMEMBERCODE", "9999999999");
             try
             {
                 using (frmPOS pos = Open(typeof(ucPOSMain4)))
                 {
-                    Assert.Equal("00000000", LoginSystem.Instance.GeneralMemberCode);
+                    Assert.Equal("9999999999", LoginSystem.Instance.GeneralMemberCode);
                     pos.Biz.Action("100583");
-                    Assert.Equal("00000000", pos.Biz.POSH.Customer_CODE);
+                    Assert.Equal("9999999999", pos.Biz.POSH.Customer_CODE);
                     Assert.Equal("General member", pos.Biz.POSH.MemberName);
                     Assert.Equal(LoginSystem.Instance.GeneralMemberCode, POSPopupTests.Find(pos, "btnCustomer").Tag);
                 }

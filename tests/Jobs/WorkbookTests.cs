@@ -109,7 +109,7 @@ namespace Retail.Tests
             {
                 form.Export(file);
                 DataTable exported = frmMasterData.ReadWorkbook(file);
-                Assert.Contains(exported.Rows.Cast<DataRow>(), r => Convert.ToString(r[LoginLanguage.Instance.GetValue("2691").Replace(".", "#")]) == "00000000");
+                Assert.Contains(exported.Rows.Cast<DataRow>(), r => Convert.ToString(r[LoginLanguage.Instance.GetValue("2691").Replace(".", "#")]) == "9999999999");
                 form.Import(file);
                 Wait(form.Save());
                 Assert.Equal(before, Convert.ToString(Query("SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Member_CODE, Name, FirstName, BasicPoint, ManagerStore))), 0)) FROM PB_Member").Rows[0][0]));
