@@ -365,6 +365,19 @@ namespace Retail.Component.Base
             XInputFocus.Give(this);
         }
 
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            // A dialog that hides itself has ended (the receipt options hide while the sale screen
+            // refunds); Mono gives back the windows it disabled only on closing, so it does it here.
+            if (Visible || !Modal) return;
+            System.Collections.ArrayList disabled = typeof(System.Windows.Forms.Form).GetField("disabled_by_showdialog",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(this) as System.Collections.ArrayList;
+            if (disabled == null) return;
+            foreach (Control control in disabled) control.Enabled = true;
+            disabled.Clear();
+        }
+
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             base.OnFormClosing(e);

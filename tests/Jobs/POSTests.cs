@@ -159,6 +159,7 @@ namespace Retail.Tests
                 POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
                 pos.Biz.Action("100602", string.Empty, sold.BillNumber);
                 Assert.Empty(pos.Biz.POSH.POSDList);
+                Assert.True(pos.Enabled);
                 pos.Close();
             }
         }
