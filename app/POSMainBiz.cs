@@ -290,6 +290,8 @@ namespace Retail.Main.POS
         /// <summary>Sets the bill's customer (null removes it).</summary>
         public void SetCustomer(Customer customer)
         {
+            // a member comes with its totals (visits, points) as the member information shows them
+            if (customer != null && m_Store != null) customer.CustomerSaleTotal = new Retail.DataLayer.DLMember(m_Store.AccessLayer).GetSaleTotal(customer.Customer_CODE) ?? customer.CustomerSaleTotal;
             m_POSH.Customer = customer ?? new Customer();
             m_POSH.Customer_CODE = customer == null ? string.Empty : customer.Customer_CODE;
             m_POSH.MemberName = customer == null ? string.Empty : customer.Name;

@@ -318,10 +318,15 @@ BEGIN
     DECLARE v_AllFields INT DEFAULT (ChkName <> '1' AND ChkIDNO <> '1' AND ChkPhone <> '1' AND ChkMobile <> '1' AND ChkZIP <> '1');
     DECLARE v_Like VARCHAR(210) DEFAULT IF(ExactMatch = '1', SearchText, CONCAT('%', SearchText, '%'));
     -- Type and Address come before B.*: PB_Customer's own Type and Address columns are never
-    -- written, and of two columns of one name the first is read
+    -- written, and of two columns of one name the first is read; the visits and points are
+    -- counted as sp_PB_Member_GetNew counts them
     SELECT B.CustomerType AS Type, CONCAT_WS(' ', B.Address1, B.Address2) AS Address, B.*, B.Store_CODE_Dummy AS StoreCode,
-           CASE B.CustomerType WHEN 'S' THEN 'Store' WHEN 'C' THEN 'Vendor' WHEN 'M' THEN 'Member' WHEN 'E' THEN 'Employee' END AS TypeName
+           CASE B.CustomerType WHEN 'S' THEN 'Store' WHEN 'C' THEN 'Vendor' WHEN 'M' THEN 'Member' WHEN 'E' THEN 'Employee' END AS TypeName,
+           IFNULL(T.VisitCount, 0) AS VisitCount, IFNULL(T.LastVisitDate, '') AS LastVisitDate, IFNULL(PT.RemainPoint, 0) AS RemainPoint
       FROM (SELECT C.*, C.AdminStore AS Store_CODE_Dummy FROM PB_Customer C) B
+      LEFT JOIN (SELECT H.Customer_CODE, COUNT(*) AS VisitCount, MAX(H.HDATE) AS LastVisitDate FROM PB_POSH H GROUP BY H.Customer_CODE) T ON T.Customer_CODE = B.Customer_CODE
+      LEFT JOIN (SELECT O.Customer_CODE, SUM(IFNULL(O.UpPoint, 0) - IFNULL(O.DownPoint, 0)) AS RemainPoint FROM PB_POINT O
+                  WHERE IFNULL(O.BillSection, '') <> 'S' GROUP BY O.Customer_CODE) PT ON PT.Customer_CODE = B.Customer_CODE
      WHERE IFNULL(B.HIDE, '0') = '0'
        AND (v_AllTypes = 1 OR (StoreType = 'S' AND B.CustomerType = 'S') OR (VendorType = 'C' AND B.CustomerType = 'C')
             OR (MemberType = 'M' AND B.CustomerType = 'M') OR (EmployeeType = 'E' AND B.CustomerType = 'E'))
@@ -360,15 +365,22 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_Member_GetNew $$
 CREATE PROCEDURE sp_PB_Member_GetNew(Store_CODE VARCHAR(50), Member_CODE VARCHAR(50))
 BEGIN
-    -- the note is PB_Member's (PB_Customer has none written); of two columns of one name the first is read
-    SELECT A.Note, B.*, A.*, A.Member_CODE AS Customer_CODE,
+    -- of two columns of one name the first is read: the computed totals before the member row's stored
+    -- ones, the member row before PB_Customer (which holds only the contact columns it shares);
+    -- point movements of section "S" are store credit, the others points
+    SELECT A.Member_CODE AS Customer_CODE,
            IFNULL((SELECT SUM(H.Total) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), 0) AS TotalAmount,
            IFNULL((SELECT COUNT(*) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), 0) AS VisitCount,
            IFNULL((SELECT MAX(H.HDATE) FROM PB_POSH H WHERE H.Customer_CODE = A.Member_CODE), '') AS LastVisitDate,
-           IFNULL((SELECT SUM(IFNULL(O.UpPoint, 0) - IFNULL(O.DownPoint, 0)) FROM PB_POINT O WHERE O.Customer_CODE = A.Member_CODE), 0) AS RemainPoint,
-           0 AS RemainStoreCredit
+           IFNULL(O.AccumulatePoint, 0) AS AccumulatePoint, IFNULL(O.UsePoint, 0) AS UsePoint, IFNULL(O.AccumulatePoint - O.UsePoint, 0) AS RemainPoint,
+           IFNULL(O.AccumulateStoreCredit, 0) AS AccumulateStoreCredit, IFNULL(O.UseStoreCredit, 0) AS UseStoreCredit,
+           IFNULL(A.BasicStoreCredit, 0) - IFNULL(O.AccumulateStoreCredit, 0) + IFNULL(O.UseStoreCredit, 0) AS RemainStoreCredit,
+           A.*, B.*
       FROM PB_Member A
       JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE
+      LEFT JOIN (SELECT SUM(IF(P.BillSection = 'S', 0, IFNULL(P.UpPoint, 0))) AS AccumulatePoint, SUM(IF(P.BillSection = 'S', 0, IFNULL(P.DownPoint, 0))) AS UsePoint,
+                        SUM(IF(P.BillSection = 'S', IFNULL(P.UpPoint, 0), 0)) AS AccumulateStoreCredit, SUM(IF(P.BillSection = 'S', IFNULL(P.DownPoint, 0), 0)) AS UseStoreCredit
+                   FROM PB_POINT P WHERE P.Customer_CODE = Member_CODE) O ON 1 = 1
      WHERE A.Member_CODE = Member_CODE;
 END $$
 

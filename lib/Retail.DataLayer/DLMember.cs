@@ -33,6 +33,15 @@ namespace Retail.DataLayer
             return Proc("sp_PB_Member_GetNew", "@Store_CODE", Any(storecode), "@Member_CODE", membercode ?? string.Empty);
         }
 
+        /// <summary>The member's totals as sp_PB_Member_GetNew computes them; null where the code is no member's.</summary>
+        public CustomerSaleTotal GetSaleTotal(string membercode)
+        {
+            CommandParameter p = this.sp_Member_GetNew("%", membercode);
+            this.GetDataSetProc(ref p);
+            List<Member> list = this.FillData(FirstTable(p));
+            return list.Count == 0 ? null : list[0].CustomerSaleTotal;
+        }
+
         /// <summary>Whether a value is in use: type "3" member code, "4" ID number, "5" phone. Table 0 holds the count.</summary>
         public object GetDataByMember(string value, string type)
         {

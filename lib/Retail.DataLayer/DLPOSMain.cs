@@ -47,7 +47,10 @@ namespace Retail.DataLayer
         {
             CommandParameter p = this.SearchParameter(storecode, shortkey, text, store, vendor, member, employee, chkname, chkidno, chkphone, chkmobile, chkzip, mobile, exact, toprow);
             this.GetDataSetProc(ref p);
-            return DataMapper.ToList<Customer>(FirstTable(p));
+            List<Customer> list = DataMapper.ToList<Customer>(FirstTable(p));
+            // each with its visits and points
+            for (int i = 0; i < list.Count; i++) DataMapper.FillChild(list[i], "CustomerSaleTotal", FirstTable(p).Rows[i]);
+            return list;
         }
 
         /// <summary>As SearchCustomer, returning the short rows.</summary>

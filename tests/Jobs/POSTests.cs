@@ -179,6 +179,27 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C1: a member with two bills and 340 points shows them in the customer search and, put on the bill, on the sale screen.</summary>
+        [Fact]
+        public void MemberOnTheBillShowsItsVisitsAndPoints()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                string code = "E7" + DateTime.Now.ToString("HHmmssfff");
+                JobScreens.SaveMember(code, "Visits " + code);
+                JobScreens.SaveTwoBills(code);
+                new DLPOINT().SaveData(new POINT { Customer_CODE = code, BillSection = "P", UpPoint = "340", RowState = E_RowState.Insert });
+                using (frmPOSCustomerSearch search = new frmPOSCustomerSearch("M"))
+                {
+                    Customer found = search.SearchCustomer("Visits " + code, "S", "C", "M", "E", false);
+                    Assert.Equal(new[] { 2m, 340m }, new[] { found.CustomerSaleTotal.VisitCount, found.CustomerSaleTotal.RemainPoint });
+                }
+                pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
+                Assert.Equal(new[] { "2", "340" }, new[] { POSPopupTests.Find(pos, "lblCustomerVisit").Text, POSPopupTests.Find(pos, "lblCustomerNowPoint").Text });
+                pos.Close();
+            }
+        }
+
         /// <summary>C6, C7: after two sales the closing key writes a batch whose Z report shows their totals; the ZZ report lists it.</summary>
         [Fact]
         public void ClosingWritesABatchShownInTheZAndZZReports()

@@ -69,6 +69,14 @@ namespace Retail.Tests
             return member;
         }
 
+        /// <summary>Two bills of the customer, saved as the POS saves them.</summary>
+        internal static void SaveTwoBills(string code)
+        {
+            for (int i = 0; i < 2; i++)
+                new POSBillStore(Retail.DataLayer.VarDataLayer.Default).SaveBill(new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "V1",
+                    HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Customer_CODE = code, Total = "5", Amount = "5", Reg_Employee = "0001" });
+        }
+
         /// <summary>A port of this machine that nothing listens on, for a stand-in server.</summary>
         internal static int FreePort()
         {
