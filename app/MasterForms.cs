@@ -119,13 +119,15 @@ namespace Retail.Main.POS
         }
     }
 
-    /// <summary>Member window (menu 100197): base, extended and extra tabs, the member's points and store credit.</summary>
+    /// <summary>Member window (menu 100197): base, extended and extra tabs, the member's points, their use and store credit.</summary>
     public class frmMember : frmEditorHost
     {
         public frmMember()
-            : base("Member", typeof(ucMemberBase), typeof(ucMemberBaseExtends), typeof(ucMemberExtend), typeof(ucMemberPoint), typeof(ucMemberStoreCredit), typeof(ucMemberShppingAddress), typeof(ucCustomerCommissionManager))
+            : base("Member", typeof(ucMemberBase), typeof(ucMemberBaseExtends), typeof(ucMemberExtend), typeof(ucMemberPoint), typeof(ucMemberUsePoint), typeof(ucMemberStoreCredit), typeof(ucMemberShppingAddress), typeof(ucCustomerCommissionManager))
         {
             this.Name = "frmMember";
+            // the use-points tab writes its point movements through its own New, not with the member (shown for a stored member)
+            this.SetEditorInUse(this.EditorControls.OfType<ucMemberUsePoint>().First(), false);
             // the shipping addresses tab saves through its own command bar, not with the member
             this.SetEditorInUse(this.ShippingEditor, false);
             this.ShippingEditor.Parent.Visible = true;
@@ -144,19 +146,32 @@ namespace Retail.Main.POS
             get { return this.EditorControls.OfType<ucMemberShppingAddress>().First(); }
         }
 
-        /// <summary>Once every tab has the member, the shipping tab lists the member's addresses and starts a new one; the commission tab shows the member's setting.</summary>
+        /// <summary>
+        /// A stored member comes with its point and store-credit totals and shows its use-points tab; once
+        /// every tab has the member, the point, store-credit and shipping tabs list the member's rows (the
+        /// shipping tab starts a new address); the commission tab shows the member's setting.
+        /// </summary>
         protected override void OnRecordShowing(object record)
         {
             Customer member = record as Customer;
             frmVendor.ShowCommission(this, this.CommissionEditor, member);
-            if (member == null || string.IsNullOrEmpty(member.Customer_CODE) || !this.IsHandleCreated) return;
+            bool stored = member != null && !string.IsNullOrEmpty(member.Customer_CODE);
+            this.EditorControls.OfType<ucMemberUsePoint>().First().Parent.Visible = stored;
+            if (stored) member.CustomerSaleTotal = new Retail.DataLayer.DLMember().GetSaleTotal(member.Customer_CODE) ?? member.CustomerSaleTotal;
+            if (!stored || !this.IsHandleCreated) return;
+            ucMemberPoint points = this.EditorControls.OfType<ucMemberPoint>().First();
+            ucMemberStoreCredit credits = this.EditorControls.OfType<ucMemberStoreCredit>().First();
             this.BeginInvoke(new Action(() =>
             {
                 try
                 {
                     List<Retail.DataAccess.CommandParameter> list = this.ShippingEditor.GetParamRefresh(member.Customer_CODE);
+                    list.AddRange(points.GetParamRefresh(member.Customer_CODE));
+                    list.AddRange(credits.GetParamRefresh(member.Customer_CODE));
                     new Retail.DataLayer.CDataLayerBase().GetDataSetProc(ref list);
                     this.ShippingEditor.SetParamRefresh();
+                    points.SetParamRefresh();
+                    credits.SetParamRefresh();
                     this.ShippingEditor.NewItem();
                 }
                 catch (Exception ex)

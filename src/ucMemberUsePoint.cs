@@ -84,7 +84,9 @@ namespace Retail.Component.Extend
             {
                 // "P" selects the point kind for this list and matches the kind passed to the
                 // new-entry dialog, so a confirmed entry can show up on refresh.
-                ucMemberPointList1.GetParamRefresh(m_Member.Member_CODE, "P", ucDateBetween1.StartDate, ucDateBetween1.EndDate);
+                List<CommandParameter> list = ucMemberPointList1.GetParamRefresh(m_Member.Member_CODE, "P", ucDateBetween1.StartDate, ucDateBetween1.EndDate);
+                new Retail.DataLayer.CDataLayerBase(this.IAccessLayer).GetDataSetProc(ref list);
+                ucMemberPointList1.SetParamRefresh();
             }
             catch
             {

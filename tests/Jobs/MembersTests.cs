@@ -273,6 +273,59 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>A new member of the code, saved and shown in the member window (menu 100197).</summary>
+        static frmEditorHost ShowStoredMember(string code)
+        {
+            JobScreens.Login();
+            JobScreens.SaveMember(code, "Member " + code);
+            frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197");
+            form.SetRecord(((List<Member>)new BLMember().GetData()).Single(m => m.Member_CODE == code));
+            JobScreens.Pump(200);
+            return form;
+        }
+
+        /// <summary>G2, G3: a stored member opened again in the member window lists its point and store-credit rows, with their totals.</summary>
+        [Fact]
+        public void ReopenedMemberListsItsPointsAndStoreCredit()
+        {
+            JobScreens.Login();
+            string code = "G6" + JobScreens.Stamp();
+            foreach (string section in new[] { "P", "P", "S", "S" })
+                new Retail.DataLayer.DLPOINT().SaveData(new POINT { Customer_CODE = code, BillSection = section, UpPoint = "170", HDATE = DateTime.Today.ToString("yyyyMMdd"), RowState = E_RowState.Insert });
+
+            using (frmEditorHost form = ShowStoredMember(code))
+            {
+                foreach (Control tab in new Control[] { form.EditorControls.OfType<ucMemberPoint>().Single(), form.EditorControls.OfType<ucMemberStoreCredit>().Single() })
+                    Assert.Equal(2, JobScreens.Field<List<POINT>>(JobScreens.Field<ucMemberPointList>(tab, "ucMemberPointList1"), "m_Pointist").Count);
+                Assert.Equal(340m, Retail.Util.ConvertUtil.Instance.ToDecimal(JobScreens.Field<Retail.Component.Base.UNumericUpDown>(form.EditorControls.OfType<ucMemberPoint>().Single(), "numRemainPoint").EditValue));
+                Assert.Equal(340m, Retail.Util.ConvertUtil.Instance.ToDecimal(JobScreens.Field<Retail.Component.Base.UNumericUpDown>(form.EditorControls.OfType<ucMemberStoreCredit>().Single(), "numAccumulateStoreCredit").EditValue));
+                form.Close();
+            }
+        }
+
+        /// <summary>G2: the member window's use-points tab adds points to the member shown and lists them; the point and credit tabs have no menu rows of their own.</summary>
+        [Fact]
+        public void UsePointsTabAddsPointsToTheMemberShown()
+        {
+            string code = "G7" + JobScreens.Stamp();
+            using (frmEditorHost form = ShowStoredMember(code))
+            {
+                Assert.All(new[] { "190202", "190203", "190204", "190205" }, id => Assert.Null(MenuOpener.FindMenu(id)));
+                ucMemberUsePoint usepoint = form.EditorControls.OfType<ucMemberUsePoint>().Single();
+                POSPopupTests.OnDialog("frmNewMemberPoint", dialog =>
+                {
+                    JobScreens.Field<Retail.Component.Base.UNumericUpDown>(dialog, "numPoint").Value = 30m;
+                    POSPopupTests.Click(dialog, "btnSave");
+                });
+                POSPopupTests.Click(usepoint, "btnNew");
+                JobScreens.Pump(200);
+                POINT listed = Assert.Single(JobScreens.Field<List<POINT>>(JobScreens.Field<ucMemberPointList>(usepoint, "ucMemberPointList1"), "m_Pointist"));
+                Assert.Equal(code, listed.Customer_CODE);
+                Assert.Equal(30m, Retail.Util.ConvertUtil.Instance.ToDecimal(listed.UpPoint));
+                form.Close();
+            }
+        }
+
         /// <summary>G5: "Member help" (menu 190201) opens over the stored members and finds one by name and by mobile.</summary>
         [Fact]
         public void MemberHelpFindsAMemberByNameAndByMobile()
