@@ -31,11 +31,14 @@ namespace Retail.Main.POS
         private ListBox lstPromotions;
         protected UPanel pnlEditor;
         private Promotion m_Promotion;
+        private readonly string m_AutoSection;
 
-        protected frmPromotionBase(string title)
+        /// <summary>The window lists the promotions of its kind: autosection as its editor writes it.</summary>
+        protected frmPromotionBase(string title, string autosection)
         {
             InitializeComponent();
             this.Text = title;
+            m_AutoSection = autosection;
             this.btnNew.Click += (s, e) => Run(NewPromotion, this);
             this.btnSave.Click += (s, e) => Run(() => SavePromotion(), this);
             this.btnClose.Click += (s, e) => this.Close();
@@ -101,7 +104,7 @@ namespace Retail.Main.POS
         private void RefreshList()
         {
             this.lstPromotions.Items.Clear();
-            foreach (Promotion p in new DLPromotionSubInfo().GetPromotionList()) this.lstPromotions.Items.Add(new PromotionItem(p));
+            foreach (Promotion p in new DLPromotionSubInfo().GetPromotionList().Where(p => p.AutoSection == m_AutoSection)) this.lstPromotions.Items.Add(new PromotionItem(p));
         }
 
         protected override void OnShown(EventArgs e)
@@ -179,7 +182,7 @@ namespace Retail.Main.POS
         private readonly ucUserSpecifyDiscount m_Editor = new ucUserSpecifyDiscount();
 
         public frmUserSpecifyDiscount()
-            : base("User discounts")
+            : base("User discounts", "0")
         {
             this.Name = "frmUserSpecifyDiscount";
             m_Editor.Dock = DockStyle.Fill;
@@ -225,7 +228,7 @@ namespace Retail.Main.POS
         private static readonly string[][] Kinds = { new[] { "D", "0", "Line discount" }, new[] { "B", "1", "Mix and match" }, new[] { "E", "2", "Gift" } };
 
         public frmPromotionDetail()
-            : base("Promotion detail")
+            : base("Promotion detail", "1")
         {
             this.Name = "frmPromotionDetail";
             ULayoutTable header = new ULayoutTable { Dock = DockStyle.Top, Height = 34, ColumnCount = 8, RowCount = 1 };

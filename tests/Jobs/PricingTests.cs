@@ -197,6 +197,29 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>F4: the user discounts window lists the user discounts, not the promotion details.</summary>
+        [Fact]
+        public void UserDiscountsWindowListsOnlyUserDiscounts()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.PromotionName = "F4D " + stamp;
+                form.SavePromotion();
+                form.Close();
+            }
+            using (frmUserSpecifyDiscount form = (frmUserSpecifyDiscount)SalesHistoryTests.OpenMenu("190111"))
+            {
+                ((Control)Field(form.Editor, "txtPromotionName")).Text = "F4U " + stamp;
+                form.SavePromotion();
+                List<string> listed = ((ListBox)Field(form, "lstPromotions")).Items.Cast<object>().Select(i => i.ToString()).ToList();
+                Assert.Contains(listed, i => i.EndsWith("F4U " + stamp));
+                Assert.DoesNotContain(listed, i => i.EndsWith("F4D " + stamp));
+                form.Close();
+            }
+        }
+
         /// <summary>
         /// F4: once the price type is picked from its drop-down ("Rate"), the keyboard is free again for the
         /// discount value box (Mono keeps it for a drop-down closed without dismissing it, and the keys
