@@ -52,9 +52,10 @@ namespace Retail.DataLayer
         public List<Member> FillData(CommandParameter parameter)
         {
             List<Member> list = this.FillData(FirstTable(parameter));
-            // the one member of the member window comes with its shipping addresses and fingerprints
+            // the one member of the member window comes with its shipping addresses, fingerprints and credit terms
             if (parameter != null && parameter.CommandText == "sp_PB_Member_GetNew")
             {
+                new DLCustomer(this.AccessLayer).FillPolicy(list, m => m.Member_CODE);
                 foreach (Member m in list)
                 {
                     m.ShippingAddressList = this.Table("PB_ShippingAddress", "Customer_CODE", "SNO").SelectList<ShippingAddress>("Customer_CODE = @c AND IFNULL(HIDE, '0') <> '1'", "SNO", "@c", m.Member_CODE);

@@ -180,22 +180,9 @@ namespace Retail.Tests
         [Fact]
         public void StoreCreditNeedsAManagersApprovalWhereTheRoleHoldsItAtNoUse()
         {
-            // the member window looks the approval up in the entry assembly, which the runner's test domain lacks:
-            // the program is entered (its login closed) to be it
-            if (System.Reflection.Assembly.GetEntryAssembly() == null)
-            {
-                OnDialog("frmLogin", f => f.Close());
-                AppDomain.CurrentDomain.ExecuteAssembly(typeof(frmLoginPopup).Assembly.Location);
-            }
-            Login(LoginSystem.E_ProgramType.POS);
-            LoginEmployee.Instance.RolePolicy.RoleMenuControlList.Find(p => p.MenuID == "100733").UseLevel = "0";
             string code = "E3" + DateTime.Now.ToString("HHmmssfff");
-            JobScreens.SaveMember(code, "Approval " + code);
-
-            using (frmMemberInformation form = new frmMemberInformation("update", code))
+            using (frmMemberInformation form = ShowMemberNeedingApproval("100733", code))
             {
-                form.Show();
-                Pump(500);
                 DevExpress.XtraEditors.BaseEdit credit = (DevExpress.XtraEditors.BaseEdit)Find(form, "StoreCredit");
                 Assert.True(credit.Visible);
                 string refused = null;
@@ -219,6 +206,84 @@ namespace Retail.Tests
             Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT BasicStoreCredit FROM PB_Member WHERE Member_CODE = @c", System.Data.CommandType.Text);
             p.AddParameter("@c", code);
             Assert.Equal(40m, Convert.ToDecimal(VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]));
+        }
+
+        /// <summary>
+        /// The member information of a new member, shown to a role holding the right of the menu at "0" (a
+        /// manager's approval is asked). The member window looks the approval up in the entry assembly, which
+        /// the runner's test domain lacks: the program is entered (its login closed) to be it.
+        /// </summary>
+        static frmMemberInformation ShowMemberNeedingApproval(string menuid, string code)
+        {
+            if (System.Reflection.Assembly.GetEntryAssembly() == null)
+            {
+                OnDialog("frmLogin", f => f.Close());
+                AppDomain.CurrentDomain.ExecuteAssembly(typeof(frmLoginPopup).Assembly.Location);
+            }
+            Login(LoginSystem.E_ProgramType.POS);
+            LoginEmployee.Instance.RolePolicy.RoleMenuControlList.Find(p => p.MenuID == menuid).UseLevel = "0";
+            JobScreens.SaveMember(code, "Approval " + code);
+            frmMemberInformation form = new frmMemberInformation("update", code);
+            form.Show();
+            Pump(500);
+            return form;
+        }
+
+        /// <summary>
+        /// C2: a housing credit typed after Tab from the store credit (the role needs an approval for it) is
+        /// saved, and shows again when the member information is opened again.
+        /// </summary>
+        [Fact]
+        public void HousingCreditTypedAfterTabIsSavedAndShownAgain()
+        {
+            string code = "E5" + DateTime.Now.ToString("HHmmssfff");
+            using (frmMemberInformation form = ShowMemberNeedingApproval("100734", code))
+            {
+                TextBox store = ((DevExpress.XtraEditors.TextEdit)Find(form, "StoreCredit")).MaskBox;
+                TextBox housing = ((DevExpress.XtraEditors.TextEdit)Find(form, "HousingCredit")).MaskBox;
+                store.Focus();
+                OnDialog("frmLoginPopup", popup =>
+                {
+                    Find(popup, "txtEmployee").Text = "0001";
+                    Find(popup, "txtPassword").Text = "1234";
+                    Click(popup, "btnOK");
+                });
+                form.SelectNextControl(store, true, true, true, true);
+                Pump(200);
+                Assert.True(housing.Focused);
+                housing.Text = "250";
+                Click(form, "btnUpdateInfo");
+                form.Close();
+            }
+            using (frmMemberInformation form = new frmMemberInformation("update", code))
+            {
+                form.Show();
+                Pump(500);
+                Assert.Equal(250m, Retail.Util.ConvertUtil.Instance.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Find(form, "HousingCredit")).EditValue));
+                form.Close();
+            }
+        }
+
+        /// <summary>C2: the member information shows the city, state, visits and last visit of a member with two bills; its save keeps the city and state.</summary>
+        [Fact]
+        public void MemberInformationShowsCityStateAndVisitsAndKeepsThem()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            string code = "E6" + DateTime.Now.ToString("HHmmssfff");
+            JobScreens.SaveMember(code, "City " + code, m => { m.City = "Austin"; m.State = "Texas"; });
+            JobScreens.SaveTwoBills(code);
+            using (frmMemberInformation form = new frmMemberInformation("update", code))
+            {
+                form.Show();
+                Pump(500);
+                Assert.Equal(2m, Retail.Util.ConvertUtil.Instance.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Find(form, "numVisitCount")).EditValue));
+                Assert.Equal(DateTime.Today, ((DevExpress.XtraEditors.BaseEdit)Find(form, "mcLastVisitDate")).EditValue);
+                Click(form, "btnUpdateInfo");
+                form.Close();
+            }
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT CONCAT(City, '/', State) FROM PB_Member WHERE Member_CODE = @c", System.Data.CommandType.Text);
+            p.AddParameter("@c", code);
+            Assert.Equal("Austin/Texas", Convert.ToString(VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]));
         }
 
         /// <summary>C13: the item information window (as frmPOS.ShowItemInfo opens it) shows the saved item.</summary>

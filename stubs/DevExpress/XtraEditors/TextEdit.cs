@@ -89,6 +89,14 @@ namespace DevExpress.XtraEditors
             if (!MaskBox.Focused && MaskBox.CanFocus) MaskBox.Focus();
         }
 
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            // a handler of Enter may show a dialog (an approval): after it the text box, still the active
+            // control, takes the focus (as Windows gives it to the active control when the form is active again)
+            if (!MaskBox.Focused && MaskBox.CanFocus && MaskBox.GetContainerControl()?.ActiveControl == MaskBox) MaskBox.Focus();
+        }
+
         /// <summary>The text while editing (EditFormat), or the display text (DisplayFormat/mask) otherwise.</summary>
         protected virtual string GetEditingText()
         {
