@@ -379,13 +379,14 @@ namespace Retail.Main.POS
         }
     }
 
-    /// <summary>Reservation item window: base and extended tabs.</summary>
+    /// <summary>Reservation item window: base and extended tabs; it lists the reservation items (the editors' BLItem lists every item).</summary>
     public class frmReservationItem : frmEditorHost
     {
         public frmReservationItem()
             : base("Reservation Item", typeof(ucReservationItemBase), typeof(ucReservationItemExtend))
         {
             this.Name = "frmReservationItem";
+            this.ListBizLayer = new BLReservation();
         }
     }
 }

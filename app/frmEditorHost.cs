@@ -28,6 +28,7 @@ namespace Retail.Main.POS
         private readonly List<Control> m_Controls = new List<Control>();
         private readonly List<IUserControl> m_Unused = new List<IUserControl>();
         private object m_BizLayer;
+        private object m_ListBizLayer;
         private object m_Record;
         private IContainer components = new Container();
         private UPanel pnlCommand;
@@ -63,6 +64,9 @@ namespace Retail.Main.POS
         public IList<Control> EditorControls { get { return m_Controls.AsReadOnly(); } }
 
         public object BizLayer { get { return m_BizLayer; } }
+
+        /// <summary>The business object whose GetData lists the records (the editors' own where none is set).</summary>
+        protected object ListBizLayer { get { return m_ListBizLayer ?? m_BizLayer; } set { m_ListBizLayer = value; } }
 
         /// <summary>The record on screen.</summary>
         public object Record { get { return m_Record; } }
@@ -204,17 +208,18 @@ namespace Retail.Main.POS
         {
             this.lstRecords.Items.Clear();
             IEnumerable list = null;
-            MethodInfo getdata = m_BizLayer.GetType().GetMethod("GetData", Type.EmptyTypes);
-            if (getdata != null) list = getdata.Invoke(m_BizLayer, null) as IEnumerable;
+            object biz = ListBizLayer;
+            MethodInfo getdata = biz.GetType().GetMethod("GetData", Type.EmptyTypes);
+            if (getdata != null) list = getdata.Invoke(biz, null) as IEnumerable;
             else
             {
-                getdata = m_BizLayer.GetType().GetMethod("GetData", new Type[] { typeof(string) });
-                if (getdata != null) list = getdata.Invoke(m_BizLayer, new object[] { "%" }) as IEnumerable;
+                getdata = biz.GetType().GetMethod("GetData", new Type[] { typeof(string) });
+                if (getdata != null) list = getdata.Invoke(biz, new object[] { "%" }) as IEnumerable;
             }
             this.lstRecords.Visible = list != null;
             if (list == null) return;
-            PropertyInfo keys = m_BizLayer.GetType().GetProperty("KeyColumns", BindingFlags.Instance | BindingFlags.NonPublic);
-            string key = keys == null ? null : ((string[])keys.GetValue(m_BizLayer, null))[0];
+            PropertyInfo keys = biz.GetType().GetProperty("KeyColumns", BindingFlags.Instance | BindingFlags.NonPublic);
+            string key = keys == null ? null : ((string[])keys.GetValue(biz, null))[0];
             foreach (object record in list)
             {
                 if (record != null) this.lstRecords.Items.Add(new RecordItem(record, key));
