@@ -47,6 +47,7 @@ DROP TABLE IF EXISTS `PB_LockerH_Employee`;
 DROP TABLE IF EXISTS `PB_ItemAuthorizedEmployee`;
 DROP TABLE IF EXISTS `PB_Subscription`;
 DROP TABLE IF EXISTS `PB_Reservation`;
+DROP TABLE IF EXISTS `PB_ReservationUnavailableDate`;
 DROP TABLE IF EXISTS `PB_Appointment`;
 DROP TABLE IF EXISTS `PB_ItemMessage`;
 DROP TABLE IF EXISTS `PB_AutoMailExportOptionsGroup`;
@@ -1137,6 +1138,14 @@ CREATE TABLE `PB_Reservation` (
   `TimeUnitHoure` TEXT NULL,
   `TimeUnitMinut` TEXT NULL,
   PRIMARY KEY (`Item_CODE`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- the times a reservation item can't be booked (Reservation.UnAvilableDates)
+CREATE TABLE `PB_ReservationUnavailableDate` (
+  `Item_CODE` VARCHAR(50) NOT NULL DEFAULT '',
+  `StartDateTime` VARCHAR(50) NOT NULL DEFAULT '',
+  `EndDateTime` VARCHAR(50) NOT NULL DEFAULT '',
+  PRIMARY KEY (`Item_CODE`, `StartDateTime`, `EndDateTime`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE `PB_Appointment` (

@@ -34,10 +34,10 @@ namespace Retail.BusinessLayer
             this.EnsureCode(item, this.TableName, "Item_CODE", 8);
         }
 
-        /// <summary>The employees allowed to sell the item, replaced as a whole.</summary>
+        /// <summary>The employees allowed to sell the item and the times it can't be booked, replaced as a whole.</summary>
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Reservation item)
         {
-            return EmployeeParams(item.Item_CODE, item.AutharizedEmployees_List);
+            return EmployeeParams(item.Item_CODE, item.AutharizedEmployees_List).Concat(new DLReservation(this.AccessLayer).UnAvilableDatesParams(item));
         }
 
         /// <summary>The where of the employees allowed to sell the item @i.</summary>
@@ -58,13 +58,14 @@ namespace Retail.BusinessLayer
             }
         }
 
-        /// <summary>The items not hidden, each with its authorised employees.</summary>
+        /// <summary>The items not hidden, each with its authorised employees and the times it can't be booked.</summary>
         public override object GetData()
         {
             List<Reservation> list = this.GetList(false);
             TableStore employees = this.Table("PB_Employee", "Employee_CODE");
             foreach (Reservation item in list)
                 item.AutharizedEmployees_List = employees.SelectList<Employee>(EmployeesOfItem, "Employee_CODE", "@i", item.Item_CODE);
+            new DLReservation(this.AccessLayer).LoadUnAvilableDates(list);
             return list;
         }
     }
