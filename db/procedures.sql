@@ -640,11 +640,12 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_POSD_SUB_GetList $$
 CREATE PROCEDURE sp_PB_POSD_SUB_GetList(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
 BEGIN
-    -- subscriptions sold: D line, H bill, I item, DSUB subscription period, A/B member and customer, P contract
+    -- subscriptions sold: D line, H bill, I item, DSUB subscription period, A/B member and customer, P contract;
+    -- of two columns of one name the first is read: UserGroupName is the member's group, SubUserGroupName the subscription's
     SET @p_Store = Store_CODE, @p_Item = Item_CODE;
     SET @sql = CONCAT(
-        'SELECT B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
-        'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, DSUB.PauseCount, ',
+        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
+        'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = DSUB.UserGroup) AS SubUserGroupName, DSUB.PauseCount, ',
         'S.Period_ByDay, S.CanBe_Paused, S.Maximum_PauseCount, S.Maximum_TotalPauseDays ',
         'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',
         'JOIN PB_POSD_SUB DSUB ON DSUB.BillNumber = D.BillNumber AND DSUB.SNO = D.SNO ',
@@ -690,14 +691,17 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_Appointment_GetSchedule $$
 CREATE PROCEDURE sp_PB_Appointment_GetSchedule(Store_CODE VARCHAR(50), StartDate DATETIME, EndDate DATETIME)
 BEGIN
-    -- the appointments with their item and the bill they are on (H_: none for a booking without receipt)
-    SELECT R.*, R.Pattern_UniqueID AS UniqueID, I.ItemName,
+    -- the appointments with their item and the bill they are on (H_: none for a booking without receipt);
+    -- a recurring booking (Type 2, E_ReccoranceType.Accept) is the scheduler's pattern (Type 1), taken
+    -- while its recurrence lasts (EndTimeRecurrence, yyyyMMddHHmmss)
+    SELECT IF(R.Type = '2', '1', R.Type) AS Type, R.*, R.Pattern_UniqueID AS UniqueID, I.ItemName,
            IFNULL(H.BillType, '') AS H_LatestBillType, IFNULL(H.BillNumber, '') AS H_LatestBillNumber,
            COALESCE(NULLIF(H.LINK_ID, ''), H.BillNumber, '') AS H_LINK_ID, IFNULL(H.Status, '') AS H_Status
       FROM PB_Appointment R
       LEFT JOIN PB_Item I ON I.Item_CODE = R.D_Item_CODE
       LEFT JOIN PB_POSH H ON H.BillNumber = R.BillNumber
-     WHERE IFNULL(R.Store_Code, '') LIKE Store_CODE AND R.StartTime < EndDate AND R.EndTime > StartDate
+     WHERE IFNULL(R.Store_Code, '') LIKE Store_CODE AND R.StartTime < EndDate
+       AND (R.EndTime > StartDate OR (R.Type = '2' AND R.EndTimeRecurrence >= DATE_FORMAT(StartDate, '%Y%m%d%H%i%s')))
      ORDER BY R.StartTime;
 END $$
 
