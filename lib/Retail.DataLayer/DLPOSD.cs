@@ -50,7 +50,7 @@ namespace Retail.DataLayer
         /// <summary>
         /// Lines of the table, each with its Item (the order items of the reservation dialog bind
         /// Item.ItemName with withitem false); withlock fills its POSD_LOCK (and that one's Member),
-        /// withsub its POSD_SUB (and Member) from the same row.
+        /// withsub its POSD_SUB (and Member) from the same row, the subscription's group name from SubUserGroupName.
         /// </summary>
         public List<POSD> FillData(DataTable table, bool withitem, bool withlock, bool withsub)
         {
@@ -69,6 +69,7 @@ namespace Retail.DataLayer
                 {
                     object sub = DataMapper.FillChild(d, "POSD_SUB", row);
                     DataMapper.FillChild(sub, "Member", row);
+                    if (table.Columns.Contains("SubUserGroupName")) DataMapper.SetValue(sub, "UserGroupName", row["SubUserGroupName"]);
                 }
                 DataMapper.MarkRead(d);
                 list.Add(d);
