@@ -133,7 +133,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A group of radio buttons: SelectedIndex picks an item, EditValue is its Value.</summary>
     public class RadioGroup : BaseEdit
     {
-        int lastIndex = -1;
+        int lastIndex = -1, chosenIndex = -1;
         public RadioGroup() { SetTransparentBack(); Size = new Size(100, 96); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemRadioGroup(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -142,13 +142,17 @@ namespace DevExpress.XtraEditors
 
         public int SelectedIndex
         {
-            get { return Properties.Items.GetItemIndexByValue(EditValue); }
-            set
-            {
-                // an index outside the list (an empty list) means no selection
-                if (value < -1 || value >= Properties.Items.Count) value = -1;
-                EditValue = value < 0 ? null : Properties.Items[value].Value;
-            }
+            // items of the same value (null ones) are told apart by the one chosen last
+            get { return chosenIndex >= 0 && chosenIndex < Properties.Items.Count && ImageComboBoxItemCollection.ValuesEqual(Properties.Items[chosenIndex].Value, EditValue) ? chosenIndex : Properties.Items.GetItemIndexByValue(EditValue); }
+            set { Choose(value, false); }
+        }
+        void Choose(int value, bool byUser)
+        {
+            // an index outside the list (an empty list) means no selection
+            if (value < -1 || value >= Properties.Items.Count) value = -1;
+            chosenIndex = value;
+            SetEditValue(value < 0 ? null : Properties.Items[value].Value, byUser);
+            OnEditValueChangedCore();
         }
         protected override void OnEditValueChangedCore()
         {
@@ -196,14 +200,14 @@ namespace DevExpress.XtraEditors
             if (Properties.ReadOnly || !Enabled) return;
             var b = ItemBounds();
             for (int i = 0; i < b.Length; i++)
-                if (b[i].Contains(e.Location) && Properties.Items[i].Enabled) { Focus(); SetEditValue(Properties.Items[i].Value, true); break; }
+                if (b[i].Contains(e.Location) && Properties.Items[i].Enabled) { Focus(); Choose(i, true); break; }
         }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (!Properties.ReadOnly && (e.KeyCode == Keys.Down || e.KeyCode == Keys.Right || e.KeyCode == Keys.Up || e.KeyCode == Keys.Left) && Properties.Items.Count > 0)
             {
                 int i = SelectedIndex + (e.KeyCode == Keys.Down || e.KeyCode == Keys.Right ? 1 : -1);
-                if (i >= 0 && i < Properties.Items.Count) SetEditValue(Properties.Items[i].Value, true);
+                if (i >= 0 && i < Properties.Items.Count) Choose(i, true);
                 e.Handled = true;
             }
             base.OnKeyDown(e);
