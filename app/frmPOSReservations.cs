@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraScheduler;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
@@ -18,7 +19,7 @@ namespace Retail.Main.POS
     {
         private readonly ucPOSReservationScheduler m_Scheduler;
         private readonly ucPOSMainBarcode1 m_Code;
-        private DateTime m_Week;
+        private DateTime m_Week; // a day of the week shown
 
         public frmPOSReservations(Retail.IPOSMainBiz biz)
         {
@@ -37,7 +38,7 @@ namespace Retail.Main.POS
             buttons.Controls.Add(Button("btnNew", "New", NewReservation));
             buttons.Controls.Add(Button("btnOpen", "Open", m_Scheduler.OpenSelected));
             buttons.Controls.Add(Button("btnDelete", "Cancel / delete", m_Scheduler.DeleteSelected));
-            buttons.Controls.Add(Button("btnSettings", "Settings", m_Scheduler.ShowSettings));
+            buttons.Controls.Add(Button("btnSettings", "Settings", () => { m_Scheduler.ShowSettings(); ShowWeek(m_Week); }));
             buttons.Controls.Add(Button("btnClose", "Close", this.Close));
             Panel top = new Panel { Dock = DockStyle.Top, Height = 44 };
             top.Controls.Add(m_Code);
@@ -45,7 +46,7 @@ namespace Retail.Main.POS
 
             this.Controls.Add(m_Scheduler);
             this.Controls.Add(top);
-            m_Week = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek);
+            m_Week = DateTime.Today;
         }
 
         public ucPOSReservationScheduler Scheduler
@@ -59,12 +60,14 @@ namespace Retail.Main.POS
             Run(() => ShowWeek(m_Week));
         }
 
-        /// <summary>Loads and shows the week from the day given.</summary>
-        public void ShowWeek(DateTime start)
+        /// <summary>Loads and shows the week of the day given, as the view draws it (from its first day of the week).</summary>
+        public void ShowWeek(DateTime day)
         {
-            m_Week = start.Date;
-            m_Scheduler.SetStartDate(m_Week);
-            m_Scheduler.SetEndDate(m_Week.AddDays(7));
+            m_Week = day.Date;
+            m_Scheduler.Start = m_Week;
+            TimeInterval week = m_Scheduler.VisibleInterval;
+            m_Scheduler.SetStartDate(week.Start);
+            m_Scheduler.SetEndDate(week.End);
             m_Scheduler.RefresReporthData();
         }
 
