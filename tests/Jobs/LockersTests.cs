@@ -120,7 +120,7 @@ namespace Retail.Tests
 
         /// <summary>
         /// P2: a subscription type is an item (numbered with the items, type I0109); sold at the POS to
-        /// a member it is in the "Member subscriptions" list under its own name for its period.
+        /// a member it is in the "Member subscriptions" list under its own name for its period, with its group's name.
         /// </summary>
         [Fact]
         public void SubscriptionSoldToAMemberIsListedUnderItsName()
@@ -133,6 +133,7 @@ namespace Retail.Tests
                 type.ItemName = "P2 " + stamp;
                 type.OutPrice = "40";
                 type.Period_ByDay = "90";
+                type.UserGroup = "AG001";
                 bl.SaveData(type);
 
                 SellTo(pos, "P2" + stamp);
@@ -147,6 +148,7 @@ namespace Retail.Tests
             POSD sold = Assert.Single(dlposd.FillData(list.DataSet.Tables[0]));
             Assert.Equal("P2 " + stamp, sold.Item.ItemName);
             Assert.Equal(90, (DateTime.Parse(sold.POSD_SUB.EndDate) - DateTime.Parse(sold.POSD_SUB.StartDate)).Days);
+            Assert.Equal("General", sold.POSD_SUB.UserGroupName); // the seed's subscription group AG001
         }
     }
 }

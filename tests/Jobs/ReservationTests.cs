@@ -54,6 +54,159 @@ namespace Retail.Tests
             Assert.Equal(20m, Convert.ToDecimal(row["A_Price"], System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        /// <summary>N0: the reservation item window (menu 190112) lists a saved reservation item and opens it again with its values.</summary>
+        [Fact]
+        public void ReservationItemWindowReopensASavedItem()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190112"))
+            {
+                System.Windows.Forms.Control editor = (System.Windows.Forms.Control)form.Editors[0];
+                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtItemName").Text = "N0 " + stamp;
+                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtBarcode").Text = "88" + stamp;
+                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtPrice").Text = "18";
+                form.SaveRecord();
+                form.NewRecord();
+                object listed = JobScreens.Field<System.Windows.Forms.ListBox>(form, "lstRecords").Items.Cast<object>().Single(o => o.ToString().Contains("N0 " + stamp));
+                form.SetRecord(listed.GetType().GetProperty("Record").GetValue(listed, null));
+                Assert.Equal("N0 " + stamp, JobScreens.Field<System.Windows.Forms.Control>(editor, "txtItemName").Text);
+                Assert.Equal(18m, decimal.Parse(JobScreens.Field<System.Windows.Forms.Control>(editor, "txtPrice").Text, System.Globalization.CultureInfo.InvariantCulture));
+                form.Close();
+            }
+        }
+
+        /// <summary>A new reservation item of an hour at 20, saved as the item window saves it; set fills in what else the test needs.</summary>
+        static Reservation NewRoom(string name, Action<Reservation> set = null)
+        {
+            Reservation room = new Reservation { ItemName = name, OutPrice = "20", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
+            if (set != null) set(room);
+            new Retail.BusinessLayer.BLItem().SaveData(room);
+            return room;
+        }
+
+        /// <summary>The reservation dialog of a new booking of the item, shown, for a walk-in keyed in by name.</summary>
+        static frmPOSReservationInfo2 NewBooking(frmPOS pos, Reservation room, string name)
+        {
+            frmPOSReservationInfo2 form = new frmPOSReservationInfo2(room.Item_CODE, pos.Biz, true, null, null);
+            form.Show();
+            POSPopupTests.Pump(500);
+            POSPopupTests.Find(form, "txtCustomerName").Text = name;
+            return form;
+        }
+
+        /// <summary>N6: the times a reservation item can't be booked are stored with it; a booking on one of them is refused.</summary>
+        [Fact]
+        public void BookingOnAnUnavailableDateIsRefused()
+        {
+            string stamp = JobScreens.Stamp();
+            DateTime day = DateTime.Today.AddDays(3);
+            System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                Reservation room = NewRoom("Shut " + stamp, r =>
+                {
+                    r.UnAvilableDates.Add(new SartEndDateTime { StartDateTime = day.AddDays(-7).ToString(), EndDateTime = day.AddDays(-6).ToString() });
+                    r.UnAvilableDates.Add(new SartEndDateTime { StartDateTime = day.ToString(), EndDateTime = day.AddDays(1).ToString() });
+                });
+                UMessageBox.Answer = (text, caption, buttons, icon) => { messages.Add(text); return System.Windows.Forms.DialogResult.OK; };
+                using (frmPOSReservationInfo2 form = NewBooking(pos, room, "Shut " + stamp))
+                {
+                    ((UMonthCalender)POSPopupTests.Find(form, "calStartDate")).DateTime = day.AddHours(10);
+                    POSPopupTests.Click(form, "btnSaveWithNoRecipt");
+                    Assert.NotEqual(System.Windows.Forms.DialogResult.OK, form.DialogResult);
+                }
+                pos.Close();
+            }
+            UMessageBox.Answer = null;
+            Assert.Contains(LoginLanguage.Instance.GetValue("7932"), messages);
+        }
+
+        /// <summary>N4: a booking made daily over three days is saved as a recurring one and shows on each of the three days in the scheduler.</summary>
+        [Fact]
+        public void DailyBookingShowsOnEachDay()
+        {
+            string stamp = JobScreens.Stamp();
+            DateTime day = DateTime.Today.AddDays(10);
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                Reservation room = NewRoom("Daily " + stamp);
+                using (frmPOSReservationInfo2 form = NewBooking(pos, room, "Daily " + stamp))
+                {
+                    ((UMonthCalender)POSPopupTests.Find(form, "calStartDate")).DateTime = day.AddHours(10);
+                    ((UMonthCalender)POSPopupTests.Find(form, "calEndDateTime")).DateTime = day.AddDays(2).AddHours(11);
+                    POSPopupTests.OnDialog("frmPOSReservationReoccurenceInfo2", dialog => POSPopupTests.Click(dialog, "uposImageButton1"));
+                    ((UCheckBox)POSPopupTests.Find(form, "chkIsReoccrence")).Checked = true;
+                    POSPopupTests.Click(form, "btnSaveWithNoRecipt");
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
+                }
+                using (frmPOSReservations window = new frmPOSReservations(pos.Biz))
+                {
+                    window.Show();
+                    window.ShowWeek(day);
+                    window.Scheduler.FilterItems(room.Item_CODE);
+                    DevExpress.XtraScheduler.AppointmentBaseCollection shown = window.Scheduler.DataStorage.Appointments.GetAppointments(new DevExpress.XtraScheduler.TimeInterval(day, day.AddDays(7)));
+                    Assert.Equal(new[] { day, day.AddDays(1), day.AddDays(2) }, shown.Select(a => a.Start.Date).ToArray());
+                    window.Close();
+                }
+                pos.Close();
+            }
+        }
+
+        /// <summary>N1: "Manual Price" chosen in the reservation dialog of an item priced by time takes the price typed in.</summary>
+        [Fact]
+        public void ManualPriceIsTheBookingsPrice()
+        {
+            string stamp = JobScreens.Stamp();
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                Reservation room = NewRoom("Timed " + stamp, r => { r.IsCalcPriceBsedOnTime = "1"; r.TimeUnitAmount = "30"; });
+                using (frmPOSReservationInfo2 form = NewBooking(pos, room, "Timed " + stamp))
+                {
+                    System.Windows.Forms.Control price = POSPopupTests.Find(form, "radoPrice");
+                    // a click on the second item, "Manual Price"
+                    typeof(System.Windows.Forms.Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(price, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 8, price.Height * 3 / 4, 0) });
+                    ((UNumericUpDown)POSPopupTests.Find(form, "numManualPrice")).EditValue = 25m;
+                    POSPopupTests.Click(form, "btnSaveWithNoRecipt");
+                }
+                pos.Close();
+            }
+            CommandParameter p = new CommandParameter("SELECT A_Price FROM PB_Appointment WHERE H_MemberName = @n", CommandType.Text);
+            p.AddParameter("@n", "Timed " + stamp);
+            Assert.Equal(25m, Convert.ToDecimal(VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0], System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>N2: with Monday set as the first day in the scheduler settings, the week shown starts on Monday and holds its Sunday booking.</summary>
+        [Fact]
+        public void MondayFirstWeekHoldsItsBookings()
+        {
+            string stamp = JobScreens.Stamp();
+            DateTime sunday = DateTime.Today.AddDays((7 - (int)DateTime.Today.DayOfWeek) % 7);
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                Reservation room = NewRoom("Week " + stamp);
+                new DLAppointment().SaveData(new Appointment { D_Item_CODE = room.Item_CODE, Store_Code = LoginEmployee.Instance.Store_CODE, H_MemberName = "Week " + stamp, StartTime = sunday.AddHours(9), EndTime = sunday.AddHours(10) });
+                using (frmPOSReservations window = new frmPOSReservations(pos.Biz))
+                {
+                    window.Show();
+                    POSPopupTests.Pump(300);
+                    POSPopupTests.OnDialog("frmPOSReservationSchedulerSettings", dialog =>
+                    {
+                        ((DevExpress.XtraEditors.RadioGroup)POSPopupTests.Find(dialog, "radoGroupFirsDayOfWeek")).EditValue = "4599"; // Monday
+                        POSPopupTests.Click(dialog, "btnApplyCurrentView");
+                        dialog.Close();
+                    });
+                    POSPopupTests.Click(window, "btnSettings");
+                    window.Scheduler.FilterItems(room.Item_CODE);
+                    Assert.Equal(DayOfWeek.Monday, window.Scheduler.VisibleInterval.Start.DayOfWeek);
+                    Assert.Single(window.Scheduler.DataStorage.Appointments.Items);
+                    window.Close();
+                }
+                pos.Close();
+            }
+        }
+
         /// <summary>
         /// N1: a reservation item keyed in on the sale screen opens the reservation dialog; "add to
         /// transaction" puts the booking on the bill, and the paid bill stores its appointment.
@@ -134,7 +287,8 @@ namespace Retail.Tests
                 scheduler.SetStartDate(DateTime.Today);
                 scheduler.SetEndDate(DateTime.Today.AddDays(1));
                 scheduler.RefresReporthData();
-                scheduler.FilterItems(Convert.ToString(scheduler.Schedule.Select("H_MemberName = 'Booker " + stamp + "'")[0]["D_Item_CODE"]));
+                // the report's item box (Enter) narrows it to the booking's item
+                POSTests.Scan(POSPopupTests.Find(report, "txtItemCode"), Convert.ToString(scheduler.Schedule.Select("H_MemberName = 'Booker " + stamp + "'")[0]["D_Item_CODE"]));
                 Assert.Single(scheduler.DataStorage.Appointments.Items);
                 report.Close();
             }
