@@ -345,7 +345,7 @@ CREATE TABLE `PB_Customer` (
   `MAILCHK` TEXT NULL,
   `MiddleName` TEXT NULL,
   `Note` LONGTEXT NULL,
-  PRIMARY KEY (`Customer_CODE`)
+  PRIMARY KEY (`Customer_CODE`, `CustomerType`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE `PB_Member` (

@@ -43,7 +43,7 @@ VALUES ('0001', 'Manager', '0001', '001', 'Administrator', '01', 'A7001', '0', '
 INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
 ('0001', 'S', 'Main Store', '0001', '0');
 INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
-('E0001', 'E', 'Manager', '0001', '0');
+('0001', 'E', 'Manager', '0001', '0');
 
 -- ---------------------------------------------------------------- tax, categories, payment defaults
 INSERT INTO PB_TaxSalesH (TaxSalesH_CODE, TaxSalesHName, TaxRate, VatInclude, HIDE) VALUES

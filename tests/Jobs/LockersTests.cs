@@ -64,6 +64,25 @@ namespace Retail.Tests
             Assert.Equal(90m, Dec(saved.Period_ByDay));
         }
 
+        /// <summary>O1: the seeded manager, as the locker type's employee picker lists it, joins the type's employees.</summary>
+        [Fact]
+        public void ManagerPickedForALockerTypeIsAdded()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190210"))
+            {
+                ucLockerHEmployees employees = form.EditorControls.OfType<ucLockerHEmployees>().Single();
+                // as frmHelpCustomer searches, limited to employees
+                DLCustomer dlcustomer = new DLCustomer();
+                CommandParameter search = dlcustomer.sp_Customer_Search("0001", "Manager", "0", "0", "0", "E");
+                new CDataLayerBase(VarDataLayer.Default).GetDataSetProc(ref search);
+                typeof(ucLockerHEmployees).GetMethod("Employee_Modify", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(employees, new object[] { dlcustomer.FillData(search.DataSet.Tables[0]) });
+                Assert.Contains(JobScreens.Field<LockerH>(employees, "m_LockerH").LockerH_AutharizedEmployees_List, e => e.Employee_CODE == "0001");
+                form.Close();
+            }
+        }
+
         /// <summary>A member sold to on the sale screen, set on its bill.</summary>
         static Member SellTo(frmPOS pos, string code)
         {
