@@ -101,14 +101,14 @@ namespace Retail.Component.Extend
                 // MAIL
                 this.txtEmail.Text = m_Store.Mail;
 
-                // The logo shown comes from the login store's global object, not from m_Store. A
-                // store with no code shows no image.
-                if (string.IsNullOrEmpty(VarObject.g_StoreInfo.m_LoginStore.m_StoreLogo.Store_CODE))
+                // The logo shown is the store's own. A store without a stored logo (no code on it)
+                // shows no image.
+                if (string.IsNullOrEmpty(m_Store.m_StoreLogo.Store_CODE))
                     return;
-                if (VarObject.g_StoreInfo.m_LoginStore.m_StoreLogo.StoreImage.Length.Equals("0"))
+                if (m_Store.m_StoreLogo.StoreImage.Length.Equals("0"))
                     return;
 
-                this.pbImage.Image = BitMapUtil.Instance.ByteArrayToImage(VarObject.g_StoreInfo.m_LoginStore.m_StoreLogo.StoreImage);
+                this.pbImage.Image = BitMapUtil.Instance.ByteArrayToImage(m_Store.m_StoreLogo.StoreImage);
                 // An empty Tag marks the logo as the stored one rather than a new pick.
                 // WriteValueObject reads a non-empty Tag as a fresh upload and an empty one as a
                 // delete.

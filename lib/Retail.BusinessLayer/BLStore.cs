@@ -2,6 +2,7 @@ namespace Retail.BusinessLayer
 {
     using System;
     using System.Collections.Generic;
+    using System.Data;
     using System.Linq;
     using Retail.DataAccess;
     using Retail.DataLayer;
@@ -40,7 +41,14 @@ namespace Retail.BusinessLayer
             yield return new DLCustomer(this.AccessLayer).GetPolicyParam(item.Store_CODE, item);
         }
 
-        /// <summary>The stores not hidden, each with its warehouses (WareHouseList) and credit terms.</summary>
+        /// <summary>The logo (m_StoreLogo: the picture as Base64 text, NULL for none).</summary>
+        protected override IDictionary<string, object> ExtraColumns(Store item)
+        {
+            byte[] image = item.m_StoreLogo.StoreImage;
+            return new Dictionary<string, object> { { "m_StoreLogo", image.Length == 0 ? null : Convert.ToBase64String(image) } };
+        }
+
+        /// <summary>The stores not hidden, each with its warehouses (WareHouseList), credit terms and logo.</summary>
         public override object GetData()
         {
             List<Store> stores = this.GetList(false);
@@ -48,6 +56,11 @@ namespace Retail.BusinessLayer
             foreach (Store store in stores)
                 store.WareHouseList = warehouses.SelectList<WareHouse>("Store_CODE = @s AND IFNULL(HIDE, '0') <> '1'", "Warehouse_CODE", "@s", store.Store_CODE);
             new DLCustomer(this.AccessLayer).FillPolicy(stores, s => s.Store_CODE);
+            foreach (DataRow row in this.Store.Select("m_StoreLogo IS NOT NULL", null).Rows)
+            {
+                Store store = stores.Find(s => s.Store_CODE == Convert.ToString(row["Store_CODE"]));
+                if (store != null) store.m_StoreLogo = new StoreLogo { Store_CODE = store.Store_CODE, StoreImage = Convert.FromBase64String(Convert.ToString(row["m_StoreLogo"])) };
+            }
             return stores;
         }
     }

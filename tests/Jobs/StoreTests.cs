@@ -112,6 +112,32 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>J1: a store's picture, picked on the store window's info tab (menu 190404), is shown again when the store is opened.</summary>
+        [Fact]
+        public void StorePictureIsShownAgainOnReopen()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190404"))
+            {
+                ucStoreInformationBase info = form.Editors.OfType<ucStoreInformationBase>().Single();
+                JobScreens.Field<Control>(info, "txtStoreName").Text = "J1 " + stamp;
+                // as pbImage_Click leaves it: the picture, and the picked file in the Tag
+                DevExpress.XtraEditors.PictureEdit picture = JobScreens.Field<DevExpress.XtraEditors.PictureEdit>(info, "pbImage");
+                System.Drawing.Bitmap logo = new System.Drawing.Bitmap(4, 4);
+                logo.SetPixel(0, 0, System.Drawing.Color.Red);
+                picture.Image = logo;
+                picture.Tag = "logo.png";
+                form.SaveRecord();
+
+                form.NewRecord();
+                Assert.Null(picture.Image);
+                form.SetRecord(((List<Store>)new BLStore().GetData()).Single(s => s.Name == "J1 " + stamp));
+                Assert.Equal(System.Drawing.Color.Red.ToArgb(), ((System.Drawing.Bitmap)picture.Image).GetPixel(0, 0).ToArgb());
+                form.Close();
+            }
+        }
+
         /// <summary>J5: a tax rate typed as 7.5 in the tax code window (menu 190113) is stored and shown as 7.5.</summary>
         [Fact]
         public void TaxRateKeepsItsDecimals()
