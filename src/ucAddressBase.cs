@@ -253,6 +253,19 @@ namespace Retail.Component.Extend
             try
             {
                 base.OnLoad(e);
+                // The block takes the height its layout's rows need (six for the USA one): placed in
+                // a table, the last row it spans grows by what it lacks, and so does each box around
+                // it up to the first that has a height of its own.
+                int lack = ((Control)m_IAddress).Controls[0].PreferredSize.Height - this.Height;
+                for (Control c = this; lack > 0 && this.Parent is TableLayoutPanel && c.Parent != null && !(c is Form); c = c.Parent)
+                {
+                    TableLayoutPanel table = c.Parent as TableLayoutPanel;
+                    if (table == null && c.Dock != DockStyle.Fill) { c.Height += lack; break; }
+                    if (table == null) continue;
+                    RowStyle row = table.RowStyles[table.GetPositionFromControl(c).Row + table.GetRowSpan(c) - 1];
+                    if (row.SizeType == SizeType.Absolute) row.Height += lack;
+                    else if (row.SizeType == SizeType.AutoSize) c.Height += lack;
+                }
             }
             catch (Exception ex)
             {

@@ -34,6 +34,26 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// G1: the member window's USA address block (menu 100197) takes the height of its six rows:
+        /// the zip box is inside it, and the note below it still inside the member tab.
+        /// </summary>
+        [Fact]
+        public void MemberAddressBlockHoldsItsZipBox()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                ucMemberBase memberbase = form.EditorControls.OfType<ucMemberBase>().Single();
+                ucAddressBase address = JobScreens.Field<ucAddressBase>(memberbase, "ucAddressBase1");
+                Control zip = address.Controls.Find("txtZip", true).Single();
+                Assert.True(address.RectangleToClient(zip.RectangleToScreen(zip.ClientRectangle)).Bottom <= address.Height);
+                Control note = JobScreens.Field<Control>(memberbase, "txtNote");
+                Assert.True(memberbase.RectangleToClient(note.RectangleToScreen(note.ClientRectangle)).Bottom <= memberbase.Height);
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// G2: in the member window a stored member's points tab adds points through its "new" dialog;
         /// the point movement is stored and the tab's accumulated total grows by it.
         /// </summary>
