@@ -501,7 +501,9 @@ namespace Retail.Component.Extend
             {
                 // Opens the new-member form modally. The grid is not refreshed afterwards, so a
                 // new member shows only after another search that includes it.
-                frmUserControl lfrm = new frmUserControl(new ucMemberBase());
+                ucMemberBase member = new ucMemberBase();
+                member.NewItem();
+                frmUserControl lfrm = new frmUserControl(member);
                 lfrm.ShowDialog(this);
             }
             catch (Exception ex)

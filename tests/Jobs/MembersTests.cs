@@ -320,6 +320,27 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>G5: "Member help"'s New (menu 190201) opens the member form on a new member, which Save and close stores.</summary>
+        [Fact]
+        public void MemberHelpNewSavesAMember()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (Form help = JobScreens.OpenMenu("190201"))
+            {
+                POSPopupTests.OnDialog("frmUserControl", dialog =>
+                {
+                    EmployeesTests.SetName(POSPopupTests.Find(dialog, "ucMemberBase"), "G5N " + stamp);
+                    POSPopupTests.Click(dialog, "BtnSaveClose");
+                    dialog.Close();
+                });
+                typeof(frmHelpMember).GetMethod("ucBar1_onNewEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(help, new object[] { help, EventArgs.Empty });
+            }
+
+            Assert.Single(((List<Member>)new BLMember().GetData()).Where(m => m.Name == "G5N " + stamp));
+        }
+
         /// <summary>G5: the people lookup box keeps its text box in the cell beside the label, so without the label it still has the width to be typed in.</summary>
         [Fact]
         public void LookupBoxTextSitsBesideItsLabel()
