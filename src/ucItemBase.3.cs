@@ -1841,7 +1841,7 @@ namespace Retail.Component.Extend
             this.ucCustomerSearch1.DesingType = Retail.Component.Extend.ucCustomerSearch.E_DesingType.None;
             this.ucCustomerSearch1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucCustomerSearch1.IAccessLayer = null;
-            this.ucCustomerSearch1.InsertIfNotExists = false;
+            this.ucCustomerSearch1.InsertIfNotExists = true;
             this.ucCustomerSearch1.IsInitiate = true;
             this.ucCustomerSearch1.IsLabelShow = false;
             this.ucCustomerSearch1.IsUseEmployee = false;

@@ -80,6 +80,19 @@ namespace Retail.Tests
             return timer;
         }
 
+        /// <summary>
+        /// Makes the program the entry assembly, where screens look up the windows of menu rows, which
+        /// the runner's test domain lacks: the program is entered (its login closed) to be it.
+        /// </summary>
+        internal static void EnterProgram()
+        {
+            if (System.Reflection.Assembly.GetEntryAssembly() == null)
+            {
+                OnDialog("frmLogin", f => f.Close());
+                AppDomain.CurrentDomain.ExecuteAssembly(typeof(frmLoginPopup).Assembly.Location);
+            }
+        }
+
         [Fact]
         public void SaleScreenAndSimpleCustomerSearchShow()
         {
@@ -180,13 +193,8 @@ namespace Retail.Tests
         [Fact]
         public void StoreCreditNeedsAManagersApprovalWhereTheRoleHoldsItAtNoUse()
         {
-            // the member window looks the approval up in the entry assembly, which the runner's test domain lacks:
-            // the program is entered (its login closed) to be it
-            if (System.Reflection.Assembly.GetEntryAssembly() == null)
-            {
-                OnDialog("frmLogin", f => f.Close());
-                AppDomain.CurrentDomain.ExecuteAssembly(typeof(frmLoginPopup).Assembly.Location);
-            }
+            // the member window looks the approval up in the entry assembly
+            EnterProgram();
             Login(LoginSystem.E_ProgramType.POS);
             LoginEmployee.Instance.RolePolicy.RoleMenuControlList.Find(p => p.MenuID == "100733").UseLevel = "0";
             string code = "E3" + DateTime.Now.ToString("HHmmssfff");

@@ -128,6 +128,39 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// H2: with the Search option "vendor: add if not exists" (A0199 Field6) on, an unknown name left
+        /// in the item window's supplier box (menu 100035) offers the create-vendor dialog; its Save and
+        /// new stores the vendor and goes on into the vendor window, and the box takes the vendor.
+        /// </summary>
+        [Fact]
+        public void ItemSupplierBoxCreatesAnUnknownVendor()
+        {
+            POSPopupTests.EnterProgram();
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            VarObject.g_BasInfo.GetBASD("A0199").Field6 = "1";
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100035"))
+            {
+                ucCustomerSearch supplier = JobScreens.Field<ucCustomerSearch>(form.Editors.OfType<ucItemBase>().Single(), "ucCustomerSearch1");
+                string opened = null;
+                POSPopupTests.OnDialog("frmVendor", vendor =>
+                {
+                    opened = JobScreens.Field<Control>(((frmEditorHost)vendor).Editors[0], "txtVendorName").Text;
+                    vendor.Close();
+                });
+                POSPopupTests.OnDialog("frmUserControl", dialog => POSPopupTests.Click(dialog, "BtnSaveNew"));
+                supplier.txtSearch.Text = "H2S " + stamp;
+                typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(supplier.txtSearch, new object[] { EventArgs.Empty });
+                JobScreens.Pump(200);
+
+                Vendor saved = Assert.Single(((System.Collections.Generic.List<Vendor>)new BLVendor().GetData()).Where(v => v.Name == "H2S " + stamp));
+                Assert.Equal("H2S " + stamp, opened);
+                Assert.Equal(saved.Vendor_CODE, supplier.CustomerCode);
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// H3: the vendor window's commission tab is saved with a new vendor under its code and shown
         /// again when the stored vendor is opened.
         /// </summary>
