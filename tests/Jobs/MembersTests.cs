@@ -34,6 +34,26 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// G1: the member window's USA address block (menu 100197) takes the height of its six rows:
+        /// the zip box is inside it, and the note below it still inside the member tab.
+        /// </summary>
+        [Fact]
+        public void MemberAddressBlockHoldsItsZipBox()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                ucMemberBase memberbase = form.EditorControls.OfType<ucMemberBase>().Single();
+                ucAddressBase address = JobScreens.Field<ucAddressBase>(memberbase, "ucAddressBase1");
+                Control zip = address.Controls.Find("txtZip", true).Single();
+                Assert.True(address.RectangleToClient(zip.RectangleToScreen(zip.ClientRectangle)).Bottom <= address.Height);
+                Control note = JobScreens.Field<Control>(memberbase, "txtNote");
+                Assert.True(memberbase.RectangleToClient(note.RectangleToScreen(note.ClientRectangle)).Bottom <= memberbase.Height);
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// G2: in the member window a stored member's points tab adds points through its "new" dialog;
         /// the point movement is stored and the tab's accumulated total grows by it.
         /// </summary>
@@ -351,6 +371,27 @@ namespace Retail.Tests
                     Assert.Equal("G5H " + stamp, ((MemberCompact)grid.GetRow(0)).Name);
                 }
             }
+        }
+
+        /// <summary>G5: "Member help"'s New (menu 190201) opens the member form on a new member, which Save and close stores.</summary>
+        [Fact]
+        public void MemberHelpNewSavesAMember()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (Form help = JobScreens.OpenMenu("190201"))
+            {
+                POSPopupTests.OnDialog("frmUserControl", dialog =>
+                {
+                    EmployeesTests.SetName(POSPopupTests.Find(dialog, "ucMemberBase"), "G5N " + stamp);
+                    POSPopupTests.Click(dialog, "BtnSaveClose");
+                    dialog.Close();
+                });
+                typeof(frmHelpMember).GetMethod("ucBar1_onNewEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(help, new object[] { help, EventArgs.Empty });
+            }
+
+            Assert.Single(((List<Member>)new BLMember().GetData()).Where(m => m.Name == "G5N " + stamp));
         }
 
         /// <summary>G5: the people lookup box keeps its text box in the cell beside the label, so without the label it still has the width to be typed in.</summary>
