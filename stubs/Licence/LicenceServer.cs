@@ -36,13 +36,14 @@ namespace LicenceStandIn
                     try
                     {
                         using (var reader = new StreamReader(context.Request.InputStream)) reader.ReadToEnd();
+                        // counted before the answer goes out, so a caller that has the answer sees the count
+                        Interlocked.Increment(ref this.Refused);
                         byte[] body = Encoding.UTF8.GetBytes("{\"activated\":false,\"message\":\"Refused: this installation is not licensed.\"}");
                         context.Response.StatusCode = 403;
                         context.Response.ContentType = "application/json";
                         context.Response.ContentLength64 = body.Length;
                         context.Response.OutputStream.Write(body, 0, body.Length);
                         context.Response.OutputStream.Close();
-                        Interlocked.Increment(ref this.Refused);
                     }
                     catch (Exception)
                     {
