@@ -62,8 +62,12 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_Item_Get $$
 CREATE PROCEDURE sp_PB_Item_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50))
 BEGIN
-    SELECT I.*, IFNULL((SELECT SUM(N.Quantity) FROM PB_Inventory N WHERE N.Store_CODE LIKE Store_CODE AND N.Item_CODE = I.Item_CODE), 0) AS InventoryQty
+    -- the tax brackets' names first (of two columns of one name the first is read)
+    SELECT IFNULL(TI.TaxSalesHName, I.InRateBrackeName) AS InRateBrackeName, IFNULL(TS.TaxSalesHName, I.OutRateBracketName) AS OutRateBracketName,
+           I.*, IFNULL((SELECT SUM(N.Quantity) FROM PB_Inventory N WHERE N.Store_CODE LIKE Store_CODE AND N.Item_CODE = I.Item_CODE), 0) AS InventoryQty
       FROM PB_Item I
+      LEFT JOIN PB_TaxSalesH TI ON TI.TaxSalesH_CODE = I.InRateBracket
+      LEFT JOIN PB_TaxSalesH TS ON TS.TaxSalesH_CODE = I.OutRateBracket
      WHERE I.Item_CODE = Item_CODE;
 END $$
 

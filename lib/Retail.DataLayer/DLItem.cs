@@ -126,9 +126,12 @@ namespace Retail.DataLayer
             return this.Table(TableName, "Item_CODE").SaveParameter(item);
         }
 
+        /// <summary>The items read; one item (sp_PB_Item_Get) comes with what its tabs list (sets, packs, aliases, serials of the store).</summary>
         public List<Item> FillData(CommandParameter parameter)
         {
-            return DataMapper.ToList<Item>(FirstTable(parameter));
+            List<Item> items = DataMapper.ToList<Item>(FirstTable(parameter));
+            if (parameter.CommandText == "sp_PB_Item_Get") new Retail.BusinessLayer.BLItem(this.AccessLayer).LoadChildren(items, System.Convert.ToString(parameter.GetParameter("@Store_CODE")));
+            return items;
         }
 
         public List<Item> FillData(DataTable table)

@@ -221,7 +221,7 @@ namespace Retail.Tests
             Assert.Equal(40m, Convert.ToDecimal(VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]));
         }
 
-        /// <summary>C13: the item information window (as frmPOS.ShowItemInfo opens it) shows the saved item.</summary>
+        /// <summary>C13: the item information window (as frmPOS.ShowItemInfo opens it) shows the saved item, its serials in stock and its taxes by name.</summary>
         [Fact]
         public void ItemInfoShowsTheSavedItem()
         {
@@ -231,13 +231,19 @@ namespace Retail.Tests
             item.ItemName = "C13 item " + DateTime.Now.ToString("HHmmssfff");
             item.ItemType = "I0100";
             item.OutPrice = "3.25";
+            item.InRateBracket = "T01";
+            item.OutRateBracket = "T02";
             blitem.SaveData(item);
+            foreach (string serial in new[] { "C13-1", "C13-2" })
+                new Retail.BusinessLayer.BLSerialItem().SaveData(new SerialItem { Store_CODE = LoginEmployee.Instance.Store_CODE, Item_CODE = item.Item_CODE, SerialNo1 = serial, Quantity = "1" });
 
             using (frmItemInfo form = new frmItemInfo(item.Item_CODE))
             {
                 form.Show();
                 Pump(800);
                 Assert.Equal(item.ItemName, Find(form, "txtItemName").Text);
+                Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)((Retail.Component.Base.UGridControl)Find(form, "gridSerialList")).MainView).RowCount);
+                Assert.Equal(new[] { "Tax free", "VAT 10%" }, new[] { Find(form, "lblInTaxValue").Text, Find(form, "lblOutTaxValue").Text });
                 form.Close();
             }
         }
