@@ -812,8 +812,18 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_PurchaseBill_Receive $$
 CREATE PROCEDURE sp_PB_PurchaseBill_Receive(BillNumber VARCHAR(50))
 BEGIN
-    -- a saved receiving bill raises the stock of its warehouse and of its batches, and closes the
-    -- order its lines were taken from
+    -- a saved receiving bill sets its items' last buying price (of the bill's last line of each) and
+    -- average cost (weighted by the stock before and the quantity received), raises the stock of its
+    -- warehouse and of its batches, and closes the order its lines were taken from
+    UPDATE PB_Item I
+      JOIN (SELECT D.Item_CODE, SUM(D.Quantity) AS Qty, SUM(D.Quantity * D.Price) AS Cost,
+                   SUBSTRING_INDEX(GROUP_CONCAT(D.Price ORDER BY D.SNO DESC), ',', 1) AS LastPrice
+              FROM PB_PurchaseBillDetail D WHERE D.BillNumber = BillNumber GROUP BY D.Item_CODE) R ON R.Item_CODE = I.Item_CODE
+      LEFT JOIN (SELECT N.Item_CODE, GREATEST(SUM(N.Quantity), 0) AS Qty FROM PB_Inventory N GROUP BY N.Item_CODE) S ON S.Item_CODE = I.Item_CODE
+       SET I.LastBuyingPrice = R.LastPrice,
+           I.AvgCost = IF(IFNULL(S.Qty, 0) + R.Qty > 0,
+                          ROUND((IFNULL(S.Qty, 0) * IFNULL(NULLIF(I.AvgCost, ''), IFNULL(I.InPrice, 0)) + R.Cost) / (IFNULL(S.Qty, 0) + R.Qty), 4), I.AvgCost);
+
     INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, Quantity, LastInDate)
     SELECT P.Store_CODE, P.Warehouse_CODE, D.Item_CODE, SUM(D.Quantity), P.HDATE
       FROM PB_PurchaseBill P JOIN PB_PurchaseBillDetail D ON D.BillNumber = P.BillNumber

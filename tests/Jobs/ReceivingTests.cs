@@ -91,6 +91,31 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Receiving an item at two prices sets its last buying price and its quantity-weighted average cost.</summary>
+        [Fact]
+        public void ReceivingSetsTheLastBuyingPriceAndAverageCost()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            Item item = new Item { Item_CODE = "RC" + DateTime.Now.ToString("HHmmssfff"), ItemName = "Cost item", ItemType = "I0100", InPrice = "320", HIDE = "0" };
+            new Retail.BusinessLayer.BLItem().SaveData(item);
+            foreach (decimal[] line in new[] { new[] { 1m, 300m }, new[] { 3m, 340m } })
+            {
+                using (frmPOSReceiving form = new frmPOSReceiving())
+                {
+                    form.Show();
+                    POSPopupTests.Pump(300);
+                    form.VendorCode = "V00001";
+                    form.BindingItem(item);
+                    form.QtyChange(item, line[0]);
+                    form.PriceChage(item, line[1]);
+                    form.Save();
+                    form.Close();
+                }
+            }
+            DataRow costs = Rows("SELECT LastBuyingPrice, AvgCost FROM PB_Item WHERE Item_CODE = @b", item.Item_CODE).Rows[0];
+            Assert.Equal(new[] { 340m, 330m }, new[] { Convert.ToDecimal(costs[0]), Convert.ToDecimal(costs[1]) });
+        }
+
         [Fact]
         public void APurchaseOrderSavedIsTakenIntoReceiving()
         {
