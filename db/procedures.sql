@@ -878,4 +878,22 @@ BEGIN
     END IF;
 END $$
 
+-- the store item change log (the item window's cost history): an item ordered (type 3), received
+-- (type 2) or sold (type 4, a line of positive quantity), in the bill's store by its employee
+DROP TRIGGER IF EXISTS trg_PB_PurchaseBillDetail_ChangeLog $$
+CREATE TRIGGER trg_PB_PurchaseBillDetail_ChangeLog AFTER INSERT ON PB_PurchaseBillDetail FOR EACH ROW
+BEGIN
+    INSERT INTO PB_StoreItemChangeLog (Store_CODE, Item_CODE, Type, Reg_Date, Reg_Employee)
+    SELECT H.Store_CODE, NEW.Item_CODE, H.Type, NOW(), H.Reg_Employee
+      FROM (SELECT O.Store_CODE, O.Reg_Employee, '3' AS Type FROM PB_PurchaseOrder O WHERE O.BillNumber = NEW.BillNumber
+            UNION ALL SELECT P.Store_CODE, P.Reg_Employee, '2' FROM PB_PurchaseBill P WHERE P.BillNumber = NEW.BillNumber) H;
+END $$
+
+DROP TRIGGER IF EXISTS trg_PB_POSD_ChangeLog $$
+CREATE TRIGGER trg_PB_POSD_ChangeLog AFTER INSERT ON PB_POSD FOR EACH ROW
+BEGIN
+    INSERT INTO PB_StoreItemChangeLog (Store_CODE, Item_CODE, Type, Reg_Date, Reg_Employee)
+    SELECT H.Store_CODE, NEW.Item_CODE, '4', NOW(), H.Reg_Employee FROM PB_POSH H WHERE H.BillNumber = NEW.BillNumber AND NEW.Quantity > 0;
+END $$
+
 DELIMITER ;

@@ -274,6 +274,39 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E3: the inventory tab's history shows who last changed, ordered, received and sold the item.</summary>
+        [Fact]
+        public void InventoryHistoryShowsTheChangeOrderReceivingAndSale()
+        {
+            SalesHistoryTests.Login();
+            BLItem bl = new BLItem();
+            Item item = SaveItem("E3L " + Stamp(), "E3L" + Stamp(), "I0100", "I2001");
+            item.OutPrice = "9";
+            bl.SaveData(item);
+            using (frmPOSReceiving receiving = new frmPOSReceiving())
+            {
+                receiving.Show();
+                receiving.VendorCode = "V00001";
+                receiving.BindingItem(item);
+                receiving.SaveOrder();
+                receiving.BindingItem(item);
+                receiving.Save();
+                receiving.Close();
+            }
+            POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "E3", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Reg_Employee = "0001" };
+            posh.POSDList.Add(new POSD { SNO = 1, Item_CODE = item.Item_CODE, Quantity = "1" });
+            new POSBillStore(Retail.DataLayer.VarDataLayer.Default).SaveBill(posh);
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                ucItemInventory inventory = form.EditorControls.OfType<ucItemInventory>().Single();
+                Assert.All(new[] { "lblUpdateEmployee", "lblOrderdEmployee", "lblReceivedEmployee", "lblSoldEmployee" }, n => Assert.Equal("Manager", JobScreens.Field<Control>(inventory, n).Text));
+                form.Close();
+            }
+        }
+
         /// <summary>E7: a serial item with two received serials lists them on the item window, and a double click opens the serial's log.</summary>
         [Fact]
         public void SerialLogOpensFromTheItemWindow()
