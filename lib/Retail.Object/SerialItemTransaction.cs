@@ -12,8 +12,10 @@ namespace Retail.Object
         public string WareHouseName { get; set; } = string.Empty;
         public string BillNumber { get; set; } = string.Empty;
         public string BillSection { get; set; } = string.Empty;
+        public string BillSectionName { get; set; } = string.Empty;
         public bool Checked { get; set; }
         public string HDATE { get; set; } = string.Empty;
+        public string HdateFormat { get; set; } = string.Empty;
         public string HIDE { get; set; } = string.Empty;
         public string Item_CODE { get; set; } = string.Empty;
         public string Quantity { get; set; } = string.Empty;

@@ -307,7 +307,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>E7: a serial item with two received serials lists them on the item window, and a double click opens the serial's log.</summary>
+        /// <summary>E7: a serial item with two received serials lists them on the item window, and a double click opens the serial's log (date and bill type shown).</summary>
         [Fact]
         public void SerialLogOpensFromTheItemWindow()
         {
@@ -322,7 +322,7 @@ namespace Retail.Tests
             {
                 new BLSerialItem().SaveData(new SerialItem { Store_CODE = store, Item_CODE = item.Item_CODE, SerialNo1 = "SN" + i + stamp, Quantity = "1" });
                 new Retail.DataLayer.DLSerialItemTransaction().SaveData(new SerialItemTransaction { Store_CODE = store, Item_CODE = item.Item_CODE, SerialNo1 = "SN" + i + stamp,
-                    BillNumber = "R" + stamp, BillSection = "R", HDATE = DateTime.Today.ToString("yyyyMMdd"), Quantity = "1", Status = "I", HIDE = "0" });
+                    BillNumber = "R" + stamp, BillSection = "P", HDATE = DateTime.Today.ToString("yyyyMMdd"), Quantity = "1", Status = "I", HIDE = "0" });
             }
 
             using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
@@ -332,16 +332,17 @@ namespace Retail.Tests
                 Retail.Component.Base.UGridView grid = (Retail.Component.Base.UGridView)typeof(ucItemSerial).GetField("gvSerialList", flags).GetValue(serial);
                 Assert.Equal(2, grid.RowCount);
                 grid.FocusedRowHandle = 1;
-                int logged = -1;
+                DevExpress.XtraGrid.Views.Grid.GridView log = null;
                 using (POSPopupTests.OnDialog("frmSerialItemTransaction", dialog =>
                 {
-                    logged = ((DevExpress.XtraGrid.Views.Grid.GridView)((Retail.Component.Base.UGridControl)POSPopupTests.Find(dialog, "gridSerialItemTransaction")).MainView).RowCount;
+                    log = (DevExpress.XtraGrid.Views.Grid.GridView)((Retail.Component.Base.UGridControl)POSPopupTests.Find(dialog, "gridSerialItemTransaction")).MainView;
                     dialog.Close();
                 }))
                 {
                     typeof(ucItemSerial).GetMethod("gvSerialList_DoubleClick", flags).Invoke(serial, new object[] { grid, EventArgs.Empty });
                 }
-                Assert.Equal(1, logged);
+                Assert.Equal(1, log.RowCount);
+                Assert.Equal(new object[] { DateTime.Today.ToString("yyyy-MM-dd"), "Receiving" }, new[] { log.GetRowCellValue(0, "HdateFormat"), log.GetRowCellValue(0, "BillSectionName") });
                 form.Close();
             }
         }
