@@ -10,13 +10,15 @@ namespace Retail.Main.POS
     /// <summary>
     /// An item's stock in the login store with its members (menus 190104 and 100457; the item window's
     /// inventory tab opens 100457 with the item's code and name): a style item (I0107) as a matrix of
-    /// its second style by its first, a box item with its packs. The item box on top picks the item.
+    /// its second style by its first, a box item with its packs. The item box on top picks the item;
+    /// Close closes the window.
     /// </summary>
     public class frmStyleItemInventory : UForm
     {
         private IContainer components = new Container();
         private UPanel pnlCommand;
         private ucItemSearch ucItemSearch1;
+        private UButton btnClose;
         private ucStyleItemInventoryList ucStyleItemInventoryList1;
         private string m_ItemCode;
 
@@ -24,6 +26,7 @@ namespace Retail.Main.POS
         {
             InitializeComponent();
             this.ucItemSearch1.OnTextValueChanged += (s, e) => ShowItem(this.ucItemSearch1.Text);
+            this.btnClose.Click += (s, e) => this.Close();
         }
 
         public frmStyleItemInventory(string itemcode, string itemname)
@@ -66,6 +69,7 @@ namespace Retail.Main.POS
         {
             this.pnlCommand = new UPanel(this.components);
             this.ucItemSearch1 = new ucItemSearch();
+            this.btnClose = new UButton(this.components);
             this.ucStyleItemInventoryList1 = new ucStyleItemInventoryList();
             this.SuspendLayout();
 
@@ -75,6 +79,10 @@ namespace Retail.Main.POS
             this.pnlCommand.Dock = DockStyle.Top;
             this.pnlCommand.Height = 42;
             this.pnlCommand.Controls.Add(this.ucItemSearch1);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Text = "Close";
+            this.btnClose.Bounds = new System.Drawing.Rectangle(436, 6, 90, 28);
+            this.pnlCommand.Controls.Add(this.btnClose);
             this.ucStyleItemInventoryList1.Name = "ucStyleItemInventoryList1";
             this.ucStyleItemInventoryList1.Dock = DockStyle.Fill;
 

@@ -177,5 +177,24 @@ namespace Retail.Tests
                 form.Close();
             }
         }
-    }
+    
+
+        /// <summary>E6: a box item's stock (menu 190104) lists its packs, and the window closes.</summary>
+        [Fact]
+        public void BoxItemStockListsItsPacks()
+        {
+            SalesHistoryTests.Login();
+            Item pack = ItemsTests.SaveItem("E6B pack", "E6BP" + DateTime.Now.ToString("HHmmssfff"), "I0105", "I2002");
+            Item box = ItemsTests.SaveItem("E6B box", "E6B" + DateTime.Now.ToString("HHmmssfff"), "I0105", "I2001",
+                i => i.BoxItemList = new List<SetItem> { new SetItem { MemberItem = pack.Item_CODE, MemberQty = "6", MemberItemObject = pack, HIDE = "0" } });
+            using (frmStyleItemInventory stock = (frmStyleItemInventory)SalesHistoryTests.OpenMenu("190104"))
+            {
+                stock.ShowItem(box.Item_CODE);
+                UGridView grid = Field<UGridView>(stock.InventoryList, "gvList");
+                Assert.Equal(pack.Item_CODE, Convert.ToString(grid.GetRowCellValue(0, "Item_CODE")));
+                POSPopupTests.Click(stock, "btnClose");
+                Assert.False(stock.Visible);
+            }
+        }
+}
 }

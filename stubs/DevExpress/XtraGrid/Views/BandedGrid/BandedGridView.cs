@@ -294,7 +294,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBandColumnCollection(GridBand band) { this.band = band; }
         public int Count { get { return items.Count; } }
         public BandedGridColumn this[int index] { get { return items[index]; } }
-        public BandedGridColumn this[string fieldName] { get { return items.Find(c => c.FieldName == fieldName); } }
+        public BandedGridColumn this[string name] { get { return items.Find(c => c.Name == name); } }
         public GridBand Band { get { return band; } }
 
         public void Add(BandedGridColumn column) { Insert(items.Count, column); }
