@@ -974,8 +974,10 @@ namespace Retail.Component.Extend
                                 string field = column.FieldName;
                                 // Values are read by reflection from the column FieldName, so
                                 // every exported column's FieldName must be a property of Item
-                                // with a non-null value.
-                                string returnData = typeof(Item).GetProperty(field).GetValue(data).ToString();
+                                // with a non-null value. A drop-down column (unit, taxes) is
+                                // written as the name it shows, as on the main sheet.
+                                object fieldValue = typeof(Item).GetProperty(field).GetValue(data);
+                                string returnData = column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox ? column.ColumnEdit.GetDisplayText(fieldValue) : fieldValue.ToString();
                                 excelWorksheet2.Cells[rows, columns] = returnData;
                                 columns++;
                             }

@@ -300,6 +300,7 @@ namespace Retail.Component.Extend
             // 
             this.colParentsItemSection.AppearanceHeader.Options.UseTextOptions = true;
             this.colParentsItemSection.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colParentsItemSection.Caption = "Parents Item Section";
             this.colParentsItemSection.FieldName = "ParentsItemSection";
             this.colParentsItemSection.Name = "colParentsItemSection";
             this.colParentsItemSection.Visible = true;

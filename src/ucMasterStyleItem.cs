@@ -814,8 +814,10 @@ namespace Retail.Component.Extend
                                 string ColsName = col.FieldName;
                                 // Values are read by reflection using the column FieldName. Every
                                 // visible column must name a real Item property whose value is not
-                                // null.
-                                string To_Stirng_Val = typeof(Item).GetProperty(ColsName).GetValue(value).ToString();
+                                // null. A drop-down column (unit, taxes) is written as the name it
+                                // shows, as on the main sheet.
+                                object Val = typeof(Item).GetProperty(ColsName).GetValue(value);
+                                string To_Stirng_Val = col.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox ? col.ColumnEdit.GetDisplayText(Val) : Val.ToString();
                                 oSheet2.Cells[rows_count2, Columns_count2] = To_Stirng_Val;
                                 Columns_count2++;
                             }

@@ -126,7 +126,7 @@ namespace Retail.Tests
             Assert.Equal(150m, Convert.ToDecimal(added.Rows[0]["BasicPoint"]));
             Assert.Equal("1 Road " + stamp, Convert.ToString(Query("SELECT Address1 FROM PB_ShippingAddress WHERE Customer_CODE = @c", "@c", code).Rows[0][0]));
         }
-            /// <summary>A style item with its members, exported and imported unchanged: no item and no style member link (its quantity, place) changes.</summary>
+            /// <summary>A style item with its members, exported and imported unchanged by the style and the item workbook: no item (its unit, taxes, unit division) and no style member link (its quantity, place) changes.</summary>
         [Fact]
         public void StyleItemWorkbookReimportsUnchanged()
         {
@@ -138,28 +138,36 @@ namespace Retail.Tests
             parent.Barcode = "A6" + stamp;
             parent.ItemType = "I0107";
             parent.UnitCode = "I2001";
+            parent.InRateBracket = parent.OutRateBracket = "T02";
             parent.AdminStore = LoginStore.Instance.Store_CODE;
             parent.StyleCode = "COLOR"; parent.StyleCodeName = "Colour";
             foreach (string colour in new[] { "RED", "BLU" })
             {
-                Item member = new Item { Item_CODE = "0A6" + stamp + colour, ItemName = "A6 " + colour, Barcode = "A6" + stamp + colour, ItemType = "I0100", OutPrice = "5", AdminStore = parent.AdminStore };
+                Item member = new Item { Item_CODE = "0A6" + stamp + colour, ItemName = "A6 " + colour, Barcode = "A6" + stamp + colour, ItemType = "I0100", OutPrice = "5", AdminStore = parent.AdminStore,
+                    UnitCode = "I2002", InRateBracket = "T02", OutRateBracket = "T02", ParentsItemSection = "1" };
                 parent.StyleItemList.Add(new SetItem { MemberItemObject = member, DimensionCode1 = colour, MemberPrice = "5", MemberQty = "1", HIDE = "0" });
             }
             bl.SaveData(parent);
-            const string items = "SELECT CONCAT(COUNT(*), ':', SUM(CRC32(CONCAT_WS('|', Item_CODE, Barcode, ItemName, IFNULL(ParentsItemCode, ''), ItemType, OutPrice)))) FROM PB_Item";
+            const string items = "SELECT CONCAT(COUNT(*), ':', SUM(CRC32(CONCAT_WS('|', Item_CODE, Barcode, ItemName, IFNULL(ParentsItemCode, ''), ItemType, OutPrice, UnitCode, InRateBracket, OutRateBracket, ParentsItemSection)))) FROM PB_Item";
             const string sets = "SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Item_CODE, MemberItem, DimensionCode1, MemberPrice, MemberQty, SNO))), 0)) FROM PB_SetItem";
             string before = Convert.ToString(Query(items).Rows[0][0]), setsbefore = Convert.ToString(Query(sets).Rows[0][0]);
 
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "styles-" + stamp + ".xls");
-            using (frmMasterData form = (frmMasterData)OpenMenu("190106"))
+            foreach (string menu in new[] { "190106", "190105" })
             {
-                form.Export(file);
-                form.Import(file);
-                Wait(form.Save());
-                form.Close();
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "styles-" + menu + stamp + ".xls");
+                using (frmMasterData form = (frmMasterData)OpenMenu(menu))
+                {
+                    form.Export(file);
+                    form.Import(file);
+                    // the style workbook reads its members' unit division back (the item workbook does not export it)
+                    if (menu == "190106") Assert.Equal(new[] { "1", "1" }, JobScreens.Field<System.ComponentModel.BindingList<Item>>(form.MasterControl, "m_ItemList")
+                        .Where(i => i.Barcode.StartsWith(parent.Barcode) && i.Barcode != parent.Barcode).Select(i => i.ParentsItemSection));
+                    Wait(form.Save());
+                    form.Close();
+                }
+                Assert.Equal(before, Convert.ToString(Query(items).Rows[0][0]));
+                Assert.Equal(setsbefore, Convert.ToString(Query(sets).Rows[0][0]));
             }
-            Assert.Equal(before, Convert.ToString(Query(items).Rows[0][0]));
-            Assert.Equal(setsbefore, Convert.ToString(Query(sets).Rows[0][0]));
         }
     }
 }
