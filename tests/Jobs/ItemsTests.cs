@@ -72,6 +72,30 @@ namespace Retail.Tests
             Assert.Equal(new object[] { DateTime.Today, LoginEmployee.Instance.Employee_CODE, LoginStore.Instance.Store_CODE, "10001", "10002", "10004" }, row.ItemArray);
         }
 
+        /// <summary>E1: with auto barcodes on (A0175, 12 long with prefix 29) the item window gives new items the next barcodes of that form.</summary>
+        [Fact]
+        public void AutoBarcodesFollowThePrefixAndLength()
+        {
+            SalesHistoryTests.Login();
+            BASD option = VarObject.g_BasInfo.GetBASD("A0175");
+            option.Field1 = "1";
+            option.Field2 = "12";
+            option.Field3 = "29";
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                Retail.Component.Base.UButtonEdit barcode = JobScreens.Field<Retail.Component.Base.UButtonEdit>(editor, "txtBarcode");
+                string first = barcode.Text;
+                JobScreens.Field<Control>(editor, "txtItemName").Text = "E1A " + Stamp();
+                form.SaveRecord();
+                editor.NewItem();
+                Assert.Matches("^29[0-9]{10}$", first);
+                Assert.Equal(long.Parse(first) + 1, long.Parse(barcode.Text));
+                Assert.Equal(12, barcode.MaxLength);
+                form.Close();
+            }
+        }
+
         /// <summary>E2: the picture put on the extra tab is saved with the item and shows again when the item is opened.</summary>
         [Fact]
         public void ItemPictureIsSavedAndShownAgain()
