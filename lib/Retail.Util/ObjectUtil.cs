@@ -134,12 +134,11 @@ namespace Retail.Util
             return property == null || property.GetIndexParameters().Length > 0 ? null : property.GetValue(obj, null);
         }
 
-        /// <summary>True for null, DBNull, empty text and empty collections.</summary>
+        /// <summary>True for null, DBNull and empty text (an empty list is a list).</summary>
         public bool IsNullObject(object obj)
         {
             if (obj == null || obj is DBNull) return true;
             if (obj is string) return ((string)obj).Length == 0;
-            if (obj is ICollection) return ((ICollection)obj).Count == 0;
             return false;
         }
 
@@ -157,7 +156,7 @@ namespace Retail.Util
     /// <summary>Extension methods on any object.</summary>
     public static class ObjectExtension
     {
-        /// <summary>True for null, DBNull, empty text and empty collections (ObjectUtil.IsNullObject).</summary>
+        /// <summary>True for null, DBNull and empty text (ObjectUtil.IsNullObject).</summary>
         public static bool IsNull(this object obj)
         {
             return ObjectUtil.Instance.IsNullObject(obj);

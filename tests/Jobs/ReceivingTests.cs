@@ -132,16 +132,31 @@ namespace Retail.Tests
                 form.SaveOrder();
                 string order = form.SavedBillNumber;
 
+                // a search of a period without orders empties the help's list
+                int found = -1;
+                POSPopupTests.OnDialog("frmPOSHelpPurchaseOrder", dialog =>
+                {
+                    foreach (string name in new[] { "mcStart", "mcEnd" }) ((DateEdit)POSPopupTests.Find(dialog, name)).DateTime = new DateTime(2001, 1, 1);
+                    POSPopupTests.Click(dialog, "btnRefresh");
+                    found = ((UGridView)((DevExpress.XtraGrid.GridControl)POSPopupTests.Find(dialog, "gridPurchaseOrder")).MainView).RowCount;
+                    dialog.Close();
+                });
+                form.TakeOrder();
+                Assert.Equal(0, found);
+
                 PurchaseOrder listed = null;
+                string status = null;
                 POSPopupTests.OnDialog("frmPOSHelpPurchaseOrder", dialog =>
                 {
                     UGridView view = (UGridView)((DevExpress.XtraGrid.GridControl)POSPopupTests.Find(dialog, "gridPurchaseOrder")).MainView;
                     view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => ((PurchaseOrder)view.GetRow(i)).BillNumber == order);
                     listed = (PurchaseOrder)view.GetFocusedRow();
+                    status = view.GetFocusedRowCellDisplayText("Status");
                     Enter(dialog, "gridPurchaseOrder");
                 });
                 form.TakeOrder();
-                // the help shows the order's date, number, supplier and amount
+                // the help shows the order's date, number, supplier, amount and status
+                Assert.Equal("Approved", status);
                 Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), listed.FORMAT_HDATE);
                 Assert.Equal(order, listed.PONumber);
                 Assert.Equal("Fresh Supply", listed.CustomerName);
