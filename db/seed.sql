@@ -713,9 +713,9 @@ INSERT INTO PB_ReceiptFormat (ReceiptCode, ReceiptName, ReceiptType, ReceiptClas
 -- serial part) and one whose batch and expiry date are taken on receiving.
 INSERT INTO PB_Vendor (Vendor_CODE, Name, Customer_CODE, PublicCHK, HIDE) VALUES ('V00001', 'Fresh Supply', 'V00001', '0', '0');
 INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES ('V00001', 'C', 'Fresh Supply', '0001', '0');
-INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, SerialMultiSection, expiryAddReceiving, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, Vendor_CODE, HIDE) VALUES
-('RCV001', 'Espresso machine', '8800000000042', 'I0101', '1', '0', 'I2001', 499, 320, 'T01', 'I1101', 'V00001', '0'),
-('RCV002', 'Yoghurt 500g', '8800000000059', 'I0100', '', '1', 'I2001', 3.5, 1.9, 'T01', 'I1101', 'V00001', '0');
+INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, SerialMultiSection, expiryAddReceiving, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, Vendor_CODE, HIDE, ParentsItemCode) VALUES
+('RCV001', 'Espresso machine', '8800000000042', 'I0101', '1', '0', 'I2001', 499, 320, 'T01', 'I1101', 'V00001', '0', 'RCV001'),
+('RCV002', 'Yoghurt 500g', '8800000000059', 'I0100', '', '1', 'I2001', 3.5, 1.9, 'T01', 'I1101', 'V00001', '0', 'RCV002');
 -- The transaction page F03 takes the purchase mode (100379), which opens the receiving window, beside
 -- the receipt options in its fifth row.
 UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',

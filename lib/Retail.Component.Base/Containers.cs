@@ -633,7 +633,7 @@ namespace Retail.Component.Base
     }
 
     /// <summary>
-    /// Tab control; IsHideTabButton hides the tab headers.
+    /// Tab control; IsHideTabButton hides the header buttons (the pages' headers stay).
     /// </summary>
     [ToolboxItem(true)]
     public class UTabControl : DevExpress.XtraTab.XtraTabControl, IControlExtend
@@ -685,7 +685,7 @@ namespace Retail.Component.Base
         public string LanguageCode { get; set; }
 
         private bool m_IsHideTabButton;
-        /// <summary>Hides the tab headers (the pages are switched by code).</summary>
+        /// <summary>Hides the header buttons (scrolling, closing); the pages' headers stay.</summary>
         [Category("JalvaNiaProperty"), DefaultValue(false)]
         public bool IsHideTabButton
         {
@@ -693,7 +693,7 @@ namespace Retail.Component.Base
             set
             {
                 m_IsHideTabButton = value;
-                this.ShowTabHeader = value ? DefaultBoolean.False : DefaultBoolean.Default;
+                this.HeaderButtonsShowMode = value ? DevExpress.XtraTab.TabButtonShowMode.Never : DevExpress.XtraTab.TabButtonShowMode.Default;
             }
         }
 
