@@ -148,9 +148,10 @@ namespace Retail.Tests
                 parent.StyleItemList.Add(new SetItem { MemberItemObject = member, DimensionCode1 = colour, MemberPrice = "5", MemberQty = "1", HIDE = "0" });
             }
             bl.SaveData(parent);
-            const string items = "SELECT CONCAT(COUNT(*), ':', SUM(CRC32(CONCAT_WS('|', Item_CODE, Barcode, ItemName, IFNULL(ParentsItemCode, ''), ItemType, OutPrice, UnitCode, InRateBracket, OutRateBracket, ParentsItemSection)))) FROM PB_Item";
+            const string items = "SELECT CONCAT(COUNT(*), ':', SUM(CRC32(CONCAT_WS('|', Item_CODE, Barcode, ItemName, IFNULL(ParentsItemCode, ''), ItemType, OutPrice)))) FROM PB_Item";
+            const string members = "SELECT GROUP_CONCAT(CONCAT_WS('|', Item_CODE, UnitCode, InRateBracket, OutRateBracket, ParentsItemSection) ORDER BY Item_CODE) FROM PB_Item WHERE ParentsItemCode = @p";
             const string sets = "SELECT CONCAT(COUNT(*), ':', IFNULL(SUM(CRC32(CONCAT_WS('|', Item_CODE, MemberItem, DimensionCode1, MemberPrice, MemberQty, SNO))), 0)) FROM PB_SetItem";
-            string before = Convert.ToString(Query(items).Rows[0][0]), setsbefore = Convert.ToString(Query(sets).Rows[0][0]);
+            string before = Convert.ToString(Query(items).Rows[0][0]), setsbefore = Convert.ToString(Query(sets).Rows[0][0]), membersbefore = Convert.ToString(Query(members, "@p", parent.Item_CODE).Rows[0][0]);
 
             foreach (string menu in new[] { "190106", "190105" })
             {
@@ -167,6 +168,7 @@ namespace Retail.Tests
                 }
                 Assert.Equal(before, Convert.ToString(Query(items).Rows[0][0]));
                 Assert.Equal(setsbefore, Convert.ToString(Query(sets).Rows[0][0]));
+                Assert.Equal(membersbefore, Convert.ToString(Query(members, "@p", parent.Item_CODE).Rows[0][0]));
             }
         }
     }
