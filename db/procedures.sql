@@ -62,8 +62,12 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_Item_Get $$
 CREATE PROCEDURE sp_PB_Item_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50))
 BEGIN
-    SELECT I.*, IFNULL((SELECT SUM(N.Quantity) FROM PB_Inventory N WHERE N.Store_CODE LIKE Store_CODE AND N.Item_CODE = I.Item_CODE), 0) AS InventoryQty
+    -- the tax brackets' names first (of two columns of one name the first is read)
+    SELECT IFNULL(TI.TaxSalesHName, I.InRateBrackeName) AS InRateBrackeName, IFNULL(TS.TaxSalesHName, I.OutRateBracketName) AS OutRateBracketName,
+           I.*, IFNULL((SELECT SUM(N.Quantity) FROM PB_Inventory N WHERE N.Store_CODE LIKE Store_CODE AND N.Item_CODE = I.Item_CODE), 0) AS InventoryQty
       FROM PB_Item I
+      LEFT JOIN PB_TaxSalesH TI ON TI.TaxSalesH_CODE = I.InRateBracket
+      LEFT JOIN PB_TaxSalesH TS ON TS.TaxSalesH_CODE = I.OutRateBracket
      WHERE I.Item_CODE = Item_CODE;
 END $$
 
@@ -269,7 +273,10 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_SerialItemtransaction_Get $$
 CREATE PROCEDURE sp_PB_SerialItemtransaction_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), SerialNo1 VARCHAR(100), SerialNo2 VARCHAR(100), SerialNo3 VARCHAR(100))
 BEGIN
-    SELECT T.* FROM PB_SerialItemTransaction T
+    -- each movement with its date shown and its bill section's name (P receiving, C stock adjustment)
+    SELECT T.*, DATE_FORMAT(STR_TO_DATE(T.HDATE, '%Y%m%d'), '%Y-%m-%d') AS HdateFormat,
+           CASE T.BillSection WHEN 'P' THEN 'Receiving' WHEN 'C' THEN 'Adjustment' ELSE T.BillSection END AS BillSectionName
+      FROM PB_SerialItemTransaction T
      WHERE T.Store_CODE = Store_CODE AND T.Item_CODE = Item_CODE
        AND T.SerialNo1 = IFNULL(SerialNo1, '') AND T.SerialNo2 = IFNULL(SerialNo2, '') AND T.SerialNo3 = IFNULL(SerialNo3, '')
      ORDER BY T.HDATE, T.BillNumber;
@@ -824,8 +831,18 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_PurchaseBill_Receive $$
 CREATE PROCEDURE sp_PB_PurchaseBill_Receive(BillNumber VARCHAR(50))
 BEGIN
-    -- a saved receiving bill raises the stock of its warehouse and of its batches, and closes the
-    -- order its lines were taken from
+    -- a saved receiving bill sets its items' last buying price (of the bill's last line of each) and
+    -- average cost (weighted by the stock before and the quantity received), raises the stock of its
+    -- warehouse and of its batches, and closes the order its lines were taken from
+    UPDATE PB_Item I
+      JOIN (SELECT D.Item_CODE, SUM(D.Quantity) AS Qty, SUM(D.Quantity * D.Price) AS Cost,
+                   SUBSTRING_INDEX(GROUP_CONCAT(D.Price ORDER BY D.SNO DESC), ',', 1) AS LastPrice
+              FROM PB_PurchaseBillDetail D WHERE D.BillNumber = BillNumber GROUP BY D.Item_CODE) R ON R.Item_CODE = I.Item_CODE
+      LEFT JOIN (SELECT N.Item_CODE, GREATEST(SUM(N.Quantity), 0) AS Qty FROM PB_Inventory N GROUP BY N.Item_CODE) S ON S.Item_CODE = I.Item_CODE
+       SET I.LastBuyingPrice = R.LastPrice,
+           I.AvgCost = IF(IFNULL(S.Qty, 0) + R.Qty > 0,
+                          ROUND((IFNULL(S.Qty, 0) * IFNULL(NULLIF(I.AvgCost, ''), IFNULL(I.InPrice, 0)) + R.Cost) / (IFNULL(S.Qty, 0) + R.Qty), 4), I.AvgCost);
+
     INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, Quantity, LastInDate)
     SELECT P.Store_CODE, P.Warehouse_CODE, D.Item_CODE, SUM(D.Quantity), P.HDATE
       FROM PB_PurchaseBill P JOIN PB_PurchaseBillDetail D ON D.BillNumber = P.BillNumber
@@ -878,6 +895,24 @@ BEGIN
           FROM PB_Item I LEFT JOIN PB_POSH H ON H.BillNumber = NEW.BillNumber
          WHERE I.Item_CODE = NEW.Item_CODE AND I.ItemType = 'I0109';
     END IF;
+END $$
+
+-- the store item change log (the item window's cost history): an item ordered (type 3), received
+-- (type 2) or sold (type 4, a line of positive quantity), in the bill's store by its employee
+DROP TRIGGER IF EXISTS trg_PB_PurchaseBillDetail_ChangeLog $$
+CREATE TRIGGER trg_PB_PurchaseBillDetail_ChangeLog AFTER INSERT ON PB_PurchaseBillDetail FOR EACH ROW
+BEGIN
+    INSERT INTO PB_StoreItemChangeLog (Store_CODE, Item_CODE, Type, Reg_Date, Reg_Employee)
+    SELECT H.Store_CODE, NEW.Item_CODE, H.Type, NOW(), H.Reg_Employee
+      FROM (SELECT O.Store_CODE, O.Reg_Employee, '3' AS Type FROM PB_PurchaseOrder O WHERE O.BillNumber = NEW.BillNumber
+            UNION ALL SELECT P.Store_CODE, P.Reg_Employee, '2' FROM PB_PurchaseBill P WHERE P.BillNumber = NEW.BillNumber) H;
+END $$
+
+DROP TRIGGER IF EXISTS trg_PB_POSD_ChangeLog $$
+CREATE TRIGGER trg_PB_POSD_ChangeLog AFTER INSERT ON PB_POSD FOR EACH ROW
+BEGIN
+    INSERT INTO PB_StoreItemChangeLog (Store_CODE, Item_CODE, Type, Reg_Date, Reg_Employee)
+    SELECT H.Store_CODE, NEW.Item_CODE, '4', NOW(), H.Reg_Employee FROM PB_POSH H WHERE H.BillNumber = NEW.BillNumber AND NEW.Quantity > 0;
 END $$
 
 DELIMITER ;

@@ -72,6 +72,30 @@ namespace Retail.Tests
             Assert.Equal(new object[] { DateTime.Today, LoginEmployee.Instance.Employee_CODE, LoginStore.Instance.Store_CODE, "10001", "10002", "10004" }, row.ItemArray);
         }
 
+        /// <summary>E1: with auto barcodes on (A0175, 12 long with prefix 29) the item window gives new items the next barcodes of that form.</summary>
+        [Fact]
+        public void AutoBarcodesFollowThePrefixAndLength()
+        {
+            SalesHistoryTests.Login();
+            BASD option = VarObject.g_BasInfo.GetBASD("A0175");
+            option.Field1 = "1";
+            option.Field2 = "12";
+            option.Field3 = "29";
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                Retail.Component.Base.UButtonEdit barcode = JobScreens.Field<Retail.Component.Base.UButtonEdit>(editor, "txtBarcode");
+                string first = barcode.Text;
+                JobScreens.Field<Control>(editor, "txtItemName").Text = "E1A " + Stamp();
+                form.SaveRecord();
+                editor.NewItem();
+                Assert.Matches("^29[0-9]{10}$", first);
+                Assert.Equal(long.Parse(first) + 1, long.Parse(barcode.Text));
+                Assert.Equal(12, barcode.MaxLength);
+                form.Close();
+            }
+        }
+
         /// <summary>E2: the picture put on the extra tab is saved with the item and shows again when the item is opened.</summary>
         [Fact]
         public void ItemPictureIsSavedAndShownAgain()
@@ -274,7 +298,40 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>E7: a serial item with two received serials lists them on the item window, and a double click opens the serial's log.</summary>
+        /// <summary>E3: the inventory tab's history shows who last changed, ordered, received and sold the item.</summary>
+        [Fact]
+        public void InventoryHistoryShowsTheChangeOrderReceivingAndSale()
+        {
+            SalesHistoryTests.Login();
+            BLItem bl = new BLItem();
+            Item item = SaveItem("E3L " + Stamp(), "E3L" + Stamp(), "I0100", "I2001");
+            item.OutPrice = "9";
+            bl.SaveData(item);
+            using (frmPOSReceiving receiving = new frmPOSReceiving())
+            {
+                receiving.Show();
+                receiving.VendorCode = "V00001";
+                receiving.BindingItem(item);
+                receiving.SaveOrder();
+                receiving.BindingItem(item);
+                receiving.Save();
+                receiving.Close();
+            }
+            POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "E3", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Reg_Employee = "0001" };
+            posh.POSDList.Add(new POSD { SNO = 1, Item_CODE = item.Item_CODE, Quantity = "1" });
+            new POSBillStore(Retail.DataLayer.VarDataLayer.Default).SaveBill(posh);
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                ucItemInventory inventory = form.EditorControls.OfType<ucItemInventory>().Single();
+                Assert.All(new[] { "lblUpdateEmployee", "lblOrderdEmployee", "lblReceivedEmployee", "lblSoldEmployee" }, n => Assert.Equal("Manager", JobScreens.Field<Control>(inventory, n).Text));
+                form.Close();
+            }
+        }
+
+        /// <summary>E7: a serial item with two received serials lists them on the item window, and a double click opens the serial's log (date and bill type shown).</summary>
         [Fact]
         public void SerialLogOpensFromTheItemWindow()
         {
@@ -289,7 +346,7 @@ namespace Retail.Tests
             {
                 new BLSerialItem().SaveData(new SerialItem { Store_CODE = store, Item_CODE = item.Item_CODE, SerialNo1 = "SN" + i + stamp, Quantity = "1" });
                 new Retail.DataLayer.DLSerialItemTransaction().SaveData(new SerialItemTransaction { Store_CODE = store, Item_CODE = item.Item_CODE, SerialNo1 = "SN" + i + stamp,
-                    BillNumber = "R" + stamp, BillSection = "R", HDATE = DateTime.Today.ToString("yyyyMMdd"), Quantity = "1", Status = "I", HIDE = "0" });
+                    BillNumber = "R" + stamp, BillSection = "P", HDATE = DateTime.Today.ToString("yyyyMMdd"), Quantity = "1", Status = "I", HIDE = "0" });
             }
 
             using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
@@ -299,16 +356,17 @@ namespace Retail.Tests
                 Retail.Component.Base.UGridView grid = (Retail.Component.Base.UGridView)typeof(ucItemSerial).GetField("gvSerialList", flags).GetValue(serial);
                 Assert.Equal(2, grid.RowCount);
                 grid.FocusedRowHandle = 1;
-                int logged = -1;
+                DevExpress.XtraGrid.Views.Grid.GridView log = null;
                 using (POSPopupTests.OnDialog("frmSerialItemTransaction", dialog =>
                 {
-                    logged = ((DevExpress.XtraGrid.Views.Grid.GridView)((Retail.Component.Base.UGridControl)POSPopupTests.Find(dialog, "gridSerialItemTransaction")).MainView).RowCount;
+                    log = (DevExpress.XtraGrid.Views.Grid.GridView)((Retail.Component.Base.UGridControl)POSPopupTests.Find(dialog, "gridSerialItemTransaction")).MainView;
                     dialog.Close();
                 }))
                 {
                     typeof(ucItemSerial).GetMethod("gvSerialList_DoubleClick", flags).Invoke(serial, new object[] { grid, EventArgs.Empty });
                 }
-                Assert.Equal(1, logged);
+                Assert.Equal(1, log.RowCount);
+                Assert.Equal(new object[] { DateTime.Today.ToString("yyyy-MM-dd"), "Receiving" }, new[] { log.GetRowCellValue(0, "HdateFormat"), log.GetRowCellValue(0, "BillSectionName") });
                 form.Close();
             }
         }

@@ -91,6 +91,31 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Receiving an item at two prices sets its last buying price and its quantity-weighted average cost.</summary>
+        [Fact]
+        public void ReceivingSetsTheLastBuyingPriceAndAverageCost()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            Item item = new Item { Item_CODE = "RC" + DateTime.Now.ToString("HHmmssfff"), ItemName = "Cost item", ItemType = "I0100", InPrice = "320", HIDE = "0" };
+            new Retail.BusinessLayer.BLItem().SaveData(item);
+            foreach (decimal[] line in new[] { new[] { 1m, 300m }, new[] { 3m, 340m } })
+            {
+                using (frmPOSReceiving form = new frmPOSReceiving())
+                {
+                    form.Show();
+                    POSPopupTests.Pump(300);
+                    form.VendorCode = "V00001";
+                    form.BindingItem(item);
+                    form.QtyChange(item, line[0]);
+                    form.PriceChage(item, line[1]);
+                    form.Save();
+                    form.Close();
+                }
+            }
+            DataRow costs = Rows("SELECT LastBuyingPrice, AvgCost FROM PB_Item WHERE Item_CODE = @b", item.Item_CODE).Rows[0];
+            Assert.Equal(new[] { 340m, 330m }, new[] { Convert.ToDecimal(costs[0]), Convert.ToDecimal(costs[1]) });
+        }
+
         [Fact]
         public void APurchaseOrderSavedIsTakenIntoReceiving()
         {
@@ -107,16 +132,31 @@ namespace Retail.Tests
                 form.SaveOrder();
                 string order = form.SavedBillNumber;
 
+                // a search of a period without orders empties the help's list
+                int found = -1;
+                POSPopupTests.OnDialog("frmPOSHelpPurchaseOrder", dialog =>
+                {
+                    foreach (string name in new[] { "mcStart", "mcEnd" }) ((DateEdit)POSPopupTests.Find(dialog, name)).DateTime = new DateTime(2001, 1, 1);
+                    POSPopupTests.Click(dialog, "btnRefresh");
+                    found = ((UGridView)((DevExpress.XtraGrid.GridControl)POSPopupTests.Find(dialog, "gridPurchaseOrder")).MainView).RowCount;
+                    dialog.Close();
+                });
+                form.TakeOrder();
+                Assert.Equal(0, found);
+
                 PurchaseOrder listed = null;
+                string status = null;
                 POSPopupTests.OnDialog("frmPOSHelpPurchaseOrder", dialog =>
                 {
                     UGridView view = (UGridView)((DevExpress.XtraGrid.GridControl)POSPopupTests.Find(dialog, "gridPurchaseOrder")).MainView;
                     view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => ((PurchaseOrder)view.GetRow(i)).BillNumber == order);
                     listed = (PurchaseOrder)view.GetFocusedRow();
+                    status = view.GetFocusedRowCellDisplayText("Status");
                     Enter(dialog, "gridPurchaseOrder");
                 });
                 form.TakeOrder();
-                // the help shows the order's date, number, supplier and amount
+                // the help shows the order's date, number, supplier, amount and status
+                Assert.Equal("Approved", status);
                 Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), listed.FORMAT_HDATE);
                 Assert.Equal(order, listed.PONumber);
                 Assert.Equal("Fresh Supply", listed.CustomerName);
