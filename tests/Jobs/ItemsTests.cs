@@ -139,6 +139,71 @@ namespace Retail.Tests
             Assert.Equal(member.Item_CODE, Convert.ToString(rows.Rows[0][0]));
         }
 
+        /// <summary>Types a text into the new item row's cell of a column, in the grid's editor (opened as a click opens it).</summary>
+        internal static DevExpress.XtraEditors.TextEdit TypeInNewRow(Retail.Component.Base.UGridView view, string field, string text)
+        {
+            view.GridControl.Focus();
+            view.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            view.FocusedColumn = view.Columns[field];
+            view.ShowEditor();
+            DevExpress.XtraEditors.TextEdit editor = (DevExpress.XtraEditors.TextEdit)view.ActiveEditor;
+            editor.MaskBox.Text = text;
+            return editor;
+        }
+
+        /// <summary>A key pressed in a focused control, through the key handling of it and its parents.</summary>
+        internal static void Press(Control box, Keys key)
+        {
+            Message m = Message.Create(box.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            Assert.True(box.PreProcessMessage(ref m));
+        }
+
+        /// <summary>E4: a set member typed by its name in the set tab's new row and Enter is looked up and saved with the set item.</summary>
+        [Fact]
+        public void SetMemberIsFoundByNameAndEnter()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item member = SaveItem("E4S member " + stamp, "E4SM" + stamp, "I0100", "I2001");
+            string code;
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                JobScreens.Field<Control>(editor, "txtItemName").Text = "E4S set " + stamp;
+                JobScreens.Field<Control>(editor, "txtBarcode").Text = "E4SS" + stamp;
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.Editors.OfType<ucItemSet>().Single(), "gvSetItem");
+                Press(TypeInNewRow(view, "MemberItemObject.ItemName", "E4S member " + stamp).MaskBox, Keys.Enter);
+                Assert.Equal(member.Item_CODE, ((SetItem)view.GetFocusedRow()).MemberItem);
+                form.SaveRecord();
+                code = ((Item)form.Record).Item_CODE;
+                form.Close();
+            }
+            Assert.Equal(member.Item_CODE, Convert.ToString(Assert.Single(Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c", code).Rows.Cast<DataRow>())[0]));
+        }
+
+        /// <summary>E4, E1: leaving the grid for Save refuses a set row without its item, and a box row without its unit with src's message.</summary>
+        [Fact]
+        public void SetAndBoxRowsAreCheckedWhenTheGridIsLeft()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                Control save = JobScreens.Field<Control>(form, "btnSave");
+                Retail.Component.Base.UGridView set = JobScreens.Field<Retail.Component.Base.UGridView>(form.Editors.OfType<ucItemSet>().Single(), "gvSetItem");
+                Retail.Component.Base.UGridView box = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemBox>().Single(), "gvSetItem");
+                foreach (Retail.Component.Base.UGridView view in new[] { set, box })
+                {
+                    Press(TypeInNewRow(view, "MemberItemObject.ItemName", "E4B no item").MaskBox, Keys.Tab);
+                    using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.Close()))
+                        save.Focus();
+                    Assert.True(view.GridControl.ContainsFocus);
+                    view.CancelUpdateCurrentRow();
+                }
+                Assert.Equal(LoginLanguage.Instance.GetValue("1923"), UMessageBox.LastText);
+                form.Close();
+            }
+        }
+
         static DataTable Rows(string sql, string code)
         {
             Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter(sql, CommandType.Text);

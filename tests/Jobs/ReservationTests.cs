@@ -54,6 +54,23 @@ namespace Retail.Tests
             Assert.Equal(20m, Convert.ToDecimal(row["A_Price"], System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        /// <summary>N2: dates typed into the reservation item's unavailable-dates grid are kept, and the range is accepted.</summary>
+        [Fact]
+        public void TypedUnavailableDatesAreKept()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190112"))
+            {
+                UGridView view = JobScreens.Field<UGridView>(form.Editors.OfType<ucReservationItemExtend>().Single(), "gvUnAvilableDates");
+                ItemsTests.Press(ItemsTests.TypeInNewRow(view, "StartDateTime", "2030-05-01").MaskBox, System.Windows.Forms.Keys.Tab);
+                ItemsTests.Press(ItemsTests.TypeInNewRow(view, "EndDateTime", "2030-05-03").MaskBox, System.Windows.Forms.Keys.Enter);
+                SartEndDateTime row = (SartEndDateTime)view.GetFocusedRow();
+                Assert.Equal(new[] { new DateTime(2030, 5, 1), new DateTime(2030, 5, 3) }, new[] { DateTime.Parse(row.StartDateTime), DateTime.Parse(row.EndDateTime) });
+                Assert.NotEqual(LoginLanguage.Instance.GetValue("4609"), UMessageBox.LastText);
+                form.Close();
+            }
+        }
+
         /// <summary>
         /// N1: a reservation item keyed in on the sale screen opens the reservation dialog; "add to
         /// transaction" puts the booking on the bill, and the paid bill stores its appointment.

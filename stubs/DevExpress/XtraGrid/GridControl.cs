@@ -195,6 +195,14 @@ namespace DevExpress.XtraGrid
             base.OnEnter(e);
             if (Host.CanFocus) Host.Focus();
         }
+
+        /// <summary>As DevExpress's: the grid losing the focus posts the open editor and checks the focused row (ValidateRow).</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            ColumnView v = mainView as ColumnView;
+            if (!e.Cancel && v != null && (!Host.PostEditor(true) || !v.ValidateFocusedRow())) e.Cancel = true;
+        }
     }
 
     /// <summary>The footer under the rows: the total summaries of the columns, under their columns.</summary>

@@ -153,6 +153,7 @@ namespace DevExpress.XtraEditors.Repository
             DoubleClick += (s, e) => item.RaiseDoubleClick(s, e);
             KeyDown += (s, e) => item.RaiseKeyDown(s, e);
             KeyPress += (s, e) => item.RaiseKeyPress(s, e);
+            Enter += (s, e) => item.RaiseEnter(s, e);
             Validating += (s, e) => item.RaiseValidating(s, e);
             if (item.CustomDisplayText != null) CustomDisplayText += (s, e) => item.CustomDisplayText(s, e);
             AssignCore(item);

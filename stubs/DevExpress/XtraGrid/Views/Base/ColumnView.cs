@@ -476,6 +476,7 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { inListChange = false; }
             if (column != null)
             {
+                if (GridControl != null) GridControl.Host.ShowValueInEditor(rowHandle, column, value);
                 if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column)));
             }
             InvalidateRow(rowHandle);
@@ -771,6 +772,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void AddNewRow()
         {
             if (list == null) return;
+            // as DevExpress's: where the grid shows a new item row, the added row is that row (NewItemRowHandle) until it is posted
+            if (GridControl != null && GridControl.Host.ShowsNewItemRow) { BeginNewItemRow(); return; }
             object newRow = CreateSourceRow();
             RebuildRows();
             int h = newRow == null ? GridControl.InvalidRowHandle : GetRowHandleOf(newRow);
