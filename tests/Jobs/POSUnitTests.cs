@@ -35,5 +35,26 @@ namespace Retail.Tests
             Assert.Equal("P1001", printer.ModelCode);
             Assert.False(string.IsNullOrEmpty(printer.Port));
         }
+
+        /// <summary>L2: the Port Setting button follows the port just picked: a serial port has settings, USB none.</summary>
+        [Fact]
+        public void PortSettingFollowsThePortPicked()
+        {
+            JobScreens.Login();
+            using (frmPOSUnit form = (frmPOSUnit)JobScreens.OpenMenu("190407"))
+            {
+                var nav = JobScreens.Field<DevExpress.XtraNavBar.NavBarControl>(form.Devices, "uNavBar1");
+                nav.SelectedLink = JobScreens.Field<DevExpress.XtraNavBar.NavBarItem>(form.Devices, "navBarItemReceipt").Links[0];
+                JobScreens.Pump(300);
+                var receipt = JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSDevicePortReceipt");
+                var port = JobScreens.Field<DevExpress.XtraEditors.ImageComboBoxEdit>(receipt, "cboPort");
+                var setting = JobScreens.Field<System.Windows.Forms.Control>(receipt, "btnPortSetting");
+                port.Text = "Com2";
+                Assert.True(setting.Enabled);
+                port.Text = "USB";
+                Assert.False(setting.Enabled);
+                form.Close();
+            }
+        }
     }
 }

@@ -83,8 +83,8 @@ namespace DevExpress.XtraEditors
             if (ch.Cancel) { UpdateDisplayText(); return false; }
             OldEditValue = editValue;
             editValue = ch.NewValue;
-            OnEditValueChangedCore();
             if (!byUser) UpdateDisplayText();
+            OnEditValueChangedCore();
             if (byUser) { IsModified = true; Modified?.Invoke(this, EventArgs.Empty); }
             RaiseEditValueChanged();
             return true;
