@@ -168,7 +168,7 @@ namespace Retail.Component.Base
             }
             else if (control is UMonthCalender)
             {
-                ((UMonthCalender)control).EditValue = null;
+                ((UMonthCalender)control).EditValue = DateTime.Today;
             }
             else if (control is UCheckBox)
             {

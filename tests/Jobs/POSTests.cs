@@ -179,6 +179,21 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Whether a date editor's calendar drop-down shows black day numbers in its weeks (under its title and day names).</summary>
+        static bool CalendarShowsDays(UMonthCalender editor)
+        {
+            editor.ShowPopup();
+            Control calendar = JobScreens.Field<Control>(editor, "popupContent");
+            int h = calendar.Font.Height;
+            using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(calendar.Width, calendar.Height))
+            {
+                calendar.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, shot.Width, shot.Height));
+                editor.CancelPopup();
+                // under the line below the day names: the rows of the weeks
+                return Enumerable.Range(3 * h + 2, 5 * h).Any(y => Enumerable.Range(0, shot.Width).Select(x => shot.GetPixel(x, y)).Any(c => c.R + c.G + c.B < 150));
+            }
+        }
+
         /// <summary>C6, C7: after two sales the closing key writes a batch whose Z report shows their totals; the ZZ report lists it.</summary>
         [Fact]
         public void ClosingWritesABatchShownInTheZAndZZReports()
@@ -215,17 +230,23 @@ namespace Retail.Tests
                 Assert.Contains(batch.BatchNumber, z);
                 Assert.Equal(2, z.Count(t => t == "7.5"));
 
-                // ZZ report (100440) in the fourth row: the day picked, the closing's confirmation searched
+                // ZZ report (100440) in the fourth row: it opens on today (its calendar showing the days), the closing's confirmation searched
                 List<EmployeeChangeTotal> listed = null;
+                DateTime shown = DateTime.MinValue;
+                bool days = false;
                 POSPopupTests.OnDialog("frmZZReport", dialog =>
                 {
-                    ((UMonthCalender)POSPopupTests.Find(dialog, "dtpDate")).DateTime = DateTime.Today;
+                    UMonthCalender date = (UMonthCalender)POSPopupTests.Find(dialog, "dtpDate");
+                    shown = date.DateTime;
+                    days = CalendarShowsDays(date);
                     ((UComboBox)POSPopupTests.Find(dialog, "cboConfirm")).MovebyValue(batch.Confirm_Date + LoginSystem.Instance.SpliterChar + batch.Confirm_Employee);
                     POSPopupTests.Click(dialog, "btnSearch");
                     listed = ((IEnumerable<EmployeeChangeTotal>)((UGridControl)POSPopupTests.Find(dialog, "gridTotal")).DataSource).ToList();
                     dialog.Close();
                 });
                 POSPopupTests.Click(system, "btnPOS_3_0");
+                Assert.Equal(DateTime.Today, shown.Date);
+                Assert.True(days);
                 Assert.Contains(listed, t => t.BatchNumber == batch.BatchNumber && t.POS_CODE == batch.POS_CODE);
                 pos.Close();
             }

@@ -66,7 +66,7 @@ namespace DevExpress.XtraEditors
         protected override bool OpensPopupFromAnyFirstButton { get { return true; } }
         protected override Control CreatePopupControl()
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1, ShowToday = Properties.ShowToday, ShowWeekNumbers = Properties.ShowWeekNumbers };
+            var cal = new PopupCalendar { MaxSelectionCount = 1, ShowToday = Properties.ShowToday, ShowWeekNumbers = Properties.ShowWeekNumbers };
             if (Properties.MinValue > cal.MinDate) cal.MinDate = Properties.MinValue;
             if (Properties.MaxValue < cal.MaxDate) cal.MaxDate = Properties.MaxValue;
             var cur = EditValue is DateTime ? (DateTime)EditValue : DateTime.Today;
@@ -83,6 +83,38 @@ namespace DevExpress.XtraEditors
             if (EditValue is DateTime) d = d.Add(((DateTime)EditValue).TimeOfDay);
             SetEditValue(d, true);
             UpdateDisplayText();
+        }
+    }
+
+    /// <summary>
+    /// The date editor's drop-down: Mono's month calendar, which leaves out its day names and numbers where a line of
+    /// its font is taller than Font.Height (the height of its cells), as DejaVu Sans's at 8.25 or 14 pt; they are drawn here then.
+    /// </summary>
+    internal class PopupCalendar : MonthCalendar
+    {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            int h = Font.Height, w = (int)Math.Ceiling(1.8 * h);
+            if (e.Graphics.MeasureString("0", Font).Height <= h) return;
+            DateTime first = DateTime.MinValue;
+            for (int i = 0; i < 14 && first == DateTime.MinValue; i++)
+            {
+                HitTestInfo hit = HitTest(i % 7 * w + w / 2, (3 + i / 7) * h + h / 2);
+                if (hit.HitArea == HitArea.Date) first = hit.Time.AddDays(-i);
+            }
+            using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoClip })
+                for (int i = -7; i < 42; i++)
+                {
+                    // the row of day names (i < 0), then six weeks
+                    Rectangle cell = new Rectangle((i + 7) % 7 * w, (i < 0 ? 2 : 3 + i / 7) * h, w, h);
+                    DateTime day = first.AddDays(i < 0 ? i + 7 : i);
+                    HitArea area = HitTest(cell.X + w / 2, cell.Y + h / 2).HitArea;
+                    if (i >= 0 && area != HitArea.Date && area != HitArea.PrevMonthDate && area != HitArea.NextMonthDate) continue;
+                    Color color = i < 0 ? TitleBackColor : area != HitArea.Date ? TrailingForeColor : day == SelectionStart.Date ? BackColor : ForeColor;
+                    using (var brush = new SolidBrush(color))
+                        e.Graphics.DrawString(i < 0 ? day.DayOfWeek.ToString().Substring(0, 3) : day.Day.ToString(), Font, brush, cell, format);
+                }
         }
     }
 
