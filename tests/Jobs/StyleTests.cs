@@ -172,6 +172,9 @@ namespace Retail.Tests
                     int m = Enumerable.Range(0, grid.RowCount).Single(r => Convert.ToString(grid.GetRowCellValue(r, "Style2")) == "M");
                     Assert.Equal(3m, Convert.ToDecimal(grid.GetRowCellValue(m, "Red")));
                     Assert.Equal(0m, Convert.ToDecimal(grid.GetRowCellValue(m, "Blue")));
+                    // the Total column adds up the colours of its row ([Blue] + [Red]), and its footer the rows
+                    Assert.Equal(3, grid.GetRowCellValue(m, "Sum"));
+                    Assert.Equal(3m, grid.Columns["Sum"].SummaryItem.SummaryValue);
                     stock.Close();
                 }
                 form.Close();

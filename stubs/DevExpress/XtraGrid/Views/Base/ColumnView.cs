@@ -359,7 +359,32 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRow() { return GetRow(focusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
 
-        public object GetRowCellValue(int rowHandle, string fieldName) { return GetListValue(GetRow(rowHandle), fieldName); }
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            GridColumn c = columns.ColumnByFieldName(fieldName);
+            if (c != null && c.UnboundType != DevExpress.Data.UnboundColumnType.Bound && !string.IsNullOrEmpty(c.UnboundExpression)) return GetUnboundValue(rowHandle, c);
+            return GetListValue(GetRow(rowHandle), fieldName);
+        }
+
+        private static readonly Type[] UnboundTypes = { typeof(object), typeof(int), typeof(decimal), typeof(DateTime), typeof(string), typeof(bool), typeof(object) };
+
+        /// <summary>An unbound column's expression ("[Blue] + [Red]") worked out over the fields of a row it names (as a DataColumn expression).</summary>
+        private object GetUnboundValue(int rowHandle, GridColumn column)
+        {
+            DataTable t = new DataTable();
+            List<object> values = new List<object>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(column.UnboundExpression, @"\[([^\]]+)\]"))
+            {
+                string field = m.Groups[1].Value;
+                if (t.Columns.Contains(field)) continue;
+                object v = GetRowCellValue(rowHandle, field);
+                t.Columns.Add(field, v == null || v is DBNull ? typeof(object) : v.GetType());
+                values.Add(v ?? DBNull.Value);
+            }
+            t.Rows.Add(values.ToArray());
+            t.Columns.Add(null, typeof(object), column.UnboundExpression);
+            return ConvertTo(t.Rows[0][t.Columns.Count - 1], UnboundTypes[(int)column.UnboundType]);
+        }
 
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
