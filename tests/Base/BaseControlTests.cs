@@ -131,7 +131,8 @@ namespace Retail.Tests
 
                 UGridEmailAttachment attachment = (UGridEmailAttachment)view.BuildPreviewDialog(true, new DevExpress.XtraPrinting.XlsxExportOptions());
                 Assert.EndsWith(".xlsx", attachment.FilePath);
-                Assert.Contains("Pear", File.ReadAllText(attachment.FilePath));
+                using (FileStream file = File.OpenRead(attachment.FilePath))
+                    Assert.Equal("Pear", new NPOI.XSSF.UserModel.XSSFWorkbook(file).GetSheetAt(0).GetRow(2).GetCell(1).StringCellValue);
                 File.Delete(attachment.FilePath);
             }
         }

@@ -148,7 +148,11 @@ namespace Retail.Tests
                 AutoMailSender.SendDue(DateTime.Now);
                 MailStandIn.ReceivedMail mail = Assert.Single(server.Mails.Where(m => m.Header("Subject") == stamp));
                 Assert.Contains("boss@localhost", mail.To[0]);
-                Assert.Contains(".xlsx", mail.Data);
+                // the attachment (base64 after its part's headers) is a workbook with the report's rows
+                string part = mail.Data.Substring(mail.Data.IndexOf(".xlsx"));
+                part = part.Substring(part.IndexOf("\r\n\r\n") + 4);
+                byte[] file = Convert.FromBase64String(part.Substring(0, part.IndexOf("--")).Replace("\r\n", ""));
+                Assert.True(new NPOI.XSSF.UserModel.XSSFWorkbook(new System.IO.MemoryStream(file)).GetSheetAt(0).PhysicalNumberOfRows > 0);
             }
             MenuManager sent = Stored(group.Group_Code).MenuManagers.Single();
             Assert.Equal("1", sent.AutoSucessSentCounter);

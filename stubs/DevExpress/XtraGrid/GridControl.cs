@@ -160,7 +160,7 @@ namespace DevExpress.XtraGrid
             Host.Invalidate();
         }
 
-        /// <summary>Writes the rows of the main view to an Excel file (SpreadsheetML).</summary>
+        /// <summary>Writes the rows of the main view to an Excel workbook.</summary>
         public void ExportToXlsx(string filePath) { ColumnView cv = mainView as ColumnView; if (cv != null) cv.ExportToXlsx(filePath); }
         public void ExportToXls(string filePath) { ColumnView cv = mainView as ColumnView; if (cv != null) cv.ExportToXls(filePath); }
         public void ExportToCsv(string filePath) { ColumnView cv = mainView as ColumnView; if (cv != null) cv.ExportToCsv(filePath); }

@@ -10,6 +10,8 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
 
 namespace DevExpress.XtraGrid
 {
@@ -47,6 +49,36 @@ namespace DevExpress.XtraGrid
             }
             sb.AppendLine("</Table></Worksheet></Workbook>");
             File.WriteAllText(filePath, sb.ToString(), new UTF8Encoding(false));
+        }
+
+        /// <summary>An Excel workbook (.xlsx, Office Open XML) written through NPOI.</summary>
+        internal static void WriteXlsx(ColumnView view, string filePath)
+        {
+            List<GridColumn> cols = view.GetVisibleColumns();
+            XSSFWorkbook book = new XSSFWorkbook();
+            ISheet sheet = book.CreateSheet("Sheet1");
+            ICellStyle head = book.CreateCellStyle();
+            IFont bold = book.CreateFont();
+            bold.IsBold = true;
+            head.SetFont(bold);
+            ICellStyle date = book.CreateCellStyle();
+            date.DataFormat = book.CreateDataFormat().GetFormat("yyyy-mm-dd hh:mm:ss");
+            IRow row = sheet.CreateRow(0);
+            for (int i = 0; i < cols.Count; i++) { ICell cell = row.CreateCell(i); cell.SetCellValue(cols[i].Caption); cell.CellStyle = head; }
+            for (int h = 0; h < view.RowCount; h++)
+            {
+                row = sheet.CreateRow(h + 1);
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    object v = view.GetRowCellValue(h, cols[i]);
+                    if (v == null || v is DBNull) continue;
+                    ICell cell = row.CreateCell(i);
+                    if (ColumnView.IsNumber(v) && cols[i].ColumnEdit == null) cell.SetCellValue(Convert.ToDouble(v, CultureInfo.InvariantCulture));
+                    else if (v is DateTime) { cell.SetCellValue((DateTime)v); cell.CellStyle = date; }
+                    else cell.SetCellValue(view.GetRowCellDisplayText(h, cols[i]));
+                }
+            }
+            using (FileStream file = File.Create(filePath)) book.Write(file);
         }
 
         internal static void WriteCsv(ColumnView view, string filePath)

@@ -903,7 +903,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseRowCountChanged() { if (RowCountChanged != null) RowCountChanged(this, EventArgs.Empty); }
 
         // ---------------------------------------------------------------- export / print
-        public void ExportToXlsx(string filePath) { GridExport.WriteSpreadsheetXml(this, filePath); }
+        public void ExportToXlsx(string filePath) { GridExport.WriteXlsx(this, filePath); }
         public void ExportToXls(string filePath) { GridExport.WriteSpreadsheetXml(this, filePath); }
         public void ExportToCsv(string filePath) { GridExport.WriteCsv(this, filePath); }
         public void ExportToText(string filePath) { GridExport.WriteCsv(this, filePath); }
