@@ -204,6 +204,19 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E13: the weight tab's scale code box fits its row whole (its group box shows no caption).</summary>
+        [Fact]
+        public void WeightScaleCodeBoxShowsWhole()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                Control code = JobScreens.Field<Control>(form.EditorControls.OfType<ucItemWeight>().Single(), "txtWeightCode");
+                Assert.InRange(code.Height, code.Font.Height, code.Parent.ClientSize.Height);
+                form.Close();
+            }
+        }
+
         static DataTable Rows(string sql, string code)
         {
             Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter(sql, CommandType.Text);

@@ -345,15 +345,15 @@ namespace DevExpress.XtraEditors
         public GroupElementLocation CaptionImageLocation { get; set; }
         public Padding CaptionImagePadding { get; set; }
         public bool AllowBorderColorBlending { get; set; }
-        public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
+        public override string Text { get { return base.Text; } set { base.Text = value; PerformLayout(); Invalidate(); } }
 
         Font CaptionFont { get { return AppearanceCaption.Options.UseFont && AppearanceCaption.IsFontSet ? AppearanceCaption.Font : Font; } }
-        /// <summary>The thickness of the caption band (0 when hidden).</summary>
+        /// <summary>The thickness of the caption band (0 when hidden or with neither text nor image).</summary>
         protected int CaptionSize
         {
             get
             {
-                if (!showCaption) return 0;
+                if (!showCaption || string.IsNullOrEmpty(Text) && captionImage == null) return 0;
                 int h = CaptionFont.Height + 6;
                 if (captionImage != null) h = Math.Max(h, captionImage.Height + 4);
                 return h;
@@ -391,7 +391,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (!showCaption) return;
+            if (CaptionSize == 0) return;
             var cr = CaptionBounds;
             var ca = AppearanceCaption;
             if (ca.Options.UseBackColor && !ca.BackColor.IsEmpty) ca.FillRectangle(e.Graphics, cr);
