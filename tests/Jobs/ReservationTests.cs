@@ -76,6 +76,23 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>N2: dates typed into the reservation item's unavailable-dates grid are kept, and the range is accepted.</summary>
+        [Fact]
+        public void TypedUnavailableDatesAreKept()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190112"))
+            {
+                UGridView view = JobScreens.Field<UGridView>(form.Editors.OfType<ucReservationItemExtend>().Single(), "gvUnAvilableDates");
+                ItemsTests.Press(ItemsTests.TypeInNewRow(view, "StartDateTime", "2030-05-01").MaskBox, System.Windows.Forms.Keys.Tab);
+                ItemsTests.Press(ItemsTests.TypeInNewRow(view, "EndDateTime", "2030-05-03").MaskBox, System.Windows.Forms.Keys.Enter);
+                SartEndDateTime row = (SartEndDateTime)view.GetFocusedRow();
+                Assert.Equal(new[] { new DateTime(2030, 5, 1), new DateTime(2030, 5, 3) }, new[] { DateTime.Parse(row.StartDateTime), DateTime.Parse(row.EndDateTime) });
+                Assert.NotEqual(LoginLanguage.Instance.GetValue("4609"), UMessageBox.LastText);
+                form.Close();
+            }
+        }
+
         /// <summary>A new reservation item of an hour at 20, saved as the item window saves it; set fills in what else the test needs.</summary>
         static Reservation NewRoom(string name, Action<Reservation> set = null)
         {

@@ -83,8 +83,8 @@ namespace DevExpress.XtraEditors
             if (ch.Cancel) { UpdateDisplayText(); return false; }
             OldEditValue = editValue;
             editValue = ch.NewValue;
-            OnEditValueChangedCore();
             if (!byUser) UpdateDisplayText();
+            OnEditValueChangedCore();
             if (byUser) { IsModified = true; Modified?.Invoke(this, EventArgs.Empty); }
             RaiseEditValueChanged();
             return true;
@@ -142,6 +142,7 @@ namespace DevExpress.XtraEditors
         public virtual void SelectAll() { }
         public virtual void DeselectAll() { }
         public void SendKey(Keys key) { OnKeyDown(new KeyEventArgs(key)); }
+        internal void RaiseKeyDown(KeyEventArgs e) { OnKeyDown(e); }
 
         protected virtual void OnPropertiesChanged()
         {

@@ -160,7 +160,7 @@ namespace DevExpress.XtraGrid
             Host.Invalidate();
         }
 
-        /// <summary>Writes the rows of the main view to an Excel file (SpreadsheetML).</summary>
+        /// <summary>Writes the rows of the main view to an Excel workbook.</summary>
         public void ExportToXlsx(string filePath) { ColumnView cv = mainView as ColumnView; if (cv != null) cv.ExportToXlsx(filePath); }
         public void ExportToXls(string filePath) { ColumnView cv = mainView as ColumnView; if (cv != null) cv.ExportToXls(filePath); }
         public void ExportToCsv(string filePath) { ColumnView cv = mainView as ColumnView; if (cv != null) cv.ExportToCsv(filePath); }
@@ -194,6 +194,14 @@ namespace DevExpress.XtraGrid
         {
             base.OnEnter(e);
             if (Host.CanFocus) Host.Focus();
+        }
+
+        /// <summary>As DevExpress's: the grid losing the focus posts the open editor and checks the focused row (ValidateRow).</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            ColumnView v = mainView as ColumnView;
+            if (!e.Cancel && v != null && (!Host.PostEditor(true) || !v.ValidateFocusedRow())) e.Cancel = true;
         }
     }
 
