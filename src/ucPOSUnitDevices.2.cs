@@ -134,8 +134,10 @@ namespace Retail.Component.Extend
                 // The combo is moved first, and then CheckSignPad shows the matching panel. The
                 // combo's value, not device.ModelCode, decides which port control gets loaded
                 // below.
-                this.cboVanCompany.MovebyValue(device.ModelCode);
-                CheckSignPad(device.ModelCode);
+                // PD103's terminal writes its own model (a VN code) over the VAN's in the X00 row
+                string vancode = ConvertUtil.Instance.ToString(device.ModelCode).StartsWith("VN") ? "PD103" : device.ModelCode;
+                this.cboVanCompany.MovebyValue(vancode);
+                CheckSignPad(vancode);
 
                 // PD103 to PD107 are terminals whose port is set through ucPOSCATPort on the X00
                 // row itself. Any other value configures the separate V00 sign-pad row instead.

@@ -69,10 +69,12 @@ namespace Retail.Tests
             string code = "V" + DateTime.Now.ToString("mmss");
             using (frmPOSUnit form = NewUnitOnPage(code, "navBarItemSignPad"))
             {
-                JobScreens.Field<UComboBox>(form.Devices, "cboVanCompany").MovebyValue("PD104");
+                JobScreens.Field<UComboBox>(form.Devices, "cboVanCompany").MovebyValue("PD103");
                 JobScreens.Pump(300);
                 Assert.True(JobScreens.Field<UGroupBox>(form.Devices, "uGroupBox17").Visible);
-                JobScreens.Field<System.Windows.Forms.Control>(JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSCATPort"), "txtTerminalID").Text = "T-01";
+                var cat = JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSCATPort");
+                JobScreens.Field<UComboBox>(cat, "cboVAN").MovebyValue("VN001");
+                JobScreens.Field<System.Windows.Forms.Control>(cat, "txtTerminalID").Text = "T-01";
                 form.SaveUnit();
                 form.Close();
             }
@@ -82,7 +84,7 @@ namespace Retail.Tests
                 string shown = JobScreens.Field<UComboBox>(form.Devices, "cboVanCompany").EditValue + " " + JobScreens.Field<UComboBox>(cat, "cboVAN").EditValue
                     + " " + JobScreens.Field<System.Windows.Forms.Control>(cat, "txtTerminalID").Text;
                 form.Close();
-                Assert.Equal("PD104 PD104 T-01", shown);
+                Assert.Equal("PD103 VN001 T-01", shown);
             }
         }
 
