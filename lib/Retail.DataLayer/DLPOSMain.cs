@@ -47,9 +47,10 @@ namespace Retail.DataLayer
         {
             CommandParameter p = this.SearchParameter(storecode, shortkey, text, store, vendor, member, employee, chkname, chkidno, chkphone, chkmobile, chkzip, mobile, exact, toprow);
             this.GetDataSetProc(ref p);
-            List<Customer> list = DataMapper.ToList<Customer>(FirstTable(p));
+            DataTable table = FirstTable(p);
+            List<Customer> list = DataMapper.ToList<Customer>(table);
             // each with its visits and points
-            for (int i = 0; i < list.Count; i++) DataMapper.FillChild(list[i], "CustomerSaleTotal", FirstTable(p).Rows[i]);
+            for (int i = 0; i < list.Count; i++) DataMapper.FillChild(list[i], "CustomerSaleTotal", table.Rows[i]);
             return list;
         }
 

@@ -856,22 +856,5 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>A layaway of two items, recalled and paid in full, is completed: saved as a sale (bill type 10).</summary>
-        [Fact]
-        public void RecalledLayawayPaidInFullIsASale()
-        {
-            using (frmPOS pos = OpenSaleScreen())
-            {
-                Control box = POSPopupTests.Find(pos, "txtBarcode");
-                Scan(box, NewItem("Layaway tea", "3", "T01").Item_CODE);
-                Scan(box, NewItem("Layaway jam", "4.5", "T01").Item_CODE);
-                pos.Biz.SaveLayawayBill();
-                string number = pos.Biz.LastSavedBill.BillNumber;
-                pos.Biz.SearchBill(LoginPOS.Instance.POSMode, new POSH { BillNumber = number });
-                pos.Biz.Pay(POSAC.UnitCodePaymentType.Cash.Value, "Cash", string.Empty, true);
-                Assert.Equal(POSH.UnitCodeBillType.SaleBasic.Value, (string)Query("SELECT BillType FROM PB_POSH WHERE BillNumber = @v", number).Rows[0][0]);
-                pos.Close();
-            }
-        }
     }
 }

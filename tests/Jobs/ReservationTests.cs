@@ -23,8 +23,7 @@ namespace Retail.Tests
         {
             POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
             string stamp = DateTime.Now.ToString("HHmmssfff");
-            Reservation room = new Reservation { ItemName = "Room " + stamp, OutPrice = "20", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
-            new Retail.BusinessLayer.BLItem().SaveData(room);
+            Reservation room = NewRoom("Room " + stamp);
             Assert.False(string.IsNullOrEmpty(room.Item_CODE));
 
             using (frmPOS pos = frmPOS.Create(LoginEmployee.Instance))
@@ -233,8 +232,7 @@ namespace Retail.Tests
         {
             POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
             string stamp = DateTime.Now.ToString("HHmmssfff");
-            Reservation room = new Reservation { ItemName = "Court " + stamp, OutPrice = "15", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
-            new Retail.BusinessLayer.BLItem().SaveData(room);
+            Reservation room = NewRoom("Court " + stamp, r => r.OutPrice = "15");
 
             using (frmPOS pos = POSTests.OpenSaleScreen())
             {
@@ -273,8 +271,7 @@ namespace Retail.Tests
             string stamp = DateTime.Now.ToString("HHmmssfff");
             using (frmPOS pos = POSTests.OpenSaleScreen())
             {
-                Reservation room = new Reservation { ItemName = "Hall " + stamp, OutPrice = "30", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
-                new Retail.BusinessLayer.BLItem().SaveData(room);
+                Reservation room = NewRoom("Hall " + stamp, r => r.OutPrice = "30");
                 Appointment booking = new Appointment { D_Item_CODE = room.Item_CODE, Store_Code = LoginEmployee.Instance.Store_CODE, H_MemberName = "Booker " + stamp, StartTime = DateTime.Today.AddHours(10), EndTime = DateTime.Today.AddHours(11) };
                 new DLAppointment().SaveData(booking);
 
@@ -326,8 +323,7 @@ namespace Retail.Tests
             UMessageBox.Answer = (text, caption, buttons, icon) => buttons == System.Windows.Forms.MessageBoxButtons.YesNo ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.OK;
             using (frmPOS pos = POSTests.OpenSaleScreen())
             {
-                Reservation room = new Reservation { ItemName = "Studio " + stamp, OutPrice = "25", CanChangeDefultTime = "1", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
-                new Retail.BusinessLayer.BLItem().SaveData(room);
+                Reservation room = NewRoom("Studio " + stamp, r => { r.OutPrice = "25"; r.CanChangeDefultTime = "1"; });
                 using (frmPOSReservationInfo2 form = new frmPOSReservationInfo2(room.Item_CODE, pos.Biz, true, null, null))
                 {
                     form.Show();
@@ -382,8 +378,7 @@ namespace Retail.Tests
             Environment.SetEnvironmentVariable("RETAIL_GENERALMEMBERCODE", "9999999999");
             using (frmPOS pos = POSTests.OpenSaleScreen())
             {
-                Reservation room = new Reservation { ItemName = "Desk " + stamp, OutPrice = "15", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
-                new Retail.BusinessLayer.BLItem().SaveData(room);
+                Reservation room = NewRoom("Desk " + stamp, r => r.OutPrice = "15");
                 using (frmPOSReservationInfo2 form = new frmPOSReservationInfo2(room.Item_CODE, pos.Biz, true, null, null))
                 {
                     form.Show();
