@@ -195,12 +195,12 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Fi
 ('PF005', 'PF', '005', 'Store credit', 'Store credit', '', '', '', '0', '0'),
 ('PH001', 'PH', '001', 'Serial', 'Serial', '', '', '', '', '0'),
 ('PH002', 'PH', '002', 'TCP', 'TCP', '', '', '', '', '0'),
-('PK001', 'PK', '001', 'Error', 'Error', '', '', '', '', '0'),
-('PK002', 'PK', '002', 'Debug', 'Debug', '', '', '', '', '0'),
-('PL001', 'PL', '001', 'Off', 'Off', '', '', '', '', '0'),
-('PL002', 'PL', '002', 'On', 'On', '', '', '', '', '0'),
-('PN001', 'PN', '001', 'No', 'No', '', '', '', '', '0'),
-('PN002', 'PN', '002', 'Yes', 'Yes', '', '', '', '', '0');
+('PK001', 'PK', '001', 'ERROR', 'ERROR', '', '', '', '', '0'),
+('PK002', 'PK', '002', 'DEBUG', 'DEBUG', '', '', '', '', '0'),
+('PL001', 'PL', '001', 'OFF', 'OFF', '', '', '', '', '0'),
+('PL002', 'PL', '002', 'ON', 'ON', '', '', '', '', '0'),
+('PN001', 'PN', '001', 'NO', 'NO', '', '', '', '', '0'),
+('PN002', 'PN', '002', 'YES', 'YES', '', '', '', '', '0');
 
 INSERT INTO PB_PointSetting (MemberLevel, PaymentType, PointRate, Reg_Employee) VALUES ('%', '%', 0, '0001');
 

@@ -58,7 +58,7 @@ namespace Retail.Component.Extend
             this.uLayoutTable29.RowCount = 4;
             this.uLayoutTable29.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
             this.uLayoutTable29.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
-            this.uLayoutTable29.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.uLayoutTable29.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 164F));
             this.uLayoutTable29.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.uLayoutTable29.Size = new System.Drawing.Size(498, 287);
             this.uLayoutTable29.TabIndex = 2;
@@ -79,7 +79,7 @@ namespace Retail.Component.Extend
             this.ucPOSCATPort.Margin = new System.Windows.Forms.Padding(0);
             this.ucPOSCATPort.Name = "ucPOSCATPort";
             this.uLayoutTable29.SetRowSpan(this.ucPOSCATPort, 3);
-            this.ucPOSCATPort.Size = new System.Drawing.Size(420, 95);
+            this.ucPOSCATPort.Size = new System.Drawing.Size(462, 228);
             this.ucPOSCATPort.TabIndex = 31;
             //
             // uLayoutTableCAT

@@ -88,6 +88,33 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>L2: the CAT page shows its last row, and Debug / On / Yes picked there are saved and shown again.</summary>
+        [Fact]
+        public void CardTerminalKeepsDebugOnYes()
+        {
+            string code = "W" + DateTime.Now.ToString("mmss");
+            using (frmPOSUnit form = NewUnitOnPage(code, "navBarItemSignPad"))
+            {
+                JobScreens.Field<UComboBox>(form.Devices, "cboVanCompany").MovebyValue("PD103");
+                JobScreens.Pump(300);
+                var cat = JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSCATPort");
+                Assert.True(JobScreens.Field<UComboBox>(cat, "cboLogSwitch").Bottom <= cat.Height);
+                JobScreens.Field<UComboBox>(cat, "cboVAN").MovebyValue("VN001");
+                JobScreens.Field<UComboBox>(cat, "cboLogLevel").MovebyValue("PK002");
+                JobScreens.Field<UComboBox>(cat, "cboLogSwitch").MovebyValue("PL002");
+                JobScreens.Field<UComboBox>(cat, "cboSignCapture").MovebyValue("PN002");
+                form.SaveUnit();
+                form.Close();
+            }
+            using (frmPOSUnit form = Reopen(code))
+            {
+                var cat = JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSCATPort");
+                string shown = string.Join(" ", new[] { "cboLogLevel", "cboLogSwitch", "cboSignCapture" }.Select(n => JobScreens.Field<UComboBox>(cat, n).EditValue));
+                form.Close();
+                Assert.Equal("PK002 PL002 PN002", shown);
+            }
+        }
+
         /// <summary>L2: the Port Setting button follows the port just picked: a serial port has settings, USB none.</summary>
         [Fact]
         public void PortSettingFollowsThePortPicked()
