@@ -38,7 +38,7 @@ namespace LicenceStandIn
                         using (var reader = new StreamReader(context.Request.InputStream)) reader.ReadToEnd();
                         // counted before the answer goes out, so a caller that has the answer sees the count
                         Interlocked.Increment(ref this.Refused);
-                        byte[] body = Encoding.UTF8.GetBytes("{\"activated\":false,\"message\":\"Refused: this installation is not licensed.\"}");
+                        byte[] body = Encoding.UTF8.GetBytes("{\"activated\":false,\"code\":1008,\"message\":\"Refused: this installation is not licensed.\"}");
                         context.Response.StatusCode = 403;
                         context.Response.ContentType = "application/json";
                         context.Response.ContentLength64 = body.Length;

@@ -92,7 +92,7 @@ namespace Retail.Tests
         /// A4: against the licence stand-in the licence window (menu 190510) runs in demo mode (no
         /// release button) and shows the product key as a QR code; a release asked for anyway, with a
         /// reason typed in frmReason (which asks for one in words when OK finds none), is refused by the
-        /// server and reported, and the program goes on.
+        /// server and reported in words, and the program goes on.
         /// </summary>
         [Fact]
         public void LicenceReleaseIsRefusedByTheLicenceServer()
@@ -134,6 +134,7 @@ namespace Retail.Tests
                 }
                 Assert.Equal(3, messages.Count);
                 Assert.Equal("Please enter the reason.", messages[1]);
+                Assert.Equal("This licence is not active, so it cannot be released.", messages[2]);
             }
             Environment.SetEnvironmentVariable("RETAIL_LICENCE_SERVER", null);
         }
