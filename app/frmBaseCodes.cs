@@ -33,6 +33,7 @@ namespace Retail.Main.POS
                 this.cboGroup.AddItem(group.BASH_CODE + "  " + group.Title_Name, group.BASH_CODE);
             this.ucCodes = new ucComboBasInfo();
             this.ucCodes.Name = "ucCodes";
+            this.ucCodes.LabelText = "Code";
             this.ucCodes.Bounds = new Rectangle(12, 50, 496, 28);
             this.ucCodes.ShowHide = false;
             this.ucCodes.ShowBlank = true;

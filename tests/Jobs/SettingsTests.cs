@@ -99,7 +99,7 @@ namespace Retail.Tests
 
         /// <summary>
         /// K2: in the base-codes window (menu 190508) the customer-group codes (A1) are listed by
-        /// ucComboBasInfo; its edit button with no code chosen opens ucBasd in frmUserControl, where the
+        /// ucComboBasInfo, labelled in English; its edit button with no code chosen opens ucBasd in frmUserControl, where the
         /// new code's name is typed and saved: the code is stored and listed.
         /// </summary>
         [Fact]
@@ -111,6 +111,7 @@ namespace Retail.Tests
             {
                 form.ShowGroup("A1");
                 ucComboBasInfo codes = JobScreens.Field<ucComboBasInfo>(form, "ucCodes");
+                Assert.Equal("Code", codes.LabelText);
                 UComboBox list = JobScreens.Field<UComboBox>(codes, "cboBASDList");
                 int before = list.Properties.Items.Count;
                 codes.MoveByValue(string.Empty);
