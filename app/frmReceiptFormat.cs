@@ -64,7 +64,7 @@ namespace Retail.Main.POS
             this.Name = "frmReceiptFormat";
             this.Text = "Receipt layout";
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.ClientSize = new Size(960, 700);
+            this.ClientSize = new Size(1024, 700);
             this.cboFormat = new UComboBox { Name = "cboFormat", Bounds = new Rectangle(8, 8, 300, 24) };
             this.btnNew = new UButton { Name = "btnNew", Text = "New", Bounds = new Rectangle(316, 6, 90, 28) };
             this.btnSave = new UButton { Name = "btnSave", Text = "Save", Bounds = new Rectangle(412, 6, 90, 28) };

@@ -254,6 +254,31 @@ namespace Retail.Tests
     
 
         /// <summary>
+        /// K3: the property grid offers a label's alignment as Left, Center, Right and shows the one
+        /// chosen by that name; a label format's Label Properties show whole, their Unit box inside the window.
+        /// </summary>
+        [Fact]
+        public void LayoutWindowNamesAlignmentsAndShowsTheLabelUnit()
+        {
+            JobScreens.Login();
+            using (frmReceiptFormat form = (frmReceiptFormat)JobScreens.OpenMenu("190502"))
+            {
+                form.NewFormat();
+                ((frmReceiptFormat.ReceiptFormatRow)form.Selected).ReceiptType = frmReceiptFormat.LabelFormatType;
+                form.ApplyProperties();
+                Control unit = JobScreens.Field<UComboBox>(JobScreens.Field<Control>(form, "ucLabelProperties1"), "uCboUnit");
+                System.Drawing.Rectangle shown = form.RectangleToClient(unit.RectangleToScreen(unit.ClientRectangle));
+                ReceiptLabel text = AddFromMenu(form, "text", 40);
+                text.HAlign = Retail.Object.ReceiptFormat.LabelHAlign.Center;
+                System.ComponentModel.TypeConverter align = System.ComponentModel.TypeDescriptor.GetProperties(form.Selected)["HAlign"].Converter;
+                string names = string.Join(" ", align.GetStandardValues().Cast<object>().Select(v => align.ConvertToString(v))) + " " + align.ConvertToString(text.HAlign);
+                form.Close();
+                Assert.Equal("Left Center Right Center", names);
+                Assert.True(shown.Right <= form.ClientSize.Width, "Unit at " + shown + " in " + form.ClientSize);
+            }
+        }
+
+        /// <summary>
         /// K3: a label format (type Label) is designed in the receipt layout window with the label
         /// printer's size and the label's fields below the canvas; both are saved with it and come back.
         /// </summary>

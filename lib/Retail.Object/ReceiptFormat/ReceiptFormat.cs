@@ -1,5 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
 
 // Receipt layout designer: kinds of labels, alignment, font size and the editing states of a label.
 // Screens that write ReceiptFormat.X (or ReceiptValue.X) with only "using Retail.Object;" and pass the
@@ -9,9 +13,34 @@ using System.Collections.Generic;
 // (a namespace and a type of the same full name cannot both exist, and the value types must be one).
 namespace Retail.Object.ReceiptFormat
 {
+    [TypeConverter(typeof(FirstNameEnumConverter))]
     public enum LabelType { Text, Data, Line, Image, Barcode, Graphics, LABEL = Text }
 
+    [TypeConverter(typeof(FirstNameEnumConverter))]
     public enum LabelHAlign { Left, Center, Right, C = Center, CENTER = Center }
+
+    /// <summary>
+    /// Lists each value of an enum once and names it by its first name, for the layout window's
+    /// property grid: the other names of a value (LabelHAlign.C and CENTER for Center) are neither
+    /// listed nor shown; they are still read.
+    /// </summary>
+    public class FirstNameEnumConverter : EnumConverter
+    {
+        public FirstNameEnumConverter(Type type) : base(type) { }
+
+        private FieldInfo[] Names { get { return EnumType.GetFields(BindingFlags.Public | BindingFlags.Static); } }
+
+        public override StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
+        {
+            return new StandardValuesCollection(Names.Select(f => f.GetValue(null)).Distinct().ToArray());
+        }
+
+        public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
+        {
+            FieldInfo name = destinationType == typeof(string) && value != null ? Names.FirstOrDefault(f => f.GetValue(null).Equals(value)) : null;
+            return name != null ? name.Name : base.ConvertTo(context, culture, value, destinationType);
+        }
+    }
 
     public enum PanelFontType { Normal, Big, Ratio_5x12, NORMAL = Normal, DEFAULT = Normal, BIG = Big }
 
