@@ -1114,3 +1114,11 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 ('7268', 'LG001', 'Closing File Separator'), ('7269', 'LG001', 'Closing File Last Created'),
 ('7270', 'LG001', 'Closing File Count'), ('7271', 'LG001', 'Closing File Query'), ('7486', 'LG001', 'Basic Info'),
 ('7488', 'LG001', 'Status'), ('7497', 'LG001', 'Item Search');
+
+-- the header texts of the tab pages (a page's ImageIndex) of the item information, the closing cash counter
+-- and the customer help windows
+INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
+('1965', 'LG001', 'Serial Info'), ('1969', 'LG001', 'Box Items'), ('1971', 'LG001', 'Matrix Info'),
+('2148', 'LG001', 'Additional Info'), ('3221', 'LG001', 'Weighed Item'), ('4920', 'LG001', 'Item Pricing'),
+('4921', 'LG001', 'Item Inventory'), ('5595', 'LG001', 'Cash Calculator'), ('4402', 'LG001', 'Foreign Currency Total'),
+('3666', 'LG001', 'English'), ('5344', 'LG001', 'Initial Consonant'), ('4150', 'LG001', 'People Info');

@@ -636,7 +636,7 @@ namespace Retail.Component.Base
     /// Tab control; IsHideTabButton hides the header buttons (the pages' headers stay).
     /// </summary>
     [ToolboxItem(true)]
-    public class UTabControl : DevExpress.XtraTab.XtraTabControl, IControlExtend
+    public class UTabControl : DevExpress.XtraTab.XtraTabControl, IControlExtend, ISupportInitialize
     {
         public UTabControl()
         {
@@ -653,6 +653,25 @@ namespace Retail.Component.Base
         {
             // A click on a page's header leaves the focus where it is (the sale screen's code box).
             SetStyle(ControlStyles.Selectable, false);
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+            this.EndInit();
+            ApplyPageLanguage();
+        }
+
+        /// <summary>
+        /// A page's ImageIndex is the language id of its header text: where the language table has
+        /// the id, the page shows its text; elsewhere the designer's text stays.
+        /// </summary>
+        public void ApplyPageLanguage()
+        {
+            foreach (DevExpress.XtraTab.XtraTabPage page in this.TabPages)
+            {
+                string text = page.ImageIndex > 0 ? ControlExtendHelper.GetLanguageText(page.ImageIndex.ToString()) : null;
+                if (text != null) page.Text = text;
+            }
         }
 
         [Category("JalvaNiaProperty"), DefaultValue(true)]

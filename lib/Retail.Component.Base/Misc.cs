@@ -201,7 +201,7 @@ namespace Retail.Component.Base
 
     /// <summary>Tree list of the base controls.</summary>
     [ToolboxItem(true)]
-    public class UTreelist : DevExpress.XtraTreeList.TreeList, IControlExtend
+    public class UTreelist : DevExpress.XtraTreeList.TreeList, IControlExtend, ISupportInitialize
     {
         public UTreelist()
         {
@@ -216,6 +216,25 @@ namespace Retail.Component.Base
 
         void InitControl()
         {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+            ApplyColumnLanguage();
+            this.EndInit();
+        }
+
+        /// <summary>
+        /// A column's ImageIndex is the language id of its caption: where the language table has
+        /// the id, the column shows its text; elsewhere the designer's caption stays.
+        /// </summary>
+        public void ApplyColumnLanguage()
+        {
+            foreach (DevExpress.XtraTreeList.Columns.TreeListColumn column in this.Columns)
+            {
+                string text = column.ImageIndex > 0 ? ControlExtendHelper.GetLanguageText(column.ImageIndex.ToString()) : null;
+                if (text != null) column.Caption = text;
+            }
         }
 
         [Category("JalvaNiaProperty"), DefaultValue(true)]

@@ -63,5 +63,21 @@ namespace Retail.Tests
                 Assert.StartsWith("The number of digits", help);
             }
         }
+
+        /// <summary>
+        /// Tab pages and tree-list columns show the text of their language id (their ImageIndex): the closing
+        /// cash counter's first tab reads "Cash Calculator", the function finder's name column "Function Name".
+        /// </summary>
+        [Fact]
+        public void TabPagesAndTreeColumnsShowTheirLanguageText()
+        {
+            JobScreens.Login();
+            using (Retail.Component.Extend.ucPOSCashCalculator counter = new Retail.Component.Extend.ucPOSCashCalculator())
+            using (Retail.Component.Extend.frmHelpFunction finder = new Retail.Component.Extend.frmHelpFunction())
+            {
+                Assert.Equal("Cash Calculator", JobScreens.Field<Retail.Component.Base.UTabControl>(counter, "uTabControl1").TabPages[0].Text);
+                Assert.Equal("Function Name", JobScreens.Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(finder, "colMenuName").Caption);
+            }
+        }
     }
 }
