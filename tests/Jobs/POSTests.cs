@@ -671,6 +671,21 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>B8: the layout designer (menu 190530) shows a seeded key's command: the Hold key runs "Hold bill".</summary>
+        [Fact]
+        public void DesignerShowsTheCommandOfASeededKey()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            using (Form design = JobScreens.OpenMenu("190530"))
+            {
+                Invoke(POSPopupTests.Find(design, "ucPOSFunctionMode4"), "OnClick", EventArgs.Empty);
+                POSPopupTests.Click(POSPopupTests.Find(design, "ucPage"), "btnPOS_2_0");
+                Assert.Equal("Hold", POSPopupTests.Find(design, "txtButtonName").Text);
+                Assert.Equal("Hold bill", POSPopupTests.Find(design, "txtCommand").Text);
+                design.Close();
+            }
+        }
+
         /// <summary>B10: a payment entry lays out by its payment type: cash, points and store credit get the side label; the title names the type.</summary>
         [Fact]
         public void PaymentEntryLaysOutByPaymentType()
