@@ -1122,3 +1122,40 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 ('2148', 'LG001', 'Additional Info'), ('3221', 'LG001', 'Weighed Item'), ('4920', 'LG001', 'Item Pricing'),
 ('4921', 'LG001', 'Item Inventory'), ('5595', 'LG001', 'Cash Calculator'), ('4402', 'LG001', 'Foreign Currency Total'),
 ('3666', 'LG001', 'English'), ('5344', 'LG001', 'Initial Consonant'), ('4150', 'LG001', 'People Info');
+
+-- texts the screens look up from code: the store-credit dialog (frmNewMemberPoint), the state and delivery
+-- fields of the zip master and zip help, the period presets of the date-range box (ucDateBetween, by
+-- E_DateBetween's number), the search types of the locker and subscription screens (UComboBox.AddItems of
+-- an enum, by the member's name) and the monthly optimal stock of the item's inventory tab
+INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
+('4870', 'LG001', 'Store Credit'), ('2085', 'LG001', 'State'), ('2090', 'LG001', 'Delivery Staff Commission'),
+('2091', 'LG001', 'Delivery Fee'),
+('0', 'LG001', 'Today'), ('1', 'LG001', 'Yesterday'), ('2', 'LG001', '1 Week'), ('3', 'LG001', '1 Month'),
+('4', 'LG001', 'This Month'), ('5', 'LG001', 'Last Month'), ('6', 'LG001', 'All'), ('7', 'LG001', 'All Dates'),
+('8', 'LG001', 'Custom'), ('9', 'LG001', 'User Selection'),
+('AccountNo', 'LG001', 'Account No.'), ('Address1', 'LG001', 'Address 1'), ('Address2', 'LG001', 'Address 2'),
+('ALL', 'LG001', 'All'), ('BankNo', 'LG001', 'Bank No.'), ('BizPartnerName', 'LG001', 'Business Partner Name'),
+('Code', 'LG001', 'Code'), ('ConfirmationNo', 'LG001', 'Confirmation No.'), ('ContractLevel', 'LG001', 'Contract Level'),
+('ContractType', 'LG001', 'Contract Type'), ('CustomerNo', 'LG001', 'Customer No.'), ('Email', 'LG001', 'E-mail'),
+('IDCardNo', 'LG001', 'ID Card No.'), ('IDNO', 'LG001', 'ID No.'), ('LastName', 'LG001', 'Last Name'),
+('Mail', 'LG001', 'E-mail'), ('Member_Code', 'LG001', 'Member Code'), ('MemberCardNo', 'LG001', 'Member Card No.'),
+('MemberGroup1', 'LG001', 'Member Group 1'), ('MemberGroup2', 'LG001', 'Member Group 2'),
+('MemberLevel', 'LG001', 'Member Level'), ('Membership', 'LG001', 'Membership'), ('MemberStatus', 'LG001', 'Member Status'),
+('MemberType', 'LG001', 'Member Type'), ('Mobile', 'LG001', 'Mobile'), ('MobileTelephone', 'LG001', 'Mobile Phone'),
+('Name', 'LG001', 'Name'), ('Name1', 'LG001', 'Name 1'), ('NotSet', 'LG001', 'Not Set'),
+('PassportNo', 'LG001', 'Passport No.'), ('Phone', 'LG001', 'Phone'), ('PublicCheck', 'LG001', 'Public Use'),
+('PublicCHK', 'LG001', 'Public Use'), ('SplitNo', 'LG001', 'Split No.'), ('UnitCode', 'LG001', 'Unit Code'),
+('UserGroup', 'LG001', 'User Group'), ('UserGroup1', 'LG001', 'User Group'), ('ZIP', 'LG001', 'Zip Code'),
+('Sale_Date', 'LG001', 'Sale Date'), ('SaleDate', 'LG001', 'Sale Date'),
+('Lock_EndData', 'LG001', 'Locker End Date'), ('Lock_StartDate', 'LG001', 'Locker Start Date'), ('Locker', 'LG001', 'Locker'),
+('Locker_Name', 'LG001', 'Locker Name'), ('LockerExpiryDate', 'LG001', 'Locker Expiry Date'), ('LockerNo', 'LG001', 'Locker No.'),
+('LockerStartDate', 'LG001', 'Locker Start Date'), ('LockerStatus', 'LG001', 'Locker Status'),
+('AlreadyReturned', 'LG001', 'Already Returned'), ('BadReturnCHK', 'LG001', 'Bad Return'),
+('BeforeRentalPeriod', 'LG001', 'Before Rental Period'), ('ExpiredButInUseContinuously', 'LG001', 'Expired but in Use'),
+('Idle', 'LG001', 'Idle'), ('LockExpiry', 'LG001', 'Expired'), ('LockReturn', 'LG001', 'Returned'),
+('LockSoldOut', 'LG001', 'Sold Out'), ('Rented', 'LG001', 'Rented'), ('Using', 'LG001', 'In Use'),
+('SubEndDate', 'LG001', 'Subscription End Date'), ('SubGroup', 'LG001', 'Subscription Group'),
+('SubName', 'LG001', 'Subscription Name'), ('SubStartDate', 'LG001', 'Subscription Start Date'),
+('3830', 'LG001', 'Jan'), ('3831', 'LG001', 'Feb'), ('3832', 'LG001', 'Mar'), ('3833', 'LG001', 'Apr'),
+('3834', 'LG001', 'May'), ('3835', 'LG001', 'Jun'), ('3836', 'LG001', 'Jul'), ('3837', 'LG001', 'Aug'),
+('3838', 'LG001', 'Sep'), ('3839', 'LG001', 'Oct'), ('3840', 'LG001', 'Nov'), ('3841', 'LG001', 'Dec');

@@ -78,7 +78,7 @@ namespace Retail.Component.Extend
             this.uLabel1.CurrentColor = System.Drawing.Color.Empty;
             this.uLabel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.uLabel1.IsInitiate = false;
-            this.uLabel1.LanguageCode = "2085";
+            this.uLabel1.LanguageCode = null;
             this.uLabel1.Location = new System.Drawing.Point(3, 3);
             this.uLabel1.Name = "uLabel1";
             this.uLabel1.NoUseUserDefineChange = false;
@@ -100,7 +100,7 @@ namespace Retail.Component.Extend
             this.uLabel2.CurrentColor = System.Drawing.Color.Empty;
             this.uLabel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.uLabel2.IsInitiate = false;
-            this.uLabel2.LanguageCode = "2085";
+            this.uLabel2.LanguageCode = null;
             this.uLabel2.Location = new System.Drawing.Point(3, 33);
             this.uLabel2.Name = "uLabel2";
             this.uLabel2.NoUseUserDefineChange = false;

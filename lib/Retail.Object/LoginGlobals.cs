@@ -249,7 +249,8 @@ namespace Retail.Object
 
         public static LoginLanguage Instance { get; set; } = new LoginLanguage();
 
-        private readonly Dictionary<string, string> m_Texts = new Dictionary<string, string>(StringComparer.Ordinal);
+        // ids are matched as the language table's key matches them (without case): Member_CODE finds Member_Code
+        private readonly Dictionary<string, string> m_Texts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         public E_Language UseLanguageEnum { get; set; } = E_Language.English;
         public CustomLanguageText CustomLanguage { get; } = new CustomLanguageText();

@@ -79,5 +79,24 @@ namespace Retail.Tests
                 Assert.Equal("Function Name", JobScreens.Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(finder, "colMenuName").Caption);
             }
         }
+
+        /// <summary>
+        /// The locker rentals' member search box (menu 190211) words the search types it lists by their enum
+        /// names: "AccountNo" reads "Account No.", "Member_CODE" (the table's id "Member_Code") "Member Code".
+        /// </summary>
+        [Fact]
+        public void LockerSearchTypesShowWords()
+        {
+            JobScreens.Login();
+            using (Form form = JobScreens.OpenMenu("190211"))
+            {
+                Retail.Component.Base.UComboBox search = form.Controls.Find("cboMemberSearch", true).OfType<Retail.Component.Base.UComboBox>().Single();
+                System.Collections.Generic.Dictionary<string, string> items = search.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>()
+                    .ToDictionary(i => i.Value.ToString(), i => i.Description);
+                form.Close();
+                Assert.Equal("Account No.", items["AccountNo"]);
+                Assert.Equal("Member Code", items["Member_CODE"]);
+            }
+        }
     }
 }
