@@ -77,6 +77,39 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>
+        /// A1: the main window's menu tree draws the halfwidth Hangul filler (U+FFA0) it pads the names with as
+        /// the blank it is: a branch's row looks as it does with the bare name.
+        /// </summary>
+        [Fact]
+        public void MenuTreeDrawsItsFillerBlank()
+        {
+            JobScreens.Login();
+            using (Form form = new Form())
+            {
+                ucSearchMainMenu menu = new ucSearchMainMenu();
+                form.Controls.Add(menu);
+                form.Show();
+                TreeList tree = JobScreens.Field<TreeList>(menu, "TreeListM");
+                DataGridView grid = tree.Controls.OfType<DataGridView>().Single();
+                string padded = Convert.ToString(tree.Nodes[0]["MenuName"]);
+                Assert.EndsWith("\uFFA0", padded);
+                Func<System.Drawing.Bitmap> row = () =>
+                {
+                    JobScreens.Pump(100);
+                    System.Drawing.Rectangle r = grid.GetRowDisplayRectangle(0, false);
+                    System.Drawing.Bitmap all = new System.Drawing.Bitmap(grid.Width, grid.Height);
+                    grid.DrawToBitmap(all, new System.Drawing.Rectangle(System.Drawing.Point.Empty, grid.Size));
+                    return all.Clone(r, all.PixelFormat);
+                };
+                System.Drawing.Bitmap shown = row();
+                tree.Nodes[0]["MenuName"] = padded.TrimEnd('\uFFA0');
+                System.Drawing.Bitmap bare = row();
+                Assert.Equal(Enumerable.Range(0, bare.Width * bare.Height).Select(i => bare.GetPixel(i % bare.Width, i / bare.Width).ToArgb()),
+                    Enumerable.Range(0, shown.Width * shown.Height).Select(i => shown.GetPixel(i % shown.Width, i / shown.Width).ToArgb()));
+            }
+        }
+
         /// <summary>A2: the picker offers only reports not chosen yet and returns the chosen ones with those picked.</summary>
         [Fact]
         public void MenuPickerAddsTheTickedReports()

@@ -205,7 +205,8 @@ namespace DevExpress.XtraTreeList
                     if (c.AppearanceCell.TextOptions.HAlignment == DevExpress.Utils.HorzAlignment.Center) flags |= TextFormatFlags.HorizontalCenter;
                     else if (c.AppearanceCell.TextOptions.HAlignment == DevExpress.Utils.HorzAlignment.Far) flags |= TextFormatFlags.Right;
                 }
-                TextRenderer.DrawText(e.Graphics, text, font, textRect, fore, flags);
+                // the halfwidth Hangul filler (U+FFA0, a blank) is in no installed font: it is drawn as the space it is
+                TextRenderer.DrawText(e.Graphics, text.Replace('\uFFA0', ' '), font, textRect, fore, flags);
             }
             e.Handled = true;
         }
