@@ -63,5 +63,40 @@ namespace Retail.Tests
                 Assert.StartsWith("The number of digits", help);
             }
         }
+
+        /// <summary>
+        /// Tab pages and tree-list columns show the text of their language id (their ImageIndex): the closing
+        /// cash counter's first tab reads "Cash Calculator", the function finder's name column "Function Name".
+        /// </summary>
+        [Fact]
+        public void TabPagesAndTreeColumnsShowTheirLanguageText()
+        {
+            JobScreens.Login();
+            using (Retail.Component.Extend.ucPOSCashCalculator counter = new Retail.Component.Extend.ucPOSCashCalculator())
+            using (Retail.Component.Extend.frmHelpFunction finder = new Retail.Component.Extend.frmHelpFunction())
+            {
+                Assert.Equal("Cash Calculator", JobScreens.Field<Retail.Component.Base.UTabControl>(counter, "uTabControl1").TabPages[0].Text);
+                Assert.Equal("Function Name", JobScreens.Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(finder, "colMenuName").Caption);
+            }
+        }
+
+        /// <summary>
+        /// The locker rentals' member search box (menu 190211) words the search types it lists by their enum
+        /// names: "AccountNo" reads "Account No.", "Member_CODE" (the table's id "Member_Code") "Member Code".
+        /// </summary>
+        [Fact]
+        public void LockerSearchTypesShowWords()
+        {
+            JobScreens.Login();
+            using (Form form = JobScreens.OpenMenu("190211"))
+            {
+                Retail.Component.Base.UComboBox search = form.Controls.Find("cboMemberSearch", true).OfType<Retail.Component.Base.UComboBox>().Single();
+                System.Collections.Generic.Dictionary<string, string> items = search.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>()
+                    .ToDictionary(i => i.Value.ToString(), i => i.Description);
+                form.Close();
+                Assert.Equal("Account No.", items["AccountNo"]);
+                Assert.Equal("Member Code", items["Member_CODE"]);
+            }
+        }
     }
 }
