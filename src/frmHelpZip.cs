@@ -231,13 +231,13 @@ namespace Retail.Component.Extend
         {
             try
             {
+                if (AccessLayer != null) m_BLZipCode = new Retail.BusinessLayer.BLZipCode(AccessLayer);
+                else m_BLZipCode = new Retail.BusinessLayer.BLZipCode();
+
                 // A blank or all-space term skips the search, so the dialog opens with an empty
                 // grid and the focus in the search box.
                 if (searchtext.Trim().Length > 0)
                 {
-                    if (AccessLayer != null) m_BLZipCode = new Retail.BusinessLayer.BLZipCode(AccessLayer);
-                    else m_BLZipCode = new Retail.BusinessLayer.BLZipCode();
-
                     // The result must really be a List<ZipCode>; any other collection type makes
                     // this cast throw.
                     List<Retail.Object.ZipCode> zips = (List<Retail.Object.ZipCode>)m_BLZipCode.GetData(searchtext);

@@ -394,6 +394,35 @@ namespace Retail.Tests
             Assert.Single(((List<Member>)new BLMember().GetData()).Where(m => m.Name == "G5N " + stamp));
         }
 
+        /// <summary>G1: the member window's zip help (the zip box's "...", opened with no search) saves a new zip code through its New(N).</summary>
+        [Fact]
+        public void MemberZipHelpNewSavesAZipCode()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                ucZipSearch zip = (ucZipSearch)form.EditorControls.OfType<ucMemberBase>().Single().Controls.Find("txtZip", true).Single();
+                POSPopupTests.OnDialog("frmHelpZip", help =>
+                {
+                    POSPopupTests.OnDialog("frmUserControl", dialog =>
+                    {
+                        POSPopupTests.Find(dialog, "TxtZIP").Text = "Z" + stamp;
+                        POSPopupTests.Find(dialog, "TxtSIDO").Text = "G1 state";
+                        POSPopupTests.Click(dialog, "BtnSaveClose");
+                        dialog.Close();
+                    });
+                    POSPopupTests.Click(help, "btnNew");
+                    help.Close();
+                });
+                Retail.Component.Base.UButtonEdit box = JobScreens.Field<Retail.Component.Base.UButtonEdit>(zip, "txtSearch");
+                box.PerformClick(box.Properties.Buttons[0]);
+                form.Close();
+            }
+
+            Assert.Single((List<ZipCode>)new BLZipCode().GetData("Z" + stamp), z => z.SIDO == "G1 state");
+        }
+
         /// <summary>G5: the people lookup box keeps its text box in the cell beside the label, so without the label it still has the width to be typed in.</summary>
         [Fact]
         public void LookupBoxTextSitsBesideItsLabel()
