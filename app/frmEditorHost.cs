@@ -93,6 +93,8 @@ namespace Retail.Main.POS
             group.Dock = DockStyle.Top;
             control.Dock = DockStyle.Fill;
             group.Controls.Add(control);
+            // Mono sizes the scroll range before the docked groups move: a group shown or hidden lays the panel out again
+            group.VisibleChanged += (s, e) => this.pnlEditors.PerformLayout();
             this.pnlEditors.Controls.Add(group);
             group.BringToFront();
             m_Editors.Add(editor);

@@ -304,6 +304,17 @@ namespace Retail.Tests
             return form;
         }
 
+        /// <summary>G1: a stored member's window (its use-points part shown) scrolls down to its commission part.</summary>
+        [Fact]
+        public void StoredMemberWindowScrollsToItsCommission()
+        {
+            using (frmMember form = (frmMember)ShowStoredMember("G8" + JobScreens.Stamp()))
+            {
+                Assert.Equal(form.CommissionEditor.Parent.Bottom, JobScreens.Field<ScrollableControl>(form, "pnlEditors").DisplayRectangle.Bottom);
+                form.Close();
+            }
+        }
+
         /// <summary>G2, G3: a stored member opened again in the member window lists its point and store-credit rows, with their totals.</summary>
         [Fact]
         public void ReopenedMemberListsItsPointsAndStoreCredit()
