@@ -43,11 +43,12 @@ namespace Retail.BusinessLayer
             return list.FindAll(m => Contains(m.Member_CODE, t) || Contains(m.Name, t) || Contains(m.Phone, t) || Contains(m.Mobile, t));
         }
 
-        /// <summary>The members not hidden, each with its credit terms.</summary>
+        /// <summary>The members not hidden, each with its credit terms and fingerprints.</summary>
         public override object GetData()
         {
             List<Member> members = this.GetList(false);
             new DLCustomer(this.AccessLayer).FillPolicy(members, m => m.Member_CODE);
+            new DLFingerPrint(this.AccessLayer).Merge(members, this.Table("PB_FingerPrint", "Customer_CODE", "F_Index").SelectList<FingerPrint>(null, "F_Index"));
             return members;
         }
 

@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using Retail.BusinessLayer;
 using Retail.DataAccess;
 using Retail.DataLayer;
+using Retail.Main.POS;
 using Retail.Object;
 using Xunit;
 
@@ -26,6 +30,39 @@ namespace Retail.Tests
             DataTable saved = VarDataLayer.Default.GetProc(ref p).Tables[0];
             Assert.Equal("T0", Convert.ToString(saved.Rows[0]["template0"]));
             Assert.Equal("81", Convert.ToString(saved.Rows[0]["Quality1"]));
+        }
+
+        /// <summary>
+        /// L3: a member stored with two fingers, reopened in the member window (menu 100197), lists them in
+        /// its fingerprint dialog; a third finger added there is saved with the member under the next index.
+        /// </summary>
+        [Fact]
+        public void ReopenedMemberListsItsFingersAndSavesAThird()
+        {
+            JobScreens.Login();
+            string code = "L3" + JobScreens.Stamp();
+            JobScreens.SaveMember(code, "L3 " + code, m => m.FingerPrintList.AddRange(new[] { "0", "1" }.Select(i => new FingerPrint { F_Index = i, template0 = "T" + i, RowState = E_RowState.Insert })));
+            int listed = -1;
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                form.SetRecord(((List<Member>)new BLMember().GetData()).Single(m => m.Member_CODE == code));
+                POSPopupTests.OnDialog("frmInputFingerPrint", dialog =>
+                {
+                    listed = JobScreens.Field<List<FingerPrint>>(dialog, "m_FingerPrintListCopy").Count;
+                    POSPopupTests.Click(dialog, "btnNew");
+                    JobScreens.Field<FingerPrint>(dialog, "m_FingerPrint").template0 = "T2";
+                    POSPopupTests.Click(dialog, "btnAddFinger");
+                    POSPopupTests.Click(dialog, "btnOK");
+                });
+                POSPopupTests.Click((Control)form.Editors[0], "btnFingerPrint");
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Assert.Equal(2, listed);
+            List<FingerPrint> saved = new TableStore(VarDataLayer.Default, "PB_FingerPrint", "Customer_CODE", "F_Index").SelectList<FingerPrint>("Customer_CODE = @c", "F_Index", "@c", code);
+            Assert.Equal(new[] { "T0", "T1", "T2" }, saved.Select(f => f.template0));
+            Assert.Equal("2", saved[2].F_Index);
         }
     }
 }
