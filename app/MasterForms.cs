@@ -298,6 +298,12 @@ namespace Retail.Main.POS
         {
             this.Name = "frmEmployee";
         }
+
+        /// <summary>The session's employee list (read at login; the role window picks from it) takes the employee saved.</summary>
+        protected override void OnRecordSaved(object record)
+        {
+            VarObject.g_EmployeeInfo.m_EmployeeList = (List<Employee>)new BLEmployee().GetData();
+        }
     }
 
     /// <summary>Security role window: the role's menu and function rights, and the employees that have the role.</summary>
@@ -307,6 +313,12 @@ namespace Retail.Main.POS
             : base("Security role", typeof(ucRolePolicyBase), typeof(ucEmployeeRolePolicy))
         {
             this.Name = "frmRolePolicy";
+        }
+
+        /// <summary>The employees tab writes the employees given the role (their rows, not the role's), after the role.</summary>
+        protected override void OnRecordSaved(object record)
+        {
+            this.Editors.OfType<ucEmployeeRolePolicy>().First().SaveData();
         }
     }
 

@@ -101,6 +101,52 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// I3: two employees picked on a role's employees tab (menu 190402), one of them saved in the employee
+        /// window (190401) just before, are stored with the role and listed when the role is opened again.
+        /// </summary>
+        [Fact]
+        public void RoleEmployeesTabStoresThePickedEmployees()
+        {
+            string stamp = JobScreens.Stamp();
+            Employee before = (Employee)new BLEmployee().NewItem();
+            before.Name = "I3A " + stamp;
+            before.Store_CODE = "0001";
+            new BLEmployee().SaveData(before);
+            RolePolicy role = (RolePolicy)new BLRolePolicy().NewItem();
+            role.RoleName = "I3 " + stamp;
+            new BLRolePolicy().SaveData(role);
+            JobScreens.Login();
+            string[] codes;
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190401"))
+            {
+                EmployeesTests.SetName((Control)form.Editors[0], "I3B " + stamp);
+                form.SaveRecord();
+                codes = new[] { before.Employee_CODE, ((Employee)form.Record).Employee_CODE };
+                form.Close();
+            }
+
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190402"))
+            {
+                form.SetRecord(((List<RolePolicy>)new BLRolePolicy().GetData()).Single(r => r.RoleName == role.RoleName));
+                ucEmployeeRolePolicy employees = form.Editors.OfType<ucEmployeeRolePolicy>().Single();
+                POSPopupTests.OnDialog("frmHelpCustomer", dialog =>
+                {
+                    ((frmHelpCustomer)dialog).SelectedList.AddRange(codes.Select(c => new Customer { Customer_CODE = c }));
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(employees, "gvEmployeeRolePolicyList");
+                view.FocusedRowHandle = view.NewItemRow;
+                typeof(ucEmployeeRolePolicy).GetMethod("gvEmployeeRolePolicyList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(employees, new object[] { view, EventArgs.Empty });
+                form.SaveRecord();
+
+                JobScreens.Login();
+                form.SetRecord(((List<RolePolicy>)new BLRolePolicy().GetData()).Single(r => r.RoleName == role.RoleName));
+                Assert.Equal(codes, JobScreens.Field<List<Employee>>(employees, "m_EmployeeList").Select(e => e.Employee_CODE).OrderBy(c => c));
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// I2: an employee whose role allows the member window and the sale mode, but not Coupons (190110)
         /// nor the POS line discount (100395), sees no Coupons in the menu, is refused it when opened and
         /// is refused a line discount at the POS.
