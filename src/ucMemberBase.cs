@@ -80,9 +80,8 @@ namespace Retail.Component.Extend
                     txtCashBillNumber.Visible = false;
                 }
 
-                // This size is reported to the host through IUserControl and is independent of the
-                // designer size.
-                ControlSize = new System.Drawing.Size(520, 320);
+                // This size is reported to the host through IUserControl: the block's own size.
+                ControlSize = this.Size;
             }
             catch
             {

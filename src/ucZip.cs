@@ -78,7 +78,7 @@ namespace Retail.Component.Extend {
 				if(LoginSystem.Instance.National == E_Language.English) {	// 영문
 					this.ControlSize = new Size(316, 250);
 				} else {	// 영문이 아닐 경우
-					this.ControlSize = new Size(316, 100);
+					this.ControlSize = new Size(316, 130);
 					// These indices assume the designer placement of DONG, RI and BUNJI in rows 3
 					// to 5. AddressAlign runs first and can move other fields into those rows.
 					this.uLayoutTable2.RowStyles[3].Height = 0;

@@ -54,6 +54,29 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// G1: Member help's New (menu 190201) and the zip help's New open their dialogs with every row they
+        /// show inside the window (the member block with its six-row USA address, the zip with its delivery fee).
+        /// </summary>
+        [Fact]
+        public void MemberHelpAndZipHelpNewOpenWhole()
+        {
+            JobScreens.Login();
+            List<string> outside = new List<string>();
+            foreach (Func<Form> open in new Func<Form>[] { () => JobScreens.OpenMenu("190201"), () => new frmHelpZip() })
+                using (Form help = open())
+                {
+                    POSPopupTests.OnDialog("frmUserControl", dialog =>
+                    {
+                        outside.AddRange(POSTests.AllControls(dialog).Where(c => c.Visible && c.Controls.Count == 0
+                            && !dialog.ClientRectangle.Contains(dialog.RectangleToClient(c.RectangleToScreen(c.ClientRectangle)))).Select(c => c.Name));
+                        dialog.Close();
+                    });
+                    POSPopupTests.Click(help, "btnNew");
+                }
+            Assert.Empty(outside);
+        }
+
+        /// <summary>
         /// G2: in the member window a stored member's points tab adds points through its "new" dialog;
         /// the point movement is stored and the tab's accumulated total grows by it.
         /// </summary>
