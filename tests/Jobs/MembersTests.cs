@@ -54,6 +54,29 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// G1: Member help's New (menu 190201) and the zip help's New open their dialogs with every row they
+        /// show inside the window (the member block with its six-row USA address, the zip with its delivery fee).
+        /// </summary>
+        [Fact]
+        public void MemberHelpAndZipHelpNewOpenWhole()
+        {
+            JobScreens.Login();
+            List<string> outside = new List<string>();
+            foreach (Func<Form> open in new Func<Form>[] { () => JobScreens.OpenMenu("190201"), () => new frmHelpZip() })
+                using (Form help = open())
+                {
+                    POSPopupTests.OnDialog("frmUserControl", dialog =>
+                    {
+                        outside.AddRange(POSTests.AllControls(dialog).Where(c => c.Visible && c.Controls.Count == 0
+                            && !dialog.ClientRectangle.Contains(dialog.RectangleToClient(c.RectangleToScreen(c.ClientRectangle)))).Select(c => c.Name));
+                        dialog.Close();
+                    });
+                    POSPopupTests.Click(help, "btnNew");
+                }
+            Assert.Empty(outside);
+        }
+
+        /// <summary>
         /// G2: in the member window a stored member's points tab adds points through its "new" dialog;
         /// the point movement is stored and the tab's accumulated total grows by it.
         /// </summary>
@@ -302,6 +325,17 @@ namespace Retail.Tests
             form.SetRecord(((List<Member>)new BLMember().GetData()).Single(m => m.Member_CODE == code));
             JobScreens.Pump(200);
             return form;
+        }
+
+        /// <summary>G1: a stored member's window (its use-points part shown) scrolls down to its commission part.</summary>
+        [Fact]
+        public void StoredMemberWindowScrollsToItsCommission()
+        {
+            using (frmMember form = (frmMember)ShowStoredMember("G8" + JobScreens.Stamp()))
+            {
+                Assert.Equal(form.CommissionEditor.Parent.Bottom, JobScreens.Field<ScrollableControl>(form, "pnlEditors").DisplayRectangle.Bottom);
+                form.Close();
+            }
         }
 
         /// <summary>G2, G3: a stored member opened again in the member window lists its point and store-credit rows, with their totals.</summary>
