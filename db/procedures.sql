@@ -640,7 +640,7 @@ BEGIN
     -- locker rentals: D line, H bill, I item, DLOCK rental, A/B member and customer, P contract
     SET @p_Store = Store_CODE, @p_Locker = LockerD_CODE;
     SET @sql = CONCAT(
-        'SELECT B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
+        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
         'DLOCK.LockerH_Code, DLOCK.LockerD_CODE, DLOCK.LockerH_Name, LD.ItemName AS LockerName, DLOCK.LockerH_StartDate AS StartDate, DLOCK.LockerH_EndDate AS EndDate, DLOCK.Period_ByDay ',
         'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',
         'JOIN PB_POSD_LOCK DLOCK ON DLOCK.BillNumber = D.BillNumber AND DLOCK.SNO = D.SNO ',

@@ -86,7 +86,7 @@ namespace Retail.Tests
         /// <summary>A member sold to on the sale screen, set on its bill.</summary>
         static Member SellTo(frmPOS pos, string code)
         {
-            Member member = JobScreens.SaveMember(code, "Member " + code);
+            Member member = JobScreens.SaveMember(code, "Member " + code, m => m.UserGroup = "AG001");
             pos.Biz.SetCustomer(new POSBillStore(null).FindCustomer(code));
             return member;
         }
@@ -135,6 +135,7 @@ namespace Retail.Tests
             POSD rental = Assert.Single(dlposd.FillData(list.DataSet.Tables[0], false, true, false));
             Assert.Equal("O2 " + stamp, rental.POSD_LOCK.LockerH_Name);
             Assert.Equal(30, (rental.POSD_LOCK.EndDate - rental.POSD_LOCK.StartDate).Days);
+            Assert.Equal("General", rental.POSD_LOCK.Member.UserGroupName); // the member's group AG001
         }
 
         /// <summary>
