@@ -637,10 +637,11 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_POSD_Lock_GetList $$
 CREATE PROCEDURE sp_PB_POSD_Lock_GetList(Store_CODE VARCHAR(50), LockerD_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
 BEGIN
-    -- locker rentals: D line, H bill, I item, DLOCK rental, A/B member and customer, P contract
+    -- locker rentals: D line, H bill, I item, DLOCK rental, A/B member and customer, P contract;
+    -- of two columns of one name the first is read: UserGroupName is the member's group, BillNumberoo (Receipt No.) the bill number
     SET @p_Store = Store_CODE, @p_Locker = LockerD_CODE;
     SET @sql = CONCAT(
-        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
+        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, D.BillNumber AS BillNumberoo, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
         'DLOCK.LockerH_Code, DLOCK.LockerD_CODE, DLOCK.LockerH_Name, LD.ItemName AS LockerName, DLOCK.LockerH_StartDate AS StartDate, DLOCK.LockerH_EndDate AS EndDate, DLOCK.Period_ByDay ',
         'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',
         'JOIN PB_POSD_LOCK DLOCK ON DLOCK.BillNumber = D.BillNumber AND DLOCK.SNO = D.SNO ',
@@ -663,7 +664,7 @@ BEGIN
     -- of two columns of one name the first is read: UserGroupName is the member's group, SubUserGroupName the subscription's
     SET @p_Store = Store_CODE, @p_Item = Item_CODE;
     SET @sql = CONCAT(
-        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
+        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, D.BillNumber AS BillNumberoo, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
         'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = DSUB.UserGroup) AS SubUserGroupName, DSUB.PauseCount, ',
         'S.Period_ByDay, S.CanBe_Paused, S.Maximum_PauseCount, S.Maximum_TotalPauseDays ',
         'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',

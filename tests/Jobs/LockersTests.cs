@@ -136,6 +136,7 @@ namespace Retail.Tests
             Assert.Equal("O2 " + stamp, rental.POSD_LOCK.LockerH_Name);
             Assert.Equal(30, (rental.POSD_LOCK.EndDate - rental.POSD_LOCK.StartDate).Days);
             Assert.Equal("General", rental.POSD_LOCK.Member.UserGroupName); // the member's group AG001
+            Assert.Equal(rental.BillNumber, rental.BillNumberoo); // the Receipt No. column
         }
 
         /// <summary>
@@ -169,6 +170,7 @@ namespace Retail.Tests
             Assert.Equal("P2 " + stamp, sold.Item.ItemName);
             Assert.Equal(90, (DateTime.Parse(sold.POSD_SUB.EndDate) - DateTime.Parse(sold.POSD_SUB.StartDate)).Days);
             Assert.Equal("General", sold.POSD_SUB.UserGroupName); // the seed's subscription group AG001
+            Assert.Equal(sold.BillNumber, sold.BillNumberoo); // the Receipt No. column
         }
     }
 }
