@@ -474,6 +474,7 @@ namespace Retail.Component.Extend
                         //------------------------------------
                         switch (m_ViewMode)
                         {
+                            case E_AppointmntViewType.NoReceiptUpdate:
                             case E_AppointmntViewType.New:
                                 m_IPOSMainBiz.IPOSItemBiz.SearchCode(this.m_ReservationItme.Item_CODE, 0, this.m_ReservationItme);
                                 break;

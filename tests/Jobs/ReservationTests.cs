@@ -363,6 +363,32 @@ namespace Retail.Tests
             Assert.Equal(LoginLanguage.Instance.GetValue("5414"), bill.StatusName);
         }
 
+        /// <summary>N1: a booking saved without a receipt, opened again from the sale screen's scheduler, goes on the bill by "add to transaction".</summary>
+        [Fact]
+        public void NoReceiptBookingReopenedIsAddedToTheBill()
+        {
+            string stamp = JobScreens.Stamp();
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                Reservation room = NewRoom("Booth " + stamp);
+                new DLAppointment().SaveData(new Appointment { D_Item_CODE = room.Item_CODE, Store_Code = LoginEmployee.Instance.Store_CODE, H_MemberName = "Booth " + stamp, StartTime = DateTime.Today.AddHours(9), EndTime = DateTime.Today.AddHours(10) });
+                using (frmPOSReservations window = new frmPOSReservations(pos.Biz))
+                {
+                    window.Show();
+                    POSPopupTests.Pump(300);
+                    window.Scheduler.FilterItems(room.Item_CODE);
+                    window.Scheduler.SelectedAppointments.Add(Assert.Single(window.Scheduler.DataStorage.Appointments.Items));
+                    POSPopupTests.OnDialog("frmPOSReservationInfo2", form => POSPopupTests.Click(form, "btnAddToTransaction"));
+                    POSPopupTests.Click(window, "btnOpen");
+                    window.Close();
+                }
+                POSD line = Assert.Single(pos.Biz.POSH.POSDList);
+                Assert.Equal(room.Item_CODE, line.Item_CODE);
+                Assert.True(line.POSD_Reserv.Appointment.ToBeDeleted);
+                pos.Close();
+            }
+        }
+
         /// <summary>
         /// N1: a fresh bill is the general member's, so a new booking takes a walk-in's name at once and
         /// orders it as layaway without asking to change the bill's customer.
