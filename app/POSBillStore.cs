@@ -187,12 +187,12 @@ namespace Retail.Main.POS
 
         /// <summary>
         /// The booking of a reservation line on the bill (a booking saved before without a receipt
-        /// keeps its key, so this row takes its place).
+        /// keeps its key, so this row takes its place; a new one, or an occurrence of a series, takes a new key).
         /// </summary>
         private static CommandParameter Booking(TableStore appointments, POSH posh, POSD posd)
         {
             Appointment appointment = posd.POSD_Reserv.Appointment;
-            if (string.IsNullOrEmpty(appointment.Pattern_UniqueID)) appointment.Pattern_UniqueID = Guid.NewGuid().ToString("N");
+            if (DataMapper.IsInsertState(appointment) || string.IsNullOrEmpty(appointment.Pattern_UniqueID)) appointment.Pattern_UniqueID = Guid.NewGuid().ToString("N");
             return appointments.UpsertParameter(appointment, new Dictionary<string, object> { { "BillNumber", posh.BillNumber }, { "SNO", posd.SNO },
                 { "Store_Code", posh.Store_CODE }, { "POS_Code", posh.POS_CODE }, { "A_Price", posd.SalesPrice }, { "IsNoReceipt", "0" }, { "ToBeDeleted", "0" } });
         }

@@ -92,11 +92,14 @@ namespace Retail.DataLayer
             return false;
         }
 
-        /// <summary>An appointment saved on its own (not with a bill) is a booking without receipt.</summary>
+        /// <summary>
+        /// An appointment saved on its own (not with a bill) is a booking without receipt; one to be
+        /// inserted (a new booking, or an occurrence made a record of its own) takes a new key.
+        /// </summary>
         protected override void BeforeSave(Appointment item)
         {
             DataMapper.SetValue(item, "IsNoReceipt", true);
-            if (string.IsNullOrEmpty(Convert.ToString(DataMapper.GetValue(item, "Pattern_UniqueID"))))
+            if (DataMapper.IsInsertState(item) || string.IsNullOrEmpty(Convert.ToString(DataMapper.GetValue(item, "Pattern_UniqueID"))))
                 DataMapper.SetValue(item, "Pattern_UniqueID", Guid.NewGuid().ToString("N"));
         }
 

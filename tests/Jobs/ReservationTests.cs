@@ -169,6 +169,44 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>N1: one day of a daily booking over three days, opened from the scheduler and moved to another hour, is saved and shown in its place; the other two days stay.</summary>
+        [Fact]
+        public void OneOccurrenceMovedToAnotherHourIsShownInItsPlace()
+        {
+            string stamp = JobScreens.Stamp();
+            DateTime day = DateTime.Today.AddDays(10);
+            System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+            UMessageBox.Answer = (text, caption, buttons, icon) => { messages.Add(text); return System.Windows.Forms.DialogResult.OK; };
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                Reservation room = NewRoom("Series " + stamp);
+                DevExpress.XtraScheduler.RecurrenceInfo rule = new DevExpress.XtraScheduler.RecurrenceInfo(day.AddHours(10), day.AddDays(2).AddHours(11)) { Range = DevExpress.XtraScheduler.RecurrenceRange.EndByDate };
+                new DLAppointment().SaveData(new Appointment { D_Item_CODE = room.Item_CODE, Store_Code = LoginEmployee.Instance.Store_CODE, H_MemberName = "Series " + stamp, StartTime = day.AddHours(10), EndTime = day.AddHours(11),
+                    Type = "2", RecurrenceInfo = rule.ToXml(), EndTimeRecurrence = day.AddDays(2).AddHours(11).ToString("yyyyMMddHHmmss") });
+                using (frmPOSReservations window = new frmPOSReservations(pos.Biz))
+                {
+                    window.Show();
+                    window.ShowWeek(day);
+                    window.Scheduler.FilterItems(room.Item_CODE);
+                    window.Scheduler.SelectedAppointments.Add(window.Scheduler.DataStorage.Appointments.GetAppointments(new DevExpress.XtraScheduler.TimeInterval(day, day.AddDays(7)))[1]);
+                    POSPopupTests.OnDialog("frmPOSReservationInfo2", form =>
+                    {
+                        ((UMonthCalender)POSPopupTests.Find(form, "calStartDate")).DateTime = day.AddDays(1).AddHours(14);
+                        ((UMonthCalender)POSPopupTests.Find(form, "calEndDateTime")).DateTime = day.AddDays(1).AddHours(15);
+                        POSPopupTests.Click(form, "btnSaveWithNoRecipt");
+                        form.Close();
+                    });
+                    POSPopupTests.Click(window, "btnOpen");
+                    DevExpress.XtraScheduler.AppointmentBaseCollection shown = window.Scheduler.DataStorage.Appointments.GetAppointments(new DevExpress.XtraScheduler.TimeInterval(day, day.AddDays(7)));
+                    Assert.Equal(new[] { day.AddHours(10), day.AddDays(1).AddHours(14), day.AddDays(2).AddHours(10) }, shown.Select(a => a.Start).ToArray());
+                    window.Close();
+                }
+                pos.Close();
+            }
+            UMessageBox.Answer = null;
+            Assert.Empty(messages);
+        }
+
         /// <summary>N1: "Manual Price" chosen in the reservation dialog of an item priced by time takes the price typed in.</summary>
         [Fact]
         public void ManualPriceIsTheBookingsPrice()

@@ -167,6 +167,7 @@ namespace DevExpress.XtraScheduler
             if (ds != null) src = !string.IsNullOrEmpty(DataMember) && ds.Tables.Contains(DataMember) ? ds.Tables[DataMember] : (ds.Tables.Count > 0 ? ds.Tables[0] : null);
             DataTable t = src as DataTable;
             IEnumerable rows = t != null ? (IEnumerable)t.DefaultView : src as IEnumerable;
+            Dictionary<Appointment, string> exceptions = new Dictionary<Appointment, string>();
             if (rows != null)
                 foreach (object row in rows)
                 {
@@ -193,9 +194,16 @@ namespace DevExpress.XtraScheduler
                         RecurrenceInfo ri = new RecurrenceInfo();
                         try { ri.FromXml(rec); a.RecurrenceInfo = ri; } catch (System.Xml.XmlException) { }
                     }
+                    // an exception (a changed or deleted occurrence) holds its pattern's rule id and its index
+                    if (a.IsException && !string.IsNullOrWhiteSpace(rec))
+                    {
+                        try { Xml.PatternReference pr = Xml.PatternReferenceXmlPersistenceHelper.ObjectFromXml(rec); a.RecurrenceIndex = pr.RecurrenceIndex; exceptions[a] = Convert.ToString(pr.RecurrenceId); } catch (System.Xml.XmlException) { }
+                    }
                     foreach (AppointmentCustomFieldMapping m in CustomFieldMappings) a.CustomFields[m.Name] = Read(row, m.Member);
                     items.Add(a);
                 }
+            foreach (KeyValuePair<Appointment, string> x in exceptions)
+                x.Key.RecurrencePattern = items.Find(p => p.Type == AppointmentType.Pattern && p.RecurrenceInfo != null && Convert.ToString(p.RecurrenceInfo.Id) == x.Value);
             owner.OnChanged();
         }
 
@@ -206,14 +214,15 @@ namespace DevExpress.XtraScheduler
             return v is DBNull ? null : v;
         }
 
-        /// <summary>The appointments, with the occurrences of patterns, that meet an interval.</summary>
+        /// <summary>The appointments, with the occurrences of patterns (but those an exception takes the place of), that meet an interval.</summary>
         public AppointmentBaseCollection GetAppointments(TimeInterval interval)
         {
             AppointmentBaseCollection r = new AppointmentBaseCollection();
             foreach (Appointment a in items)
             {
                 if (a.Type == AppointmentType.Pattern && a.RecurrenceInfo != null)
-                    r.AddRange(OccurrenceCalculator.CreateInstance(a.RecurrenceInfo).CalcOccurrences(interval, a));
+                    r.AddRange(OccurrenceCalculator.CreateInstance(a.RecurrenceInfo).CalcOccurrences(interval, a)
+                        .FindAll(o => !items.Exists(x => x.IsException && x.RecurrencePattern == a && x.RecurrenceIndex == o.RecurrenceIndex)));
                 else if (a.Type != AppointmentType.DeletedOccurrence && a.Start < interval.End && a.End > interval.Start)
                     r.Add(a);
             }
