@@ -160,6 +160,7 @@ namespace Retail.Main.POS
             commands.Add(Delete("PB_POSD_LOCK", posh.BillNumber));
             commands.Add(Delete("PB_POSD_SUB", posh.BillNumber));
             commands.Add(Delete("PB_Appointment", posh.BillNumber));
+            commands.Add(Delete("PB_POINT", posh.BillNumber));
             commands.Add(Insert(header, posh, null));
 
             TableStore lines = new TableStore(AccessLayer, TablePOSD, "BillNumber", "SNO");
@@ -182,6 +183,7 @@ namespace Retail.Main.POS
                 posac.SNO = ++sno;
                 commands.Add(Insert(payments, posac, posh));
             }
+            if (POSMainBiz.Dec(posh.CreatePoint) != 0) commands.Add(Point(posh));
             AccessLayer.ExecProc(ref commands);
         }
 
@@ -231,6 +233,21 @@ namespace Retail.Main.POS
             p.AddParameter("@end", start.AddDays((int)POSMainBiz.Dec(type.Period_ByDay)));
             p.AddParameter("@group", type.UserGroup);
             p.AddParameter("@member", posh.Customer_CODE);
+            return p;
+        }
+
+        /// <summary>The points the bill earned its member (CreatePoint), the member's next point row (PB_POINT).</summary>
+        private static CommandParameter Point(POSH posh)
+        {
+            CommandParameter p = new CommandParameter("INSERT INTO PB_POINT (Customer_CODE, SNO, HDATE, BillSection, UpPoint, DownPoint, BillNumber, Note, CreateCHK, Store_CODE, Reg_Employee) "
+                + "SELECT @member, IFNULL(MAX(O.SNO), 0) + 1, @date, @type, @point, 0, @bill, '', '1', @store, @employee FROM PB_POINT O WHERE O.Customer_CODE = @member", CommandType.Text);
+            p.AddParameter("@member", posh.Customer_CODE);
+            p.AddParameter("@date", posh.HDATE);
+            p.AddParameter("@type", posh.BillType);
+            p.AddParameter("@point", POSMainBiz.Dec(posh.CreatePoint));
+            p.AddParameter("@bill", posh.BillNumber);
+            p.AddParameter("@store", posh.Store_CODE);
+            p.AddParameter("@employee", posh.Reg_Employee);
             return p;
         }
 

@@ -299,6 +299,7 @@ namespace Retail.Main.POS
             m_POSH.Mobile = customer == null ? string.Empty : customer.Mobile;
             m_POSH.Mail = customer == null ? string.Empty : customer.Mail;
             m_POSH.MailChk = customer == null ? string.Empty : customer.MAILCHK;
+            Recalculate();
             RaiseCustomerChange();
         }
 
@@ -835,6 +836,9 @@ namespace Retail.Main.POS
             m_POSH.Tax = Str(tax);
             m_POSH.DiscountAmount = Str(discount);
             m_POSH.TenderAmount = Str(m_POSH.POSACList.Sum(p => Dec(p.PayAmount)) + Dec(m_POSH.ChangeAmount));
+            // the points the bill earns its member, by the receipt options' rule (option A0147)
+            m_POSH.CreatePoint = Str(0);
+            Retail.Component.Extend.frmPOSReceiptOption.PointAdd(m_POSH);
         }
 
         private POSH NewPOSH()

@@ -188,7 +188,7 @@ namespace Retail.Component.Extend
         /// Recalculates the points earned for the sale after a customer is attached and writes them
         /// into CreatePoint.
         /// </summary>
-        private void PointAdd(POSH posh)
+        public static void PointAdd(POSH posh)
         {
             try
             {
@@ -243,7 +243,7 @@ namespace Retail.Component.Extend
             }
         }
 
-        private decimal GetAmountOrItemPoint(POSH posh, bool isItemPoint)
+        private static decimal GetAmountOrItemPoint(POSH posh, bool isItemPoint)
         {
             try
             {
@@ -285,7 +285,7 @@ namespace Retail.Component.Extend
             }
         }
 
-        private decimal GetPointByPayments(POSH posh, string membergroup)
+        private static decimal GetPointByPayments(POSH posh, string membergroup)
         {
             try
             {

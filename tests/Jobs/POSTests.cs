@@ -233,6 +233,39 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 35.3: a member's sale of 20.00 at the flat point rate (option A0147 "0") of 10 % shows 2 points on the panel and writes them to PB_POINT.</summary>
+        [Fact]
+        public void MembersSaleEarnsPointsAtTheFlatRate()
+        {
+            Execute("INSERT INTO PB_PointSetting (MemberLevel, PaymentType, PointRate) VALUES ('99999', '99999', 10)");
+            try
+            {
+                using (frmPOS pos = OpenSaleScreen())
+                {
+                    string code = "E8" + DateTime.Now.ToString("HHmmssfff");
+                    JobScreens.SaveMember(code, "Points " + code);
+                    Item item = NewItem("POS points", "20", "T01");
+                    Execute("UPDATE PB_Item SET PointUse = '1' WHERE Item_CODE = '" + item.Item_CODE + "'");
+                    Scan(POSPopupTests.Find(pos, "txtBarcode"), item.Item_CODE);
+                    pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
+                    Assert.Equal("2", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
+                    PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+                    Assert.Equal(2m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows[0][0]));
+                    pos.Close();
+                }
+            }
+            finally
+            {
+                Execute("DELETE FROM PB_PointSetting WHERE MemberLevel = '99999'");
+            }
+        }
+
+        static void Execute(string sql)
+        {
+            CommandParameter p = new CommandParameter(sql, CommandType.Text);
+            VarDataLayer.Default.ExecProc(ref p);
+        }
+
         /// <summary>Whether a date editor's calendar drop-down shows black day numbers in its weeks (under its title and day names).</summary>
         static bool CalendarShowsDays(UMonthCalender editor)
         {
