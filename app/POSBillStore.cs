@@ -154,6 +154,8 @@ namespace Retail.Main.POS
             }
 
             List<CommandParameter> commands = new List<CommandParameter>();
+            // the lines stored before under the number give their quantities back to the stock
+            commands.Add(Stock(posh.BillNumber, 1));
             commands.Add(Delete(TablePOSD, posh.BillNumber));
             commands.Add(Delete(TablePOSAC, posh.BillNumber));
             commands.Add(Delete(TablePOSH, posh.BillNumber));
@@ -165,9 +167,10 @@ namespace Retail.Main.POS
 
             TableStore lines = new TableStore(AccessLayer, TablePOSD, "BillNumber", "SNO");
             TableStore appointments = new TableStore(AccessLayer, "PB_Appointment", "Pattern_UniqueID");
+            string warehouse = Warehouse(posh.Store_CODE);
             foreach (POSD posd in posh.POSDList)
             {
-                commands.Add(Insert(lines, posd, posh, "HDATE1", posh.HDATE));
+                commands.Add(Insert(lines, posd, posh, "HDATE1", posh.HDATE, "Warehouse_CODE", warehouse));
                 // a refund counts as returned on the lines of the bill it refunds (what is left to return)
                 if (posh.ReturnCHK == "1" && !string.IsNullOrEmpty(posh.LINK_ID)) commands.Add(Returned(posh.LINK_ID, posd));
                 // a sold reservation, locker rental or subscription keeps its own row
@@ -176,6 +179,8 @@ namespace Retail.Main.POS
                 if (posd.Item.ItemType == ItemTypeLocker) commands.Add(LockerRental(posh, posd));
                 if (posd.Item.ItemType == ItemTypeSubscription) commands.Add(SubscriptionSale(posh, posd));
             }
+            // the lines take their quantities off the stock of their warehouse (a refund's put them back)
+            commands.Add(Stock(posh.BillNumber, -1));
             TableStore payments = new TableStore(AccessLayer, TablePOSAC, "BillNumber", "SNO");
             int sno = 0;
             foreach (POSAC posac in posh.POSACList)
@@ -233,6 +238,25 @@ namespace Retail.Main.POS
             p.AddParameter("@end", start.AddDays((int)POSMainBiz.Dec(type.Period_ByDay)));
             p.AddParameter("@group", type.UserGroup);
             p.AddParameter("@member", posh.Customer_CODE);
+            return p;
+        }
+
+        /// <summary>The store's warehouse the POS sells from: its basic warehouse, as receiving takes it; empty when it has none.</summary>
+        public virtual string Warehouse(string storecode)
+        {
+            WareHouse warehouse = new TableStore(AccessLayer, "PB_WareHouse", "Store_CODE", "Warehouse_CODE")
+                .SelectList<WareHouse>("`Store_CODE` = @s", "`BasicWareHouse` DESC, `Warehouse_CODE`", "@s", storecode).FirstOrDefault();
+            return warehouse == null ? string.Empty : warehouse.Warehouse_CODE;
+        }
+
+        /// <summary>The stored lines of the bill added to (sign 1) or taken off (-1) the stock of their store and warehouse (PB_Inventory).</summary>
+        private static CommandParameter Stock(string billnumber, int sign)
+        {
+            CommandParameter p = new CommandParameter("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, Quantity) "
+                + "SELECT D.Store_CODE, D.Warehouse_CODE, D.Item_CODE, @sign * SUM(D.Quantity) FROM PB_POSD D WHERE D.BillNumber = @bill AND IFNULL(D.Warehouse_CODE, '') <> '' "
+                + "GROUP BY D.Store_CODE, D.Warehouse_CODE, D.Item_CODE ON DUPLICATE KEY UPDATE Quantity = PB_Inventory.Quantity + VALUES(Quantity)", CommandType.Text);
+            p.AddParameter("@sign", sign);
+            p.AddParameter("@bill", billnumber);
             return p;
         }
 

@@ -237,7 +237,7 @@ namespace Retail.Tests
         [Fact]
         public void MembersSaleEarnsPointsAtTheFlatRate()
         {
-            Execute("INSERT INTO PB_PointSetting (MemberLevel, PaymentType, PointRate) VALUES ('99999', '99999', 10)");
+            Execute("REPLACE INTO PB_PointSetting (MemberLevel, PaymentType, PointRate) VALUES ('99999', '99999', 10)");
             try
             {
                 using (frmPOS pos = OpenSaleScreen())
@@ -257,6 +257,26 @@ namespace Retail.Tests
             finally
             {
                 Execute("DELETE FROM PB_PointSetting WHERE MemberLevel = '99999'");
+            }
+        }
+
+        /// <summary>Issue 35.4: a sale takes its quantities off the store's stock (On Hand); its refund puts them back.</summary>
+        [Fact]
+        public void SaleTakesItsQuantityOffTheStockAndARefundPutsItBack()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Item item = NewItem("POS stock", "3", "T01");
+                Func<decimal> onhand = () => Convert.ToDecimal(Query("SELECT IFNULL(SUM(Quantity), 0) FROM PB_Inventory WHERE Store_CODE = '0001' AND Item_CODE = @v", item.Item_CODE).Rows[0][0]);
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Scan(box, item.Item_CODE);
+                Scan(box, item.Item_CODE);
+                PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+                Assert.Equal(-2m, onhand());
+                pos.Biz.ReceiptAction(POSFunctionCode.Refund, new POSBillStore(VarDataLayer.Default).LoadBill(pos.Biz.LastSavedBill.BillNumber));
+                PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+                Assert.Equal(0m, onhand());
+                pos.Close();
             }
         }
 
