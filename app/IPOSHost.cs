@@ -65,6 +65,12 @@ namespace Retail.Main.POS
         /// <summary>Opens the reservations scheduler.</summary>
         void OpenReservations();
 
+        /// <summary>
+        /// Asks the serial of a serial item sold (frmPOSSerailItemRegister in check mode) among its serials
+        /// in the store's stock: the list with the one entered marked "C"; null when cancelled.
+        /// </summary>
+        List<SerialItemTransaction> CheckSerial(Item item);
+
         /// <summary>Asks the amount of a payment of the type (a BAS_CODE of group "PF") toward the balance; null when cancelled.</summary>
         string AskPayment(string paymenttype, decimal balance);
     }

@@ -24,6 +24,10 @@ namespace Retail.Main.POS
         public const string ItemTypeReservation = "I0110";
         public const string ItemTypeSubscription = "I0109";
         public const string ItemTypeLocker = "I0112";
+        public const string ItemTypeSerial = "I0101";
+        /// <summary>The status of a serial checked at the sale, and the bill section of its movement (a sale).</summary>
+        public const string SerialSold = "C";
+        public const string SerialBillSection = "S";
 
         private readonly IAccessLayer m_AccessLayer;
 
@@ -168,9 +172,18 @@ namespace Retail.Main.POS
             TableStore lines = new TableStore(AccessLayer, TablePOSD, "BillNumber", "SNO");
             TableStore appointments = new TableStore(AccessLayer, "PB_Appointment", "Pattern_UniqueID");
             string warehouse = Warehouse(posh.Store_CODE);
+            TableStore serialitems = new TableStore(AccessLayer, "PB_SerialItem", "Store_CODE", "Item_CODE", "SerialNo1", "SerialNo2", "SerialNo3");
+            TableStore serialmoves = new TableStore(AccessLayer, "PB_SerialItemTransaction", "Store_CODE", "Item_CODE", "SerialNo1", "SerialNo2", "SerialNo3", "BillNumber");
             foreach (POSD posd in posh.POSDList)
             {
                 commands.Add(Insert(lines, posd, posh, "HDATE1", posh.HDATE, "Warehouse_CODE", warehouse));
+                // the serial sold leaves the stock, its movement logged under the bill
+                foreach (SerialItemTransaction serial in posd.SerialItemList.Where(p => p.Status == SerialSold))
+                {
+                    commands.Add(serialitems.UpsertParameter(new SerialItem { Store_CODE = serial.Store_CODE, Item_CODE = serial.Item_CODE, SerialNo1 = serial.SerialNo1, SerialNo2 = serial.SerialNo2, SerialNo3 = serial.SerialNo3, Quantity = "0", HIDE = "0" }));
+                    commands.Add(serialmoves.UpsertParameter(serial, new Dictionary<string, object> { { "BillNumber", posh.BillNumber }, { "BillSection", SerialBillSection },
+                        { "HDATE", posh.HDATE }, { "Quantity", "-1" }, { "Reg_Employee", posh.Reg_Employee } }));
+                }
                 // a refund counts as returned on the lines of the bill it refunds (what is left to return)
                 if (posh.ReturnCHK == "1" && !string.IsNullOrEmpty(posh.LINK_ID)) commands.Add(Returned(posh.LINK_ID, posd));
                 // a sold reservation, locker rental or subscription keeps its own row

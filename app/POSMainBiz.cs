@@ -184,7 +184,15 @@ namespace Retail.Main.POS
                 m_Host.Reserve(item.Item_CODE);
                 return;
             }
-            AddItem(item, quantity == 0 ? 1 : quantity, reservation);
+            // a serial item is sold by one of its serials in stock, checked in the serial register
+            List<SerialItemTransaction> serials = null;
+            if (item.ItemType == POSBillStore.ItemTypeSerial && m_Host != null)
+            {
+                serials = m_Host.CheckSerial(item);
+                if (serials == null || !serials.Any(p => p.Status == POSBillStore.SerialSold)) return;
+            }
+            POSD posd = AddItem(item, quantity == 0 ? 1 : quantity, reservation);
+            if (serials != null) posd.SerialItemList = serials;
         }
 
         /// <summary>Adds a line of the item to the bill in progress and selects it.</summary>

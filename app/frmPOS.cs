@@ -380,6 +380,24 @@ namespace Retail.Main.POS
             }
         }
 
+        public List<SerialItemTransaction> CheckSerial(Item item)
+        {
+            string store = LoginPOS.Instance.StoreCode;
+            string warehouse = new POSBillStore(VarDataLayer.AccessPOS).Warehouse(store);
+            using (frmPOSSerailItemRegister form = new frmPOSSerailItemRegister(true, true))
+            {
+                form.m_StoreCode = store;
+                form.m_ItemCode = item.Item_CODE;
+                form.m_ItemName = item.ItemName;
+                form.m_SerialMultiSection = string.IsNullOrEmpty(item.SerialMultiSection) ? "1" : item.SerialMultiSection;
+                form.m_BillSection = POSBillStore.SerialBillSection;
+                form.m_WarehouseCode = warehouse;
+                form.m_SerialItemTransactionList = new BLSerialItem().GetData(store, item.Item_CODE, warehouse).Where(p => POSMainBiz.Dec(p.Quantity) > 0)
+                    .Select(p => new SerialItemTransaction { Store_CODE = p.Store_CODE, Item_CODE = p.Item_CODE, SerialNo1 = p.SerialNo1, SerialNo2 = p.SerialNo2, SerialNo3 = p.SerialNo3, Warehouse_CODE = warehouse }).ToList();
+                return form.ShowDialog(this) == DialogResult.OK ? form.GetSerialItem() : null;
+            }
+        }
+
         public string AskPayment(string paymenttype, decimal balance)
         {
             BASD basd = VarObject.g_BasInfo.GetBASDList("PF").FirstOrDefault(p => p.BAS_CODE == paymenttype) ?? new BASD { BAS_CODE = paymenttype, Name = paymenttype };

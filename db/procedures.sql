@@ -273,9 +273,9 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_SerialItemtransaction_Get $$
 CREATE PROCEDURE sp_PB_SerialItemtransaction_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), SerialNo1 VARCHAR(100), SerialNo2 VARCHAR(100), SerialNo3 VARCHAR(100))
 BEGIN
-    -- each movement with its date shown and its bill section's name (P receiving, C stock adjustment)
+    -- each movement with its date shown and its bill section's name (P receiving, C stock adjustment, S sale)
     SELECT T.*, DATE_FORMAT(STR_TO_DATE(T.HDATE, '%Y%m%d'), '%Y-%m-%d') AS HdateFormat,
-           CASE T.BillSection WHEN 'P' THEN 'Receiving' WHEN 'C' THEN 'Adjustment' ELSE T.BillSection END AS BillSectionName
+           CASE T.BillSection WHEN 'P' THEN 'Receiving' WHEN 'C' THEN 'Adjustment' WHEN 'S' THEN 'Sale' ELSE T.BillSection END AS BillSectionName
       FROM PB_SerialItemTransaction T
      WHERE T.Store_CODE = Store_CODE AND T.Item_CODE = Item_CODE
        AND T.SerialNo1 = IFNULL(SerialNo1, '') AND T.SerialNo2 = IFNULL(SerialNo2, '') AND T.SerialNo3 = IFNULL(SerialNo3, '')

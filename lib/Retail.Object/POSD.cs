@@ -45,6 +45,8 @@ namespace Retail.Object
         /// <summary>The line's amount to pay: after its discount, with tax added where prices exclude it.</summary>
         public string TotalAmount { get; set; } = string.Empty;
         public string Warehouse_CODE { get; set; } = string.Empty;
+        /// <summary>The serials of a serial item the line sells (status "C": the one checked at the sale).</summary>
+        public List<SerialItemTransaction> SerialItemList { get; set; } = new List<SerialItemTransaction>();
         // the item's barcode, name, standard and unit, as the bill lists give them
         public string Barcode { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;

@@ -280,6 +280,24 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 35.5: a serial item rung up asks for its serial (the serial register checks it); the sale takes it out of stock and logs its movement.</summary>
+        [Fact]
+        public void SerialItemSoldAsksForItsSerialAndLogsTheSale()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Item item = NewItem("POS serial", "99", "T01", "I0101");
+                string sn = "SN" + item.Barcode;
+                new BLSerialItem().SaveAdjustment(new List<SerialItemTransaction> { new SerialItemTransaction { Item_CODE = item.Item_CODE, SerialNo1 = sn, Warehouse_CODE = "01", RowState = E_RowState.Create } }, "0001");
+                POSPopupTests.OnDialog("frmPOSSerailItemRegister", dialog => { POSPopupTests.Find(dialog, "txtSN1").Text = sn; POSPopupTests.Click(dialog, "btnInsert"); });
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), item.Item_CODE);
+                PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+                Assert.Equal("S -1", string.Join(" ", Query("SELECT BillSection, ROUND(Quantity) FROM PB_SerialItemTransaction WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows[0].ItemArray));
+                Assert.Equal(0m, Convert.ToDecimal(Query("SELECT Quantity FROM PB_SerialItem WHERE SerialNo1 = @v", sn).Rows[0][0]));
+                pos.Close();
+            }
+        }
+
         static void Execute(string sql)
         {
             CommandParameter p = new CommandParameter(sql, CommandType.Text);
