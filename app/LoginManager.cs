@@ -140,8 +140,6 @@ namespace Retail.Main.POS
                 VarObject.g_BasInfo.m_BASHList = new TableStore(layer, "PB_BASH", "BASH_CODE").SelectList<BASH>(null, null);
                 VarObject.g_BasInfo.m_BASDList = new TableStore(layer, "PB_BASD", "BAS_CODE").SelectList<BASD>(null, null);
                 VarObject.g_StoreInfo.m_TaxLocationList = new TableStore(layer, "PB_TaxLocation", "TaxLocation_CODE").SelectList<TaxLocation>("IFNULL(HIDE, '0') <> '1'", "TaxLocation_CODE");
-                // the point rates (the points a sale earns its member)
-                VarObject.g_pointSetting = new TableStore(layer, "PB_PointSetting", "MemberLevel", "PaymentType").SelectList<PointSetting>(null, null);
             }
             catch (InvalidOperationException)
             {

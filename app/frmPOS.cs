@@ -65,6 +65,8 @@ namespace Retail.Main.POS
 
             LoginSystem.Instance.ProgramType = LoginSystem.E_ProgramType.POS;
             LoginPOS.Instance.IsBackOffice = false;
+            // the point rates (the points a sale earns its member) as the options hold them now
+            VarObject.g_pointSetting = new TableStore(VarDataLayer.AccessPOS, "PB_PointSetting", "MemberLevel", "PaymentType").SelectList<PointSetting>(null, null);
             return new frmPOS((ucPOSMainBase)Activator.CreateInstance(type), layout, displays);
         }
 
