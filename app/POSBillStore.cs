@@ -12,7 +12,7 @@ namespace Retail.Main.POS
     /// <summary>
     /// The sale screen's reads and writes: items and customers by code, and the bill (header POSH,
     /// lines POSD, payments POSAC, with the reservations, locker rentals and subscriptions of its
-    /// lines) written in one transaction.
+    /// lines, the member's points, the stock the lines take and the serials they sell) written in one transaction.
     /// </summary>
     public class POSBillStore
     {
