@@ -12,7 +12,7 @@ namespace Retail.Main.POS
     /// <summary>
     /// The sale screen's reads and writes: items and customers by code, and the bill (header POSH,
     /// lines POSD, payments POSAC, with the reservations, locker rentals and subscriptions of its
-    /// lines) written in one transaction.
+    /// lines, the member's points, the stock the lines take and the serials they sell) written in one transaction.
     /// </summary>
     public class POSBillStore
     {
@@ -24,6 +24,10 @@ namespace Retail.Main.POS
         public const string ItemTypeReservation = "I0110";
         public const string ItemTypeSubscription = "I0109";
         public const string ItemTypeLocker = "I0112";
+        public const string ItemTypeSerial = "I0101";
+        /// <summary>The status of a serial checked at the sale, and the bill section of its movement (a sale).</summary>
+        public const string SerialSold = "C";
+        public const string SerialBillSection = "S";
 
         private readonly IAccessLayer m_AccessLayer;
 
@@ -154,19 +158,32 @@ namespace Retail.Main.POS
             }
 
             List<CommandParameter> commands = new List<CommandParameter>();
+            // the lines stored before under the number give their quantities back to the stock
+            commands.Add(Stock(posh.BillNumber, 1));
             commands.Add(Delete(TablePOSD, posh.BillNumber));
             commands.Add(Delete(TablePOSAC, posh.BillNumber));
             commands.Add(Delete(TablePOSH, posh.BillNumber));
             commands.Add(Delete("PB_POSD_LOCK", posh.BillNumber));
             commands.Add(Delete("PB_POSD_SUB", posh.BillNumber));
             commands.Add(Delete("PB_Appointment", posh.BillNumber));
+            commands.Add(Delete("PB_POINT", posh.BillNumber));
             commands.Add(Insert(header, posh, null));
 
             TableStore lines = new TableStore(AccessLayer, TablePOSD, "BillNumber", "SNO");
             TableStore appointments = new TableStore(AccessLayer, "PB_Appointment", "Pattern_UniqueID");
+            string warehouse = Warehouse(posh.Store_CODE);
+            TableStore serialitems = new TableStore(AccessLayer, "PB_SerialItem", "Store_CODE", "Item_CODE", "SerialNo1", "SerialNo2", "SerialNo3");
+            TableStore serialmoves = new TableStore(AccessLayer, "PB_SerialItemTransaction", "Store_CODE", "Item_CODE", "SerialNo1", "SerialNo2", "SerialNo3", "BillNumber");
             foreach (POSD posd in posh.POSDList)
             {
-                commands.Add(Insert(lines, posd, posh, "HDATE1", posh.HDATE));
+                commands.Add(Insert(lines, posd, posh, "HDATE1", posh.HDATE, "Warehouse_CODE", warehouse));
+                // the serial sold leaves the stock, its movement logged under the bill
+                foreach (SerialItemTransaction serial in posd.SerialItemList.Where(p => p.Status == SerialSold))
+                {
+                    commands.Add(serialitems.UpsertParameter(new SerialItem { Store_CODE = serial.Store_CODE, Item_CODE = serial.Item_CODE, SerialNo1 = serial.SerialNo1, SerialNo2 = serial.SerialNo2, SerialNo3 = serial.SerialNo3, Quantity = "0", HIDE = "0" }));
+                    commands.Add(serialmoves.UpsertParameter(serial, new Dictionary<string, object> { { "BillNumber", posh.BillNumber }, { "BillSection", SerialBillSection },
+                        { "HDATE", posh.HDATE }, { "Quantity", "-1" }, { "Reg_Employee", posh.Reg_Employee } }));
+                }
                 // a refund counts as returned on the lines of the bill it refunds (what is left to return)
                 if (posh.ReturnCHK == "1" && !string.IsNullOrEmpty(posh.LINK_ID)) commands.Add(Returned(posh.LINK_ID, posd));
                 // a sold reservation, locker rental or subscription keeps its own row
@@ -175,6 +192,8 @@ namespace Retail.Main.POS
                 if (posd.Item.ItemType == ItemTypeLocker) commands.Add(LockerRental(posh, posd));
                 if (posd.Item.ItemType == ItemTypeSubscription) commands.Add(SubscriptionSale(posh, posd));
             }
+            // the lines take their quantities off the stock of their warehouse (a refund's put them back)
+            commands.Add(Stock(posh.BillNumber, -1));
             TableStore payments = new TableStore(AccessLayer, TablePOSAC, "BillNumber", "SNO");
             int sno = 0;
             foreach (POSAC posac in posh.POSACList)
@@ -182,6 +201,7 @@ namespace Retail.Main.POS
                 posac.SNO = ++sno;
                 commands.Add(Insert(payments, posac, posh));
             }
+            if (POSMainBiz.Dec(posh.CreatePoint) != 0) commands.Add(Point(posh));
             AccessLayer.ExecProc(ref commands);
         }
 
@@ -231,6 +251,40 @@ namespace Retail.Main.POS
             p.AddParameter("@end", start.AddDays((int)POSMainBiz.Dec(type.Period_ByDay)));
             p.AddParameter("@group", type.UserGroup);
             p.AddParameter("@member", posh.Customer_CODE);
+            return p;
+        }
+
+        /// <summary>The store's warehouse the POS sells from: its basic warehouse, as receiving takes it; empty when it has none.</summary>
+        public virtual string Warehouse(string storecode)
+        {
+            WareHouse warehouse = new TableStore(AccessLayer, "PB_WareHouse", "Store_CODE", "Warehouse_CODE")
+                .SelectList<WareHouse>("`Store_CODE` = @s", "`BasicWareHouse` DESC, `Warehouse_CODE`", "@s", storecode).FirstOrDefault();
+            return warehouse == null ? string.Empty : warehouse.Warehouse_CODE;
+        }
+
+        /// <summary>The stored lines of the bill added to (sign 1) or taken off (-1) the stock of their store and warehouse (PB_Inventory).</summary>
+        private static CommandParameter Stock(string billnumber, int sign)
+        {
+            CommandParameter p = new CommandParameter("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, Quantity) "
+                + "SELECT D.Store_CODE, D.Warehouse_CODE, D.Item_CODE, @sign * SUM(D.Quantity) FROM PB_POSD D WHERE D.BillNumber = @bill AND IFNULL(D.Warehouse_CODE, '') <> '' "
+                + "GROUP BY D.Store_CODE, D.Warehouse_CODE, D.Item_CODE ON DUPLICATE KEY UPDATE Quantity = PB_Inventory.Quantity + VALUES(Quantity)", CommandType.Text);
+            p.AddParameter("@sign", sign);
+            p.AddParameter("@bill", billnumber);
+            return p;
+        }
+
+        /// <summary>The points the bill earned its member (CreatePoint), the member's next point row (PB_POINT).</summary>
+        private static CommandParameter Point(POSH posh)
+        {
+            CommandParameter p = new CommandParameter("INSERT INTO PB_POINT (Customer_CODE, SNO, HDATE, BillSection, UpPoint, DownPoint, BillNumber, Note, CreateCHK, Store_CODE, Reg_Employee) "
+                + "SELECT @member, IFNULL(MAX(O.SNO), 0) + 1, @date, @type, @point, 0, @bill, '', '1', @store, @employee FROM PB_POINT O WHERE O.Customer_CODE = @member", CommandType.Text);
+            p.AddParameter("@member", posh.Customer_CODE);
+            p.AddParameter("@date", posh.HDATE);
+            p.AddParameter("@type", posh.BillType);
+            p.AddParameter("@point", POSMainBiz.Dec(posh.CreatePoint));
+            p.AddParameter("@bill", posh.BillNumber);
+            p.AddParameter("@store", posh.Store_CODE);
+            p.AddParameter("@employee", posh.Reg_Employee);
             return p;
         }
 

@@ -184,7 +184,15 @@ namespace Retail.Main.POS
                 m_Host.Reserve(item.Item_CODE);
                 return;
             }
-            AddItem(item, quantity == 0 ? 1 : quantity, reservation);
+            // a serial item is sold by one of its serials in stock, checked in the serial register
+            List<SerialItemTransaction> serials = null;
+            if (item.ItemType == POSBillStore.ItemTypeSerial && m_Host != null)
+            {
+                serials = m_Host.CheckSerial(item);
+                if (serials == null || !serials.Any(p => p.Status == POSBillStore.SerialSold)) return;
+            }
+            POSD posd = AddItem(item, quantity == 0 ? 1 : quantity, reservation);
+            if (serials != null) posd.SerialItemList = serials;
         }
 
         /// <summary>Adds a line of the item to the bill in progress and selects it.</summary>
@@ -299,6 +307,7 @@ namespace Retail.Main.POS
             m_POSH.Mobile = customer == null ? string.Empty : customer.Mobile;
             m_POSH.Mail = customer == null ? string.Empty : customer.Mail;
             m_POSH.MailChk = customer == null ? string.Empty : customer.MAILCHK;
+            Recalculate();
             RaiseCustomerChange();
         }
 
@@ -835,6 +844,9 @@ namespace Retail.Main.POS
             m_POSH.Tax = Str(tax);
             m_POSH.DiscountAmount = Str(discount);
             m_POSH.TenderAmount = Str(m_POSH.POSACList.Sum(p => Dec(p.PayAmount)) + Dec(m_POSH.ChangeAmount));
+            // the points the bill earns its member, by the receipt options' rule (option A0147)
+            m_POSH.CreatePoint = Str(0);
+            Retail.Component.Extend.frmPOSReceiptOption.PointAdd(m_POSH);
         }
 
         private POSH NewPOSH()

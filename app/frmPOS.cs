@@ -65,6 +65,8 @@ namespace Retail.Main.POS
 
             LoginSystem.Instance.ProgramType = LoginSystem.E_ProgramType.POS;
             LoginPOS.Instance.IsBackOffice = false;
+            // the point rates (the points a sale earns its member) as the options hold them now
+            VarObject.g_pointSetting = new TableStore(VarDataLayer.AccessPOS, "PB_PointSetting", "MemberLevel", "PaymentType").SelectList<PointSetting>(null, null);
             return new frmPOS((ucPOSMainBase)Activator.CreateInstance(type), layout, displays);
         }
 
@@ -377,6 +379,24 @@ namespace Retail.Main.POS
             using (frmPOSReservations form = new frmPOSReservations(m_Biz))
             {
                 form.ShowDialog(this);
+            }
+        }
+
+        public List<SerialItemTransaction> CheckSerial(Item item)
+        {
+            string store = LoginPOS.Instance.StoreCode;
+            string warehouse = new POSBillStore(VarDataLayer.AccessPOS).Warehouse(store);
+            using (frmPOSSerailItemRegister form = new frmPOSSerailItemRegister(true, true))
+            {
+                form.m_StoreCode = store;
+                form.m_ItemCode = item.Item_CODE;
+                form.m_ItemName = item.ItemName;
+                form.m_SerialMultiSection = string.IsNullOrEmpty(item.SerialMultiSection) ? "1" : item.SerialMultiSection;
+                form.m_BillSection = POSBillStore.SerialBillSection;
+                form.m_WarehouseCode = warehouse;
+                form.m_SerialItemTransactionList = new BLSerialItem().GetData(store, item.Item_CODE, warehouse).Where(p => POSMainBiz.Dec(p.Quantity) > 0)
+                    .Select(p => new SerialItemTransaction { Store_CODE = p.Store_CODE, Item_CODE = p.Item_CODE, SerialNo1 = p.SerialNo1, SerialNo2 = p.SerialNo2, SerialNo3 = p.SerialNo3, Warehouse_CODE = warehouse }).ToList();
+                return form.ShowDialog(this) == DialogResult.OK ? form.GetSerialItem() : null;
             }
         }
 

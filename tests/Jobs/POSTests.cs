@@ -233,6 +233,77 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 35.3: a member's sale of 20.00 at the flat point rate (option A0147 "0") of 10 % shows 2 points on the panel and writes them to PB_POINT.</summary>
+        [Fact]
+        public void MembersSaleEarnsPointsAtTheFlatRate()
+        {
+            Execute("REPLACE INTO PB_PointSetting (MemberLevel, PaymentType, PointRate) VALUES ('99999', '99999', 10)");
+            try
+            {
+                using (frmPOS pos = OpenSaleScreen())
+                {
+                    string code = "E8" + DateTime.Now.ToString("HHmmssfff");
+                    JobScreens.SaveMember(code, "Points " + code);
+                    Item item = NewItem("POS points", "20", "T01");
+                    Execute("UPDATE PB_Item SET PointUse = '1' WHERE Item_CODE = '" + item.Item_CODE + "'");
+                    Scan(POSPopupTests.Find(pos, "txtBarcode"), item.Item_CODE);
+                    pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
+                    Assert.Equal("2", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
+                    PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+                    Assert.Equal(2m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows[0][0]));
+                    pos.Close();
+                }
+            }
+            finally
+            {
+                Execute("DELETE FROM PB_PointSetting WHERE MemberLevel = '99999'");
+            }
+        }
+
+        /// <summary>Issue 35.4: a sale takes its quantities off the store's stock (On Hand); its refund puts them back.</summary>
+        [Fact]
+        public void SaleTakesItsQuantityOffTheStockAndARefundPutsItBack()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Item item = NewItem("POS stock", "3", "T01");
+                Func<decimal> onhand = () => Convert.ToDecimal(Query("SELECT IFNULL(SUM(Quantity), 0) FROM PB_Inventory WHERE Store_CODE = '0001' AND Item_CODE = @v", item.Item_CODE).Rows[0][0]);
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Scan(box, item.Item_CODE);
+                Scan(box, item.Item_CODE);
+                PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+                Assert.Equal(-2m, onhand());
+                pos.Biz.ReceiptAction(POSFunctionCode.Refund, new POSBillStore(VarDataLayer.Default).LoadBill(pos.Biz.LastSavedBill.BillNumber));
+                PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+                Assert.Equal(0m, onhand());
+                pos.Close();
+            }
+        }
+
+        /// <summary>Issue 35.5: a serial item rung up asks for its serial (the serial register checks it); the sale takes it out of stock and logs its movement.</summary>
+        [Fact]
+        public void SerialItemSoldAsksForItsSerialAndLogsTheSale()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Item item = NewItem("POS serial", "99", "T01", "I0101");
+                string sn = "SN" + item.Barcode;
+                new BLSerialItem().SaveAdjustment(new List<SerialItemTransaction> { new SerialItemTransaction { Item_CODE = item.Item_CODE, SerialNo1 = sn, Warehouse_CODE = "01", RowState = E_RowState.Create } }, "0001");
+                POSPopupTests.OnDialog("frmPOSSerailItemRegister", dialog => { POSPopupTests.Find(dialog, "txtSN1").Text = sn; POSPopupTests.Click(dialog, "btnInsert"); });
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), item.Item_CODE);
+                PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+                Assert.Equal("S -1", string.Join(" ", Query("SELECT BillSection, ROUND(Quantity) FROM PB_SerialItemTransaction WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows[0].ItemArray));
+                Assert.Equal(0m, Convert.ToDecimal(Query("SELECT Quantity FROM PB_SerialItem WHERE SerialNo1 = @v", sn).Rows[0][0]));
+                pos.Close();
+            }
+        }
+
+        static void Execute(string sql)
+        {
+            CommandParameter p = new CommandParameter(sql, CommandType.Text);
+            VarDataLayer.Default.ExecProc(ref p);
+        }
+
         /// <summary>Whether a date editor's calendar drop-down shows black day numbers in its weeks (under its title and day names).</summary>
         static bool CalendarShowsDays(UMonthCalender editor)
         {
