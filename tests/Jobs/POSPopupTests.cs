@@ -355,6 +355,37 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C8: the Delete key on one of two serials keeps both when the question is answered No and removes that one on Yes.</summary>
+        [Fact]
+        public void DeleteKeyRemovesOneSerialOnlyOnYes()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            using (frmPOSSerailItemRegister form = new frmPOSSerailItemRegister())
+            {
+                form.m_StoreCode = LoginStore.Instance.Store_CODE;
+                form.m_ItemCode = "C8ITEM";
+                form.m_ItemName = "Serial item";
+                form.m_SerialMultiSection = "1";
+                form.m_SerialItemTransactionList = new System.Collections.Generic.List<SerialItemTransaction>();
+                form.Show();
+                Pump(500);
+                foreach (string serial in new[] { "SN-0001", "SN-0002" })
+                {
+                    Find(form, "txtSN1").Text = serial;
+                    Click(form, "btnInsert");
+                }
+                Control host = Find(form, "gridSerial").Controls[0];
+                System.Reflection.MethodInfo keydown = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.No;
+                keydown.Invoke(host, new object[] { new KeyEventArgs(Keys.Delete) });
+                Assert.Equal(2, form.GetSerialItem().Count);
+                UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.Yes;
+                keydown.Invoke(host, new object[] { new KeyEventArgs(Keys.Delete) });
+                Assert.Single(form.GetSerialItem());
+                form.Close();
+            }
+        }
+
         /// <summary>C5: refund from the receipt options turns the saved bill into a return bill on the sale screen.</summary>
         [Fact]
         public void RefundFromTheReceiptOptionsStartsAReturnOfTheBill()

@@ -13,7 +13,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ColumnViewOptionsBehavior : ViewBaseOptions
     {
-        public ColumnViewOptionsBehavior() { Editable = true; AllowIncrementalSearch = false; FocusLeaveOnTab = false; AutoPopulateColumns = true; }
+        public ColumnViewOptionsBehavior() { Editable = true; AllowIncrementalSearch = false; FocusLeaveOnTab = false; AutoPopulateColumns = true; AllowAddRows = DevExpress.Utils.DefaultBoolean.Default; AllowDeleteRows = DevExpress.Utils.DefaultBoolean.Default; }
         [DefaultValue(true)] public bool Editable { get; set; }
         [DefaultValue(false)] public bool ReadOnly { get; set; }
         public bool AllowIncrementalSearch { get; set; }
