@@ -205,6 +205,26 @@ namespace Retail.Tests
             Assert.Equal(member.Item_CODE, Convert.ToString(Assert.Single(Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c", code).Rows.Cast<DataRow>())[0]));
         }
 
+        /// <summary>E2: two aliases typed one after the other in the extra tab's new row, each ended by Enter, are both saved.</summary>
+        [Fact]
+        public void TwoAliasesTypedWithEnterAreBothSaved()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                JobScreens.Field<Control>(editor, "txtItemName").Text = "E2 item " + stamp;
+                JobScreens.Field<Control>(editor, "txtBarcode").Text = "E2I" + stamp;
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                foreach (string alias in new[] { "E2A", "E2B" })
+                    Press(TypeInNewRow(view, "AliasCode", alias + stamp).MaskBox, Keys.Enter);
+                form.SaveRecord();
+                Assert.Equal(new[] { "E2A" + stamp, "E2B" + stamp }, Rows("SELECT AliasCode FROM PB_ItemAlias WHERE Item_CODE = @c ORDER BY AliasCode", ((Item)form.Record).Item_CODE).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+                form.Close();
+            }
+        }
+
         /// <summary>E4, E1: leaving the grid for Save refuses a set row without its item, and a box row without its unit with src's message.</summary>
         [Fact]
         public void SetAndBoxRowsAreCheckedWhenTheGridIsLeft()

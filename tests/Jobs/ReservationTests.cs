@@ -75,21 +75,33 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>N2: dates typed into the reservation item's unavailable-dates grid are kept, and the range is accepted.</summary>
+        /// <summary>N2, N4: two unavailable ranges typed into a new reservation item's grid, each ended by Enter, are accepted and saved with it.</summary>
         [Fact]
         public void TypedUnavailableDatesAreKept()
         {
             JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            string code;
             using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190112"))
             {
+                System.Windows.Forms.Control editor = (System.Windows.Forms.Control)form.Editors[0];
+                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtItemName").Text = "N4 " + stamp;
+                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtBarcode").Text = "84" + stamp;
                 UGridView view = JobScreens.Field<UGridView>(form.Editors.OfType<ucReservationItemExtend>().Single(), "gvUnAvilableDates");
-                ItemsTests.Press(ItemsTests.TypeInNewRow(view, "StartDateTime", "2030-05-01").MaskBox, System.Windows.Forms.Keys.Tab);
-                ItemsTests.Press(ItemsTests.TypeInNewRow(view, "EndDateTime", "2030-05-03").MaskBox, System.Windows.Forms.Keys.Enter);
-                SartEndDateTime row = (SartEndDateTime)view.GetFocusedRow();
-                Assert.Equal(new[] { new DateTime(2030, 5, 1), new DateTime(2030, 5, 3) }, new[] { DateTime.Parse(row.StartDateTime), DateTime.Parse(row.EndDateTime) });
+                foreach (string day in new[] { "2030-05-0", "2030-06-0" })
+                {
+                    ItemsTests.Press(ItemsTests.TypeInNewRow(view, "StartDateTime", day + "1").MaskBox, System.Windows.Forms.Keys.Tab);
+                    ItemsTests.Press(ItemsTests.TypeInNewRow(view, "EndDateTime", day + "3").MaskBox, System.Windows.Forms.Keys.Enter);
+                }
                 Assert.NotEqual(LoginLanguage.Instance.GetValue("4609"), UMessageBox.LastText);
+                form.SaveRecord();
+                code = ((Reservation)form.Record).Item_CODE;
                 form.Close();
             }
+            CommandParameter p = new CommandParameter("SELECT StartDateTime, EndDateTime FROM PB_ReservationUnavailableDate WHERE Item_CODE = @c ORDER BY StartDateTime", CommandType.Text);
+            p.AddParameter("@c", code);
+            Assert.Equal(new[] { new DateTime(2030, 5, 1), new DateTime(2030, 5, 3), new DateTime(2030, 6, 1), new DateTime(2030, 6, 3) },
+                VarDataLayer.Default.GetProc(ref p).Tables[0].Rows.Cast<DataRow>().SelectMany(r => new[] { DateTime.Parse(Convert.ToString(r[0])), DateTime.Parse(Convert.ToString(r[1])) }));
         }
 
         /// <summary>A new reservation item of an hour at 20, saved as the item window saves it; set fills in what else the test needs.</summary>
