@@ -498,6 +498,24 @@ namespace Retail.Tests
             Assert.Equal(new[] { "NEW" + stamp + " 1 " + today, "OLD" + stamp + " -1 " + today }, log.Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0") + " " + r[2]));
         }
 
+        /// <summary>E11: an item's name typed in the serial screen's item search box and Enter looks the item up and lists it.</summary>
+        [Fact]
+        public void ItemSearchBoxLooksUpOnEnter()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = SaveItem("E11 " + stamp, "E11" + stamp, "I0101", string.Empty, i => i.SerialMultiSection = "1");
+            using (frmSerialItems form = (frmSerialItems)SalesHistoryTests.OpenMenu("190103"))
+            {
+                Control box = Assert.Single(form.Controls.Find("txtSearch", true));
+                box.Focus();
+                box.Text = "E11 " + stamp;
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal(item.Item_CODE, form.SerialList.ItemCode);
+                form.Close();
+            }
+        }
+
         /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>
         [Fact]
         public void ItemCommissionIsSavedWithTheItem()

@@ -202,9 +202,11 @@ namespace DevExpress.XtraEditors
             if (!e.Handled && e.KeyCode == Keys.Enter && !e.Control && !e.Alt && EnterMoveNextControl && AllowEnterMoveNext())
             {
                 e.Handled = true;
-                var p = Parent;
-                while (p != null && !(p is ContainerControl) && p.Parent != null) p = p.Parent;
-                (p ?? Parent)?.SelectNextControl(this, !e.Shift, true, true, true);
+                // as Tab from the focused text box: each container in turn tries its next control, the outermost one wraps round
+                Control from = this;
+                foreach (Control c in Controls) if (c.ContainsFocus) from = c;
+                for (Control p = Parent; p != null; p = p.Parent)
+                    if ((p is ContainerControl || p.Parent == null) && p.SelectNextControl(from, !e.Shift, true, true, p.Parent == null)) break;
             }
         }
         protected virtual bool AllowEnterMoveNext() { return true; }
