@@ -146,6 +146,23 @@ namespace Retail.Tests
             Assert.Equal(3m, Convert.ToDecimal(apply.Rows[0]["ApplyPrice"]));
         }
 
+        /// <summary>F3: the Valid To box's calendar drop-down shows whole (all seven days, the month title and its arrows).</summary>
+        [Fact]
+        public void CouponDateCalendarShowsWhole()
+        {
+            SalesHistoryTests.Login();
+            using (Form form = SalesHistoryTests.OpenMenu("190110"))
+            {
+                DevExpress.XtraEditors.DateEdit expiry = (DevExpress.XtraEditors.DateEdit)Field(AllControls(form).OfType<ucCoupon>().Single(), "calenderExpiryDate");
+                expiry.ShowPopup();
+                SalesHistoryTests.Pump(200);
+                Control calendar = expiry.PopupForm;
+                Assert.True(calendar.Parent.ClientRectangle.Contains(calendar.Bounds), calendar.Bounds + " in " + calendar.Parent.ClientRectangle);
+                expiry.CancelPopup();
+                form.Close();
+            }
+        }
+
         /// <summary>F3: "Auto Generate" with 3 coupons issues three coupons, each under its own code with its apply row.</summary>
         [Fact]
         public void AutoGenerateIssuesTheNumberOfCoupons()

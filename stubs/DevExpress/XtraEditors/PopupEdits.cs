@@ -46,7 +46,8 @@ namespace DevExpress.XtraEditors
             popupContent = CreatePopupControl();
             if (popupContent == null) return;
             var a = Properties.AppearanceDropDown;
-            if (a.Options.UseFont && a.IsFontSet) popupContent.Font = a.Font;
+            // where the editor has no drop-down font the content keeps its own, not the drop-down's (a calendar would outgrow its host)
+            popupContent.Font = a.Options.UseFont && a.IsFontSet ? a.Font : popupContent.Font;
             var host = new ToolStripControlHost(popupContent) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popupContent.Size };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = true };
             dropDown.Items.Add(host);
