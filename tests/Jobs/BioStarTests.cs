@@ -93,6 +93,36 @@ namespace Retail.Tests
             Assert.Equal(days.ToString(), Convert.ToString(row["Field5"]));
         }
 
+        /// <summary>M4: an item found on the hub's link page and added to an access group with "<<" shows at once in the group's linked items.</summary>
+        [Fact]
+        public void ItemLinkedToAnAccessGroupShowsAtOnce()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.BackOffice);
+            string address = ServerAddress();
+            string code = "M4" + JobScreens.Stamp();
+            Item item = ItemsTests.SaveItem("M4 item " + code, code, "I0109", string.Empty);
+            CYNERIXRetailAPI.BioStar.BioStarAPI check = new CYNERIXRetailAPI.BioStar.BioStarAPI();
+            check.Config("admin", "secret", address);
+            check.PostAsync<object>("api/access_groups", new { AccessGroup = new { name = "Gym " + code } }, System.Threading.CancellationToken.None).GetAwaiter().GetResult();
+            using (frmBioStar form = OpenHub(address))
+            {
+                ClickNavigation(form, "tabLinkItemsToAccessGroups");
+                POSPopupTests.Pump(500);
+                ucBioStarLinkAGtoItems link = (ucBioStarLinkAGtoItems)POSPopupTests.Find(form, "ucBioStarLinkAGtoItems1");
+                UGridView groups = (UGridView)((UGridControl)POSPopupTests.Find(link, "gridAccessGroups")).MainView;
+                POSPopupTests.Click(link, "btnRefreshItems");
+                Assert.True(POSPopupTests.WaitFor(() => Enumerable.Range(0, groups.RowCount).Any(i => Convert.ToString(groups.GetRowCellValue(i, "AG_Name")) == "Gym " + code), 15000), "no group; last message: " + UMessageBox.LastText);
+                groups.FocusedRowHandle = Enumerable.Range(0, groups.RowCount).First(i => Convert.ToString(groups.GetRowCellValue(i, "AG_Name")) == "Gym " + code);
+                POSPopupTests.Find(link, "txtSearchText").Text = "M4 item " + code;
+                POSPopupTests.Click(link, "btnSerachItems");
+                POSPopupTests.Click(link, "btnSelectItems");
+                UGridView linked = (UGridView)((UGridControl)POSPopupTests.Find(link, "gridAGItems")).MainView;
+                Assert.Equal(1, linked.RowCount);
+                Assert.Equal(item.Item_CODE, linked.GetRowCellValue(0, "Key"));
+                form.Close();
+            }
+        }
+
         /// <summary>M6: on the hub's member and sales sync histories a failed row's fail counter is reset, then the member row is deleted.</summary>
         [Fact]
         public void SyncHistoriesResetTheFailCounterAndDelete()

@@ -80,7 +80,6 @@ namespace DevExpress.XtraGrid
             get { return dataSource; }
             set
             {
-                if (ReferenceEquals(dataSource, value)) { RefreshDataSource(); return; }
                 dataSource = value;
                 OnDataChanged();
             }
