@@ -24,8 +24,8 @@ namespace Retail.Main.POS
         private ULayoutTable lytFilter;
         private UTextBox txtStore;
         private UTextBox txtPOS;
-        private DateTimePicker dtStart;
-        private DateTimePicker dtEnd;
+        private UMonthCalender dtStart;
+        private UMonthCalender dtEnd;
         private UButton btnSearch;
         private ucPOSAcount ucPOSAcount1;
 
@@ -42,8 +42,8 @@ namespace Retail.Main.POS
         public ucPOSAcount POSAcount { get { return ucPOSAcount1; } }
         public string StoreCode { get { return txtStore.Text.Trim(); } set { txtStore.Text = value; } }
         public string POSCode { get { return txtPOS.Text.Trim(); } set { txtPOS.Text = value; } }
-        public DateTime StartDate { get { return dtStart.Value.Date; } set { dtStart.Value = value; } }
-        public DateTime EndDate { get { return dtEnd.Value.Date; } set { dtEnd.Value = value; } }
+        public DateTime StartDate { get { return dtStart.DateTime.Date; } set { dtStart.DateTime = value; } }
+        public DateTime EndDate { get { return dtEnd.DateTime.Date; } set { dtEnd.DateTime = value; } }
 
         /// <summary>The payments on the list.</summary>
         public List<POSAcount> POSAcountList { get; private set; }
@@ -56,7 +56,7 @@ namespace Retail.Main.POS
         public void Search()
         {
             DLPOSAC dl = new DLPOSAC(VarDataLayer.Default);
-            CommandParameter p = dl.sp_POSAcount_Get(StoreCode, POSCode, dtStart.Value.ToString("yyyyMMdd"), dtEnd.Value.ToString("yyyyMMdd"));
+            CommandParameter p = dl.sp_POSAcount_Get(StoreCode, POSCode, dtStart.DateTime.ToString("yyyyMMdd"), dtEnd.DateTime.ToString("yyyyMMdd"));
             dl.GetDataSetProc(ref p);
             this.POSAcountList = dl.FillPOSAcount(p);
             this.ucPOSAcount1.SetData(this.POSAcountList);
@@ -88,8 +88,8 @@ namespace Retail.Main.POS
             this.lytFilter = new ULayoutTable();
             this.txtStore = new UTextBox();
             this.txtPOS = new UTextBox();
-            this.dtStart = new DateTimePicker();
-            this.dtEnd = new DateTimePicker();
+            this.dtStart = new UMonthCalender();
+            this.dtEnd = new UMonthCalender();
             this.btnSearch = new UButton();
             this.ucPOSAcount1 = new ucPOSAcount();
             this.SuspendLayout();
@@ -111,10 +111,9 @@ namespace Retail.Main.POS
             this.txtStore.Name = "txtStore";
             this.txtStore.Text = LoginStore.Instance == null ? string.Empty : LoginStore.Instance.Store_CODE;
             this.txtPOS.Name = "txtPOS";
-            this.dtStart.Format = DateTimePickerFormat.Short;
-            this.dtEnd.Format = DateTimePickerFormat.Short;
-            this.dtStart.Value = DateTime.Today.AddDays(-30);
-            this.dtEnd.Value = DateTime.Today;
+            foreach (UMonthCalender d in new[] { this.dtStart, this.dtEnd }) d.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
+            this.dtStart.DateTime = DateTime.Today.AddDays(-30);
+            this.dtEnd.DateTime = DateTime.Today;
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Text = "Search";
 

@@ -221,8 +221,8 @@ namespace Retail.Main.POS
         private readonly ucPromotionDetailPolicy m_Editor = new ucPromotionDetailPolicy();
         private readonly UTextBox txtName = new UTextBox();
         private readonly ComboBox cboKind = new ComboBox();
-        private readonly DateTimePicker dtStart = new DateTimePicker();
-        private readonly DateTimePicker dtEnd = new DateTimePicker();
+        private readonly UMonthCalender dtStart = new UMonthCalender();
+        private readonly UMonthCalender dtEnd = new UMonthCalender();
 
         /// <summary>The grid kinds of ucPromotionDetailPolicy and the promotion type each stands for.</summary>
         private static readonly string[][] Kinds = { new[] { "D", "0", "Line discount" }, new[] { "B", "1", "Mix and match" }, new[] { "E", "2", "Gift" } };
@@ -242,6 +242,7 @@ namespace Retail.Main.POS
             foreach (string[] kind in Kinds) cboKind.Items.Add(kind[2]);
             cboKind.SelectedIndex = 0;
             foreach (Control c in new Control[] { txtName, cboKind, dtStart, dtEnd }) c.Dock = DockStyle.Fill;
+            foreach (UMonthCalender d in new[] { dtStart, dtEnd }) d.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
             header.Controls.Add(new ULabel { Text = "Name", Dock = DockStyle.Fill }, 0, 0);
             header.Controls.Add(txtName, 1, 0);
             header.Controls.Add(new ULabel { Text = "Kind", Dock = DockStyle.Fill }, 2, 0);
@@ -266,8 +267,8 @@ namespace Retail.Main.POS
             int kind = Array.FindIndex(Kinds, k => k[1] == promotion.PromotionType);
             cboKind.SelectedIndex = kind < 0 ? 0 : kind;
             m_Editor.DetailType = Kinds[cboKind.SelectedIndex][0];
-            dtStart.Value = Date(promotion.RegStartDate, DateTime.Today);
-            dtEnd.Value = Date(promotion.RegFinishDate, DateTime.Today.AddMonths(1));
+            dtStart.DateTime = Date(promotion.RegStartDate, DateTime.Today);
+            dtEnd.DateTime = Date(promotion.RegFinishDate, DateTime.Today.AddMonths(1));
             m_Editor.PromotionPriceList = prices;
             m_Editor.txtApplyQty.Value = Retail.Util.ConvertUtil.Instance.ToDecimal(promotion.ApplyQty);
         }
@@ -289,8 +290,8 @@ namespace Retail.Main.POS
             promotion.ItemTargetSection = "3";
             promotion.AutoSection = "1";
             promotion.DuplicateSection = "0";
-            promotion.ApplyStartDate = promotion.RegStartDate = dtStart.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
-            promotion.ApplyFinishDate = promotion.RegFinishDate = dtEnd.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+            promotion.ApplyStartDate = promotion.RegStartDate = dtStart.DateTime.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+            promotion.ApplyFinishDate = promotion.RegFinishDate = dtEnd.DateTime.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             promotion.PromotionPriceList = new List<PromotionPrice>(m_Editor.PromotionPriceList ?? new List<PromotionPrice>());
             foreach (PromotionPrice p in promotion.PromotionPriceList)
             {

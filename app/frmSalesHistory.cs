@@ -24,8 +24,8 @@ namespace Retail.Main.POS
         private ULayoutTable lytFilter;
         private UTextBox txtStore;
         private UTextBox txtPOS;
-        private DateTimePicker dtStart;
-        private DateTimePicker dtEnd;
+        private UMonthCalender dtStart;
+        private UMonthCalender dtEnd;
         private UTextBox txtBillNumber;
         private UTextBox txtCustomer;
         private UTextBox txtEmployee;
@@ -58,8 +58,8 @@ namespace Retail.Main.POS
 
         /// <summary>Filters, as the lists take them (dates yyyyMMdd, "" = any).</summary>
         public string StoreCode { get { return txtStore.Text.Trim(); } set { txtStore.Text = value; } }
-        public DateTime StartDate { get { return dtStart.Value.Date; } set { dtStart.Value = value; } }
-        public DateTime EndDate { get { return dtEnd.Value.Date; } set { dtEnd.Value = value; } }
+        public DateTime StartDate { get { return dtStart.DateTime.Date; } set { dtStart.DateTime = value; } }
+        public DateTime EndDate { get { return dtEnd.DateTime.Date; } set { dtEnd.DateTime = value; } }
         public string BillNumber { get { return txtBillNumber.Text.Trim(); } set { txtBillNumber.Text = value; } }
         public string CustomerCode { get { return txtCustomer.Text.Trim(); } set { txtCustomer.Text = value; } }
 
@@ -70,8 +70,8 @@ namespace Retail.Main.POS
         /// <summary>Loads the bills, lines and payments of the filters.</summary>
         public void Search()
         {
-            string start = dtStart.Value.ToString("yyyyMMdd");
-            string end = dtEnd.Value.ToString("yyyyMMdd");
+            string start = dtStart.DateTime.ToString("yyyyMMdd");
+            string end = dtEnd.DateTime.ToString("yyyyMMdd");
 
             ucPOSHList1.StoreCode = txtStore.Text.Trim();
             ucPOSHList1.POSCode = txtPOS.Text.Trim();
@@ -108,8 +108,8 @@ namespace Retail.Main.POS
         public void LoadDetail()
         {
             if (ucPOSHList1.POSHList == null) return;
-            string start = dtStart.Value.ToString("yyyyMMdd");
-            string end = dtEnd.Value.ToString("yyyyMMdd");
+            string start = dtStart.DateTime.ToString("yyyyMMdd");
+            string end = dtEnd.DateTime.ToString("yyyyMMdd");
             string hno = string.Empty;
             string poscode = txtPOS.Text.Trim();
             string storecode = txtStore.Text.Trim();
@@ -158,8 +158,8 @@ namespace Retail.Main.POS
             this.lytFilter = new ULayoutTable();
             this.txtStore = new UTextBox();
             this.txtPOS = new UTextBox();
-            this.dtStart = new DateTimePicker();
-            this.dtEnd = new DateTimePicker();
+            this.dtStart = new UMonthCalender();
+            this.dtEnd = new UMonthCalender();
             this.txtBillNumber = new UTextBox();
             this.txtCustomer = new UTextBox();
             this.txtEmployee = new UTextBox();
@@ -186,10 +186,9 @@ namespace Retail.Main.POS
             foreach (Control c in new Control[] { txtStore, txtPOS, dtStart, dtEnd, txtBillNumber, txtCustomer, txtEmployee, ucBillType, ucCostMethod1, btnSearch })
                 c.Dock = DockStyle.Fill;
             this.txtStore.Text = LoginStore.Instance == null ? string.Empty : LoginStore.Instance.Store_CODE;
-            this.dtStart.Format = DateTimePickerFormat.Short;
-            this.dtEnd.Format = DateTimePickerFormat.Short;
-            this.dtStart.Value = DateTime.Today.AddDays(-30);
-            this.dtEnd.Value = DateTime.Today;
+            foreach (UMonthCalender d in new[] { this.dtStart, this.dtEnd }) d.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
+            this.dtStart.DateTime = DateTime.Today.AddDays(-30);
+            this.dtEnd.DateTime = DateTime.Today;
             this.ucBillType.Name = "ucBillType";
             this.ucBillType.IsLabelShow = false;
             this.ucBillType.CheckSale = true;

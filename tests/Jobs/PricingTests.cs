@@ -308,6 +308,27 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>F2: a promotion's start date picked in its date box's calendar by the day is saved as the start.</summary>
+        [Fact]
+        public void PromotionStartDateIsPickedFromTheCalendar()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.PromotionName = "F2D " + stamp;
+                DevExpress.XtraEditors.DateEdit start = (DevExpress.XtraEditors.DateEdit)Field(form, "dtStart");
+                start.ShowPopup();
+                MonthCalendar calendar = (MonthCalendar)start.PopupForm;
+                calendar.SetDate(new DateTime(2031, 3, 14));
+                typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(calendar, new object[] { new DateRangeEventArgs(calendar.SelectionStart, calendar.SelectionEnd) });
+                SalesHistoryTests.Pump(100);
+                string code = form.SavePromotion();
+                Assert.Equal("2031-03-14", Convert.ToString(Query("SELECT RegStartDate FROM PB_Promotion WHERE PromotionCode = @c", code).Rows[0][0]));
+                form.Close();
+            }
+        }
+
         static IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)
