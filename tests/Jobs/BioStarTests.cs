@@ -113,12 +113,14 @@ namespace Retail.Tests
                 POSPopupTests.Click(link, "btnRefreshItems");
                 Assert.True(POSPopupTests.WaitFor(() => Enumerable.Range(0, groups.RowCount).Any(i => Convert.ToString(groups.GetRowCellValue(i, "AG_Name")) == "Gym " + code), 15000), "no group; last message: " + UMessageBox.LastText);
                 groups.FocusedRowHandle = Enumerable.Range(0, groups.RowCount).First(i => Convert.ToString(groups.GetRowCellValue(i, "AG_Name")) == "Gym " + code);
+                // the group's id may be one that items saved before name already
+                UGridView linked = (UGridView)((UGridControl)POSPopupTests.Find(link, "gridAGItems")).MainView;
+                int before = linked.RowCount;
                 POSPopupTests.Find(link, "txtSearchText").Text = "M4 item " + code;
                 POSPopupTests.Click(link, "btnSerachItems");
                 POSPopupTests.Click(link, "btnSelectItems");
-                UGridView linked = (UGridView)((UGridControl)POSPopupTests.Find(link, "gridAGItems")).MainView;
-                Assert.Equal(1, linked.RowCount);
-                Assert.Equal(item.Item_CODE, linked.GetRowCellValue(0, "Key"));
+                Assert.Equal(before + 1, linked.RowCount);
+                Assert.Contains(item.Item_CODE, Enumerable.Range(0, linked.RowCount).Select(i => Convert.ToString(linked.GetRowCellValue(i, "Key"))));
                 form.Close();
             }
         }
