@@ -205,6 +205,26 @@ namespace Retail.Tests
             Assert.Equal(member.Item_CODE, Convert.ToString(Assert.Single(Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c", code).Rows.Cast<DataRow>())[0]));
         }
 
+        /// <summary>E2: two aliases typed one after the other in the extra tab's new row, each ended by Enter, are both saved.</summary>
+        [Fact]
+        public void TwoAliasesTypedWithEnterAreBothSaved()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                JobScreens.Field<Control>(editor, "txtItemName").Text = "E2 item " + stamp;
+                JobScreens.Field<Control>(editor, "txtBarcode").Text = "E2I" + stamp;
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                foreach (string alias in new[] { "E2A", "E2B" })
+                    Press(TypeInNewRow(view, "AliasCode", alias + stamp).MaskBox, Keys.Enter);
+                form.SaveRecord();
+                Assert.Equal(new[] { "E2A" + stamp, "E2B" + stamp }, Rows("SELECT AliasCode FROM PB_ItemAlias WHERE Item_CODE = @c ORDER BY AliasCode", ((Item)form.Record).Item_CODE).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+                form.Close();
+            }
+        }
+
         /// <summary>E4, E1: leaving the grid for Save refuses a set row without its item, and a box row without its unit with src's message.</summary>
         [Fact]
         public void SetAndBoxRowsAreCheckedWhenTheGridIsLeft()
@@ -476,6 +496,24 @@ namespace Retail.Tests
             DataTable log = Rows("SELECT SerialNo1, Quantity, HDATE FROM PB_SerialItemTransaction WHERE Item_CODE = @c ORDER BY SerialNo1", item.Item_CODE);
             string today = DateTime.Today.ToString("yyyyMMdd");
             Assert.Equal(new[] { "NEW" + stamp + " 1 " + today, "OLD" + stamp + " -1 " + today }, log.Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0") + " " + r[2]));
+        }
+
+        /// <summary>E11: an item's name typed in the serial screen's item search box and Enter looks the item up and lists it.</summary>
+        [Fact]
+        public void ItemSearchBoxLooksUpOnEnter()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = SaveItem("E11 " + stamp, "E11" + stamp, "I0101", string.Empty, i => i.SerialMultiSection = "1");
+            using (frmSerialItems form = (frmSerialItems)SalesHistoryTests.OpenMenu("190103"))
+            {
+                Control box = Assert.Single(form.Controls.Find("txtSearch", true));
+                box.Focus();
+                box.Text = "E11 " + stamp;
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal(item.Item_CODE, form.SerialList.ItemCode);
+                form.Close();
+            }
         }
 
         /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>

@@ -146,6 +146,23 @@ namespace Retail.Tests
             Assert.Equal(3m, Convert.ToDecimal(apply.Rows[0]["ApplyPrice"]));
         }
 
+        /// <summary>F3: the Valid To box's calendar drop-down shows whole (all seven days, the month title and its arrows).</summary>
+        [Fact]
+        public void CouponDateCalendarShowsWhole()
+        {
+            SalesHistoryTests.Login();
+            using (Form form = SalesHistoryTests.OpenMenu("190110"))
+            {
+                DevExpress.XtraEditors.DateEdit expiry = (DevExpress.XtraEditors.DateEdit)Field(AllControls(form).OfType<ucCoupon>().Single(), "calenderExpiryDate");
+                expiry.ShowPopup();
+                SalesHistoryTests.Pump(200);
+                Control calendar = expiry.PopupForm;
+                Assert.True(calendar.Parent.ClientRectangle.Contains(calendar.Bounds), calendar.Bounds + " in " + calendar.Parent.ClientRectangle);
+                expiry.CancelPopup();
+                form.Close();
+            }
+        }
+
         /// <summary>F3: "Auto Generate" with 3 coupons issues three coupons, each under its own code with its apply row.</summary>
         [Fact]
         public void AutoGenerateIssuesTheNumberOfCoupons()
@@ -287,6 +304,27 @@ namespace Retail.Tests
             {
                 form.OpenPromotion(code);
                 Assert.Equal(3m, form.Editor.txtApplyQty.Value);
+                form.Close();
+            }
+        }
+
+        /// <summary>F2: a promotion's start date picked in its date box's calendar by the day is saved as the start.</summary>
+        [Fact]
+        public void PromotionStartDateIsPickedFromTheCalendar()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.PromotionName = "F2D " + stamp;
+                DevExpress.XtraEditors.DateEdit start = (DevExpress.XtraEditors.DateEdit)Field(form, "dtStart");
+                start.ShowPopup();
+                MonthCalendar calendar = (MonthCalendar)start.PopupForm;
+                calendar.SetDate(new DateTime(2031, 3, 14));
+                typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(calendar, new object[] { new DateRangeEventArgs(calendar.SelectionStart, calendar.SelectionEnd) });
+                SalesHistoryTests.Pump(100);
+                string code = form.SavePromotion();
+                Assert.Equal("2031-03-14", Convert.ToString(Query("SELECT RegStartDate FROM PB_Promotion WHERE PromotionCode = @c", code).Rows[0][0]));
                 form.Close();
             }
         }
