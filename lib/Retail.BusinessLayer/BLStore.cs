@@ -35,6 +35,12 @@ namespace Retail.BusinessLayer
             this.EnsureCode(item, this.TableName, "Store_CODE", 4);
         }
 
+        /// <summary>The stores the screens pick from (VarObject.g_StoreInfo) take the saved store at once.</summary>
+        protected override void AfterSave(List<Store> items)
+        {
+            VarObject.g_StoreInfo.m_StoreList = (List<Store>)this.GetData();
+        }
+
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Store item)
         {
             yield return new DLCustomer(this.AccessLayer).GetSyncParam(item.Store_CODE, "S", item);
@@ -48,13 +54,17 @@ namespace Retail.BusinessLayer
             return new Dictionary<string, object> { { "m_StoreLogo", image.Length == 0 ? null : Convert.ToBase64String(image) } };
         }
 
-        /// <summary>The stores not hidden, each with its warehouses (WareHouseList), credit terms and logo.</summary>
+        /// <summary>The stores not hidden, each with its warehouses (WareHouseList), POS units (POSUnitList), credit terms and logo.</summary>
         public override object GetData()
         {
             List<Store> stores = this.GetList(false);
             TableStore warehouses = this.Table("PB_WareHouse", "Store_CODE", "Warehouse_CODE");
+            TableStore units = this.Table("PB_POSUnit", "Store_CODE", "POS_CODE");
             foreach (Store store in stores)
+            {
                 store.WareHouseList = warehouses.SelectList<WareHouse>("Store_CODE = @s AND IFNULL(HIDE, '0') <> '1'", "Warehouse_CODE", "@s", store.Store_CODE);
+                store.POSUnitList = units.SelectList<POSUnit>("Store_CODE = @s", "POS_CODE", "@s", store.Store_CODE);
+            }
             new DLCustomer(this.AccessLayer).FillPolicy(stores, s => s.Store_CODE);
             foreach (DataRow row in this.Store.Select("m_StoreLogo IS NOT NULL", null).Rows)
             {

@@ -158,5 +158,30 @@ namespace Retail.Tests
             Assert.Equal("1", sent.AutoSucessSentCounter);
             Assert.False(string.IsNullOrEmpty(sent.LastSendedTime));
         }
+
+        /// <summary>
+        /// Q1 (issue 36.4): a store saved in this session, picked in the definition's store box, gives
+        /// the POS box that store's units.
+        /// </summary>
+        [Fact]
+        public void PickedStoreListsItsPOSUnits()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            new BLPOSUnit().SaveData(new POSUnit { Store_CODE = stamp, POS_CODE = "01", POSName = "Q4 " + stamp, HIDE = "0" });
+            BLStore bl = new BLStore();
+            Store store = (Store)bl.NewItem();
+            store.Store_CODE = stamp;
+            store.Name = "Q4 " + stamp;
+            bl.SaveData(store);
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190505"))
+            {
+                ucAutoMailManageBase definition = form.Editors.OfType<ucAutoMailManageBase>().Single();
+                JobScreens.Field<ucCustomerSearch_Simple>(definition, "ucStoreSearch").SetObjectValue(stamp, store.Name);
+                UComboBox pos = JobScreens.Field<UComboBox>(JobScreens.Field<ucQuickFindPOS>(definition, "ucQuickFindPOS1"), "cboPOSUnit");
+                Assert.Contains(pos.Properties.Items.Cast<object>(), i => i.ToString() == "Q4 " + stamp);
+                form.Close();
+            }
+        }
     }
 }
