@@ -197,6 +197,10 @@ namespace Retail.Component.Base
             {
                 ((UCheckedListBox)control).UnCheckAll();
             }
+            else if (control is ULabel)
+            {
+                control.Text = string.Empty;
+            }
             else if (control is UComboBoxExportOptions)
             {
                 // The chosen export format is a setting, not an input: it stays.

@@ -409,6 +409,31 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E3 (issue 36.5): an item opened after a sold one shows no sale of its own.</summary>
+        [Fact]
+        public void NextItemShowsNoSaleOfThePreviousOne()
+        {
+            SalesHistoryTests.Login();
+            BLItem bl = new BLItem();
+            Item sold = SaveItem("E3S " + Stamp(), "E3S" + Stamp(), "I0100", "I2001");
+            Item fresh = SaveItem("E3F " + Stamp(), "E3F" + Stamp(), "I0100", "I2001");
+            POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "E3", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Reg_Employee = "0001" };
+            posh.POSDList.Add(new POSD { SNO = 1, Item_CODE = sold.Item_CODE, Quantity = "1" });
+            new POSBillStore(Retail.DataLayer.VarDataLayer.Default).SaveBill(posh);
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemInventory inventory = form.EditorControls.OfType<ucItemInventory>().Single();
+                form.SetRecord(Assert.Single(bl.GetData("%", sold.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Assert.NotEqual("", JobScreens.Field<Control>(inventory, "lblLastSold").Text);
+                form.SetRecord(Assert.Single(bl.GetData("%", fresh.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Assert.Equal("", JobScreens.Field<Control>(inventory, "lblLastSold").Text);
+                form.Close();
+            }
+        }
+
         /// <summary>E7: a serial item with two received serials lists them on the item window, and a double click opens the serial's log (date and bill type shown).</summary>
         [Fact]
         public void SerialLogOpensFromTheItemWindow()
