@@ -72,6 +72,19 @@ namespace Retail.Tests
             Assert.Equal(new object[] { DateTime.Today, LoginEmployee.Instance.Employee_CODE, LoginStore.Instance.Store_CODE, "10001", "10002", "10004" }, row.ItemArray);
         }
 
+        /// <summary>E1 (issue 36.6): a new item on the item window takes the default unit of the item options (A0123).</summary>
+        [Fact]
+        public void NewItemTakesTheDefaultUnit()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.NewRecord();
+                Assert.Equal("I2001", JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboUnitInfo").SelectValue);
+                form.Close();
+            }
+        }
+
         /// <summary>E1: with auto barcodes on (A0175, 12 long with prefix 29) the item window gives new items the next barcodes of that form.</summary>
         [Fact]
         public void AutoBarcodesFollowThePrefixAndLength()
