@@ -2,6 +2,7 @@ namespace Retail.BusinessLayer
 {
     using System;
     using System.Collections.Generic;
+    using System.Data;
     using System.Linq;
     using Retail.DataAccess;
     using Retail.DataLayer;
@@ -29,12 +30,18 @@ namespace Retail.BusinessLayer
             get { return new[] { "Store_CODE", "Item_CODE", "SerialNo1", "SerialNo2", "SerialNo3" }; }
         }
 
-        /// <summary>The serial numbers in stock of a store, item and warehouse ("%" = any).</summary>
+        /// <summary>The serial numbers in stock of a store, item and warehouse ("%" = any), with the names of their store and warehouse.</summary>
         public List<SerialItem> GetData(string storecode, string itemcode, string warehousecode)
         {
-            return this.Store.SelectList<SerialItem>("Store_CODE LIKE @s AND Item_CODE LIKE @i AND IFNULL(Warehouse_CODE, '') LIKE @w AND IFNULL(HIDE, '0') <> '1'",
-                "Item_CODE, SerialNo1, SerialNo2, SerialNo3", "@s", string.IsNullOrEmpty(storecode) ? "%" : storecode,
-                "@i", string.IsNullOrEmpty(itemcode) ? "%" : itemcode, "@w", string.IsNullOrEmpty(warehousecode) ? "%" : warehousecode);
+            CommandParameter p = new CommandParameter(
+                "SELECT S.*, T.Name AS StoreName, W.WareHouseName FROM PB_SerialItem S LEFT JOIN PB_Store T ON T.Store_CODE = S.Store_CODE "
+                + "LEFT JOIN PB_WareHouse W ON W.Store_CODE = S.Store_CODE AND W.Warehouse_CODE = S.Warehouse_CODE "
+                + "WHERE S.Store_CODE LIKE @s AND S.Item_CODE LIKE @i AND IFNULL(S.Warehouse_CODE, '') LIKE @w AND IFNULL(S.HIDE, '0') <> '1' "
+                + "ORDER BY S.Item_CODE, S.SerialNo1, S.SerialNo2, S.SerialNo3", CommandType.Text);
+            p.AddParameter("@s", string.IsNullOrEmpty(storecode) ? "%" : storecode);
+            p.AddParameter("@i", string.IsNullOrEmpty(itemcode) ? "%" : itemcode);
+            p.AddParameter("@w", string.IsNullOrEmpty(warehousecode) ? "%" : warehousecode);
+            return DataMapper.ToList<SerialItem>(this.AccessLayer.GetProc(ref p).Tables[0]);
         }
 
         /// <summary>

@@ -15,5 +15,8 @@ namespace Retail.Object
         public string SerialNo2 { get; set; } = string.Empty;
         public string SerialNo3 { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
+        /// <summary>The names of the store and of the warehouse the serial is in (the serial lists show them).</summary>
+        public string StoreName { get; set; } = string.Empty;
+        public string WareHouseName { get; set; } = string.Empty;
     }
 }

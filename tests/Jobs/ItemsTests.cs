@@ -447,6 +447,25 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E7 (issue 36.7): the item window's serial list names the store and warehouse each serial is in.</summary>
+        [Fact]
+        public void SerialListNamesStoreAndWarehouse()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = SaveItem("E7W " + stamp, "E7W" + stamp, "I0101", "I2001", i => i.SerialMultiSection = "1");
+            string store = LoginStore.Instance.Store_CODE;
+            Rows("INSERT INTO PB_SerialItem (Store_CODE, Item_CODE, SerialNo1, Warehouse_CODE, Quantity, HIDE) VALUES ('" + store + "', @c, 'SN" + stamp + "', '01', 1, '0'); SELECT 1", item.Item_CODE);
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(new BLItem().GetData(store, item.Item_CODE)));
+                Retail.Component.Base.UGridView grid = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemSerial>().Single(), "gvSerialList");
+                Assert.Equal(new object[] { "Main Store", "Main Warehouse" }, new[] { grid.GetRowCellValue(0, "StoreName"), grid.GetRowCellValue(0, "WareHouseName") });
+                form.Close();
+            }
+        }
+
         /// <summary>E7: a serial item with two received serials lists them on the item window, and a double click opens the serial's log (date and bill type shown).</summary>
         [Fact]
         public void SerialLogOpensFromTheItemWindow()
