@@ -132,6 +132,7 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, Fi
 ('A3001', 'A3', '001', 'Basic', 'Basic', '', '', '', '', '0'),
 ('A3002', 'A3', '002', 'Silver', 'Silver', '', '', '', '', '0'),
 ('A3003', 'A3', '003', 'Gold', 'Gold', '', '', '', '', '0'),
+('A3100', 'A3', '100', 'General', 'General', '', '', '', '', '0'),
 ('A4001', 'A4', '001', 'Pick up', 'Pick up', '', '', '', '', '0'),
 ('A4002', 'A4', '002', 'Delivery', 'Delivery', '', '', '', '', '0'),
 ('A5001', 'A5', '001', 'Monthly', 'Monthly', '', '', '', '', '0'),

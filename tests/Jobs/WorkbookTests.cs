@@ -125,6 +125,8 @@ namespace Retail.Tests
             Assert.Matches("^[0-9]{8}$", code);
             Assert.Equal(150m, Convert.ToDecimal(added.Rows[0]["BasicPoint"]));
             Assert.Equal("1 Road " + stamp, Convert.ToString(Query("SELECT Address1 FROM PB_ShippingAddress WHERE Customer_CODE = @c", "@c", code).Rows[0][0]));
+            // a row without a group gets the general group (A3100), which reads as a word (issue 36.8)
+            Assert.Equal("General", ((System.Collections.Generic.List<Member>)new Retail.BusinessLayer.BLMember().GetData(code)).Single(m => m.Member_CODE == code).UserGroupName);
         }
             /// <summary>A style item with its members, exported and imported unchanged by the style and the item workbook: no item (its unit, taxes, unit division) and no style member link (its quantity, place) changes.</summary>
         [Fact]
