@@ -72,6 +72,19 @@ namespace Retail.Tests
             Assert.Equal(new object[] { DateTime.Today, LoginEmployee.Instance.Employee_CODE, LoginStore.Instance.Store_CODE, "10001", "10002", "10004" }, row.ItemArray);
         }
 
+        /// <summary>E1 (issue 36.6): a new item on the item window takes the default unit of the item options (A0123).</summary>
+        [Fact]
+        public void NewItemTakesTheDefaultUnit()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.NewRecord();
+                Assert.Equal("I2001", JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboUnitInfo").SelectValue);
+                form.Close();
+            }
+        }
+
         /// <summary>E1: with auto barcodes on (A0175, 12 long with prefix 29) the item window gives new items the next barcodes of that form.</summary>
         [Fact]
         public void AutoBarcodesFollowThePrefixAndLength()
@@ -425,6 +438,50 @@ namespace Retail.Tests
                 SalesHistoryTests.Pump(300);
                 ucItemInventory inventory = form.EditorControls.OfType<ucItemInventory>().Single();
                 Assert.All(new[] { "lblUpdateEmployee", "lblOrderdEmployee", "lblReceivedEmployee", "lblSoldEmployee" }, n => Assert.Equal("Manager", JobScreens.Field<Control>(inventory, n).Text));
+                form.Close();
+            }
+        }
+
+        /// <summary>E3 (issue 36.5): an item opened after a sold one shows no sale of its own.</summary>
+        [Fact]
+        public void NextItemShowsNoSaleOfThePreviousOne()
+        {
+            SalesHistoryTests.Login();
+            BLItem bl = new BLItem();
+            Item sold = SaveItem("E3S " + Stamp(), "E3S" + Stamp(), "I0100", "I2001");
+            Item fresh = SaveItem("E3F " + Stamp(), "E3F" + Stamp(), "I0100", "I2001");
+            POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "E3", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Reg_Employee = "0001" };
+            posh.POSDList.Add(new POSD { SNO = 1, Item_CODE = sold.Item_CODE, Quantity = "1" });
+            new POSBillStore(Retail.DataLayer.VarDataLayer.Default).SaveBill(posh);
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemInventory inventory = form.EditorControls.OfType<ucItemInventory>().Single();
+                form.SetRecord(Assert.Single(bl.GetData("%", sold.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Assert.NotEqual("", JobScreens.Field<Control>(inventory, "lblLastSold").Text);
+                form.SetRecord(Assert.Single(bl.GetData("%", fresh.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Assert.Equal("", JobScreens.Field<Control>(inventory, "lblLastSold").Text);
+                form.Close();
+            }
+        }
+
+        /// <summary>E7 (issue 36.7): the item window's serial list names the store and warehouse each serial is in.</summary>
+        [Fact]
+        public void SerialListNamesStoreAndWarehouse()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = SaveItem("E7W " + stamp, "E7W" + stamp, "I0101", "I2001", i => i.SerialMultiSection = "1");
+            string store = LoginStore.Instance.Store_CODE;
+            Rows("INSERT INTO PB_SerialItem (Store_CODE, Item_CODE, SerialNo1, Warehouse_CODE, Quantity, HIDE) VALUES ('" + store + "', @c, 'SN" + stamp + "', '01', 1, '0'); SELECT 1", item.Item_CODE);
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(new BLItem().GetData(store, item.Item_CODE)));
+                Retail.Component.Base.UGridView grid = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemSerial>().Single(), "gvSerialList");
+                Assert.Equal(new object[] { "Main Store", "Main Warehouse" }, new[] { grid.GetRowCellValue(0, "StoreName"), grid.GetRowCellValue(0, "WareHouseName") });
                 form.Close();
             }
         }
