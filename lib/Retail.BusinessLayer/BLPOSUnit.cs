@@ -41,6 +41,12 @@ namespace Retail.BusinessLayer
             }
         }
 
+        /// <summary>The stores the screens pick from (VarObject.g_StoreInfo, with their units) take the saved unit at once.</summary>
+        protected override void AfterSave(List<POSUnit> items)
+        {
+            VarObject.g_StoreInfo.m_StoreList = (List<Store>)new BLStore(this.AccessLayer).GetData();
+        }
+
         /// <summary>The units of a store ("%" = all) with their devices.</summary>
         public List<POSUnit> GetData(string storecode)
         {
