@@ -147,6 +147,37 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// Issue 36.3: a role just opened (no employees yet) has the new item row's cell current; one click on
+        /// that very cell opens the employee picker, and the picked employee is listed.
+        /// </summary>
+        [Fact]
+        public void OneClickOnTheCurrentNewRowCellOpensThePicker()
+        {
+            RolePolicy role = (RolePolicy)new BLRolePolicy().NewItem();
+            role.RoleName = "I36 " + JobScreens.Stamp();
+            new BLRolePolicy().SaveData(role);
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190402"))
+            {
+                form.SetRecord(((List<RolePolicy>)new BLRolePolicy().GetData()).Single(r => r.RoleName == role.RoleName));
+                ucEmployeeRolePolicy employees = form.Editors.OfType<ucEmployeeRolePolicy>().Single();
+                DataGridView host = (DataGridView)JobScreens.Field<Control>(employees, "gridEmployeeRolePolicyList").Controls[0];
+                Timer picker = POSPopupTests.OnDialog("frmHelpCustomer", dialog =>
+                {
+                    ((frmHelpCustomer)dialog).SelectedList.Add(new Customer { Customer_CODE = "0001" });
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                System.Drawing.Rectangle cell = host.GetCellDisplayRectangle(host.CurrentCell.ColumnIndex, host.CurrentCell.RowIndex, false);
+                foreach (string step in new[] { "OnMouseDown", "OnClick" })
+                    typeof(Control).GetMethod(step, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(host,
+                        new object[] { step == "OnClick" ? EventArgs.Empty : new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0) });
+                picker.Stop();
+                Assert.Equal(new[] { "0001" }, JobScreens.Field<List<Employee>>(employees, "m_EmployeeList").Select(e => e.Employee_CODE));
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// I2: an employee whose role allows the member window and the sale mode, but not Coupons (190110)
         /// nor the POS line discount (100395), sees no Coupons in the menu, is refused it when opened and
         /// is refused a line discount at the POS.
