@@ -376,6 +376,27 @@ namespace Retail.Component.Base
             if (disabled == null) return;
             foreach (Control control in disabled) control.Enabled = true;
             disabled.Clear();
+            GiveBackFocus();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            if (Modal) GiveBackFocus();
+        }
+
+        /// <summary>
+        /// The owner's control that had the focus takes the keys again when the dialog ends (the
+        /// sale screen's pads and scanner), as UMessageBox does for its boxes.
+        /// </summary>
+        void GiveBackFocus()
+        {
+            System.Windows.Forms.Form owner = this.Owner;
+            if (owner == null) return;
+            Control focused = owner.ActiveControl;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null) focused = ((ContainerControl)focused).ActiveControl;
+            XInputFocus.Give(owner);
+            if (focused != null) focused.Focus();
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)

@@ -820,6 +820,23 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 35: a dialog closed (the item information) gives the keys back to the code box.</summary>
+        [Fact]
+        public void ClosedDialogGivesTheFocusBackToTheCodeBox()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Scan(box, NewItem("POS focus", "3", "T01").Item_CODE);
+                box.Focus();
+                POSPopupTests.OnDialog("frmItemInfo", dialog => dialog.Close());
+                pos.Biz.Action("100388");
+                POSPopupTests.Pump(200);
+                Assert.True(box.Focused);
+                pos.Close();
+            }
+        }
+
         /// <summary>B10: the cash calculator counts the notes keyed per face value into the currency's total.</summary>
         [Fact]
         public void CashCalculatorCountsNotesIntoTheCurrencyTotal()
