@@ -323,11 +323,8 @@ namespace Retail.Component.Base
             if (DesignMode) return;
             FitHostedScreens(this);
             ApplyLanguage();
-            if (FormLocation.ToString() == "Center")
-            {
-                this.StartPosition = FormStartPosition.CenterScreen;
-                this.CenterToScreen();
-            }
+            // a maximized form (the sale screen) fills the screen: it has no place to be put
+            if (WindowState == FormWindowState.Normal) Retail.Util.SystemUtil.Instance.SetFormLocation(this, FormLocation);
             PlaceKeyboardButton();
             if (IsLoadInitiate) Initiate();
             if (!IsNotRestoreLayout)

@@ -837,6 +837,24 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 35: the customer search opens at its place (bottom centre) each time, whole on the screen.</summary>
+        [Fact]
+        public void CustomerSearchOpensAtTheSamePlaceWholeOnTheScreen()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                List<System.Drawing.Rectangle> places = new List<System.Drawing.Rectangle>();
+                for (int i = 0; i < 3; i++)
+                {
+                    POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => { places.Add(dialog.Bounds); dialog.Close(); });
+                    pos.Biz.Action("100383");
+                }
+                Assert.Equal(places[0], places[2]);
+                Assert.True(Screen.PrimaryScreen.WorkingArea.Contains(places[2]), places[2].ToString());
+                pos.Close();
+            }
+        }
+
         /// <summary>B10: the cash calculator counts the notes keyed per face value into the currency's total.</summary>
         [Fact]
         public void CashCalculatorCountsNotesIntoTheCurrencyTotal()
