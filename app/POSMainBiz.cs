@@ -92,6 +92,8 @@ namespace Retail.Main.POS
             m_POSHOriginal = stored == null ? posh : m_Store.LoadBill(posh.BillNumber);
             m_POSH = bill;
             m_POSH.IsStartMake = true;
+            // the bill's member comes with its totals (visits, points) as SetCustomer gives them
+            if (m_Store != null) m_POSH.Customer.CustomerSaleTotal = new Retail.DataLayer.DLMember(m_Store.AccessLayer).GetSaleTotal(m_POSH.Customer_CODE) ?? m_POSH.Customer.CustomerSaleTotal;
             m_SelectPOSD = m_POSH.POSDList.LastOrDefault();
             Recalculate();
             RaiseAll();

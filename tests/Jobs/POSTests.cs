@@ -171,6 +171,7 @@ namespace Retail.Tests
             using (frmPOS pos = OpenSaleScreen())
             {
                 pos.Biz.Action("100375");
+                pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer("9999999999"));
                 Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS layaway", "40", "T01").Item_CODE);
                 pos.Biz.POSH.OrderMiniumPercnet = 25;
                 pos.Biz.Action("100420", string.Empty, "5");
@@ -182,6 +183,8 @@ namespace Retail.Tests
 
                 pos.Biz.InputString = bill;
                 pos.Biz.Action("100381");
+                // issue 35: the recalled bill's member shows with its visits
+                Assert.Equal(Query("SELECT COUNT(*) FROM PB_POSH WHERE Customer_CODE = @v", "9999999999").Rows[0][0].ToString(), POSPopupTests.Find(pos, "lblCustomerVisit").Text);
                 pos.Biz.Action("100420", string.Empty, "30");
                 Assert.Equal("10 40 40", string.Join(" ", Query("SELECT BillType, ROUND(Total), ROUND(TenderAmount) FROM PB_POSH WHERE BillNumber = @v", bill).Rows[0].ItemArray));
                 pos.Biz.Action("100373");
