@@ -26,6 +26,7 @@ namespace Retail.Object
         public string CreatePoint { get; set; } = string.Empty;
         public Customer Customer { get; set; } = new Customer();
         public string Customer_CODE { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
         public string Deposit { get; set; } = string.Empty;
         public string FORMAT_HDATE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;

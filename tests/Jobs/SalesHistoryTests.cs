@@ -34,7 +34,7 @@ namespace Retail.Tests
         public void SalesHistoryListsASavedBillWithTendersLinesAndPayments()
         {
             Login();
-            POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "D1", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Total = "12.50", Amount = "12.50", Reg_Employee = "0001" };
+            POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "D1", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Total = "12.50", Amount = "12.50", Reg_Employee = "0001", Customer_CODE = "9999999999" };
             posh.POSDList.Add(new POSD { SNO = 1, Item_CODE = "D1ITEM", Quantity = "2", SalesPrice = "6.25", Amount = "12.50" });
             posh.POSACList.Add(new POSAC { PaymentType = "PF001", PayAmount = "12.50" });
             new POSBillStore(VarDataLayer.Default).SaveBill(posh);
@@ -48,6 +48,8 @@ namespace Retail.Tests
                 Assert.Equal(posh.BillNumber, found.BillNumber);
                 Assert.Equal(12.5m, found.PaymentCash);
                 Assert.Equal(12.5m, found.NetSales);
+                // issue 35: the Name column shows the bill's customer
+                Assert.Equal("General member", Convert.ToString(form.POSHList.gvList.GetRowCellValue(0, "CustomerName")));
 
                 form.Pages.SelectedIndex = 1;
                 Pump(300);
