@@ -51,14 +51,14 @@ namespace Retail.DataLayer
         public CommandParameter GetSyncParam(string customercode, string customertype, object source)
         {
             CommandParameter p = NewSql(
-                "INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, Phone, Mobile, Mail, TaxID, AdminStore, IDNO, AccountNo, ZIP, Address1, Address2, PublicCHK, UserGroup, HIDE) "
-                + "VALUES (@Customer_CODE, @CustomerType, @Name, @Phone, @Mobile, @Mail, @TaxID, @AdminStore, @IDNO, @AccountNo, @ZIP, @Address1, @Address2, @PublicCHK, @UserGroup, @HIDE) "
+                "INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, Phone, Mobile, Mail, TaxID, AdminStore, IDNO, AccountNo, ZIP, Address1, Address2, PublicCHK, UserGroup, Note, HIDE) "
+                + "VALUES (@Customer_CODE, @CustomerType, @Name, @Phone, @Mobile, @Mail, @TaxID, @AdminStore, @IDNO, @AccountNo, @ZIP, @Address1, @Address2, @PublicCHK, @UserGroup, @Note, @HIDE) "
                 + "ON DUPLICATE KEY UPDATE CustomerType = VALUES(CustomerType), Name = VALUES(Name), Phone = VALUES(Phone), Mobile = VALUES(Mobile), Mail = VALUES(Mail), "
                 + "TaxID = VALUES(TaxID), AdminStore = VALUES(AdminStore), IDNO = VALUES(IDNO), AccountNo = VALUES(AccountNo), ZIP = VALUES(ZIP), "
-                + "Address1 = VALUES(Address1), Address2 = VALUES(Address2), PublicCHK = VALUES(PublicCHK), UserGroup = VALUES(UserGroup), HIDE = VALUES(HIDE)");
+                + "Address1 = VALUES(Address1), Address2 = VALUES(Address2), PublicCHK = VALUES(PublicCHK), UserGroup = VALUES(UserGroup), Note = VALUES(Note), HIDE = VALUES(HIDE)");
             p.AddParameter("@Customer_CODE", customercode);
             p.AddParameter("@CustomerType", customertype);
-            foreach (string column in new[] { "Name", "Phone", "Mobile", "Mail", "TaxID", "AdminStore", "IDNO", "AccountNo", "ZIP", "Address1", "Address2", "PublicCHK", "UserGroup" })
+            foreach (string column in new[] { "Name", "Phone", "Mobile", "Mail", "TaxID", "AdminStore", "IDNO", "AccountNo", "ZIP", "Address1", "Address2", "PublicCHK", "UserGroup", "Note" })
                 p.AddParameter("@" + column, DataMapper.ToDbValue(DataMapper.GetValue(source, column)));
             object hide = DataMapper.GetValue(source, "HIDE");
             p.AddParameter("@HIDE", hide == null || hide.ToString() == string.Empty ? "0" : DataMapper.ToDbValue(hide));

@@ -157,6 +157,26 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 35: a new member's note shows in the customer search's people info.</summary>
+        [Fact]
+        public void NewMembersNoteShowsInTheCustomerSearch()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            string code = "N1" + DateTime.Now.ToString("HHmmssfff");
+            JobScreens.SaveMember(code, "Note " + code, m => m.Note = "Calls first " + code);
+
+            using (frmPOSCustomerSearch form = new frmPOSCustomerSearch("M"))
+            {
+                form.Show();
+                Pump(500);
+                Find(form, "txtSearch").Text = code;
+                Click(form, "btnImgSearch");
+                Pump(300);
+                Assert.Equal("Calls first " + code, Find(form, "lblNote").Text);
+                form.Close();
+            }
+        }
+
         /// <summary>C2: the store credit changed in the member window is saved; the member's shipping address stays the one.</summary>
         [Fact]
         public void StoreCreditChangedInTheMemberWindowIsSaved()
