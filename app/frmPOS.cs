@@ -275,6 +275,7 @@ namespace Retail.Main.POS
                 BackOfficeWindow = backoffice;
             }
             backoffice.Show();
+            backoffice.BringToFront();
             backoffice.Activate();
         }
 

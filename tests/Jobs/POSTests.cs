@@ -858,6 +858,41 @@ namespace Retail.Tests
             }
         }
 
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+        /// <summary>The place of the form's window among the screen's windows, bottom first (the X stacking order).</summary>
+        static int StackPlace(Form form)
+        {
+            IntPtr display = XOpenDisplay(IntPtr.Zero), window = form.Handle, root, parent, children;
+            int count;
+            while (XQueryTree(display, window, out root, out parent, out children, out count) != 0 && parent != root) window = parent;
+            XQueryTree(display, root, out root, out parent, out children, out count);
+            for (int i = 0; i < count; i++) if (System.Runtime.InteropServices.Marshal.ReadIntPtr(children, i * IntPtr.Size) == window) return i;
+            return -1;
+        }
+
+        /// <summary>Issue 35: the Back office key shows the main window (hidden while the sale screen runs) in front of the sale screen.</summary>
+        [Fact]
+        public void BackOfficeComesInFrontOfTheSaleScreen()
+        {
+            using (frmMain main = new frmMain())
+            {
+                main.Show();
+                POSPopupTests.Pump(200);
+                using (frmPOS pos = OpenSaleScreen())
+                {
+                    main.Hide();
+                    pos.BackOfficeWindow = main;
+                    pos.Biz.Action("100368");
+                    POSPopupTests.Pump(300);
+                    Assert.True(StackPlace(main) > StackPlace(pos));
+                    pos.Close();
+                }
+                main.Close();
+            }
+        }
+
         /// <summary>B10: the cash calculator counts the notes keyed per face value into the currency's total.</summary>
         [Fact]
         public void CashCalculatorCountsNotesIntoTheCurrencyTotal()
