@@ -277,6 +277,7 @@ namespace Retail.Main.POS
                 BackOfficeWindow = backoffice;
             }
             backoffice.Show();
+            backoffice.BringToFront();
             backoffice.Activate();
         }
 

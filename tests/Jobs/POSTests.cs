@@ -171,6 +171,7 @@ namespace Retail.Tests
             using (frmPOS pos = OpenSaleScreen())
             {
                 pos.Biz.Action("100375");
+                pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer("9999999999"));
                 Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS layaway", "40", "T01").Item_CODE);
                 pos.Biz.POSH.OrderMiniumPercnet = 25;
                 pos.Biz.Action("100420", string.Empty, "5");
@@ -182,6 +183,8 @@ namespace Retail.Tests
 
                 pos.Biz.InputString = bill;
                 pos.Biz.Action("100381");
+                // issue 35: the recalled bill's member shows with its visits
+                Assert.Equal(Query("SELECT COUNT(*) FROM PB_POSH WHERE Customer_CODE = @v", "9999999999").Rows[0][0].ToString(), POSPopupTests.Find(pos, "lblCustomerVisit").Text);
                 pos.Biz.Action("100420", string.Empty, "30");
                 Assert.Equal("10 40 40", string.Join(" ", Query("SELECT BillType, ROUND(Total), ROUND(TenderAmount) FROM PB_POSH WHERE BillNumber = @v", bill).Rows[0].ItemArray));
                 pos.Biz.Action("100373");
@@ -903,6 +906,76 @@ namespace Retail.Tests
                 }
                 Assert.Equal("555", box.Text);
                 pos.Close();
+            }
+        }
+
+        /// <summary>Issue 35: a dialog closed (the item information) gives the keys back to the code box.</summary>
+        [Fact]
+        public void ClosedDialogGivesTheFocusBackToTheCodeBox()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Scan(box, NewItem("POS focus", "3", "T01").Item_CODE);
+                box.Focus();
+                POSPopupTests.OnDialog("frmItemInfo", dialog => dialog.Close());
+                pos.Biz.Action("100388");
+                POSPopupTests.Pump(200);
+                Assert.True(box.Focused);
+                pos.Close();
+            }
+        }
+
+        /// <summary>Issue 35: the customer search opens at its place (bottom centre) each time, whole on the screen.</summary>
+        [Fact]
+        public void CustomerSearchOpensAtTheSamePlaceWholeOnTheScreen()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                List<System.Drawing.Rectangle> places = new List<System.Drawing.Rectangle>();
+                for (int i = 0; i < 3; i++)
+                {
+                    POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => { places.Add(dialog.Bounds); dialog.Close(); });
+                    pos.Biz.Action("100383");
+                }
+                Assert.Equal(places[0], places[2]);
+                Assert.True(Screen.PrimaryScreen.WorkingArea.Contains(places[2]), places[2].ToString());
+                pos.Close();
+            }
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+        /// <summary>The place of the form's window among the screen's windows, bottom first (the X stacking order).</summary>
+        static int StackPlace(Form form)
+        {
+            IntPtr display = XOpenDisplay(IntPtr.Zero), window = form.Handle, root, parent, children;
+            int count;
+            while (XQueryTree(display, window, out root, out parent, out children, out count) != 0 && parent != root) window = parent;
+            XQueryTree(display, root, out root, out parent, out children, out count);
+            for (int i = 0; i < count; i++) if (System.Runtime.InteropServices.Marshal.ReadIntPtr(children, i * IntPtr.Size) == window) return i;
+            return -1;
+        }
+
+        /// <summary>Issue 35: the Back office key shows the main window (hidden while the sale screen runs) in front of the sale screen.</summary>
+        [Fact]
+        public void BackOfficeComesInFrontOfTheSaleScreen()
+        {
+            using (frmMain main = new frmMain())
+            {
+                main.Show();
+                POSPopupTests.Pump(200);
+                using (frmPOS pos = OpenSaleScreen())
+                {
+                    main.Hide();
+                    pos.BackOfficeWindow = main;
+                    pos.Biz.Action("100368");
+                    POSPopupTests.Pump(300);
+                    Assert.True(StackPlace(main) > StackPlace(pos));
+                    pos.Close();
+                }
+                main.Close();
             }
         }
 
