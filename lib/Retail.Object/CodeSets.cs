@@ -39,11 +39,14 @@ namespace Retail.Object
         public static List<UnitCodeValue> GetMembers() { return UnitCode<ValueOptionMemInfoUse>.GetMembers(); }
     }
 
-    /// <summary>Whether points are added on a sale.</summary>
+    /// <summary>How a sale earns points (setting A0147 Field1), in the order of the Point option page's tab pages.</summary>
     public class ValueOptionMemPointAdd
     {
-        public static UnitCodeValue NoAdd { get; } = new UnitCodeValue("Code.PointNoAdd", "0");
-        public static UnitCodeValue Add { get; } = new UnitCodeValue("Code.PointAdd", "1");
+        public static UnitCodeValue Sales { get; } = new UnitCodeValue("Code.Sales", "0");
+        public static UnitCodeValue Payment { get; } = new UnitCodeValue("Code.PaymentType", "1");
+        public static UnitCodeValue Member { get; } = new UnitCodeValue("Code.MembershipLevel", "2");
+        public static UnitCodeValue MemberAndPayment { get; } = new UnitCodeValue("Code.MembershipLevelAndPaymentType", "3");
+        public static UnitCodeValue Item { get; } = new UnitCodeValue("Code.Item", "4");
         public static List<UnitCodeValue> GetMembers() { return UnitCode<ValueOptionMemPointAdd>.GetMembers(); }
     }
 
