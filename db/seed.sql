@@ -114,7 +114,7 @@ SELECT CONCAT('A0', c.code), 'A0', c.code, CONCAT('Option ', c.code), CONCAT('Op
         UNION ALL SELECT '169', '0' UNION ALL SELECT '175', '0' UNION ALL SELECT '178', 'LA001' UNION ALL SELECT '183', '0'
         UNION ALL SELECT '184', '0' UNION ALL SELECT '185', '0' UNION ALL SELECT '186', '0' UNION ALL SELECT '187', '0'
         UNION ALL SELECT '188', '0' UNION ALL SELECT '189', '0' UNION ALL SELECT '190', '0' UNION ALL SELECT '191', '0'
-        UNION ALL SELECT '192', '' UNION ALL SELECT '193', '' UNION ALL SELECT '194', '0' UNION ALL SELECT '195', '0'
+        UNION ALL SELECT '192', '0' UNION ALL SELECT '193', '0' UNION ALL SELECT '194', '0' UNION ALL SELECT '195', '0'
         UNION ALL SELECT '196', '0||||' UNION ALL SELECT '197', '0' UNION ALL SELECT '199', '0' UNION ALL SELECT '203', '0'
         UNION ALL SELECT '204', '0' UNION ALL SELECT '205', '0' UNION ALL SELECT '207', '0' UNION ALL SELECT '223', ''
         UNION ALL SELECT '224', '0') c;
@@ -434,7 +434,7 @@ INSERT IGNORE INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Fie
 ('A0213', 'A0', '213', 'Invoice QR code', 'Invoice QR code', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0217', 'A0', '217', 'Auto refresh', 'Auto refresh', '0', '0', '', '', '', '', '', '', '', '', '', '0'),
 ('A0218', 'A0', '218', 'Batch number separator', 'Batch number separator', '+', '', '', '', '', '', '', '', '', '', '', '0'),
-('A0225', 'A0', '225', 'Points per voucher', 'Points per voucher', '0', '0', '0', '0', '0', '0', '0', '', '0', '', '', '0'),
+('A0225', 'A0', '225', 'Points per voucher', 'Points per voucher', '0', '0', '0', '0', '0', '0', '0', '0', '0', '', '', '0'),
 ('A0161', 'A0', '161', 'Item scan sequence', 'Item scan sequence', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0162', 'A0', '162', 'Item quantity sequence', 'Item quantity sequence', '0', '', '', '', '', '', '', '', '', '', '', '0'),
 ('A0202', 'A0', '202', 'Sale policies', 'Sale policies', '0', '0', '0', '0', '0', '0', '0', '0', '', '', '', '0');

@@ -77,6 +77,8 @@ namespace Retail.Component.Extend
                 {
                     return;
                 }
+
+                Control_Init();
             }
             catch
             {
@@ -87,8 +89,8 @@ namespace Retail.Component.Extend
         #endregion
 
         /// <summary>
-        /// Runs once, from OnLoad. It fills the combos and the payment and group lists that the
-        /// Init methods build their rows from.
+        /// Runs once, from the constructor: SetData comes before the page is first shown. It fills
+        /// the combos and the payment and group lists that the Init methods build their rows from.
         /// </summary>
         private void Control_Init()
         {
@@ -600,7 +602,7 @@ namespace Retail.Component.Extend
         #region Event
 
         /// <summary>
-        /// Control_Init is skipped at design time. Errors are shown to the user rather than thrown.
+        /// Errors are shown to the user rather than thrown.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -611,8 +613,6 @@ namespace Retail.Component.Extend
                 {
                     return;
                 }
-
-                Control_Init();
             }
             catch (Exception ex)
             {

@@ -260,6 +260,41 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 35.3: the Point option page's earning type "per membership level" (A0147 "2") saved with Silver at 10 %; a Silver member's sale of 20.00 earns 2 points.</summary>
+        [Fact]
+        public void MembersSaleEarnsPointsAtTheRateOfItsGroupSavedOnThePointPage()
+        {
+            JobScreens.Login();
+            try
+            {
+                using (Form form = JobScreens.OpenMenu("190501"))
+                {
+                    ucOptions options = SettingsTests.Editor<ucOptions>(form);
+                    JobScreens.Field<UTabControl>(options, "uTabControl1").SelectedTabPage = JobScreens.Field<DevExpress.XtraTab.XtraTabPage>(options, "xtraTabPage9");   // the Point link
+                    JobScreens.Pump(200);
+                    ucOptionMemberPoint page = JobScreens.Field<ucOptionMemberPoint>(options, "ucOptionMemberPoint1");
+                    JobScreens.Field<UComboBox>(page, "cboPointAdd").MovebyValue("2");
+                    JobScreens.Field<UGridView>(page, "gvByMember").SetRowCellValue(1, "PointRate", "10");   // Silver
+                    SettingsTests.Click(form, "BtnSaveClose");
+                }
+                using (frmPOS pos = OpenSaleScreen())
+                {
+                    string code = "E9" + DateTime.Now.ToString("HHmmssfff");
+                    JobScreens.SaveMember(code, "Silver " + code, m => m.UserGroup = "A3002");
+                    Item item = NewItem("POS group points", "20", "T01");
+                    Execute("UPDATE PB_Item SET PointUse = '1' WHERE Item_CODE = '" + item.Item_CODE + "'");
+                    Scan(POSPopupTests.Find(pos, "txtBarcode"), item.Item_CODE);
+                    pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
+                    Assert.Equal("2", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
+                    pos.Close();
+                }
+            }
+            finally
+            {
+                Execute("UPDATE PB_BASD SET Field1 = '0' WHERE BAS_CODE = 'A0147'");
+            }
+        }
+
         /// <summary>Issue 35.4: a sale takes its quantities off the store's stock (On Hand); its refund puts them back.</summary>
         [Fact]
         public void SaleTakesItsQuantityOffTheStockAndARefundPutsItBack()
