@@ -136,6 +136,8 @@ namespace Retail.Main.POS
             button.Name = name;
             button.Text = text;
             button.Size = new Size(110, 40);
+            // a tender key leaves the keys with the code box (the scanner and the pads type there)
+            button.AllowFocus = false;
             button.Click += (s, e) =>
             {
                 try { m_Biz.Action(functioncode, new object[0]); }

@@ -957,6 +957,10 @@ namespace Retail.Tests
                 pos.Biz.Action("100388");
                 POSPopupTests.Pump(200);
                 Assert.True(box.Focused);
+                // a press on a tender key of the bottom bar leaves the keys there too
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(POSPopupTests.Find(pos, "btnRecall"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Assert.True(box.Focused);
                 pos.Close();
             }
         }
