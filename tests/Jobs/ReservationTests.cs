@@ -104,6 +104,30 @@ namespace Retail.Tests
                 VarDataLayer.Default.GetProc(ref p).Tables[0].Rows.Cast<DataRow>().SelectMany(r => new[] { DateTime.Parse(Convert.ToString(r[0])), DateTime.Parse(Convert.ToString(r[1])) }));
         }
 
+        /// <summary>N2: a range typed with its start only is dropped by Escape in the grid, so the grid lets Save have the focus and nothing half is stored.</summary>
+        [Fact]
+        public void EscapeDropsAHalfTypedUnavailableRange()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190112"))
+            {
+                System.Windows.Forms.Control editor = (System.Windows.Forms.Control)form.Editors[0];
+                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtItemName").Text = "N2E " + stamp;
+                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtBarcode").Text = "82" + stamp;
+                UGridView view = JobScreens.Field<UGridView>(form.Editors.OfType<ucReservationItemExtend>().Single(), "gvUnAvilableDates");
+                ItemsTests.Press(ItemsTests.TypeInNewRow(view, "StartDateTime", "2030-05-01").MaskBox, System.Windows.Forms.Keys.Tab);
+                System.Windows.Forms.Message m = System.Windows.Forms.Message.Create(view.GridControl.Controls[0].Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
+                Assert.False(view.GridControl.Controls[0].PreProcessMessage(ref m));
+                typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view.GridControl.Controls[0], new object[] { m });
+                JobScreens.Field<System.Windows.Forms.Control>(form, "btnSave").Focus();
+                Assert.False(view.GridControl.ContainsFocus);
+                form.SaveRecord();
+                Assert.Empty(((Reservation)form.Record).UnAvilableDates);
+                form.Close();
+            }
+        }
+
         /// <summary>A new reservation item of an hour at 20, saved as the item window saves it; set fills in what else the test needs.</summary>
         static Reservation NewRoom(string name, Action<Reservation> set = null)
         {

@@ -855,6 +855,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool UpdateCurrentRow() { PostEditor(); return ValidateFocusedRow(); }
         public void CancelUpdateCurrentRow()
         {
+            if (IsNewItemRow(focusedRowHandle) && pendingNewRow != null) DeleteRow(focusedRowHandle);
             DataRow dr = GetDataRow(focusedRowHandle);
             if (dr != null && dr.RowState != DataRowState.Unchanged && dr.RowState != DataRowState.Detached) dr.RejectChanges();
             rowModified = false;
