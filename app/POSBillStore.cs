@@ -184,8 +184,8 @@ namespace Retail.Main.POS
                     commands.Add(serialmoves.UpsertParameter(serial, new Dictionary<string, object> { { "BillNumber", posh.BillNumber }, { "BillSection", SerialBillSection },
                         { "HDATE", posh.HDATE }, { "Quantity", "-1" }, { "Reg_Employee", posh.Reg_Employee } }));
                 }
-                // a refund counts as returned on the lines of the bill it refunds (what is left to return)
-                if (posh.ReturnCHK == "1" && !string.IsNullOrEmpty(posh.LINK_ID)) commands.Add(Returned(posh.LINK_ID, posd));
+                // a refund counts as returned on the lines of the bill it refunds (what is left to return) and gives back the serials that bill sold of the line's item
+                if (posh.ReturnCHK == "1" && !string.IsNullOrEmpty(posh.LINK_ID)) commands.AddRange(new[] { Returned(posh.LINK_ID, posd), SerialsReturned(posh, posd) });
                 // a sold reservation, locker rental or subscription keeps its own row
                 if (posd.POSD_Reserv != null && posd.POSD_Reserv.Appointment != null) commands.Add(Booking(appointments, posh, posd));
                 if (POSMainBiz.Dec(posd.Quantity) <= 0 || posd.Item == null) continue;
@@ -295,6 +295,26 @@ namespace Retail.Main.POS
             p.AddParameter("@qty", POSMainBiz.Dec(posd.Quantity));
             p.AddParameter("@bill", billnumber);
             p.AddParameter("@sno", posd.SNO);
+            return p;
+        }
+
+        /// <summary>
+        /// The serials of the line's item that the refunded bill (LINK_ID) sold (its section S movements) back in stock, each with its
+        /// return (quantity 1) under the refund bill, kept once when more lines of the item come back; an item sold without serials has none.
+        /// </summary>
+        private static CommandParameter SerialsReturned(POSH posh, POSD posd)
+        {
+            CommandParameter p = new CommandParameter("UPDATE PB_SerialItem S JOIN PB_SerialItemTransaction T USING (Store_CODE, Item_CODE, SerialNo1, SerialNo2, SerialNo3) SET S.Quantity = 1 "
+                + "WHERE T.BillNumber = @link AND T.Item_CODE = @item AND T.BillSection = @section; "
+                + "INSERT INTO PB_SerialItemTransaction (Store_CODE, Item_CODE, SerialNo1, SerialNo2, SerialNo3, Warehouse_CODE, BillNumber, BillSection, HDATE, Quantity, Reg_Employee) "
+                + "SELECT T.Store_CODE, T.Item_CODE, T.SerialNo1, T.SerialNo2, T.SerialNo3, T.Warehouse_CODE, @bill, @section, @date, 1, @employee FROM PB_SerialItemTransaction T "
+                + "WHERE T.BillNumber = @link AND T.Item_CODE = @item AND T.BillSection = @section ON DUPLICATE KEY UPDATE Quantity = VALUES(Quantity)", CommandType.Text);
+            p.AddParameter("@link", posh.LINK_ID);
+            p.AddParameter("@item", posd.Item_CODE);
+            p.AddParameter("@section", SerialBillSection);
+            p.AddParameter("@bill", posh.BillNumber);
+            p.AddParameter("@date", posh.HDATE);
+            p.AddParameter("@employee", posh.Reg_Employee);
             return p;
         }
 
