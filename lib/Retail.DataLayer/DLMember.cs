@@ -127,6 +127,8 @@ namespace Retail.DataLayer
                     if (next == 0) next = long.Parse(table.NextCode("Member_CODE", 8, "`Member_CODE` <> @general", "@general", LoginSystem.Instance.GeneralMemberCode));
                     m.Member_CODE = (next++).ToString().PadLeft(8, '0');
                 }
+                // as a member saved in its window: the member window takes one without it for an unsaved one
+                if (string.IsNullOrEmpty(m.Customer_CODE)) m.Customer_CODE = m.Member_CODE;
                 list.Add(table.UpsertParameter(m, new Dictionary<string, object> {
                     { "BasicPoint", m.CustomerSaleTotal.BasicPoint }, { "OutstandAmount", m.PurchaseSaleTotal.OutAmount } }));
                 list.Add(customer.GetSyncParam(m.Member_CODE, "M", m));

@@ -123,6 +123,8 @@ namespace Retail.Tests
             DataTable added = Query("SELECT Member_CODE, BasicPoint FROM PB_Member WHERE Name = @n", "@n", "New" + stamp);
             string code = Convert.ToString(Assert.Single(added.Rows.Cast<DataRow>())["Member_CODE"]);
             Assert.Matches("^[0-9]{8}$", code);
+            // a stored member (its customer code, as the member window saves it): the window shows its points part
+            Assert.Equal(code, Convert.ToString(Query("SELECT Customer_CODE FROM PB_Member WHERE Member_CODE = @c", "@c", code).Rows[0][0]));
             Assert.Equal(150m, Convert.ToDecimal(added.Rows[0]["BasicPoint"]));
             Assert.Equal("1 Road " + stamp, Convert.ToString(Query("SELECT Address1 FROM PB_ShippingAddress WHERE Customer_CODE = @c", "@c", code).Rows[0][0]));
             // a row without a group gets the general group (A3100), which reads as a word (issue 36.8)
