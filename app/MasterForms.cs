@@ -181,11 +181,15 @@ namespace Retail.Main.POS
             }));
         }
 
-        /// <summary>The member's commission is written; a new member saved has its code: the shipping tab now serves it.</summary>
+        /// <summary>
+        /// The member's commission is written; a new member saved has its code: the shipping tab now serves it, and
+        /// the use-points tab, shown (and so loaded, which clears its member) only now, is handed the member again.
+        /// </summary>
         protected override void OnRecordSaved(object record)
         {
             frmVendor.SaveCommission(this.CommissionEditor, (Customer)record);
             OnRecordShowing(record);
+            this.Editors.OfType<ucMemberUsePoint>().First().SetData(record);
         }
     }
 

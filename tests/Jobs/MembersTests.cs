@@ -380,6 +380,28 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>G2: a member just saved in the member window takes points through its use-points part at once.</summary>
+        [Fact]
+        public void NewMemberUsePointsAtOnce()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmMember form = (frmMember)JobScreens.OpenMenu("100197"))
+            {
+                EmployeesTests.SetName((Control)form.Editors[0], "G7N " + stamp);
+                form.SaveRecord();
+                JobScreens.Pump(200);
+                using (POSPopupTests.OnDialog("frmNewMemberPoint", dialog =>
+                {
+                    JobScreens.Field<Retail.Component.Base.UNumericUpDown>(dialog, "numPoint").Value = 30m;
+                    POSPopupTests.Click(dialog, "btnSave");
+                }))
+                    POSPopupTests.Click(form.EditorControls.OfType<ucMemberUsePoint>().Single(), "btnNew");
+                Assert.Equal(((Member)form.Record).Member_CODE, Assert.Single(JobScreens.Field<List<POINT>>(JobScreens.Field<ucMemberPointList>(form.EditorControls.OfType<ucMemberUsePoint>().Single(), "ucMemberPointList1"), "m_Pointist")).Customer_CODE);
+                form.Close();
+            }
+        }
+
         /// <summary>G5: "Member help" (menu 190201) opens over the stored members and finds one by name and by mobile.</summary>
         [Fact]
         public void MemberHelpFindsAMemberByNameAndByMobile()
