@@ -402,6 +402,28 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>G2: letters typed for the points to use are refused as 0 points is; no point row is stored.</summary>
+        [Fact]
+        public void UsePointsRefusesLettersForPoints()
+        {
+            string code = "G9" + JobScreens.Stamp();
+            using (frmEditorHost form = ShowStoredMember(code))
+            {
+                POSPopupTests.OnDialog("frmNewMemberPoint", dialog =>
+                {
+                    TextBox box = JobScreens.Field<Retail.Component.Base.UNumericUpDown>(dialog, "numPoint").MaskBox;
+                    box.Focus();
+                    box.Text = "abc";
+                    POSPopupTests.Find(dialog, "btnSave").Focus();
+                    POSPopupTests.Click(dialog, "btnSave");
+                    if (dialog.Visible) dialog.Close();
+                });
+                POSPopupTests.Click(form.EditorControls.OfType<ucMemberUsePoint>().Single(), "btnNew");
+                form.Close();
+            }
+            Assert.Empty(new Retail.DataLayer.TableStore(Retail.DataLayer.VarDataLayer.Default, "PB_POINT", "Customer_CODE").SelectList<POINT>("Customer_CODE = @c", null, "@c", code));
+        }
+
         /// <summary>G5: "Member help" (menu 190201) opens over the stored members and finds one by name and by mobile.</summary>
         [Fact]
         public void MemberHelpFindsAMemberByNameAndByMobile()

@@ -234,11 +234,12 @@ namespace DevExpress.XtraEditors
             if (t.Length == 0) { SetEditValue(Properties.AllowNullInputValue ? null : (object)0m, true); return; }
             if (Properties.Mask.TryParseNumber(t, out d)) SetEditValue(d, true);
         }
+        /// <summary>As DevExpress's: only a value the user changed is parsed and limited when editing ends (a value set in code stays as given).</summary>
         protected override void CommitText()
         {
             decimal d;
             string t = MaskBox.Text.Trim();
-            if (t.Length == 0) return;
+            if (t.Length == 0 || !IsModified) return;
             if (Properties.Mask.TryParseNumber(t, out d))
             {
                 decimal c = Properties.CheckValue(d);
