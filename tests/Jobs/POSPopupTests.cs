@@ -343,21 +343,27 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>The serial register as a caller hands it the item and its (still empty) serial list, shown.</summary>
+        static frmPOSSerailItemRegister OpenSerialRegister()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            frmPOSSerailItemRegister form = new frmPOSSerailItemRegister();
+            form.m_StoreCode = LoginStore.Instance.Store_CODE;
+            form.m_ItemCode = "C8ITEM";
+            form.m_ItemName = "Serial item";
+            form.m_SerialMultiSection = "1";
+            form.m_SerialItemTransactionList = new System.Collections.Generic.List<SerialItemTransaction>();
+            form.Show();
+            Pump(500);
+            return form;
+        }
+
         /// <summary>C8: serial numbers keyed in for an item come back to the caller as new entries of that item.</summary>
         [Fact]
         public void SerialNumbersKeyedInComeBackForTheItem()
         {
-            Login(LoginSystem.E_ProgramType.POS);
-            using (frmPOSSerailItemRegister form = new frmPOSSerailItemRegister())
+            using (frmPOSSerailItemRegister form = OpenSerialRegister())
             {
-                // as a caller hands it the item and its (still empty) serial list
-                form.m_StoreCode = LoginStore.Instance.Store_CODE;
-                form.m_ItemCode = "C8ITEM";
-                form.m_ItemName = "Serial item";
-                form.m_SerialMultiSection = "1";
-                form.m_SerialItemTransactionList = new System.Collections.Generic.List<SerialItemTransaction>();
-                form.Show();
-                Pump(500);
                 Find(form, "txtSN1").Text = "SN-0001";
                 Click(form, "btnInsert");
                 Find(form, "txtSN1").Text = "SN-0002";
@@ -379,16 +385,8 @@ namespace Retail.Tests
         [Fact]
         public void DeleteKeyRemovesOneSerialOnlyOnYes()
         {
-            Login(LoginSystem.E_ProgramType.POS);
-            using (frmPOSSerailItemRegister form = new frmPOSSerailItemRegister())
+            using (frmPOSSerailItemRegister form = OpenSerialRegister())
             {
-                form.m_StoreCode = LoginStore.Instance.Store_CODE;
-                form.m_ItemCode = "C8ITEM";
-                form.m_ItemName = "Serial item";
-                form.m_SerialMultiSection = "1";
-                form.m_SerialItemTransactionList = new System.Collections.Generic.List<SerialItemTransaction>();
-                form.Show();
-                Pump(500);
                 foreach (string serial in new[] { "SN-0001", "SN-0002" })
                 {
                     Find(form, "txtSN1").Text = serial;
