@@ -127,7 +127,11 @@ namespace Retail.Main.POS
         {
             this.Name = "frmMember";
             // the use-points tab writes its point movements through its own New, not with the member (shown for a stored member)
-            this.SetEditorInUse(this.EditorControls.OfType<ucMemberUsePoint>().First(), false);
+            ucMemberUsePoint usepoints = this.EditorControls.OfType<ucMemberUsePoint>().First();
+            this.SetEditorInUse(usepoints, false);
+            // its New saves point rows through the Points dialog and raises nothing; its Load wires New after the Load event, so
+            // New is hooked just after that: the points tab above then takes the member's new totals and rows
+            usepoints.Load += (s, e) => usepoints.BeginInvoke(new Action(() => usepoints.Controls.Find("btnNew", true)[0].Click += (s2, e2) => ShowPoints((Customer)this.Record)));
             // the shipping addresses tab saves through its own command bar, not with the member
             this.SetEditorInUse(this.ShippingEditor, false);
             this.ShippingEditor.Parent.Visible = true;
@@ -179,6 +183,17 @@ namespace Retail.Main.POS
                     UMessageBox.NotifyErrorStatus(ex);
                 }
             }));
+        }
+
+        /// <summary>The points tab takes the member's stored point totals and point rows.</summary>
+        private void ShowPoints(Customer member)
+        {
+            member.CustomerSaleTotal = new Retail.DataLayer.DLMember().GetSaleTotal(member.Customer_CODE) ?? member.CustomerSaleTotal;
+            ucMemberPoint points = this.EditorControls.OfType<ucMemberPoint>().First();
+            points.SetData(member);
+            List<Retail.DataAccess.CommandParameter> list = points.GetParamRefresh(member.Customer_CODE);
+            new Retail.DataLayer.CDataLayerBase().GetDataSetProc(ref list);
+            points.SetParamRefresh();
         }
 
         /// <summary>

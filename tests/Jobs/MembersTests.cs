@@ -402,6 +402,29 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>G2: a use-points entry saved through New shows at once in the points part above: its row and its totals.</summary>
+        [Fact]
+        public void UsePointsShowInPointsPartAtOnce()
+        {
+            JobScreens.Login();
+            using (frmMember form = (frmMember)JobScreens.OpenMenu("100197"))
+            {
+                EmployeesTests.SetName((Control)form.Editors[0], "G7P " + JobScreens.Stamp());
+                form.SaveRecord();
+                JobScreens.Pump(200);
+                using (POSPopupTests.OnDialog("frmNewMemberPoint", dialog =>
+                {
+                    JobScreens.Field<Retail.Component.Base.UNumericUpDown>(dialog, "numPoint").Value = 30m;
+                    POSPopupTests.Click(dialog, "btnSave");
+                }))
+                    POSPopupTests.Click(form.EditorControls.OfType<ucMemberUsePoint>().Single(), "btnNew");
+                ucMemberPoint points = form.EditorControls.OfType<ucMemberPoint>().Single();
+                Assert.Single(JobScreens.Field<List<POINT>>(JobScreens.Field<ucMemberPointList>(points, "ucMemberPointList1"), "m_Pointist"));
+                Assert.Equal(new Retail.DataLayer.DLMember().GetSaleTotal(((Member)form.Record).Member_CODE).RemainPoint, JobScreens.Field<Retail.Component.Base.UNumericUpDown>(points, "numRemainPoint").Value);
+                form.Close();
+            }
+        }
+
         /// <summary>G2: letters typed for the points to use are refused as 0 points is; no point row is stored.</summary>
         [Fact]
         public void UsePointsRefusesLettersForPoints()
