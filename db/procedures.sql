@@ -491,7 +491,8 @@ BEGIN
       LEFT JOIN PB_Customer C ON C.Customer_CODE = H.Customer_CODE
       LEFT JOIN PB_Employee E ON E.Employee_CODE = H.Reg_Employee
      WHERE H.BillNumber = v_Bill;
-    SELECT D.*, I.ItemName, I.Barcode, I.ItemType, I.UnitCodeName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName
+    -- the item's point settings too: a bill given to a member afterwards (receipt options) earns by them
+    SELECT D.*, I.ItemName, I.Barcode, I.ItemType, I.UnitCodeName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, I.PointUse, I.PointRate
       FROM PB_POSD D LEFT JOIN PB_Item I ON I.Item_CODE = D.Item_CODE
      WHERE D.BillNumber = v_Bill ORDER BY D.SNO;
     -- the payment type's name before A.*: of two columns of one name the first is read

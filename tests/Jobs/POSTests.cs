@@ -254,6 +254,18 @@ namespace Retail.Tests
                     Assert.Equal("2", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
                     PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
                     Assert.Equal(2m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows[0][0]));
+                    // a walk-in bill of the item given to the member afterwards (receipt options' Member Sales) earns as much
+                    POSH walkin = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "E8", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Customer_CODE = "9999999999", Total = "20", Amount = "20", Reg_Employee = "0001" };
+                    walkin.POSDList.Add(new POSD { SNO = 1, Item_CODE = item.Item_CODE, Quantity = "1", SalesPrice = "20", Amount = "20" });
+                    new POSBillStore(VarDataLayer.Default).SaveBill(walkin);
+                    using (frmPOSReceiptOption options = new frmPOSReceiptOption(((Retail.IPOSMainBiz)pos.Biz).IPOSMainHBiz, walkin.BillNumber))
+                    {
+                        options.Show();
+                        POSPopupTests.Pump(500);
+                        POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => { ((frmPOSCustomerSearch)dialog).m_Customer = new POSBillStore(VarDataLayer.Default).FindCustomer(code); dialog.Close(); });
+                        POSPopupTests.Click(options, "btnMember");
+                    }
+                    Assert.Equal(4m, Convert.ToDecimal(Query("SELECT SUM(UpPoint) FROM PB_POINT WHERE Customer_CODE = @v", code).Rows[0][0]));
                     pos.Close();
                 }
             }
