@@ -471,7 +471,8 @@ BEGIN
      WHERE H.Store_CODE = Store_CODE AND H.POS_CODE = POS_CODE AND H.HDATE = HDATE AND H.BillType = Billtype AND H.HNO = HNO;
     IF CreatePoint <> 0 AND IFNULL(Customer_CODE, '') <> '' THEN
         INSERT INTO PB_POINT (Customer_CODE, SNO, HDATE, BillSection, UpPoint, DownPoint, BillNumber, Note, CreateCHK)
-        SELECT Customer_CODE, IFNULL(MAX(O.SNO), 0) + 1, HDATE, Billtype, CreatePoint, 0, CONCAT(Store_CODE, POS_CODE, HDATE, Billtype, HNO), '', '1'
+        SELECT Customer_CODE, IFNULL(MAX(O.SNO), 0) + 1, HDATE, Billtype, CreatePoint, 0,
+               (SELECT H.BillNumber FROM PB_POSH H WHERE H.Store_CODE = Store_CODE AND H.POS_CODE = POS_CODE AND H.HDATE = HDATE AND H.BillType = Billtype AND H.HNO = HNO LIMIT 1), '', '1'
           FROM PB_POINT O WHERE O.Customer_CODE = Customer_CODE;
     END IF;
 END $$

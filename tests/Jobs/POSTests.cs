@@ -265,7 +265,7 @@ namespace Retail.Tests
                         POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => { ((frmPOSCustomerSearch)dialog).m_Customer = new POSBillStore(VarDataLayer.Default).FindCustomer(code); dialog.Close(); });
                         POSPopupTests.Click(options, "btnMember");
                     }
-                    Assert.Equal(4m, Convert.ToDecimal(Query("SELECT SUM(UpPoint) FROM PB_POINT WHERE Customer_CODE = @v", code).Rows[0][0]));
+                    Assert.Equal(2m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", walkin.BillNumber).Rows[0][0]));
                     pos.Close();
                 }
             }
