@@ -238,6 +238,23 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E2: an alias typed in the new row equal to one already typed is refused with src's message.</summary>
+        [Fact]
+        public void DuplicateAliasInNewRowIsRefused()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                Press(TypeInNewRow(view, "AliasCode", "E2A" + stamp).MaskBox, Keys.Enter);
+                using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.Close()))
+                    Press(TypeInNewRow(view, "AliasCode", "E2A" + stamp).MaskBox, Keys.Enter);
+                Assert.Equal(LoginLanguage.Instance.GetValue("2487"), UMessageBox.LastText);
+                form.Close();
+            }
+        }
+
         /// <summary>E4, E1: leaving the grid for Save refuses a set row without its item, and a box row without its unit with src's message.</summary>
         [Fact]
         public void SetAndBoxRowsAreCheckedWhenTheGridIsLeft()
