@@ -380,7 +380,10 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>G2: a member just saved in the member window takes points through its use-points part at once.</summary>
+        /// <summary>
+        /// G2: a member just saved in the member window takes points through its use-points part at once, and the
+        /// entry shows at once in the points part above: its row and its totals.
+        /// </summary>
         [Fact]
         public void NewMemberUsePointsAtOnce()
         {
@@ -398,26 +401,6 @@ namespace Retail.Tests
                 }))
                     POSPopupTests.Click(form.EditorControls.OfType<ucMemberUsePoint>().Single(), "btnNew");
                 Assert.Equal(((Member)form.Record).Member_CODE, Assert.Single(JobScreens.Field<List<POINT>>(JobScreens.Field<ucMemberPointList>(form.EditorControls.OfType<ucMemberUsePoint>().Single(), "ucMemberPointList1"), "m_Pointist")).Customer_CODE);
-                form.Close();
-            }
-        }
-
-        /// <summary>G2: a use-points entry saved through New shows at once in the points part above: its row and its totals.</summary>
-        [Fact]
-        public void UsePointsShowInPointsPartAtOnce()
-        {
-            JobScreens.Login();
-            using (frmMember form = (frmMember)JobScreens.OpenMenu("100197"))
-            {
-                EmployeesTests.SetName((Control)form.Editors[0], "G7P " + JobScreens.Stamp());
-                form.SaveRecord();
-                JobScreens.Pump(200);
-                using (POSPopupTests.OnDialog("frmNewMemberPoint", dialog =>
-                {
-                    JobScreens.Field<Retail.Component.Base.UNumericUpDown>(dialog, "numPoint").Value = 30m;
-                    POSPopupTests.Click(dialog, "btnSave");
-                }))
-                    POSPopupTests.Click(form.EditorControls.OfType<ucMemberUsePoint>().Single(), "btnNew");
                 ucMemberPoint points = form.EditorControls.OfType<ucMemberPoint>().Single();
                 Assert.Single(JobScreens.Field<List<POINT>>(JobScreens.Field<ucMemberPointList>(points, "ucMemberPointList1"), "m_Pointist"));
                 Assert.Equal(new Retail.DataLayer.DLMember().GetSaleTotal(((Member)form.Record).Member_CODE).RemainPoint, JobScreens.Field<Retail.Component.Base.UNumericUpDown>(points, "numRemainPoint").Value);
