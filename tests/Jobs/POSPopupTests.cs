@@ -132,13 +132,13 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>C1: a member found in the POS customer search shows as a member and opens for editing.</summary>
+        /// <summary>C1: a member found in the POS customer search shows as a member, with its note (issue 35.8), and opens for editing.</summary>
         [Fact]
         public void MemberFoundInTheCustomerSearchOpensForEditing()
         {
             Login(LoginSystem.E_ProgramType.POS);
             string code = "E1" + DateTime.Now.ToString("HHmmssfff");
-            Member member = JobScreens.SaveMember(code, "Edit " + code);
+            Member member = JobScreens.SaveMember(code, "Edit " + code, m => m.Note = "Calls first " + code);
 
             using (frmPOSCustomerSearch form = new frmPOSCustomerSearch("M"))
             {
@@ -149,30 +149,11 @@ namespace Retail.Tests
                 Pump(300);
                 Assert.Equal("M", form.m_Customer.Type);
                 Assert.Equal("Member", form.m_Customer.TypeName);
+                Assert.Equal("Calls first " + code, Find(form, "lblNote").Text);
                 bool opened = false;
                 OnDialog("frmMemberInformation", dialog => { opened = true; dialog.Close(); });
                 Click(form, "btnImgUpdate");
                 Assert.True(opened);
-                form.Close();
-            }
-        }
-
-        /// <summary>Issue 35: a new member's note shows in the customer search's people info.</summary>
-        [Fact]
-        public void NewMembersNoteShowsInTheCustomerSearch()
-        {
-            Login(LoginSystem.E_ProgramType.POS);
-            string code = "N1" + DateTime.Now.ToString("HHmmssfff");
-            JobScreens.SaveMember(code, "Note " + code, m => m.Note = "Calls first " + code);
-
-            using (frmPOSCustomerSearch form = new frmPOSCustomerSearch("M"))
-            {
-                form.Show();
-                Pump(500);
-                Find(form, "txtSearch").Text = code;
-                Click(form, "btnImgSearch");
-                Pump(300);
-                Assert.Equal("Calls first " + code, Find(form, "lblNote").Text);
                 form.Close();
             }
         }

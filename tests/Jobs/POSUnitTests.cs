@@ -62,7 +62,10 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>L2: a card VAN picked on the credit card page shows the card terminal (CAT) settings, saved and shown again with the unit.</summary>
+        /// <summary>
+        /// L2: a card VAN picked on the credit card page shows the card terminal (CAT) settings down to its last row;
+        /// they (Debug / On / Yes among them) are saved and shown again with the unit.
+        /// </summary>
         [Fact]
         public void CardVanKeepsItsTerminalSettings()
         {
@@ -73,8 +76,11 @@ namespace Retail.Tests
                 JobScreens.Pump(300);
                 Assert.True(JobScreens.Field<UGroupBox>(form.Devices, "uGroupBox17").Visible);
                 var cat = JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSCATPort");
+                Assert.True(JobScreens.Field<UComboBox>(cat, "cboLogSwitch").Bottom <= cat.Height);
                 JobScreens.Field<UComboBox>(cat, "cboVAN").MovebyValue("VN001");
                 JobScreens.Field<System.Windows.Forms.Control>(cat, "txtTerminalID").Text = "T-01";
+                foreach (string[] pick in new[] { new[] { "cboLogLevel", "PK002" }, new[] { "cboLogSwitch", "PL002" }, new[] { "cboSignCapture", "PN002" } })
+                    JobScreens.Field<UComboBox>(cat, pick[0]).MovebyValue(pick[1]);
                 form.SaveUnit();
                 form.Close();
             }
@@ -82,36 +88,10 @@ namespace Retail.Tests
             {
                 var cat = JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSCATPort");
                 string shown = JobScreens.Field<UComboBox>(form.Devices, "cboVanCompany").EditValue + " " + JobScreens.Field<UComboBox>(cat, "cboVAN").EditValue
-                    + " " + JobScreens.Field<System.Windows.Forms.Control>(cat, "txtTerminalID").Text;
+                    + " " + JobScreens.Field<System.Windows.Forms.Control>(cat, "txtTerminalID").Text
+                    + " " + string.Join(" ", new[] { "cboLogLevel", "cboLogSwitch", "cboSignCapture" }.Select(n => JobScreens.Field<UComboBox>(cat, n).EditValue));
                 form.Close();
-                Assert.Equal("PD103 VN001 T-01", shown);
-            }
-        }
-
-        /// <summary>L2: the CAT page shows its last row, and Debug / On / Yes picked there are saved and shown again.</summary>
-        [Fact]
-        public void CardTerminalKeepsDebugOnYes()
-        {
-            string code = "W" + DateTime.Now.ToString("mmss");
-            using (frmPOSUnit form = NewUnitOnPage(code, "navBarItemSignPad"))
-            {
-                JobScreens.Field<UComboBox>(form.Devices, "cboVanCompany").MovebyValue("PD103");
-                JobScreens.Pump(300);
-                var cat = JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSCATPort");
-                Assert.True(JobScreens.Field<UComboBox>(cat, "cboLogSwitch").Bottom <= cat.Height);
-                JobScreens.Field<UComboBox>(cat, "cboVAN").MovebyValue("VN001");
-                JobScreens.Field<UComboBox>(cat, "cboLogLevel").MovebyValue("PK002");
-                JobScreens.Field<UComboBox>(cat, "cboLogSwitch").MovebyValue("PL002");
-                JobScreens.Field<UComboBox>(cat, "cboSignCapture").MovebyValue("PN002");
-                form.SaveUnit();
-                form.Close();
-            }
-            using (frmPOSUnit form = Reopen(code))
-            {
-                var cat = JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSCATPort");
-                string shown = string.Join(" ", new[] { "cboLogLevel", "cboLogSwitch", "cboSignCapture" }.Select(n => JobScreens.Field<UComboBox>(cat, n).EditValue));
-                form.Close();
-                Assert.Equal("PK002 PL002 PN002", shown);
+                Assert.Equal("PD103 VN001 T-01 PK002 PL002 PN002", shown);
             }
         }
 

@@ -75,7 +75,10 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>N2, N4: two unavailable ranges typed into a new reservation item's grid, each ended by Enter, are accepted and saved with it.</summary>
+        /// <summary>
+        /// N2, N4: two unavailable ranges typed into a new reservation item's grid, each ended by Enter, are accepted and saved
+        /// with it; a third typed with its start only is dropped by Escape, so the grid lets Save have the focus and nothing half is stored.
+        /// </summary>
         [Fact]
         public void TypedUnavailableDatesAreKept()
         {
@@ -94,6 +97,12 @@ namespace Retail.Tests
                     ItemsTests.Press(ItemsTests.TypeInNewRow(view, "EndDateTime", day + "3").MaskBox, System.Windows.Forms.Keys.Enter);
                 }
                 Assert.NotEqual(LoginLanguage.Instance.GetValue("4609"), UMessageBox.LastText);
+                ItemsTests.Press(ItemsTests.TypeInNewRow(view, "StartDateTime", "2030-07-01").MaskBox, System.Windows.Forms.Keys.Tab);
+                System.Windows.Forms.Message m = System.Windows.Forms.Message.Create(view.GridControl.Controls[0].Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
+                Assert.False(view.GridControl.Controls[0].PreProcessMessage(ref m));
+                typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view.GridControl.Controls[0], new object[] { m });
+                JobScreens.Field<System.Windows.Forms.Control>(form, "btnSave").Focus();
+                Assert.False(view.GridControl.ContainsFocus);
                 form.SaveRecord();
                 code = ((Reservation)form.Record).Item_CODE;
                 form.Close();
@@ -102,30 +111,6 @@ namespace Retail.Tests
             p.AddParameter("@c", code);
             Assert.Equal(new[] { new DateTime(2030, 5, 1), new DateTime(2030, 5, 3), new DateTime(2030, 6, 1), new DateTime(2030, 6, 3) },
                 VarDataLayer.Default.GetProc(ref p).Tables[0].Rows.Cast<DataRow>().SelectMany(r => new[] { DateTime.Parse(Convert.ToString(r[0])), DateTime.Parse(Convert.ToString(r[1])) }));
-        }
-
-        /// <summary>N2: a range typed with its start only is dropped by Escape in the grid, so the grid lets Save have the focus and nothing half is stored.</summary>
-        [Fact]
-        public void EscapeDropsAHalfTypedUnavailableRange()
-        {
-            JobScreens.Login();
-            string stamp = JobScreens.Stamp();
-            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190112"))
-            {
-                System.Windows.Forms.Control editor = (System.Windows.Forms.Control)form.Editors[0];
-                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtItemName").Text = "N2E " + stamp;
-                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtBarcode").Text = "82" + stamp;
-                UGridView view = JobScreens.Field<UGridView>(form.Editors.OfType<ucReservationItemExtend>().Single(), "gvUnAvilableDates");
-                ItemsTests.Press(ItemsTests.TypeInNewRow(view, "StartDateTime", "2030-05-01").MaskBox, System.Windows.Forms.Keys.Tab);
-                System.Windows.Forms.Message m = System.Windows.Forms.Message.Create(view.GridControl.Controls[0].Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
-                Assert.False(view.GridControl.Controls[0].PreProcessMessage(ref m));
-                typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view.GridControl.Controls[0], new object[] { m });
-                JobScreens.Field<System.Windows.Forms.Control>(form, "btnSave").Focus();
-                Assert.False(view.GridControl.ContainsFocus);
-                form.SaveRecord();
-                Assert.Empty(((Reservation)form.Record).UnAvilableDates);
-                form.Close();
-            }
         }
 
         /// <summary>A new reservation item of an hour at 20, saved as the item window saves it; set fills in what else the test needs.</summary>
