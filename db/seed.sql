@@ -64,10 +64,10 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 -- ---------------------------------------------------------------- items to sell
 -- A few items the sale screen finds by item code or barcode (type I0100 item, unit EA); an item of no
 -- parent is its own parent, as the item editor saves it.
-INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, HIDE, ParentsItemCode) VALUES
-('SALE001', 'Coffee beans 500g', '8800000000011', 'I0100', 'I2001', 12.5, 8, 'T01', 'I1101', '0', 'SALE001'),
-('SALE002', 'Paper cups (50)', '8800000000028', 'I0100', 'I2001', 4.25, 2.5, 'T01', 'I1101', '0', 'SALE002'),
-('SALE003', 'Milk 1L', '8800000000035', 'I0100', 'I2001', 2.2, 1.4, 'T02', 'I1101', '0', 'SALE003');
+INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, HIDE, ParentsItemCode, PointUse) VALUES
+('SALE001', 'Coffee beans 500g', '8800000000011', 'I0100', 'I2001', 12.5, 8, 'T01', 'I1101', '0', 'SALE001', '1'),
+('SALE002', 'Paper cups (50)', '8800000000028', 'I0100', 'I2001', 4.25, 2.5, 'T01', 'I1101', '0', 'SALE002', '1'),
+('SALE003', 'Milk 1L', '8800000000035', 'I0100', 'I2001', 2.2, 1.4, 'T02', 'I1101', '0', 'SALE003', '1');
 
 -- ---------------------------------------------------------------- settings groups and rows
 INSERT INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES
@@ -898,9 +898,9 @@ INSERT INTO PB_ReceiptFormat (ReceiptCode, ReceiptName, ReceiptType, ReceiptClas
 -- serial part) and one whose batch and expiry date are taken on receiving.
 INSERT INTO PB_Vendor (Vendor_CODE, Name, Customer_CODE, PublicCHK, HIDE) VALUES ('V00001', 'Fresh Supply', 'V00001', '0', '0');
 INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES ('V00001', 'C', 'Fresh Supply', '0001', '0');
-INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, SerialMultiSection, expiryAddReceiving, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, Vendor_CODE, HIDE, ParentsItemCode) VALUES
-('RCV001', 'Espresso machine', '8800000000042', 'I0101', '1', '0', 'I2001', 499, 320, 'T01', 'I1101', 'V00001', '0', 'RCV001'),
-('RCV002', 'Yoghurt 500g', '8800000000059', 'I0100', '', '1', 'I2001', 3.5, 1.9, 'T01', 'I1101', 'V00001', '0', 'RCV002');
+INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, SerialMultiSection, expiryAddReceiving, UnitCode, OutPrice, InPrice, OutRateBracket, InventoryState, Vendor_CODE, HIDE, ParentsItemCode, PointUse) VALUES
+('RCV001', 'Espresso machine', '8800000000042', 'I0101', '1', '0', 'I2001', 499, 320, 'T01', 'I1101', 'V00001', '0', 'RCV001', '1'),
+('RCV002', 'Yoghurt 500g', '8800000000059', 'I0100', '', '1', 'I2001', 3.5, 1.9, 'T01', 'I1101', 'V00001', '0', 'RCV002', '1');
 -- The transaction page F03 takes the purchase mode (100379), which opens the receiving window, beside
 -- the receipt options in its fifth row.
 UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(DisplayClass, '</POSButtonList>',
@@ -1013,7 +1013,7 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 ('1997', 'LG001', 'POS Code'), ('1998', 'LG001', 'POS Name'), ('2022', 'LG001', 'Delivery Code'),
 ('2023', 'LG001', 'Delivery Order'), ('2053', 'LG001', 'Name'), ('2054', 'LG001', 'Description'),
 ('2055', 'LG001', 'Type'), ('2064', 'LG001', 'Account Code'), ('2065', 'LG001', 'Account Name'),
-('2074', 'LG001', 'Supplier'), ('2086', 'LG001', 'District'), ('2087', 'LG001', 'Town'), ('2088', 'LG001', 'Village'),
+('2074', 'LG001', 'Supplier'), ('2086', 'LG001', 'State'), ('2087', 'LG001', 'Town'), ('2088', 'LG001', 'Village'),
 ('2089', 'LG001', 'Street'), ('2093', 'LG001', 'Port'), ('2150', 'LG001', 'Search'), ('2152', 'LG001', 'Print(&P)'),
 ('2153', 'LG001', 'New(&N)'), ('2154', 'LG001', 'Delete(&D)'), ('2155', 'LG001', 'Save(&S)'),
 ('2317', 'LG001', 'Currency'), ('2323', 'LG001', 'Close'), ('2359', 'LG001', 'Unit'),
@@ -1129,7 +1129,7 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 -- E_DateBetween's number), the search types of the locker and subscription screens (UComboBox.AddItems of
 -- an enum, by the member's name) and the monthly optimal stock of the item's inventory tab
 INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
-('4870', 'LG001', 'Store Credit'), ('2085', 'LG001', 'State'), ('2090', 'LG001', 'Delivery Staff Commission'),
+('4870', 'LG001', 'Store Credit'), ('2085', 'LG001', 'City'), ('2090', 'LG001', 'Delivery Staff Commission'),
 ('2091', 'LG001', 'Delivery Fee'),
 ('0', 'LG001', 'Today'), ('1', 'LG001', 'Yesterday'), ('2', 'LG001', '1 Week'), ('3', 'LG001', '1 Month'),
 ('4', 'LG001', 'This Month'), ('5', 'LG001', 'Last Month'), ('6', 'LG001', 'All'), ('7', 'LG001', 'All Dates'),

@@ -275,6 +275,29 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 42.5: a seeded item (SALE001, 12.50) rung up for a member at the flat point rate of 10 % earns its point (1.25, rounded as set).</summary>
+        [Fact]
+        public void SeededItemEarnsPointsForAMember()
+        {
+            Execute("REPLACE INTO PB_PointSetting (MemberLevel, PaymentType, PointRate) VALUES ('99999', '99999', 10)");
+            try
+            {
+                using (frmPOS pos = OpenSaleScreen())
+                {
+                    string code = "E8S" + DateTime.Now.ToString("HHmmssfff");
+                    JobScreens.SaveMember(code, "Seeded points " + code);
+                    Scan(POSPopupTests.Find(pos, "txtBarcode"), "SALE001");
+                    pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
+                    Assert.Equal("1", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
+                    pos.Close();
+                }
+            }
+            finally
+            {
+                Execute("DELETE FROM PB_PointSetting WHERE MemberLevel = '99999'");
+            }
+        }
+
         /// <summary>Issue 35.3: the Point option page's earning type "per membership level" (A0147 "2") saved with Silver at 10 %; a Silver member's sale of 20.00 earns 2 points.</summary>
         [Fact]
         public void MembersSaleEarnsPointsAtTheRateOfItsGroupSavedOnThePointPage()

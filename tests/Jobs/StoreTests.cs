@@ -233,7 +233,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>J6: the zip code screen (menu 190509) opens in frmUserControl and Save &amp; Close stores the zip code.</summary>
+        /// <summary>J6: the zip code screen (menu 190509) opens in frmUserControl and Save &amp; Close stores the zip code; issue 42.6: filled as its labels say, the zip fills a US address block's City and State.</summary>
         [Fact]
         public void ZipScreenSavesANewZipCode()
         {
@@ -242,16 +242,20 @@ namespace Retail.Tests
             using (frmUserControl form = (frmUserControl)JobScreens.OpenMenu("190509"))
             {
                 ucZip editor = JobScreens.Field<ucZip>(form, "m_UserControl");
+                Assert.Equal(new[] { "City", "State" }, new[] { JobScreens.Field<Control>(editor, "uLabel2").Text, JobScreens.Field<Control>(editor, "uLabel3").Text });
                 JobScreens.Field<Control>(editor, "TxtZIP").Text = "Z" + stamp;
-                JobScreens.Field<Control>(editor, "TxtSIDO").Text = "J6 state";
-                JobScreens.Field<Control>(editor, "TxtGUGUN").Text = "J6 city";
+                JobScreens.Field<Control>(editor, "TxtSIDO").Text = "J6 city";
+                JobScreens.Field<Control>(editor, "TxtGUGUN").Text = "J6 state";
                 JobScreens.Field<Control>(editor, "TxtDONG").Text = "J6 street";
                 JobScreens.Field<UButton>(form, "BtnSaveClose").PerformClick();
                 JobScreens.Pump(200);
                 Assert.True(form.IsDisposed || !form.Visible, UMessageBox.LastText);
             }
             ZipCode saved = Assert.Single(((System.Collections.IEnumerable)new BLZipCode().GetData("Z" + stamp)).Cast<ZipCode>().Where(z => z.ZIP == "Z" + stamp));
-            Assert.Equal("J6 city", saved.GUGUN);
+            Assert.Equal("J6 state", saved.GUGUN);
+            ucAddressUSA address = new ucAddressUSA();
+            address.SetZipCode("Z" + stamp);
+            Assert.Equal(new[] { "J6 city", "J6 state" }, new[] { JobScreens.Field<Control>(address, "txtCity").Text, JobScreens.Field<Control>(address, "txtState").Text });
         }
 
         /// <summary>J5: the tax code window (menu 190113) saves a new tax code with its rate, and lists it.</summary>
