@@ -126,11 +126,14 @@ namespace Retail.DataLayer
             return this.Table(TableName, "Item_CODE").SaveParameter(item);
         }
 
-        /// <summary>The items read; one item (sp_PB_Item_Get) comes with what its tabs list (sets, packs, aliases, serials of the store).</summary>
+        /// <summary>The items read; one item (sp_PB_Item_Get) comes with what its tabs list (styles and their members, sets, packs, aliases, serials of the store).</summary>
         public List<Item> FillData(CommandParameter parameter)
         {
             List<Item> items = DataMapper.ToList<Item>(FirstTable(parameter));
-            if (parameter.CommandText == "sp_PB_Item_Get") new Retail.BusinessLayer.BLItem(this.AccessLayer).LoadChildren(items, System.Convert.ToString(parameter.GetParameter("@Store_CODE")));
+            if (parameter.CommandText != "sp_PB_Item_Get") return items;
+            Retail.BusinessLayer.BLItem bl = new Retail.BusinessLayer.BLItem(this.AccessLayer);
+            bl.LoadStyles(items);
+            bl.LoadChildren(items, System.Convert.ToString(parameter.GetParameter("@Store_CODE")));
             return items;
         }
 

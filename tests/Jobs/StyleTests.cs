@@ -182,6 +182,29 @@ namespace Retail.Tests
         }
     
 
+        /// <summary>Issue 42.7: POS Item info (C13) of a style item lists its member items on the Matrix tab.</summary>
+        [Fact]
+        public void ItemInfoMatrixListsTheStyleMembers()
+        {
+            SalesHistoryTests.Login();
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            BLItem bl = new BLItem();
+            Item parent = (Item)bl.NewItem();
+            parent.ItemName = "C13S " + stamp;
+            parent.ItemType = "I0107";
+            parent.StyleCode = "COLOR";
+            foreach (string colour in new[] { "RED", "BLU" })
+                parent.StyleItemList.Add(new SetItem { MemberItemObject = new Item { Item_CODE = "C13S" + stamp + colour, ItemName = "C13S " + colour, ItemType = "I0100" }, DimensionCode1 = colour, HIDE = "0" });
+            bl.SaveData(parent);
+            using (frmItemInfo form = new frmItemInfo(parent.Item_CODE))
+            {
+                form.Show();
+                SalesHistoryTests.Pump(500);
+                Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)((UGridControl)form.Controls.Find("gridMatrixItem", true).Single()).MainView).RowCount);
+                form.Close();
+            }
+        }
+
         /// <summary>E6: a box item's stock (menu 190104) lists its packs, and the window closes.</summary>
         [Fact]
         public void BoxItemStockListsItsPacks()
