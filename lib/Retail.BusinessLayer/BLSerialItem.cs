@@ -46,8 +46,9 @@ namespace Retail.BusinessLayer
 
         /// <summary>
         /// A serial stock adjustment (the serial items screen's movements): a new serial enters the
-        /// stock of its warehouse, a stored one hidden leaves it, each logged under one adjustment bill
-        /// (section "C"); the rest write nothing. A row without a store takes storecode.
+        /// stock of its warehouse and its On Hand (PB_Inventory), a stored one hidden leaves them, each
+        /// logged under one adjustment bill (section "C"); the rest write nothing. A row without a store
+        /// takes storecode.
         /// </summary>
         public void SaveAdjustment(List<SerialItemTransaction> list, string storecode)
         {
@@ -66,6 +67,13 @@ namespace Retail.BusinessLayer
                 t.Quantity = added ? "1" : "-1";
                 t.HIDE = "0";
                 writes.Add(log.UpsertParameter(t));
+                CommandParameter onhand = new CommandParameter("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, Quantity) VALUES (@s, @w, @i, @q) "
+                    + "ON DUPLICATE KEY UPDATE Quantity = PB_Inventory.Quantity + VALUES(Quantity)", CommandType.Text);
+                onhand.AddParameter("@s", t.Store_CODE);
+                onhand.AddParameter("@w", t.Warehouse_CODE);
+                onhand.AddParameter("@i", t.Item_CODE);
+                onhand.AddParameter("@q", added ? 1 : -1);
+                writes.Add(onhand);
             }
             this.Exec(writes);
         }
