@@ -900,7 +900,8 @@ namespace Retail.Main.POS
             // the line keeps its number: a refund is counted back on the line of that number
             line.SNO = source.SNO;
             line.Item_CODE = source.Item_CODE;
-            line.Item = source.Item ?? (m_Store == null ? null : m_Store.FindItem(source.Item_CODE)) ?? new Item { Item_CODE = source.Item_CODE };
+            // a saved bill's line holds only some of its item's columns (no tax code): the item is read again
+            line.Item = (m_Store == null ? null : m_Store.FindItem(source.Item_CODE)) ?? source.Item ?? new Item { Item_CODE = source.Item_CODE };
             line.ItemKind = POSD.E_ItemKind.Main;
             line.BillType = bill.BillType;
             line.DefaultPrice = source.DefaultPrice;

@@ -132,14 +132,14 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>C5: the receipt options key opens the last bill; its refund is paid back and saved as a return bill.</summary>
+        /// <summary>C5: the receipt options key opens the last bill; its refund is paid back and saved as a return bill, its tax with it (issue 43.4).</summary>
         [Fact]
         public void ReceiptOptionsKeyRefundsTheLastBill()
         {
             using (frmPOS pos = OpenSaleScreen())
             {
                 Control box = POSPopupTests.Find(pos, "txtBarcode");
-                Scan(box, NewItem("POS refund", "6", "T01").Item_CODE);
+                Scan(box, NewItem("POS refund", "6", "T02").Item_CODE);
                 PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
                 POSH sold = pos.Biz.LastSavedBill;
 
@@ -151,8 +151,9 @@ namespace Retail.Tests
                 Assert.Equal(sold.BillNumber, pos.Biz.POSH.LINK_ID);
                 PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
 
-                DataTable h = Query("SELECT Total, ReturnCHK FROM PB_POSH WHERE LINK_ID = @v", sold.BillNumber);
+                DataTable h = Query("SELECT Total, ReturnCHK, Tax FROM PB_POSH WHERE LINK_ID = @v", sold.BillNumber);
                 Assert.Equal(-6m, Convert.ToDecimal(h.Rows[0]["Total"]));
+                Assert.Equal(-0.55m, Convert.ToDecimal(h.Rows[0]["Tax"]));
                 Assert.Equal("1", Convert.ToString(h.Rows[0]["ReturnCHK"]));
 
                 // a second refund of the bill finds nothing left to return (issue 27)
