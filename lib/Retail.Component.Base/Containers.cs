@@ -311,21 +311,27 @@ namespace Retail.Component.Base
         /// <summary>
         /// The vertical scroll range as the product sets it. Mono's layout puts a hidden scroll bar
         /// back to 0, which throws below a Minimum above 0 (ucPOSPaymentIntelligentButton keeps 1):
-        /// the Minimum is kept here and the bar's own stays 0.
+        /// the Minimum and the Value are kept here and the bar's own stay 0.
         /// </summary>
         public new ScrollRange VerticalScroll
         {
             get { return m_VerticalScroll ?? (m_VerticalScroll = new ScrollRange(base.VerticalScroll)); }
         }
 
-        /// <summary>A scroll bar's range whose Minimum is kept apart from the bar.</summary>
+        /// <summary>Mono moves the children only by a shown scroll bar: the layout starts the range's Value higher itself.</summary>
+        public override Rectangle DisplayRectangle
+        {
+            get { Rectangle r = base.DisplayRectangle; r.Y -= VerticalScroll.Value; return r; }
+        }
+
+        /// <summary>A scroll bar's range whose Minimum and Value are kept apart from the bar.</summary>
         public class ScrollRange
         {
             private readonly ScrollProperties m_Bar;
             public ScrollRange(ScrollProperties bar) { m_Bar = bar; }
             public int Minimum { get; set; }
             public int Maximum { get { return m_Bar.Maximum; } set { m_Bar.Maximum = value; } }
-            public int Value { get { return m_Bar.Value; } set { m_Bar.Value = value; } }
+            public int Value { get; set; }
             public int LargeChange { get { return m_Bar.LargeChange; } set { m_Bar.LargeChange = value; } }
         }
 

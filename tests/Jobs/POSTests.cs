@@ -755,7 +755,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B10: Cash with nothing keyed opens the cash payment; its quick-tender button 20 pays 20 for 12.50 (7.50 change).</summary>
+        /// <summary>B10: Cash with nothing keyed opens the cash payment; its arrows reach every quick tender, and button 20 pays 20 for 12.50 (7.50 change).</summary>
         [Fact]
         public void CashPaymentTakesAQuickTender()
         {
@@ -763,16 +763,24 @@ namespace Retail.Tests
             {
                 Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS quick", "12.5", "T01").Item_CODE);
                 List<string> tenders = null;
+                bool hidden = false, reached = false;
                 System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSPayment", dialog =>
                 {
                     POSPopupTests.Pump(200);
-                    List<UButton> buttons = AllControls(POSPopupTests.Find(dialog, "IntelligentButtonLayout")).OfType<UButton>().ToList();
+                    Control layout = POSPopupTests.Find(dialog, "IntelligentButtonLayout");
+                    List<UButton> buttons = AllControls(layout).OfType<UButton>().ToList();
                     tenders = buttons.Select(b => b.Text).ToList();
+                    // issue 43.6: the sixth amount lies below the panel until the down arrow brings it up
+                    hidden = buttons.Last().Bottom > layout.ClientSize.Height;
+                    POSPopupTests.Click(dialog, "btnDown");
+                    POSPopupTests.Pump(100);
+                    reached = buttons.Last().Top >= 0 && buttons.Last().Bottom <= layout.ClientSize.Height;
                     Invoke(buttons.First(b => Dec(b.Text) == 20m), "OnClick", EventArgs.Empty);
                 });
                 pos.Biz.Action("100420");
                 timer.Stop();
                 Assert.Equal(new[] { 12.5m, 13m, 15m, 20m, 50m, 100m }, tenders.Select(Dec).ToArray());
+                Assert.True(hidden && reached);
                 POSH saved = pos.Biz.LastSavedBill;
                 Assert.Equal(12.5m, Dec(Assert.Single(saved.POSACList).PayAmount));
                 Assert.Equal(7.5m, Dec(saved.ChangeAmount));
