@@ -54,14 +54,21 @@ namespace Retail.Main.POS
             if (StartPOS) Run(OpenPOS);
         }
 
-        /// <summary>Opens the sale screen of the logged-in employee.</summary>
+        private frmPOS m_POS;
+
+        /// <summary>Opens the sale screen of the logged-in employee; one still open (left for the back office) comes back with its bill.</summary>
         public void OpenPOS()
         {
-            frmPOS pos = frmPOS.Create(LoginEmployee.Instance);
-            pos.BackOfficeWindow = this;
-            pos.FormClosed += (s, e) => { this.Show(); ShowLogin(); };
+            if (m_POS == null || m_POS.IsDisposed)
+            {
+                m_POS = frmPOS.Create(LoginEmployee.Instance);
+                m_POS.BackOfficeWindow = this;
+                m_POS.FormClosed += (s, e) => { this.Show(); ShowLogin(); };
+            }
             this.Hide();
-            pos.Show();
+            m_POS.Show();
+            // the keys (scanner, pads) go to the sale screen again, not to this hidden window
+            m_POS.Focus();
         }
 
         private void ucSearchMainMenu1_MenuSelected(object sender, EventArgs e)

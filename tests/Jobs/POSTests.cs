@@ -1042,23 +1042,31 @@ namespace Retail.Tests
             return -1;
         }
 
-        /// <summary>Issue 35: the Back office key shows the main window (hidden while the sale screen runs) in front of the sale screen.</summary>
+        /// <summary>
+        /// Issue 35: the Back office key shows the main window (hidden while the sale screen runs) in front of the sale screen;
+        /// issue 43.1: the main window's POS key brings that sale screen back with its bill, opening no second one.
+        /// </summary>
         [Fact]
         public void BackOfficeComesInFrontOfTheSaleScreen()
         {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
             using (frmMain main = new frmMain())
             {
                 main.Show();
-                POSPopupTests.Pump(200);
-                using (frmPOS pos = OpenSaleScreen())
-                {
-                    main.Hide();
-                    pos.BackOfficeWindow = main;
-                    pos.Biz.Action("100368");
-                    POSPopupTests.Pump(300);
-                    Assert.True(StackPlace(main) > StackPlace(pos));
-                    pos.Close();
-                }
+                List<frmPOS> before = Application.OpenForms.OfType<frmPOS>().ToList();
+                POSPopupTests.Click(main, "btnPOS");
+                POSPopupTests.Pump(600);
+                frmPOS pos = Application.OpenForms.OfType<frmPOS>().Except(before).Single();
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS kept", "3", "T01").Item_CODE);
+                pos.Biz.Action("100368");
+                POSPopupTests.Pump(300);
+                Assert.True(StackPlace(main) > StackPlace(pos));
+                POSPopupTests.Click(main, "btnPOS");
+                POSPopupTests.Pump(300);
+                Assert.Equal(before.Count + 1, Application.OpenForms.OfType<frmPOS>().Count());
+                Assert.True(pos.Visible && !main.Visible);
+                Assert.Single(pos.Biz.POSH.POSDList);
+                pos.Close();
                 main.Close();
             }
         }
