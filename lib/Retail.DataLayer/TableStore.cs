@@ -159,6 +159,8 @@ namespace Retail.DataLayer
 
         public CommandParameter InsertParameter(object obj, IDictionary<string, object> extra)
         {
+            // an object made without NewObject keeps HIDE "": it is stored (and kept) as shown, HIDE '0'
+            if (this.HasColumn("HIDE") && string.IsNullOrEmpty(Convert.ToString(DataMapper.GetValue(obj, "HIDE")))) DataMapper.SetValue(obj, "HIDE", "0");
             List<string> cols = new List<string>();
             CommandParameter p = new CommandParameter(string.Empty, CommandType.Text);
             int i = 0;

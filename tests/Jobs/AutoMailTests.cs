@@ -168,7 +168,7 @@ namespace Retail.Tests
         {
             JobScreens.Login();
             string stamp = JobScreens.Stamp();
-            new BLPOSUnit().SaveData(new POSUnit { Store_CODE = stamp, POS_CODE = "01", POSName = "Q4 " + stamp, HIDE = "0" });
+            new BLPOSUnit().SaveData(new POSUnit { Store_CODE = stamp, POS_CODE = "01", POSName = "Q4 " + stamp });
             BLStore bl = new BLStore();
             Store store = (Store)bl.NewItem();
             store.Store_CODE = stamp;

@@ -238,6 +238,29 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E2 (issue 42.1): aliases typed in the new row are saved shown; one of them, deleted after its question and saved, is stored hidden.</summary>
+        [Fact]
+        public void SavedAliasIsDeletedAfterItsQuestion()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            UMessageBox.Answer = (text, caption, buttons, icon) => buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<Control>((ucItemBase)form.Editors[0], "txtItemName").Text = "E2D item " + stamp;
+                JobScreens.Field<Control>((ucItemBase)form.Editors[0], "txtBarcode").Text = "E2DI" + stamp;
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                foreach (string alias in new[] { "E2DA", "E2DB" })
+                    Press(TypeInNewRow(view, "AliasCode", alias + stamp).MaskBox, Keys.Enter);
+                form.SaveRecord();
+                view.FocusedRowHandle = 0;
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view.GridControl.Controls[0], new object[] { new KeyEventArgs(Keys.Delete) });
+                form.SaveRecord();
+                Assert.Equal(new[] { "1", "0" }, Rows("SELECT HIDE FROM PB_ItemAlias WHERE Item_CODE = @c ORDER BY AliasCode", ((Item)form.Record).Item_CODE).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+                form.Close();
+            }
+        }
+
         /// <summary>E2: an alias typed in the new row equal to one already typed is refused with src's message.</summary>
         [Fact]
         public void DuplicateAliasInNewRowIsRefused()
