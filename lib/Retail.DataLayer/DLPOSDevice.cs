@@ -38,5 +38,13 @@ namespace Retail.DataLayer
         {
             return this.Store.SelectBy<POSDevice>("SettingType", "Store_CODE", Any(storecode), "POS_CODE", Any(poscode));
         }
+
+        /// <summary>A device saved without its keys (the fingerprint dialog's first setting) is the login POS unit's fingerprint reader.</summary>
+        protected override void BeforeSave(POSDevice item)
+        {
+            if (string.IsNullOrEmpty(item.Store_CODE)) item.Store_CODE = LoginStore.Instance.Store_CODE;
+            if (string.IsNullOrEmpty(item.POS_CODE)) item.POS_CODE = LoginPOS.Instance.POSCode;
+            if (string.IsNullOrEmpty(item.SettingType)) item.SettingType = E_POSDevice.F00.ToString();
+        }
     }
 }

@@ -64,5 +64,29 @@ namespace Retail.Tests
             Assert.Equal(new[] { "T0", "T1", "T2" }, saved.Select(f => f.template0));
             Assert.Equal("2", saved[2].F_Index);
         }
+
+        /// <summary>L3: the reader chosen in the fingerprint dialog's Device Setting (saved there) is chosen when it opens again.</summary>
+        [Fact]
+        public void ReaderChosenInDeviceSettingIsThereAgain()
+        {
+            JobScreens.Login();
+            CommandParameter clear = new CommandParameter("DELETE FROM PB_POSDevice WHERE SettingType IN ('', 'F00')", CommandType.Text);
+            VarDataLayer.Default.ExecProc(ref clear);
+            string chosen = null;
+            POSPopupTests.OnDialog("frmSelectFingerPrintDevice", dialog =>
+            {
+                JobScreens.Field<Retail.Component.Base.UComboBox>(dialog, "cboFingerPrintDeviceGroup").EditValue = "BD100";
+                POSPopupTests.Click(dialog, "btnSave");
+                dialog.Close();
+            });
+            Retail.Component.Extend.frmSelectFingerPrintDevice.SelectDevice(null);
+            POSPopupTests.OnDialog("frmSelectFingerPrintDevice", dialog =>
+            {
+                chosen = Convert.ToString(JobScreens.Field<Retail.Component.Base.UComboBox>(dialog, "cboFingerPrintDeviceGroup").EditValue);
+                dialog.Close();
+            });
+            Retail.Component.Extend.frmSelectFingerPrintDevice.SelectDevice(null);
+            Assert.Equal("BD100", chosen);
+        }
     }
 }
