@@ -58,14 +58,14 @@ namespace Retail.Object
             return this.ExpansionCodeList.Contains(expansioncode.Trim());
         }
 
-        /// <summary>Marks a row hidden (HIDE = "1"); a stored row becomes Modified so the save writes it.</summary>
+        /// <summary>Marks a row hidden (HIDE = "1"); a stored row becomes an Update so the save writes it.</summary>
         public void SetHide(object obj)
         {
             if (obj == null) return;
             SetProperty(obj, "HIDE", "1");
             object state = GetProperty(obj, "RowState");
             if (state is E_RowState && (E_RowState)state != E_RowState.Insert)
-                SetProperty(obj, "RowState", E_RowState.Modified);
+                SetProperty(obj, "RowState", E_RowState.Update);
         }
 
         /// <summary>

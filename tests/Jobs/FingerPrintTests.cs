@@ -65,6 +65,38 @@ namespace Retail.Tests
             Assert.Equal("2", saved[2].F_Index);
         }
 
+        /// <summary>
+        /// L3: a finger deleted in the fingerprint dialog (Delete, OK) and the member saved stays deleted:
+        /// its row is stored hidden and the dialog opened again lists only the other finger.
+        /// </summary>
+        [Fact]
+        public void DeletedFingerStaysDeletedAfterSave()
+        {
+            JobScreens.Login();
+            string code = "L3" + JobScreens.Stamp();
+            JobScreens.SaveMember(code, "L3 " + code, m => m.FingerPrintList.AddRange(new[] { "0", "1" }.Select(i => new FingerPrint { F_Index = i, template0 = "T" + i, HIDE = "0", RowState = E_RowState.Insert })));
+            int listed = -1;
+            for (int pass = 0; pass < 2; pass++)
+                using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+                {
+                    form.SetRecord(((List<Member>)new BLMember().GetData()).Single(m => m.Member_CODE == code));
+                    bool delete = pass == 0;
+                    POSPopupTests.OnDialog("frmInputFingerPrint", dialog =>
+                    {
+                        listed = JobScreens.Field<List<FingerPrint>>(dialog, "m_FingerPrintListCopy").Count(f => f.HIDE == "0");
+                        if (delete) POSPopupTests.Click(dialog, "btnDelete");
+                        POSPopupTests.Click(dialog, "btnOK");
+                    });
+                    POSPopupTests.Click((Control)form.Editors[0], "btnFingerPrint");
+                    if (delete) form.SaveRecord();
+                    form.Close();
+                }
+
+            Assert.Equal(1, listed);
+            List<FingerPrint> saved = new TableStore(VarDataLayer.Default, "PB_FingerPrint", "Customer_CODE", "F_Index").SelectList<FingerPrint>("Customer_CODE = @c", "F_Index", "@c", code);
+            Assert.Equal(new[] { "1", "0" }, saved.Select(f => f.HIDE));
+        }
+
         /// <summary>L3: the reader chosen in the fingerprint dialog's Device Setting (saved there) is chosen when it opens again.</summary>
         [Fact]
         public void ReaderChosenInDeviceSettingIsThereAgain()
