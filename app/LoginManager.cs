@@ -172,6 +172,8 @@ namespace Retail.Main.POS
                 {
                     if (!string.IsNullOrEmpty(text.UserDefine)) LoginLanguage.Instance.SetValue(text.ID, text.UserDefine);
                 }
+                // a setting's name is the text of the captions that take its Name as their code (the custom fields), as the options console sets it after a save
+                foreach (BASD basd in VarObject.g_BasInfo.m_BASDList) if (!LoginLanguage.Instance.Contains(basd.Name)) LoginLanguage.Instance.SetValue(basd.Name, basd.Name_basd);
             }
             catch (InvalidOperationException)
             {

@@ -221,7 +221,7 @@ namespace Retail.Component.Extend
                 });
 
                 // 로그인 언어 명칭 갱신
-                string[] languageCodes = new string[] { "A0111", "A0112", "A0113", "A0183", "A0184", "A0185", "A0186", "A0187", "A0188", "A0189", "A0190", "A0191" };
+                string[] languageCodes = new string[] { "A0111", "A0112", "A0113", "A0183", "A0184", "A0185", "A0186", "A0187", "A0188", "A0189", "A0190", "A0191", "A0203", "A0204", "A0205" };
                 // This must follow the cache copy above, so the login labels take the names just
                 // saved rather than the old ones.
                 foreach (string code in languageCodes)

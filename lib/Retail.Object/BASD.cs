@@ -29,7 +29,8 @@ namespace Retail.Object
         public string Field9 { get; set; } = string.Empty;
         public string HIDE { get; set; } = string.Empty;
         public string Name { get; set; } = string.Empty;
-        public string Name_basd { get; set; } = string.Empty;
+        /// <summary>The name the screens write is the Name the lists and captions read (PB_BASD.Name).</summary>
+        public string Name_basd { get { return this.Name; } set { this.Name = value; } }
         public E_RowState RowState { get; set; }
 
         /// <summary>A field by its property name (Field1 ... Field19, Name, ...); a control name ending in the field name also finds it.</summary>

@@ -137,6 +137,37 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// K1/K2: a code's name as the screens write it is the name read: a member level added as the base-codes
+        /// editor (ucBasd) saves it names its member's group in the member list, and the store's custom field
+        /// named (and shown) on the options console is captioned so in the store window (menu 190404).
+        /// </summary>
+        [Fact]
+        public void CodeNameWrittenIsTheNameRead()
+        {
+            JobScreens.Login();
+            string stamp = "K1" + JobScreens.Stamp();
+            BASH levels = VarObject.g_BasInfo.m_BASHList.Single(h => h.BASH_CODE == "A3");
+            BASD level = (BASD)VarBizLayer.g_BasCode.NewItemBASD(levels);
+            level.Name_basd = stamp;
+            VarBizLayer.g_BasCode.SaveData(levels, level);
+            JobScreens.SaveMember(stamp, stamp, m => m.UserGroup = level.BAS_CODE);
+            Assert.Equal(stamp, ((List<Member>)new BLMember().GetData(stamp)).Single(m => m.Member_CODE == stamp).UserGroupName);
+            using (Form form = JobScreens.OpenMenu("190501"))
+            {
+                Control page = JobScreens.Field<Control>(Editor<ucOptions>(form), "ucOptionBase1");
+                JobScreens.Field<UComboBox>(page, "cboStoreAddInfo").EditValue = "1";
+                JobScreens.Field<Control>(page, "txtStoreAddName").Text = stamp;
+                Click(form, "BtnSaveClose");
+            }
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190404"))
+            {
+                string caption = JobScreens.Field<Control>(form.Editors.OfType<ucStoreBase>().Single(), "lblDesc1").Text;
+                form.Close();
+                Assert.Equal(stamp, caption);
+            }
+        }
+
+        /// <summary>
         /// K2: the code combos of the other editors (the member window's customer groups) offer the
         /// add and delete buttons to the administrator role, which modifies the members group (100002).
         /// </summary>
