@@ -36,7 +36,7 @@ namespace Retail.Component.Base
         }
 
         /// <summary>The formats offered, in order.</summary>
-        public static readonly string[] FormatNames = { "Xlsx", "Xls", "Csv", "Text", "Pdf", "Rtf", "Mht", "Image", "Xps" };
+        public static readonly string[] FormatNames = { "Xlsx", "Xls", "Csv", "Text", "Pdf", "Rtf", "Mht", "Image" };
 
         [Category("JalvaNiaProperty"), DefaultValue(true)]
         public bool IsInitiate { get; set; } = true;

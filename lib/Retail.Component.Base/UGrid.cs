@@ -474,12 +474,15 @@ namespace Retail.Component.Base
                 case ".txt": this.ExportToText(file); break;
                 case ".html": this.ExportToHtml(file); break;
                 case ".xls": this.ExportToXls(file); break;
+                case ".pdf": this.ExportToPdf(file); break;
+                case ".rtf": this.ExportToRtf(file); break;
+                case ".png": this.ExportToImage(file); break;
                 default: this.ExportToXlsx(file); break;
             }
             return new UGridEmailAttachment(file);
         }
 
-        /// <summary>The file extension of an export format (xlsx where the format can't be written).</summary>
+        /// <summary>The file extension of an export format (xlsx where none is given).</summary>
         public static string GetExportExtension(object exportoptions)
         {
             string type = exportoptions == null ? string.Empty : exportoptions.GetType().Name;
@@ -488,6 +491,9 @@ namespace Retail.Component.Base
             if (type.StartsWith("Html") || type.StartsWith("Mht")) return ".html";
             if (type.StartsWith("Xlsx")) return ".xlsx";
             if (type.StartsWith("Xls")) return ".xls";
+            if (type.StartsWith("Pdf")) return ".pdf";
+            if (type.StartsWith("Rtf")) return ".rtf";
+            if (type.StartsWith("Image")) return ".png";
             return ".xlsx";
         }
         #endregion

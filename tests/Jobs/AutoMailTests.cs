@@ -123,8 +123,8 @@ namespace Retail.Tests
 
         /// <summary>
         /// Q2: a group that is due sends its report menu (the bill list of "Sales transactions") to
-        /// the mail server with the attachment, and its sent counter and last-sent time are written;
-        /// right after, it is not due again.
+        /// the mail server with the attachment in its group's format (a PDF of its rows), and its sent
+        /// counter and last-sent time are written; right after, it is not due again.
         /// </summary>
         [Fact]
         public void DueGroupMailsItsReportAndCountsIt()
@@ -132,6 +132,7 @@ namespace Retail.Tests
             JobScreens.Login();
             string stamp = "Q3" + JobScreens.Stamp();
             AutoMailExportOptionsGroup export = NewExportGroup(stamp);
+            JobScreens.SaveTwoBills(stamp);
             BLAutoMailLayoutOptionsGroup bl = new BLAutoMailLayoutOptionsGroup();
             AutoMailLayoutOptionsGroup group = (AutoMailLayoutOptionsGroup)bl.NewItem();
             group.GName = stamp;
@@ -148,11 +149,13 @@ namespace Retail.Tests
                 AutoMailSender.SendDue(DateTime.Now);
                 MailStandIn.ReceivedMail mail = Assert.Single(server.Mails.Where(m => m.Header("Subject") == stamp));
                 Assert.Contains("boss@localhost", mail.To[0]);
-                // the attachment (base64 after its part's headers) is a workbook with the report's rows
-                string part = mail.Data.Substring(mail.Data.IndexOf(".xlsx"));
+                // the attachment (base64 after its part's headers) is the group's PDF with the report's rows
+                string part = mail.Data.Substring(mail.Data.IndexOf(".pdf"));
                 part = part.Substring(part.IndexOf("\r\n\r\n") + 4);
-                byte[] file = Convert.FromBase64String(part.Substring(0, part.IndexOf("--")).Replace("\r\n", ""));
-                Assert.True(new NPOI.XSSF.UserModel.XSSFWorkbook(new System.IO.MemoryStream(file)).GetSheetAt(0).PhysicalNumberOfRows > 0);
+                string pdf = System.IO.Path.GetTempFileName();
+                System.IO.File.WriteAllBytes(pdf, Convert.FromBase64String(part.Substring(0, part.IndexOf("--")).Replace("\r\n", "")));
+                System.Diagnostics.Process text = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", pdf + " -") { UseShellExecute = false, RedirectStandardOutput = true });
+                Assert.Contains("Sale", text.StandardOutput.ReadToEnd());
             }
             MenuManager sent = Stored(group.Group_Code).MenuManagers.Single();
             Assert.Equal("1", sent.AutoSucessSentCounter);

@@ -12,6 +12,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
+using PdfSharp.Drawing;
+using PdfSharp.Fonts;
+using PdfSharp.Pdf;
 
 namespace DevExpress.XtraGrid
 {
@@ -108,6 +111,89 @@ namespace DevExpress.XtraGrid
             }
             sb.AppendLine("</table></body></html>");
             File.WriteAllText(filePath, sb.ToString(), Encoding.UTF8);
+        }
+
+        /// <summary>The captions, then each row's display texts.</summary>
+        private static List<string[]> Table(ColumnView view)
+        {
+            List<GridColumn> cols = view.GetVisibleColumns();
+            List<string[]> table = new List<string[]> { cols.ConvertAll(c => c.Caption ?? "").ToArray() };
+            for (int h = 0; h < view.RowCount; h++)
+            {
+                int row = h;
+                table.Add(cols.ConvertAll(c => view.GetRowCellDisplayText(row, c) ?? "").ToArray());
+            }
+            return table;
+        }
+
+        /// <summary>A PDF (PDFsharp) of the rows as a text table, 60 lines a page.</summary>
+        internal static void WritePdf(ColumnView view, string filePath)
+        {
+            if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = new DejaVuFontResolver();
+            List<string[]> table = Table(view);
+            XFont font = new XFont("DejaVu Sans", 8);
+            using (PdfDocument document = new PdfDocument())
+            {
+                for (int first = 0; first < table.Count; first += 60)
+                {
+                    PdfPage page = document.AddPage();
+                    using (XGraphics g = XGraphics.FromPdfPage(page))
+                    {
+                        double width = (page.Width.Point - 60) / Math.Max(1, table[0].Length);
+                        for (int r = first; r < Math.Min(table.Count, first + 60); r++)
+                            for (int i = 0; i < table[r].Length; i++)
+                                g.DrawString(table[r][i], font, XBrushes.Black, new XRect(30 + i * width, 30 + (r - first) * 12, width, 12), XStringFormats.TopLeft);
+                    }
+                }
+                document.Save(filePath);
+            }
+        }
+
+        /// <summary>PDFsharp's fonts on Linux: every face from DejaVu Sans.</summary>
+        private sealed class DejaVuFontResolver : IFontResolver
+        {
+            public FontResolverInfo ResolveTypeface(string familyName, bool bold, bool italic) { return new FontResolverInfo("DejaVuSans"); }
+            public byte[] GetFont(string faceName) { return File.ReadAllBytes("/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf"); }
+        }
+
+        /// <summary>An RTF document holding the rows as a table.</summary>
+        internal static void WriteRtf(ColumnView view, string filePath)
+        {
+            StringBuilder sb = new StringBuilder("{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0 Arial;}}\\fs18\n");
+            foreach (string[] row in Table(view))
+            {
+                sb.Append("\\trowd");
+                for (int i = 1; i <= row.Length; i++) sb.Append("\\cellx").Append(i * 1800);
+                foreach (string cell in row) sb.Append("\\intbl ").Append(Rtf(cell)).Append("\\cell");
+                sb.AppendLine("\\row");
+            }
+            sb.Append('}');
+            File.WriteAllText(filePath, sb.ToString(), Encoding.ASCII);
+        }
+
+        private static string Rtf(string s)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in s) sb.Append(c == '\\' || c == '{' || c == '}' ? "\\" + c : c > 127 ? "\\u" + (short)c + "?" : c.ToString());
+            return sb.ToString();
+        }
+
+        /// <summary>A PNG picture of the rows as a table.</summary>
+        internal static void WritePng(ColumnView view, string filePath)
+        {
+            List<string[]> table = Table(view);
+            using (Font font = new Font(System.Drawing.FontFamily.GenericSansSerif, 9F))
+            using (Bitmap bitmap = new Bitmap(Math.Max(1, table[0].Length) * 120 + 20, table.Count * 18 + 20))
+            {
+                using (Graphics g = Graphics.FromImage(bitmap))
+                {
+                    g.Clear(Color.White);
+                    for (int r = 0; r < table.Count; r++)
+                        for (int i = 0; i < table[r].Length; i++)
+                            g.DrawString(table[r][i], font, Brushes.Black, new RectangleF(10 + i * 120, 10 + r * 18, 120, 18));
+                }
+                bitmap.Save(filePath, System.Drawing.Imaging.ImageFormat.Png);
+            }
         }
 
         private static string Esc(string s) { return SecurityElement.Escape(s ?? "") ?? ""; }

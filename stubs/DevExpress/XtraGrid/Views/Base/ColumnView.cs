@@ -909,6 +909,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExportToCsv(string filePath) { GridExport.WriteCsv(this, filePath); }
         public void ExportToText(string filePath) { GridExport.WriteCsv(this, filePath); }
         public void ExportToHtml(string filePath) { GridExport.WriteHtml(this, filePath); }
+        public void ExportToPdf(string filePath) { GridExport.WritePdf(this, filePath); }
+        public void ExportToRtf(string filePath) { GridExport.WriteRtf(this, filePath); }
+        public void ExportToImage(string filePath) { GridExport.WritePng(this, filePath); }
         public void ShowPrintPreview() { GridExport.Print(this, true); }
         public void ShowRibbonPrintPreview() { GridExport.Print(this, true); }
         public void Print() { GridExport.Print(this, false); }
