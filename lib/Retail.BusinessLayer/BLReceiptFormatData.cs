@@ -89,6 +89,7 @@ namespace Retail.BusinessLayer
                         foreach (ReceiptLabel label in layout.ReceiptLabelList)
                         {
                             int top = Convert.ToInt32(DataMapper.GetValue(label, "Top") ?? 0);
+                            if (Retail.Component.Base.UReceiptLabel.DrawObject(e.Graphics, label, new Rectangle(label.Left, top, Math.Max(1, label.Width), Math.Max(1, label.Height)))) continue;
                             using (Font font = new Font(FontFamily.GenericMonospace, label.FontSize))
                             // not clipped: Mono's printer page drops a right-aligned text clipped to its box
                             using (StringFormat format = new StringFormat(StringFormatFlags.NoClip) { Alignment = label.HAlign == LabelHAlign.Center ? StringAlignment.Center : label.HAlign == LabelHAlign.Right ? StringAlignment.Far : StringAlignment.Near })

@@ -131,18 +131,27 @@ namespace Retail.Component.Base
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (m_ReceiptLabelProperty == null) return;
-            string type = m_ReceiptLabelProperty.LabelType.ToString();
-            if (type == "Line")
-            {
-                int y = this.Height / 2;
-                e.Graphics.DrawLine(Pens.Black, 0, y, this.Width, y);
-            }
-            else if (type == "Image" || type == "Barcode")
-            {
+            if (m_ReceiptLabelProperty != null) DrawObject(e.Graphics, m_ReceiptLabelProperty, new Rectangle(0, 0, this.Width, this.Height));
+        }
+
+        /// <summary>
+        /// Draws a line, image or barcode object into box, on the preview and on the printed page alike:
+        /// a line across its middle, a logo image as the store logo (Image/StoreLogo.bmp beside the
+        /// program), another picture as a dashed box. False for a text or data object.
+        /// </summary>
+        public static bool DrawObject(Graphics graphics, ReceiptLabel label, Rectangle box)
+        {
+            string logo = System.IO.Path.Combine(LoginSystem.Instance.AppPath, "Image", "StoreLogo.bmp");
+            if (label.LabelType == RF.LabelType.Line)
+                graphics.DrawLine(Pens.Black, box.Left, box.Top + box.Height / 2, box.Right, box.Top + box.Height / 2);
+            else if (label.LabelType == RF.LabelType.Image && label.ImageType == RF.ImageType.Logo && System.IO.File.Exists(logo))
+                using (Image image = Image.FromFile(logo)) graphics.DrawImage(image, box);
+            else if (label.LabelType == RF.LabelType.Image || label.LabelType == RF.LabelType.Barcode)
                 using (Pen pen = new Pen(Color.Gray) { DashStyle = System.Drawing.Drawing2D.DashStyle.Dash })
-                    e.Graphics.DrawRectangle(pen, 0, 0, this.Width - 1, this.Height - 1);
-            }
+                    graphics.DrawRectangle(pen, box.Left, box.Top, box.Width - 1, box.Height - 1);
+            else
+                return false;
+            return true;
         }
 
         protected override void OnMouseDown(MouseEventArgs e)

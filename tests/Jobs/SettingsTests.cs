@@ -254,6 +254,55 @@ namespace Retail.Tests
     
 
         /// <summary>
+        /// K3 (issue 44.1): a format's line and logo image show on the preview and on the printed
+        /// page alike: the line as a rule across the receipt, the logo as the store logo's picture.
+        /// </summary>
+        [Fact]
+        public void ReceiptLineAndLogoArePrintedAsPreviewed()
+        {
+            JobScreens.Login();
+            string type = "L" + JobScreens.Stamp();
+            string logo = System.IO.Path.Combine(LoginSystem.Instance.AppPath, "Image", "StoreLogo.bmp");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(logo));
+            if (!System.IO.File.Exists(logo))
+                using (System.Drawing.Bitmap black = new System.Drawing.Bitmap(64, 32))
+                {
+                    using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(black)) g.Clear(System.Drawing.Color.Black);
+                    black.Save(logo, System.Drawing.Imaging.ImageFormat.Bmp);
+                }
+            ReceiptLabelLayout layout = new ReceiptLabelLayout { ColumnLayout = 42, RowLayout = 5, PixelOfOneColumn = 8, WidthLayout = 352, HeightLayout = 140 };
+            layout.ReceiptLabelList.Add(new ReceiptLabel { LabelType = Retail.Object.ReceiptFormat.LabelType.Text, Text = type, Left = 8, Top = 20, Width = 336, Height = 20 });
+            layout.ReceiptLabelList.Add(new ReceiptLabel { LabelType = Retail.Object.ReceiptFormat.LabelType.Line, Left = 8, Top = 40, Width = 336, Height = 20, GroupIndex = 1 });
+            layout.ReceiptLabelList.Add(new ReceiptLabel { LabelType = Retail.Object.ReceiptFormat.LabelType.Image, ImageType = Retail.Object.ReceiptFormat.ImageType.Logo, Left = 8, Top = 60, Width = 64, Height = 40, GroupIndex = 2 });
+            System.IO.StringWriter xml = new System.IO.StringWriter();
+            new System.Xml.Serialization.XmlSerializer(typeof(ReceiptLabelLayout)).Serialize(xml, layout);
+            new BLReceiptFormat().SaveData(new frmReceiptFormat.ReceiptFormatRow { ReceiptName = type, ReceiptType = type, ReceiptClass = xml.ToString(), RowState = E_RowState.Insert });
+            using (frmPOSReceipt preview = new frmPOSReceipt(new POSH { BillType = "10" }, type) { IsShowPrint = true })
+            {
+                preview.Show();
+                JobScreens.Pump(300);
+                UReceiptLabel image = POSTests.AllControls(preview).OfType<UReceiptLabel>().Single(c => c.LabelType == Retail.Object.ReceiptFormat.LabelType.Image);
+                using (System.Drawing.Bitmap ink = new System.Drawing.Bitmap(image.Width, image.Height))
+                {
+                    image.DrawToBitmap(ink, new System.Drawing.Rectangle(0, 0, ink.Width, ink.Height));
+                    Assert.True(ink.GetPixel(ink.Width / 2, ink.Height / 2).GetBrightness() < 0.2f);
+                }
+                string folder = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+                Assert.Contains(type, JobScreens.Printed(() => POSPopupTests.Click(preview, "btnPrint")));
+                string pdf = new System.IO.DirectoryInfo(folder).GetFiles("*.pdf").OrderBy(f => f.LastWriteTimeUtc).Last().FullName;
+                preview.Close();
+                // the page at 100 dpi, one grey byte a pixel after the PGM header: a rule some 300 pixels long, a black picture 64 x 40
+                System.Diagnostics.Process.Start("pdftoppm", "-gray -r 100 -singlefile \"" + pdf + "\" /tmp/K3page").WaitForExit();
+                byte[] pgm = System.IO.File.ReadAllBytes("/tmp/K3page.pgm");
+                string[] head = System.Text.Encoding.ASCII.GetString(pgm, 0, 20).Split(new[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                int width = int.Parse(head[1]), height = int.Parse(head[2]), start = pgm.Length - width * height;
+                int[] dark = Enumerable.Range(0, height).Select(y => Enumerable.Range(0, width).Count(x => pgm[start + y * width + x] < 100)).ToArray();
+                Assert.Contains(dark, n => n > 300);
+                Assert.True(dark.Count(n => n >= 60 && n < 120) >= 30);
+            }
+        }
+
+        /// <summary>
         /// K3: the property grid offers a label's alignment as Left, Center, Right and shows the one
         /// chosen by that name; a label format's Label Properties show whole, their Unit box inside the window.
         /// </summary>
