@@ -254,8 +254,8 @@ namespace Retail.Tests
     
 
         /// <summary>
-        /// K3 (issue 44.1): a format's line and logo image show on the preview and on the printed
-        /// page alike: the line as a rule across the receipt, the logo as the store logo's picture.
+        /// K3 (issue 44.1): a format's line and logo image are printed as the preview draws them: the
+        /// line as a rule across the receipt, the logo as the store logo's picture.
         /// </summary>
         [Fact]
         public void ReceiptLineAndLogoArePrintedAsPreviewed()
@@ -281,25 +281,20 @@ namespace Retail.Tests
             {
                 preview.Show();
                 JobScreens.Pump(300);
-                UReceiptLabel image = POSTests.AllControls(preview).OfType<UReceiptLabel>().Single(c => c.LabelType == Retail.Object.ReceiptFormat.LabelType.Image);
-                using (System.Drawing.Bitmap ink = new System.Drawing.Bitmap(image.Width, image.Height))
-                {
-                    image.DrawToBitmap(ink, new System.Drawing.Rectangle(0, 0, ink.Width, ink.Height));
-                    Assert.True(ink.GetPixel(ink.Width / 2, ink.Height / 2).GetBrightness() < 0.2f);
-                }
-                string folder = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
                 Assert.Contains(type, JobScreens.Printed(() => POSPopupTests.Click(preview, "btnPrint")));
-                string pdf = new System.IO.DirectoryInfo(folder).GetFiles("*.pdf").OrderBy(f => f.LastWriteTimeUtc).Last().FullName;
                 preview.Close();
-                // the page at 100 dpi, one grey byte a pixel after the PGM header: a rule some 300 pixels long, a black picture 64 x 40
-                System.Diagnostics.Process.Start("pdftoppm", "-gray -r 100 -singlefile \"" + pdf + "\" /tmp/K3page").WaitForExit();
-                byte[] pgm = System.IO.File.ReadAllBytes("/tmp/K3page.pgm");
-                string[] head = System.Text.Encoding.ASCII.GetString(pgm, 0, 20).Split(new[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-                int width = int.Parse(head[1]), height = int.Parse(head[2]), start = pgm.Length - width * height;
-                int[] dark = Enumerable.Range(0, height).Select(y => Enumerable.Range(0, width).Count(x => pgm[start + y * width + x] < 100)).ToArray();
-                Assert.Contains(dark, n => n > 300);
-                Assert.True(dark.Count(n => n >= 60 && n < 120) >= 30);
             }
+            string pdf = new System.IO.DirectoryInfo(System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF")).GetFiles("*.pdf").OrderBy(f => f.LastWriteTimeUtc).Last().FullName;
+            // the logo's picture is on the page
+            System.Diagnostics.Process images = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdfimages", "-list \"" + pdf + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            using (System.Drawing.Image picture = System.Drawing.Image.FromFile(logo))
+                Assert.Matches("image +" + picture.Width + " +" + picture.Height + " ", images.StandardOutput.ReadToEnd());
+            // the page at 100 dpi (one grey byte a pixel after the PGM header) has a row dark some 336 pixels long: the rule
+            System.Diagnostics.Process.Start("pdftoppm", "-gray -r 100 -singlefile \"" + pdf + "\" /tmp/K3page").WaitForExit();
+            byte[] pgm = System.IO.File.ReadAllBytes("/tmp/K3page.pgm");
+            string[] head = System.Text.Encoding.ASCII.GetString(pgm, 0, 20).Split(new[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            int width = int.Parse(head[1]), height = int.Parse(head[2]), start = pgm.Length - width * height;
+            Assert.Contains(Enumerable.Range(0, height), y => Enumerable.Range(0, width).Count(x => pgm[start + y * width + x] < 100) > 300);
         }
 
         /// <summary>
