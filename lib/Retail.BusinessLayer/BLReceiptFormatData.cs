@@ -86,6 +86,8 @@ namespace Retail.BusinessLayer
                     document.PrinterSettings = settings;
                     document.PrintPage += (s, e) =>
                     {
+                        // Mono's printer page places texts in points whatever its unit: lines and pictures are drawn in points too
+                        e.Graphics.PageUnit = GraphicsUnit.Point;
                         foreach (ReceiptLabel label in layout.ReceiptLabelList)
                         {
                             int top = Convert.ToInt32(DataMapper.GetValue(label, "Top") ?? 0);

@@ -277,6 +277,9 @@ namespace Retail.Tests
             System.IO.StringWriter xml = new System.IO.StringWriter();
             new System.Xml.Serialization.XmlSerializer(typeof(ReceiptLabelLayout)).Serialize(xml, layout);
             new BLReceiptFormat().SaveData(new frmReceiptFormat.ReceiptFormatRow { ReceiptName = type, ReceiptType = type, ReceiptClass = xml.ToString(), RowState = E_RowState.Insert });
+            Func<string, string, string> run = (tool, arguments) => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(tool, arguments) { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
+            string folder = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            string[] before = System.IO.Directory.GetFiles(folder, "*.pdf");
             using (frmPOSReceipt preview = new frmPOSReceipt(new POSH { BillType = "10" }, type) { IsShowPrint = true })
             {
                 preview.Show();
@@ -284,17 +287,16 @@ namespace Retail.Tests
                 Assert.Contains(type, JobScreens.Printed(() => POSPopupTests.Click(preview, "btnPrint")));
                 preview.Close();
             }
-            string pdf = new System.IO.DirectoryInfo(System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF")).GetFiles("*.pdf").OrderBy(f => f.LastWriteTimeUtc).Last().FullName;
+            string pdf = System.IO.Directory.GetFiles(folder, "*.pdf").Except(before).First(f => run("pdftotext", "\"" + f + "\" -").Contains(type));
             // the logo's picture is on the page
-            System.Diagnostics.Process images = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdfimages", "-list \"" + pdf + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             using (System.Drawing.Image picture = System.Drawing.Image.FromFile(logo))
-                Assert.Matches("image +" + picture.Width + " +" + picture.Height + " ", images.StandardOutput.ReadToEnd());
-            // the page at 100 dpi (one grey byte a pixel after the PGM header) has a row dark some 336 pixels long: the rule
-            System.Diagnostics.Process.Start("pdftoppm", "-gray -r 100 -singlefile \"" + pdf + "\" /tmp/K3page").WaitForExit();
+                Assert.Matches("image +" + picture.Width + " +" + picture.Height + " ", run("pdfimages", "-list \"" + pdf + "\""));
+            // the page at 72 dpi (a pixel a point, one grey byte each after the PGM header): the rule is dark across its 336 points, mid-row under the text
+            run("pdftoppm", "-gray -r 72 -singlefile \"" + pdf + "\" /tmp/K3page");
             byte[] pgm = System.IO.File.ReadAllBytes("/tmp/K3page.pgm");
             string[] head = System.Text.Encoding.ASCII.GetString(pgm, 0, 20).Split(new[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-            int width = int.Parse(head[1]), height = int.Parse(head[2]), start = pgm.Length - width * height;
-            Assert.Contains(Enumerable.Range(0, height), y => Enumerable.Range(0, width).Count(x => pgm[start + y * width + x] < 100) > 300);
+            int width = int.Parse(head[1]), start = pgm.Length - width * int.Parse(head[2]);
+            Assert.Contains(Enumerable.Range(45, 10), y => Enumerable.Range(0, width).Count(x => pgm[start + y * width + x] < 100) > 300);
         }
 
         /// <summary>
