@@ -126,7 +126,7 @@ namespace DevExpress.XtraGrid
             return table;
         }
 
-        /// <summary>A PDF (PDFsharp) of the rows as a text table, 60 lines a page.</summary>
+        /// <summary>A PDF (PDFsharp) of the rows as a text table, 40 lines a landscape page.</summary>
         internal static void WritePdf(ColumnView view, string filePath)
         {
             if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = new DejaVuFontResolver();
@@ -134,13 +134,14 @@ namespace DevExpress.XtraGrid
             XFont font = new XFont("DejaVu Sans", 8);
             using (PdfDocument document = new PdfDocument())
             {
-                for (int first = 0; first < table.Count; first += 60)
+                for (int first = 0; first < table.Count; first += 40)
                 {
                     PdfPage page = document.AddPage();
+                    page.Orientation = PdfSharp.PageOrientation.Landscape;
                     using (XGraphics g = XGraphics.FromPdfPage(page))
                     {
                         double width = (page.Width.Point - 60) / Math.Max(1, table[0].Length);
-                        for (int r = first; r < Math.Min(table.Count, first + 60); r++)
+                        for (int r = first; r < Math.Min(table.Count, first + 40); r++)
                             for (int i = 0; i < table[r].Length; i++)
                                 g.DrawString(table[r][i], font, XBrushes.Black, new XRect(30 + i * width, 30 + (r - first) * 12, width, 12), XStringFormats.TopLeft);
                     }
