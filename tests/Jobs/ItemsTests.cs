@@ -238,6 +238,29 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E2 (issue 42.1): aliases typed in the new row are saved shown; one of them, deleted after its question and saved, is stored hidden.</summary>
+        [Fact]
+        public void SavedAliasIsDeletedAfterItsQuestion()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            UMessageBox.Answer = (text, caption, buttons, icon) => buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<Control>((ucItemBase)form.Editors[0], "txtItemName").Text = "E2D item " + stamp;
+                JobScreens.Field<Control>((ucItemBase)form.Editors[0], "txtBarcode").Text = "E2DI" + stamp;
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                foreach (string alias in new[] { "E2DA", "E2DB" })
+                    Press(TypeInNewRow(view, "AliasCode", alias + stamp).MaskBox, Keys.Enter);
+                form.SaveRecord();
+                view.FocusedRowHandle = 0;
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view.GridControl.Controls[0], new object[] { new KeyEventArgs(Keys.Delete) });
+                form.SaveRecord();
+                Assert.Equal(new[] { "1", "0" }, Rows("SELECT HIDE FROM PB_ItemAlias WHERE Item_CODE = @c ORDER BY AliasCode", ((Item)form.Record).Item_CODE).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+                form.Close();
+            }
+        }
+
         /// <summary>E2: an alias typed in the new row equal to one already typed is refused with src's message.</summary>
         [Fact]
         public void DuplicateAliasInNewRowIsRefused()
@@ -570,6 +593,24 @@ namespace Retail.Tests
             DataTable log = Rows("SELECT SerialNo1, Quantity, HDATE FROM PB_SerialItemTransaction WHERE Item_CODE = @c ORDER BY SerialNo1", item.Item_CODE);
             string today = DateTime.Today.ToString("yyyyMMdd");
             Assert.Equal(new[] { "NEW" + stamp + " 1 " + today, "OLD" + stamp + " -1 " + today }, log.Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0") + " " + r[2]));
+        }
+
+        /// <summary>Issue 42.8: a serial added on the serial items screen raises the item's On Hand by one.</summary>
+        [Fact]
+        public void SerialAddedOnTheSerialItemsScreenRaisesOnHand()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = SaveItem("E7H " + stamp, "E7H" + stamp, "I0101", string.Empty, i => i.SerialMultiSection = "1");
+            using (frmSerialItems form = (frmSerialItems)SalesHistoryTests.OpenMenu("190103"))
+            {
+                form.ShowItem(item.Item_CODE);
+                ((System.Collections.Generic.List<SerialItem>)typeof(ucSerialItem).GetField("m_SerialItemList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .GetValue(form.SerialList)).Add(new SerialItem { Item_CODE = item.Item_CODE, SerialNo1 = "NEW" + stamp, RowState = E_RowState.Create });
+                form.Save();
+                form.Close();
+            }
+            Assert.Equal(1m, Convert.ToDecimal(Assert.Single(new BLItem().GetData(LoginStore.Instance.Store_CODE, item.Item_CODE)).InventoryQty));
         }
 
         /// <summary>E11: an item's name typed in the serial screen's item search box and Enter looks the item up and lists it.</summary>
