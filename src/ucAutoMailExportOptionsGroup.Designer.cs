@@ -534,7 +534,16 @@ namespace Retail.Component.Extend
             this.cboAttachmentsType.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.cboAttachmentsType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            // the box lists the formats it writes itself (UComboBoxExportOptions.FormatNames)
+            this.cboAttachmentsType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Xlsx", "Xlsx", -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Xls", "Xls", -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Pdf", "Pdf", -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Txt", "Txt", -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Csv", "Csv", -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Graphic", "Graphic", -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Mht", "Mht", -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Rtf", "Rtf", -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Xps", "Xps", -1)});
             this.cboAttachmentsType.RtfExportOptions = rtfExportOptions2;
             this.cboAttachmentsType.Size = new System.Drawing.Size(60, 20);
             this.cboAttachmentsType.TabIndex = 58;

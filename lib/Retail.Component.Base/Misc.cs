@@ -122,7 +122,11 @@ namespace Retail.Component.Base
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            if (!DesignMode) ApplyLanguage();
+            if (DesignMode) return;
+            // the box offers the formats it writes, whatever list a designer added after it was made
+            this.Properties.Items.Clear();
+            this.Properties.Items.AddRange(FormatNames);
+            ApplyLanguage();
         }
 
         [Category("JalvaNiaProperty")]

@@ -201,7 +201,7 @@ namespace Retail.Tests
         /// <summary>
         /// A3: frmUserControl hosting the auto-mail export-options editor saves the grid layout for the
         /// logged-in employee when shown; Save&amp;New saves the group and starts a new one in the open
-        /// dialog, and the dialog then closes with OK.
+        /// dialog, and the dialog then closes with OK. Its attachment box offers the formats the grid writes.
         /// </summary>
         [Fact]
         public void EditorDialogSavesAndStartsANewRecord()
@@ -215,6 +215,7 @@ namespace Retail.Tests
                 JobScreens.Pump(300);
                 string folder = System.IO.Path.Combine(new LayoutClass().LayoutLocation, form.Name, LoginEmployee.Instance.Employee_CODE);
                 Assert.NotEmpty(System.IO.Directory.GetFiles(folder, "*.xml"));
+                Assert.Equal(UComboBoxExportOptions.FormatNames, JobScreens.Field<UComboBoxExportOptions>(editor, "cboAttachmentsType").Properties.Items.Cast<object>().Select(Convert.ToString));
                 JobScreens.Field<Control>(editor, "txtName").Text = stamp;
                 JobScreens.Field<Control>(editor, "txtEmailRecipents").Text = "boss@localhost";
                 JobScreens.Field<Control>(editor, "txtMessageTitel").Text = stamp;
