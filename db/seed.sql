@@ -443,8 +443,9 @@ INSERT IGNORE INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Fie
 -- tax locations (login fills VarObject.g_StoreInfo.m_TaxLocationList; the store and option pages list them)
 INSERT IGNORE INTO PB_TaxLocation (TaxLocation_CODE, Name, HIDE) VALUES ('TL01', 'Main tax region', '0');
 
--- report menus an auto-mail group can send (frmSelectMenuManagers offers menus whose AutoMailSendStrategy is set)
-UPDATE PB_MenuManager SET AutoMailSendStrategy = '1' WHERE MenuID IN ('190301', '190302', '190303', '190304', '190307');
+-- report menus an auto-mail group can send (frmSelectMenuManagers offers menus whose AutoMailSendStrategy is set):
+-- those whose report builds the attachment (GetAutoMail / SetGetAutoMail, see AutoMailSender)
+UPDATE PB_MenuManager SET AutoMailSendStrategy = '1' WHERE MenuID IN ('190301');
 
 -- texts of frmUserControl's buttons (save and close, save and new, close) in the seeded employee's language
 INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES

@@ -83,7 +83,7 @@ namespace Retail.Tests
             JobScreens.Login();
             string stamp = "Q2" + JobScreens.Stamp();
             AutoMailExportOptionsGroup export = NewExportGroup(stamp);
-            List<MenuManager> picked = ShellTests.PickMenus(new List<MenuManager>(), "190301", "190307");
+            List<MenuManager> picked = ShellTests.PickMenus(new List<MenuManager>(), "190301", "190211");
             AutoMailLayoutOptionsGroup record;
             using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190505"))
             {
@@ -98,27 +98,41 @@ namespace Retail.Tests
                 form.Close();
             }
             AutoMailLayoutOptionsGroup saved = Stored(record.Group_Code);
-            Assert.Equal(new[] { "190301", "190307" }, saved.MenuManagers.Select(m => m.MenuID).ToArray());
+            Assert.Equal(new[] { "190211", "190301" }, saved.MenuManagers.Select(m => m.MenuID).ToArray());
             Assert.All(saved.MenuManagers, m => Assert.Equal("0", m.AutoMailFailCounter));
             // the grid's name column shows the menu's title
-            Assert.Equal("Sales transactions", saved.MenuManagers[0].TitleFromLang);
+            Assert.Equal("Sales transactions", saved.MenuManagers[1].TitleFromLang);
         }
 
         /// <summary>
         /// Q2: "Edit Layout" creates a mailable report menu's UIClass from the start program without
-        /// arguments, as a UForm; every report the picker offers must be such a window.
+        /// arguments, as a UForm; every report the picker offers must be such a window, and one
+        /// the auto mail can send: a due group with all of them mails each.
         /// </summary>
         [Fact]
         public void MailableReportsOpenAsWindowsOfTheStartProgram()
         {
             JobScreens.Login();
             List<MenuManager> reports = new BLMenuManager().GetData("M").Where(m => !string.IsNullOrWhiteSpace(m.UIClass) && !string.IsNullOrWhiteSpace(m.AutoMailSendStrategy) && m.AutoMailSendStrategy != "0").ToList();
-            Assert.Contains(reports, m => m.MenuID == "190307");
+            Assert.Contains(reports, m => m.MenuID == "190211");
             foreach (MenuManager m in reports)
             {
                 using (UForm form = Activator.CreateInstance(typeof(frmAutoMail).Assembly.GetType(m.UIClass), null) as UForm)
                     Assert.NotNull(form);
             }
+            string stamp = "Q5" + JobScreens.Stamp();
+            BLAutoMailLayoutOptionsGroup bl = new BLAutoMailLayoutOptionsGroup();
+            AutoMailLayoutOptionsGroup group = (AutoMailLayoutOptionsGroup)bl.NewItem();
+            group.GName = stamp;
+            group.OptionsGroup_Code = NewExportGroup(stamp).OptionsGroup_Code;
+            group.MenuManagers = ShellTests.PickMenus(new List<MenuManager>(), reports.Select(m => m.MenuID).ToArray());
+            bl.SaveData(group);
+            using (MailStandIn.SmtpServer server = MailServer())
+            {
+                server.Start();
+                AutoMailSender.SendDue(DateTime.Now);
+            }
+            Assert.Equal(group.MenuManagers.Select(m => m.MenuID), Stored(group.Group_Code).MenuManagers.Where(m => m.AutoSucessSentCounter == "1").Select(m => m.MenuID));
         }
 
         /// <summary>
