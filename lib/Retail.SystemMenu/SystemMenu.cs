@@ -61,7 +61,9 @@ namespace Retail
             if (string.IsNullOrWhiteSpace(email))
                 throw new ArgumentException("No mail address.", "email");
 
+            // Mono's MailMessage.Dispose leaves its attachments (their files) open: they are closed here
             using (MailMessage message = new MailMessage())
+            using (message.Attachments)
             {
                 message.From = new MailAddress(this.MailFrom);
                 foreach (string address in email.Split(new char[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
