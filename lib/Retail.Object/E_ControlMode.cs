@@ -8,7 +8,6 @@ namespace Retail.Object
     {
         Table,
         Button,
-        ControlUI,
         Create,
         Default,
         Design,
@@ -16,10 +15,7 @@ namespace Retail.Object
         Expand,
         None,
         NONE,
-        Normal,
-        Numeric,
         Panel,
-        POP,
         POS,
         READ,
         Run,
@@ -28,11 +24,15 @@ namespace Retail.Object
         View,
 
         // The sale-screen parts name the run mode (the mode in which a part hooks its events) by
-        // many names: one value (the POS dialogs set their keypads to Extend or Input). The design
-        // mode is Design or Designtime.
+        // many names: one value (the POS dialogs set their keypads to Extend, Input, Numeric, POP,
+        // ControlUI or Normal). The design mode is Design or Designtime.
         RunMode = Run,
         Extend = Run,
         Input = Run,
+        Numeric = Run,
+        POP = Run,
+        ControlUI = Run,
+        Normal = Run,
         Runtime = Run,
         E_디자인 = Run,
         POSMain = Run,

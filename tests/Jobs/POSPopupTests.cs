@@ -325,7 +325,7 @@ namespace Retail.Tests
         }
 
         /// <summary>The serial register as a caller hands it the item and its (still empty) serial list, shown.</summary>
-        static frmPOSSerailItemRegister OpenSerialRegister()
+        internal static frmPOSSerailItemRegister OpenSerialRegister()
         {
             Login(LoginSystem.E_ProgramType.POS);
             frmPOSSerailItemRegister form = new frmPOSSerailItemRegister();

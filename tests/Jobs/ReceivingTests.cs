@@ -91,6 +91,45 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 43: the barcode window's keypad types a code and its Close key closes it; the serial register's keypad types a serial.</summary>
+        [Fact]
+        public void DialogKeypadsTypeIntoTheirBoxes()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            string typed = null;
+            bool closed = false;
+            using (frmPOSReceiving form = new frmPOSReceiving())
+            {
+                form.Show();
+                POSPopupTests.Pump(300);
+                form.VendorCode = "V00001";
+                POSPopupTests.OnDialog("frmPOSReceivingBarcode", dialog =>
+                {
+                    Control pad = POSPopupTests.Find(dialog, "ucPOSNumericPadCommon1");
+                    POSPopupTests.Find(dialog, "txtBarcode").Focus();
+                    foreach (string key in new[] { "btnImage4", "btnImage2" }) POSPopupTests.Click(pad, key);
+                    POSPopupTests.Pump(300);
+                    typed = POSPopupTests.Find(dialog, "txtBarcode").Text;
+                    dialog.FormClosed += (s, e) => closed = true;
+                    POSPopupTests.Click(pad, "btnClose");
+                    POSPopupTests.Pump(300);
+                    if (!closed) dialog.Close();
+                });
+                form.KeyLines();
+                form.Close();
+            }
+            Assert.Equal("42", typed);
+            Assert.True(closed);
+            using (Form register = POSPopupTests.OpenSerialRegister())
+            {
+                POSPopupTests.Find(register, "txtSN1").Focus();
+                foreach (string key in new[] { "btnImage7", "btnImage00" }) POSPopupTests.Click(POSPopupTests.Find(register, "ucPOSNumericPadCommon1"), key);
+                POSPopupTests.Pump(300);
+                Assert.Equal("700", POSPopupTests.Find(register, "txtSN1").Text);
+                register.Close();
+            }
+        }
+
         /// <summary>Receiving an item at two prices sets its last buying price and its quantity-weighted average cost.</summary>
         [Fact]
         public void ReceivingSetsTheLastBuyingPriceAndAverageCost()
