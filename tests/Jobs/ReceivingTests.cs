@@ -97,7 +97,7 @@ namespace Retail.Tests
         {
             POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
             string typed = null;
-            bool closed = false;
+            bool forced = false;
             using (frmPOSReceiving form = new frmPOSReceiving())
             {
                 form.Show();
@@ -110,16 +110,17 @@ namespace Retail.Tests
                     foreach (string key in new[] { "btnImage4", "btnImage2" }) POSPopupTests.Click(pad, key);
                     POSPopupTests.Pump(300);
                     typed = POSPopupTests.Find(dialog, "txtBarcode").Text;
-                    dialog.FormClosed += (s, e) => closed = true;
                     POSPopupTests.Click(pad, "btnClose");
-                    POSPopupTests.Pump(300);
-                    if (!closed) dialog.Close();
+                    // the dialog's own loop takes the Close key; one still open a second later is closed here
+                    System.Windows.Forms.Timer late = new System.Windows.Forms.Timer { Interval = 1000 };
+                    late.Tick += (s, e) => { late.Stop(); if (dialog.Visible) { forced = true; dialog.Close(); } };
+                    late.Start();
                 });
                 form.KeyLines();
                 form.Close();
             }
             Assert.Equal("42", typed);
-            Assert.True(closed);
+            Assert.False(forced);
             using (Form register = POSPopupTests.OpenSerialRegister())
             {
                 POSPopupTests.Find(register, "txtSN1").Focus();

@@ -5,9 +5,10 @@ using System.Windows.Forms;
 namespace Retail.Component.Base
 {
     /// <summary>
-    /// Mono's X11 keyboard has no X key for the virtual key Delete (its table of keys that are no
-    /// character leaves it 0), so SendKeys "{DELETE}" (the pads' Clear and Del keys) arrives as the
-    /// character of code 46, ".". This gives Delete its X key.
+    /// Mono's X11 keyboard has no X key for the virtual keys Delete and Escape (its table of keys that
+    /// are no character leaves them 0), so SendKeys "{DELETE}" (the pads' Clear and Del keys) arrives
+    /// as the character of code 46, ".", and "{ESC}" (the pads' Close key) as no key at all (or
+    /// crashes the X lookup). This gives both their X keys.
     /// </summary>
     internal static class X11DeleteKey
     {
@@ -17,6 +18,7 @@ namespace Retail.Component.Base
             FieldInfo field = keyboard == null ? null : keyboard.GetField("nonchar_vkey_key", BindingFlags.NonPublic | BindingFlags.Static);
             int[] keys = field == null ? null : field.GetValue(null) as int[];
             if (keys != null && keys[(int)Keys.Delete] == 0) keys[(int)Keys.Delete] = 0xFFFF; // XK_Delete
+            if (keys != null && keys[(int)Keys.Escape] == 0) keys[(int)Keys.Escape] = 0xFF1B; // XK_Escape
         }
     }
 }
