@@ -138,7 +138,7 @@ namespace Retail.Component.Extend
             this.uLayoutTable1.Controls.Add(this.uGroupBox1, 0, 0);
             this.uLayoutTable1.Controls.Add(this.uGroupBox4, 0, 1);
             this.uLayoutTable1.Controls.Add(this.uGroupBox3, 0, 2);
-            this.uLayoutTable1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable1.Dock = System.Windows.Forms.DockStyle.Top;
             this.uLayoutTable1.IsDock = false;
             this.uLayoutTable1.IsInitiate = true;
             this.uLayoutTable1.Location = new System.Drawing.Point(0, 0);
@@ -756,7 +756,7 @@ namespace Retail.Component.Extend
             this.uGroupBox4.Location = new System.Drawing.Point(3, 275);
             this.uGroupBox4.Name = "uGroupBox4";
             this.uGroupBox4.NoUseUserDefineChange = false;
-            this.uGroupBox4.Size = new System.Drawing.Size(658, 155);
+            this.uGroupBox4.Size = new System.Drawing.Size(658, 184);
             this.uGroupBox4.TabIndex = 1;
             this.uGroupBox4.TagExtend = ((System.Collections.Generic.List<object>)(resources.GetObject("uGroupBox4.TagExtend")));
             this.uGroupBox4.TagInfomation1 = null;

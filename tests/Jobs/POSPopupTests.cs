@@ -324,6 +324,39 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 43: Item info shows the last rows of its Information tab, a box item's packs and the commission type saved.</summary>
+        [Fact]
+        public void ItemInfoShowsEveryRowTheBoxItemsAndCommissionType()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            Item pack = ItemsTests.SaveItem("C13 pack " + stamp, "C13P" + stamp, "I0105", "I2002");
+            Item box = ItemsTests.SaveItem("C13 box " + stamp, "C13B" + stamp, "I0105", "I2001", i =>
+            {
+                i.BoxItemList = new System.Collections.Generic.List<SetItem> { new SetItem { MemberItem = pack.Item_CODE, MemberQty = "6", MemberItemObject = pack, HIDE = "0" } };
+                i.CommissionProcessType = "2";
+            });
+            using (frmItemInfo form = new frmItemInfo(box.Item_CODE))
+            {
+                form.Show();
+                Pump(800);
+                Control tab = Find(form, "ItemBasic");
+                // the middles of "Minimam Out Price" and "Should Select Expiry" lie inside each part around them (or its scrolled area)
+                foreach (string row in new[] { "uLabel9", "uLabel5" })
+                {
+                    Control part = Find(form, row);
+                    System.Drawing.Point middle = new System.Drawing.Point(part.Left + part.Width / 2, part.Top + part.Height / 2);
+                    for (; part.Parent != tab; part = part.Parent, middle.Offset(part.Location))
+                        Assert.True(part.Parent.DisplayRectangle.Contains(middle), row + " outside " + part.Parent.Name + " " + part.Parent.DisplayRectangle + " at " + middle);
+                }
+                foreach (string page in new[] { "BoxInfo", "ItemCommision" }) ((DevExpress.XtraTab.XtraTabControl)Find(form, "TabBase")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Find(form, page);
+                Pump(300);
+                Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)((UGridControl)Find(Find(form, "ucItemBox1"), "gridSetItem")).MainView).RowCount);
+                Assert.Equal(2, ((DevExpress.XtraEditors.ComboBoxEdit)Find(form, "cboCommisionProcessType")).SelectedIndex);
+                form.Close();
+            }
+        }
+
         /// <summary>The serial register as a caller hands it the item and its (still empty) serial list, shown.</summary>
         internal static frmPOSSerailItemRegister OpenSerialRegister()
         {

@@ -307,6 +307,8 @@ namespace DevExpress.XtraTab
         }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); LayoutPages(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); LayoutPages(); }
+        // every page's controls are created and loaded with the tab control, as with DevExpress (a form fills them after)
+        protected override void OnCreateControl() { base.OnCreateControl(); foreach (var p in TabPages) if (!p.Created) { p.Visible = true; p.Visible = p == selected; } }
         /// <summary>Places the headers and pages (directly, so a suspended layout can't leave pages at their old bounds).</summary>
         void LayoutPages()
         {
