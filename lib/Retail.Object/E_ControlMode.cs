@@ -20,12 +20,11 @@ namespace Retail.Object
         READ,
         Run,
         Select,
-        Teen,
         View,
 
         // The sale-screen parts name the run mode (the mode in which a part hooks its events) by
         // many names: one value (the POS dialogs set their keypads to Extend, Input, Numeric, POP,
-        // ControlUI or Normal). The design mode is Design or Designtime.
+        // ControlUI, Normal or Teen). The design mode is Design or Designtime.
         RunMode = Run,
         Extend = Run,
         Input = Run,
@@ -33,6 +32,7 @@ namespace Retail.Object
         POP = Run,
         ControlUI = Run,
         Normal = Run,
+        Teen = Run,
         Runtime = Run,
         E_디자인 = Run,
         POSMain = Run,

@@ -129,6 +129,19 @@ namespace Retail.Tests
                 Assert.Equal("700", POSPopupTests.Find(register, "txtSN1").Text);
                 register.Close();
             }
+            // the reservation dialog's keypad types a phone number
+            using (frmPOS pos = frmPOS.Create(LoginEmployee.Instance))
+            using (Retail.Component.Extend.frmPOSReservationInfo2 booking = new Retail.Component.Extend.frmPOSReservationInfo2(ReservationTests.NewRoom("Pad room").Item_CODE, pos.Biz, true, null, null))
+            {
+                booking.Show();
+                POSPopupTests.Pump(500);
+                POSPopupTests.Find(booking, "txtPhone").Focus();
+                foreach (string key in new[] { "btnNumber5", "btnNumber8" }) POSPopupTests.Click(POSPopupTests.Find(booking, "ucPOSNumericPad1"), key);
+                POSPopupTests.Pump(300);
+                Assert.Equal("58", POSPopupTests.Find(booking, "txtPhone").Text);
+                booking.Close();
+                pos.Close();
+            }
         }
 
         /// <summary>Receiving an item at two prices sets its last buying price and its quantity-weighted average cost.</summary>

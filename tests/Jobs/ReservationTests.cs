@@ -114,7 +114,7 @@ namespace Retail.Tests
         }
 
         /// <summary>A new reservation item of an hour at 20, saved as the item window saves it; set fills in what else the test needs.</summary>
-        static Reservation NewRoom(string name, Action<Reservation> set = null)
+        internal static Reservation NewRoom(string name, Action<Reservation> set = null)
         {
             Reservation room = new Reservation { ItemName = name, OutPrice = "20", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
             if (set != null) set(room);
