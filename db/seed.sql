@@ -923,6 +923,8 @@ UPDATE PB_POSWorkDisplay SET DisplayClass = REPLACE(REPLACE(DisplayClass, '<Rows
 -- The further fields of option rows seeded above, as the options console shows them, so that its Save with
 -- nothing changed writes them back unchanged (contract types and levels of vendors, staff and members, ...).
 UPDATE PB_BASD SET Field2 = '1', Field3 = '0', Field4 = '1', Field5 = '1', Field6 = '1', Field7 = '1', Field8 = '0', Field9 = '0', Field10 = '0', Field11 = '0' WHERE BAS_CODE = 'A0122';
+-- (the item page's default category shows the first category, the console loading every page with the form)
+UPDATE PB_BASD SET Field1 = '3' WHERE BAS_CODE = 'A0122';
 UPDATE PB_BASD SET Field2 = 'A5001', Field3 = 'A5001', Field4 = 'A5001' WHERE BAS_CODE = 'A0127';
 UPDATE PB_BASD SET Field2 = 'A6001', Field3 = 'A6001', Field4 = 'A6001' WHERE BAS_CODE = 'A0128';
 UPDATE PB_BASD SET Field2 = '0' WHERE BAS_CODE = 'A0158';
