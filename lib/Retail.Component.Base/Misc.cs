@@ -36,7 +36,7 @@ namespace Retail.Component.Base
         }
 
         /// <summary>The formats offered, in order.</summary>
-        public static readonly string[] FormatNames = { "Xlsx", "Xls", "Csv", "Text", "Pdf", "Rtf", "Mht", "Image", "Xps" };
+        public static readonly string[] FormatNames = { "Xlsx", "Xls", "Csv", "Text", "Pdf", "Rtf", "Mht", "Image" };
 
         [Category("JalvaNiaProperty"), DefaultValue(true)]
         public bool IsInitiate { get; set; } = true;
@@ -122,7 +122,11 @@ namespace Retail.Component.Base
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            if (!DesignMode) ApplyLanguage();
+            if (DesignMode) return;
+            // the box offers the formats it writes, whatever list a designer added after it was made
+            this.Properties.Items.Clear();
+            this.Properties.Items.AddRange(FormatNames);
+            ApplyLanguage();
         }
 
         [Category("JalvaNiaProperty")]
