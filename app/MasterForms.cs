@@ -306,6 +306,8 @@ namespace Retail.Main.POS
                 "InPrice", Convert.ToString(m_Start[2], System.Globalization.CultureInfo.InvariantCulture),
                 "OutPrice", Convert.ToString(m_Start[3], System.Globalization.CultureInfo.InvariantCulture),
                 "CategoryCode", (string)m_Start[4]);
+            // a new item's category is not read from the record (ucItemBase.ReadValueObject): the base tab takes it
+            if (((Item)this.Record).RowState == E_RowState.Insert) this.Editors.OfType<ucItemBase>().First().SetFieldsfornewItem((string)m_Start[0], (string)m_Start[1], (decimal)m_Start[2], (decimal)m_Start[3], (string)m_Start[4]);
         }
     }
 
@@ -313,7 +315,7 @@ namespace Retail.Main.POS
     public class frmEmployee : frmEditorHost
     {
         public frmEmployee()
-            : base("Employee", typeof(ucEmployeeBase), typeof(ucEmployeeBaseExtends), typeof(ucEmployeeExtends))
+            : base("Employee", typeof(ucEmployeeBase), typeof(ucEmployeeBaseExtends), typeof(ucEmployeeExtends), typeof(ucDiscountBase))
         {
             this.Name = "frmEmployee";
         }

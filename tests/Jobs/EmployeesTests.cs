@@ -24,7 +24,8 @@ namespace Retail.Tests
         /// <summary>
         /// I1: the employee window (menu 190401) saves a new employee with a login id and password;
         /// the program's login then lets that employee in with the password, also after the employee
-        /// is saved again without touching the password, and refuses a wrong one.
+        /// is saved again without touching the password, and refuses a wrong one. The discount-limit
+        /// tab's limit (issue 44.3) is stored and shown again when the employee is reopened.
         /// </summary>
         [Fact]
         public void EmployeeSavedWithAPasswordCanLogIn()
@@ -42,6 +43,7 @@ namespace Retail.Tests
                 Retail.Component.Base.UComboBox role = JobScreens.Field<Retail.Component.Base.UComboBox>(extends, "cboRoleID");
                 role.MovebyValue("001");
                 Assert.NotNull(role.EditValue);
+                JobScreens.Field<Retail.Component.Base.UNumericUpDown>(form.EditorControls.OfType<ucDiscountBase>().First(), "uNumericDiscount").Value = 15m;
                 form.SaveRecord();
 
                 // saved again as it stands: the stored password stays
@@ -54,6 +56,13 @@ namespace Retail.Tests
             Assert.Equal(saved.Employee_CODE, login.Employee_CODE);
             Assert.Equal(saved.Employee_CODE, LoginManager.CheckLogin(saved.Employee_CODE, "pw" + stamp).Employee_CODE);
             Assert.Throws<JalvaNiaException>(() => LoginManager.CheckLogin(loginid, "wrong"));
+            Assert.Equal("15", saved.DiscountLimit);
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190401"))
+            {
+                form.SetRecord(saved);
+                Assert.Equal(15m, JobScreens.Field<Retail.Component.Base.UNumericUpDown>(form.EditorControls.OfType<ucDiscountBase>().First(), "uNumericDiscount").Value);
+                form.Close();
+            }
         }
     }
 }

@@ -72,6 +72,27 @@ namespace Retail.Tests
             Assert.Equal(new object[] { DateTime.Today, LoginEmployee.Instance.Employee_CODE, LoginStore.Instance.Store_CODE, "10001", "10002", "10004" }, row.ItemArray);
         }
 
+        /// <summary>E8 (issue 44.4): the quick create-item dialog's "Save and New" opens the item window, which saves the item under the category chosen (Milk).</summary>
+        [Fact]
+        public void QuickItemSaveAndNewKeepsTheCategory()
+        {
+            POSPopupTests.EnterProgram();
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (ucItemCreateBasicInfo create = new ucItemCreateBasicInfo())
+            using (frmUserControl form = new frmUserControl(create))
+            {
+                form.Show();
+                create.NewItem2();
+                create.txtItemName.Text = "E8 " + stamp;
+                JobScreens.Field<Control>(create, "txtBarcode").Text = "E8" + stamp;
+                JobScreens.Field<ucItemCategory>(create, "ucItemCategory1").Text = "4";
+                POSPopupTests.OnDialog("frmItem", item => { ((frmEditorHost)item).SaveRecord(); item.Close(); });
+                POSPopupTests.Click(form, "BtnSaveNew");
+            }
+            Assert.Equal("4", Assert.Single(new BLItem().GetList(true).Where(i => i.Barcode == "E8" + stamp)).CategoryCode);
+        }
+
         /// <summary>E1 (issue 36.6): a new item on the item window takes the default unit of the item options (A0123).</summary>
         [Fact]
         public void NewItemTakesTheDefaultUnit()
