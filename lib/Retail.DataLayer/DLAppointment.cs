@@ -5,6 +5,7 @@ namespace Retail.DataLayer
     using System.Data;
     using Retail.DataAccess;
     using Retail.Object;
+    using Retail.Util;
 
     /// <summary>Reservation appointments (PB_Appointment), keyed by Pattern_UniqueID.</summary>
     public class DLAppointment : DLTableBase<Appointment>
@@ -59,9 +60,10 @@ namespace Retail.DataLayer
         }
 
         /// <summary>
-        /// True when the appointment's time overlaps another one of the same item: a stored, not
-        /// cancelled appointment other than itself, or another line (SNO) of the bill in progress.
-        /// Touching ends do not overlap.
+        /// True when the appointment's time meets as many bookings of the same item as the item's
+        /// overlap rule allows (none, Max Overlap, or any number when Can Overlap has max 0): stored,
+        /// not cancelled appointments other than itself, each occurrence of a recurring one counting,
+        /// and other lines (SNO) of the bill in progress. Touching ends do not overlap.
         /// </summary>
         public bool IsConflict(Appointment appointment, List<POSD> posdlist, bool isnew, int sno, string schedulerid)
         {
@@ -71,11 +73,19 @@ namespace Retail.DataLayer
             string item = Convert.ToString(DataMapper.GetValue(appointment, "D_Item_CODE"));
             string own = Convert.ToString(DataMapper.GetValue(appointment, "Pattern_UniqueID"));
 
+            DataTable rule = this.Query("SELECT CanOverLap, MaxOverLap FROM PB_Reservation WHERE Item_CODE = @item", "@item", item);
+            int max = 1;
+            if (rule.Rows.Count > 0 && ConvertUtil.Instance.ToBoolean(rule.Rows[0]["CanOverLap"]))
+            {
+                max = ConvertUtil.Instance.ToInt32(rule.Rows[0]["MaxOverLap"]);
+                if (max <= 0) return false;
+            }
+
+            // a recurring booking (Type 2) is the scheduler's pattern (Type 1); its changed occurrences (3, 4) take their index's place
             DataTable t = this.Query(
-                "SELECT COUNT(*) FROM PB_Appointment WHERE D_Item_CODE = @item AND IFNULL(A_IsCanceled, '0') <> '1' "
-                + "AND StartTime < @end AND EndTime > @start AND (@isnew = '1' OR Pattern_UniqueID <> @own)",
+                "SELECT IF(Type = '2', '1', Type) AS Type, RecurrenceInfo, StartTime, EndTime FROM PB_Appointment WHERE D_Item_CODE = @item AND IFNULL(A_IsCanceled, '0') <> '1' "
+                + "AND (StartTime < @end AND EndTime > @start OR Type IN ('2', '3', '4')) AND (@isnew = '1' OR Pattern_UniqueID <> @own)",
                 "@item", item, "@start", start, "@end", end, "@isnew", isnew || string.IsNullOrEmpty(own) ? "1" : "0", "@own", own ?? string.Empty);
-            if (Convert.ToInt64(t.Rows[0][0]) > 0) return true;
 
             if (posdlist != null)
             {
@@ -84,12 +94,21 @@ namespace Retail.DataLayer
                     if (d == null || Convert.ToInt32(DataMapper.GetValue(d, "SNO") ?? 0) == sno) continue;
                     object other = DataMapper.GetValue(d, "POSD_Reserv");
                     if (other == null || !string.Equals(Convert.ToString(DataMapper.GetValue(other, "D_Item_CODE")), item)) continue;
-                    DateTime os = ToDate(DataMapper.GetValue(other, "StartTime"));
-                    DateTime oe = ToDate(DataMapper.GetValue(other, "EndTime"));
-                    if (os < end && start < oe) return true;
+                    string type = Convert.ToString(DataMapper.GetValue(other, "Type"));
+                    t.Rows.Add(type == "2" ? "1" : type, DataMapper.GetValue(other, "RecurrenceInfo"), ToDate(DataMapper.GetValue(other, "StartTime")), ToDate(DataMapper.GetValue(other, "EndTime")));
                 }
             }
-            return false;
+
+            DevExpress.XtraScheduler.SchedulerStorage storage = new DevExpress.XtraScheduler.SchedulerStorage();
+            storage.Appointments.Mappings.Start = "StartTime";
+            storage.Appointments.Mappings.End = "EndTime";
+            storage.Appointments.Mappings.Type = "Type";
+            storage.Appointments.Mappings.RecurrenceInfo = "RecurrenceInfo";
+            storage.Appointments.DataSource = t;
+            int taken = 0;
+            foreach (DevExpress.XtraScheduler.Appointment a in storage.Appointments.GetAppointments(new DevExpress.XtraScheduler.TimeInterval(start, end)))
+                if (a.Start < end && a.End > start) taken++;
+            return taken >= max;
         }
 
         /// <summary>

@@ -228,6 +228,36 @@ namespace Retail.Tests
             Assert.Empty(messages);
         }
 
+        /// <summary>N1, N4: an item letting 2 bookings overlap takes a second at the same hour and refuses a third; one letting none refuses a booking on a daily booking's second day.</summary>
+        [Fact]
+        public void OverlapsFollowTheItemsRuleAndEveryOccurrence()
+        {
+            string stamp = JobScreens.Stamp();
+            DateTime day = DateTime.Today.AddDays(12).AddHours(10);
+            System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+            System.Collections.Generic.List<System.Windows.Forms.DialogResult> results = new System.Collections.Generic.List<System.Windows.Forms.DialogResult>();
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                UMessageBox.Answer = (text, caption, buttons, icon) => { messages.Add(text); return System.Windows.Forms.DialogResult.OK; };
+                Reservation shared = NewRoom("Shared " + stamp, r => { r.CanOverLap = "1"; r.MaxOverLap = "2"; });
+                Reservation single = NewRoom("Single " + stamp);
+                new DLAppointment().SaveData(new Appointment { D_Item_CODE = single.Item_CODE, Store_Code = LoginEmployee.Instance.Store_CODE, H_MemberName = "Series " + stamp, StartTime = day, EndTime = day.AddHours(1), Type = "2",
+                    RecurrenceInfo = new DevExpress.XtraScheduler.RecurrenceInfo(day, day.AddDays(2).AddHours(1)) { Range = DevExpress.XtraScheduler.RecurrenceRange.EndByDate }.ToXml(), EndTimeRecurrence = day.AddDays(2).AddHours(1).ToString("yyyyMMddHHmmss") });
+                foreach (Tuple<Reservation, DateTime> booking in new[] { Tuple.Create(shared, day), Tuple.Create(shared, day), Tuple.Create(shared, day), Tuple.Create(single, day.AddDays(1)) })
+                    using (frmPOSReservationInfo2 form = NewBooking(pos, booking.Item1, "Overlap " + stamp))
+                    {
+                        ((UMonthCalender)POSPopupTests.Find(form, "calStartDate")).DateTime = booking.Item2;
+                        ((UMonthCalender)POSPopupTests.Find(form, "calEndDateTime")).DateTime = booking.Item2.AddHours(1);
+                        POSPopupTests.Click(form, "btnSaveWithNoRecipt");
+                        results.Add(form.DialogResult);
+                    }
+                pos.Close();
+            }
+            UMessageBox.Answer = null;
+            Assert.Equal(new[] { System.Windows.Forms.DialogResult.OK, System.Windows.Forms.DialogResult.OK, System.Windows.Forms.DialogResult.None, System.Windows.Forms.DialogResult.None }, results.ToArray());
+            Assert.Equal(new[] { LoginLanguage.Instance.GetValue("7903"), LoginLanguage.Instance.GetValue("7903") }, messages.ToArray());
+        }
+
         /// <summary>N1: "Manual Price" chosen in the reservation dialog of an item priced by time takes the price typed in.</summary>
         [Fact]
         public void ManualPriceIsTheBookingsPrice()
