@@ -28,13 +28,23 @@ namespace Retail.Object
             if (Answer != null) return Answer(text, caption, buttons, icon);
             Form owner = Form.ActiveForm;
             if (owner == null || owner.InvokeRequired) return MessageBox.Show(text ?? string.Empty, caption ?? string.Empty, buttons, icon);
-            Control focused = owner.ActiveControl;
-            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null) focused = ((ContainerControl)focused).ActiveControl;
+            Control focused = ActiveIn(owner);
+            // a box from a Validating finds the focus on its way to a control Mono names active already (focusing
+            // that would validate again): the control refused takes the focus back once it is the active one again
+            bool validating = focused != null && !focused.Focused;
             DialogResult result = MessageBox.Show(owner, text ?? string.Empty, caption ?? string.Empty, buttons, icon);
             // the control the box came from takes the keys again (the sale screen's pads and scanner)
             Retail.Component.Base.XInputFocus.Give(owner);
-            if (focused != null) focused.Focus();
+            if (validating) owner.BeginInvoke(new MethodInvoker(() => { Control refused = ActiveIn(owner); if (refused != null) refused.Focus(); }));
+            else if (focused != null) focused.Focus();
             return result;
+        }
+
+        private static Control ActiveIn(Form owner)
+        {
+            Control focused = owner.ActiveControl;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null) focused = ((ContainerControl)focused).ActiveControl;
+            return focused;
         }
 
         /// <summary>Reports an exception: a user message (JalvaNia/UTong) as a warning, anything else as an error with its type.</summary>

@@ -228,6 +228,63 @@ namespace Retail.Tests
             Assert.Empty(messages);
         }
 
+        /// <summary>N1: a start typed after the end is refused once with src's message; the focus stays in the start box, where the date typed right is saved.</summary>
+        [Fact]
+        public void StartAfterEndIsRefusedOnceAndTypedRight()
+        {
+            string stamp = JobScreens.Stamp();
+            DateTime day = DateTime.Today.AddDays(20).AddHours(10);
+            int shown = 0;
+            bool kept;
+            string refusal;
+            Func<string, string, System.Windows.Forms.MessageBoxButtons, System.Windows.Forms.MessageBoxIcon, System.Windows.Forms.DialogResult> answer = UMessageBox.Answer;
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                Reservation room = NewRoom("Typed " + stamp, r => r.CanChangeDefultTime = "1");
+                using (frmPOSReservationInfo2 form = NewBooking(pos, room, "Typed " + stamp))
+                {
+                    UMonthCalender start = (UMonthCalender)POSPopupTests.Find(form, "calStartDate"), end = (UMonthCalender)POSPopupTests.Find(form, "calEndDateTime");
+                    end.DateTime = day.AddHours(1);
+                    start.DateTime = day.AddDays(1);
+                    start.MaskBox.Focus();
+                    UMessageBox.Answer = null;
+                    // each box is closed; at a third (the dialog stuck) the start is put right, which lets the focus go
+                    System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+                    closer.Tick += (s, e) =>
+                    {
+                        foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                        {
+                            if (++shown == 3) start.DateTime = day;
+                            box.Close();
+                        }
+                    };
+                    closer.Start();
+                    // a click in the end box
+                    typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(end.MaskBox, new object[] { System.Windows.Forms.Message.Create(end.MaskBox.Handle, 0x201, (IntPtr)1, (IntPtr)0x00050005) });
+                    POSPopupTests.Pump(300);
+                    closer.Stop();
+                    kept = start.MaskBox.Focused;
+                    refusal = UMessageBox.LastText;
+                    // no refusal is left as the last message for the tests after, and boxes are answered as before
+                    UMessageBox.Answer = (text, caption, buttons, icon) => System.Windows.Forms.DialogResult.OK;
+                    UMessageBox.Show(string.Empty, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.None);
+                    UMessageBox.Answer = answer;
+                    start.MaskBox.Text = day.ToString("yyyy-MM-dd HH:mm");
+                    POSPopupTests.Find(form, "btnSaveWithNoRecipt").Focus();
+                    POSPopupTests.Click(form, "btnSaveWithNoRecipt");
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
+                }
+                pos.Close();
+            }
+            Assert.Equal(1, shown);
+            Assert.Equal(LoginLanguage.Instance.GetValue("4609"), refusal);
+            Assert.True(kept);
+            CommandParameter p = new CommandParameter("SELECT StartTime FROM PB_Appointment WHERE H_MemberName = @n", CommandType.Text);
+            p.AddParameter("@n", "Typed " + stamp);
+            Assert.Equal(day, Convert.ToDateTime(VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]));
+        }
+
         /// <summary>N1, N4: an item letting 2 bookings overlap takes a second at the same hour and refuses a third; one letting none refuses a booking on a daily booking's second day.</summary>
         [Fact]
         public void OverlapsFollowTheItemsRuleAndEveryOccurrence()

@@ -16,6 +16,22 @@ namespace DevExpress.XtraEditors
     public class TextBoxMaskBox : TextBox
     {
         public TextEdit OwnerEdit { get; internal set; }
+
+        bool clicking;
+        protected override void WndProc(ref Message m)
+        {
+            bool outer = clicking;
+            clicking = m.Msg == 0x201; // WM_LBUTTONDOWN
+            try { base.WndProc(ref m); }
+            finally { clicking = outer; }
+        }
+
+        // Mono's TextBox takes the focus on a click and its Control base then selects it again: where a
+        // Validating refused the focus, that asked again and showed the refusal twice
+        protected override void Select(bool directed, bool forward)
+        {
+            if (!clicking) base.Select(directed, forward);
+        }
     }
 
     /// <summary>A single-line text editor: a WinForms TextBox inside a bordered control; EditValue follows the text.</summary>
