@@ -72,6 +72,27 @@ namespace Retail.Tests
             Assert.Equal(new object[] { DateTime.Today, LoginEmployee.Instance.Employee_CODE, LoginStore.Instance.Store_CODE, "10001", "10002", "10004" }, row.ItemArray);
         }
 
+        /// <summary>E8 (issue 44.4): the quick create-item dialog's "Save and New" opens the item window, which saves the item under the category chosen (Milk).</summary>
+        [Fact]
+        public void QuickItemSaveAndNewKeepsTheCategory()
+        {
+            POSPopupTests.EnterProgram();
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (ucItemCreateBasicInfo create = new ucItemCreateBasicInfo())
+            using (frmUserControl form = new frmUserControl(create))
+            {
+                form.Show();
+                create.NewItem2();
+                create.txtItemName.Text = "E8 " + stamp;
+                JobScreens.Field<Control>(create, "txtBarcode").Text = "E8" + stamp;
+                JobScreens.Field<ucItemCategory>(create, "ucItemCategory1").Text = "4";
+                POSPopupTests.OnDialog("frmItem", item => { ((frmEditorHost)item).SaveRecord(); item.Close(); });
+                POSPopupTests.Click(form, "BtnSaveNew");
+            }
+            Assert.Equal("4", Assert.Single(new BLItem().GetList(true).Where(i => i.Barcode == "E8" + stamp)).CategoryCode);
+        }
+
         /// <summary>E1 (issue 36.6): a new item on the item window takes the default unit of the item options (A0123).</summary>
         [Fact]
         public void NewItemTakesTheDefaultUnit()
@@ -234,6 +255,29 @@ namespace Retail.Tests
                     Press(TypeInNewRow(view, "AliasCode", alias + stamp).MaskBox, Keys.Enter);
                 form.SaveRecord();
                 Assert.Equal(new[] { "E2A" + stamp, "E2B" + stamp }, Rows("SELECT AliasCode FROM PB_ItemAlias WHERE Item_CODE = @c ORDER BY AliasCode", ((Item)form.Record).Item_CODE).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+                form.Close();
+            }
+        }
+
+        /// <summary>E2 (issue 42.1): aliases typed in the new row are saved shown; one of them, deleted after its question and saved, is stored hidden.</summary>
+        [Fact]
+        public void SavedAliasIsDeletedAfterItsQuestion()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            UMessageBox.Answer = (text, caption, buttons, icon) => buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<Control>((ucItemBase)form.Editors[0], "txtItemName").Text = "E2D item " + stamp;
+                JobScreens.Field<Control>((ucItemBase)form.Editors[0], "txtBarcode").Text = "E2DI" + stamp;
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                foreach (string alias in new[] { "E2DA", "E2DB" })
+                    Press(TypeInNewRow(view, "AliasCode", alias + stamp).MaskBox, Keys.Enter);
+                form.SaveRecord();
+                view.FocusedRowHandle = 0;
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view.GridControl.Controls[0], new object[] { new KeyEventArgs(Keys.Delete) });
+                form.SaveRecord();
+                Assert.Equal(new[] { "1", "0" }, Rows("SELECT HIDE FROM PB_ItemAlias WHERE Item_CODE = @c ORDER BY AliasCode", ((Item)form.Record).Item_CODE).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
                 form.Close();
             }
         }
@@ -570,6 +614,24 @@ namespace Retail.Tests
             DataTable log = Rows("SELECT SerialNo1, Quantity, HDATE FROM PB_SerialItemTransaction WHERE Item_CODE = @c ORDER BY SerialNo1", item.Item_CODE);
             string today = DateTime.Today.ToString("yyyyMMdd");
             Assert.Equal(new[] { "NEW" + stamp + " 1 " + today, "OLD" + stamp + " -1 " + today }, log.Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0") + " " + r[2]));
+        }
+
+        /// <summary>Issue 42.8: a serial added on the serial items screen raises the item's On Hand by one.</summary>
+        [Fact]
+        public void SerialAddedOnTheSerialItemsScreenRaisesOnHand()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = SaveItem("E7H " + stamp, "E7H" + stamp, "I0101", string.Empty, i => i.SerialMultiSection = "1");
+            using (frmSerialItems form = (frmSerialItems)SalesHistoryTests.OpenMenu("190103"))
+            {
+                form.ShowItem(item.Item_CODE);
+                ((System.Collections.Generic.List<SerialItem>)typeof(ucSerialItem).GetField("m_SerialItemList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .GetValue(form.SerialList)).Add(new SerialItem { Item_CODE = item.Item_CODE, SerialNo1 = "NEW" + stamp, RowState = E_RowState.Create });
+                form.Save();
+                form.Close();
+            }
+            Assert.Equal(1m, Convert.ToDecimal(Assert.Single(new BLItem().GetData(LoginStore.Instance.Store_CODE, item.Item_CODE)).InventoryQty));
         }
 
         /// <summary>E11: an item's name typed in the serial screen's item search box and Enter looks the item up and lists it.</summary>

@@ -132,14 +132,14 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>C5: the receipt options key opens the last bill; its refund is paid back and saved as a return bill.</summary>
+        /// <summary>C5: the receipt options key opens the last bill; its refund is paid back and saved as a return bill, its tax with it (issue 43.4).</summary>
         [Fact]
         public void ReceiptOptionsKeyRefundsTheLastBill()
         {
             using (frmPOS pos = OpenSaleScreen())
             {
                 Control box = POSPopupTests.Find(pos, "txtBarcode");
-                Scan(box, NewItem("POS refund", "6", "T01").Item_CODE);
+                Scan(box, NewItem("POS refund", "6", "T02").Item_CODE);
                 PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
                 POSH sold = pos.Biz.LastSavedBill;
 
@@ -151,8 +151,9 @@ namespace Retail.Tests
                 Assert.Equal(sold.BillNumber, pos.Biz.POSH.LINK_ID);
                 PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
 
-                DataTable h = Query("SELECT Total, ReturnCHK FROM PB_POSH WHERE LINK_ID = @v", sold.BillNumber);
+                DataTable h = Query("SELECT Total, ReturnCHK, Tax FROM PB_POSH WHERE LINK_ID = @v", sold.BillNumber);
                 Assert.Equal(-6m, Convert.ToDecimal(h.Rows[0]["Total"]));
+                Assert.Equal(-0.55m, Convert.ToDecimal(h.Rows[0]["Tax"]));
                 Assert.Equal("1", Convert.ToString(h.Rows[0]["ReturnCHK"]));
 
                 // a second refund of the bill finds nothing left to return (issue 27)
@@ -266,6 +267,29 @@ namespace Retail.Tests
                         POSPopupTests.Click(options, "btnMember");
                     }
                     Assert.Equal(2m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", walkin.BillNumber).Rows[0][0]));
+                    pos.Close();
+                }
+            }
+            finally
+            {
+                Execute("DELETE FROM PB_PointSetting WHERE MemberLevel = '99999'");
+            }
+        }
+
+        /// <summary>Issue 42.5: a seeded item (SALE001, 12.50) rung up for a member at the flat point rate of 10 % earns its point (1.25, rounded as set).</summary>
+        [Fact]
+        public void SeededItemEarnsPointsForAMember()
+        {
+            Execute("REPLACE INTO PB_PointSetting (MemberLevel, PaymentType, PointRate) VALUES ('99999', '99999', 10)");
+            try
+            {
+                using (frmPOS pos = OpenSaleScreen())
+                {
+                    string code = "E8S" + DateTime.Now.ToString("HHmmssfff");
+                    JobScreens.SaveMember(code, "Seeded points " + code);
+                    Scan(POSPopupTests.Find(pos, "txtBarcode"), "SALE001");
+                    pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
+                    Assert.Equal("1", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
                     pos.Close();
                 }
             }
@@ -754,7 +778,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B10: Cash with nothing keyed opens the cash payment; its quick-tender button 20 pays 20 for 12.50 (7.50 change).</summary>
+        /// <summary>B10: Cash with nothing keyed opens the cash payment; its arrows reach every quick tender, and button 20 pays 20 for 12.50 (7.50 change).</summary>
         [Fact]
         public void CashPaymentTakesAQuickTender()
         {
@@ -762,16 +786,24 @@ namespace Retail.Tests
             {
                 Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS quick", "12.5", "T01").Item_CODE);
                 List<string> tenders = null;
+                bool hidden = false, reached = false;
                 System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSPayment", dialog =>
                 {
                     POSPopupTests.Pump(200);
-                    List<UButton> buttons = AllControls(POSPopupTests.Find(dialog, "IntelligentButtonLayout")).OfType<UButton>().ToList();
+                    Control layout = POSPopupTests.Find(dialog, "IntelligentButtonLayout");
+                    List<UButton> buttons = AllControls(layout).OfType<UButton>().ToList();
                     tenders = buttons.Select(b => b.Text).ToList();
+                    // issue 43.6: the sixth amount lies below the panel until the down arrow brings it up
+                    hidden = buttons.Last().Bottom > layout.ClientSize.Height;
+                    POSPopupTests.Click(dialog, "btnDown");
+                    POSPopupTests.Pump(100);
+                    reached = buttons.Last().Top >= 0 && buttons.Last().Bottom <= layout.ClientSize.Height;
                     Invoke(buttons.First(b => Dec(b.Text) == 20m), "OnClick", EventArgs.Empty);
                 });
                 pos.Biz.Action("100420");
                 timer.Stop();
                 Assert.Equal(new[] { 12.5m, 13m, 15m, 20m, 50m, 100m }, tenders.Select(Dec).ToArray());
+                Assert.True(hidden && reached);
                 POSH saved = pos.Biz.LastSavedBill;
                 Assert.Equal(12.5m, Dec(Assert.Single(saved.POSACList).PayAmount));
                 Assert.Equal(7.5m, Dec(saved.ChangeAmount));
@@ -1033,23 +1065,31 @@ namespace Retail.Tests
             return -1;
         }
 
-        /// <summary>Issue 35: the Back office key shows the main window (hidden while the sale screen runs) in front of the sale screen.</summary>
+        /// <summary>
+        /// Issue 35: the Back office key shows the main window (hidden while the sale screen runs) in front of the sale screen;
+        /// issue 43.1: the main window's POS key brings that sale screen back with its bill, opening no second one.
+        /// </summary>
         [Fact]
         public void BackOfficeComesInFrontOfTheSaleScreen()
         {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
             using (frmMain main = new frmMain())
             {
                 main.Show();
-                POSPopupTests.Pump(200);
-                using (frmPOS pos = OpenSaleScreen())
-                {
-                    main.Hide();
-                    pos.BackOfficeWindow = main;
-                    pos.Biz.Action("100368");
-                    POSPopupTests.Pump(300);
-                    Assert.True(StackPlace(main) > StackPlace(pos));
-                    pos.Close();
-                }
+                List<frmPOS> before = Application.OpenForms.OfType<frmPOS>().ToList();
+                POSPopupTests.Click(main, "btnPOS");
+                POSPopupTests.Pump(600);
+                frmPOS pos = Application.OpenForms.OfType<frmPOS>().Except(before).Single();
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("POS kept", "3", "T01").Item_CODE);
+                pos.Biz.Action("100368");
+                POSPopupTests.Pump(300);
+                Assert.True(StackPlace(main) > StackPlace(pos));
+                POSPopupTests.Click(main, "btnPOS");
+                POSPopupTests.Pump(300);
+                Assert.Equal(before.Count + 1, Application.OpenForms.OfType<frmPOS>().Count());
+                Assert.True(pos.Visible && !main.Visible);
+                Assert.Single(pos.Biz.POSH.POSDList);
+                pos.Close();
                 main.Close();
             }
         }

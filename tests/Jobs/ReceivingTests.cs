@@ -91,6 +91,59 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 43: the barcode window's keypad types a code and its Close key closes it; the serial register's keypad types a serial.</summary>
+        [Fact]
+        public void DialogKeypadsTypeIntoTheirBoxes()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            string typed = null;
+            bool forced = false;
+            using (frmPOSReceiving form = new frmPOSReceiving())
+            {
+                form.Show();
+                POSPopupTests.Pump(300);
+                form.VendorCode = "V00001";
+                POSPopupTests.OnDialog("frmPOSReceivingBarcode", dialog =>
+                {
+                    Control pad = POSPopupTests.Find(dialog, "ucPOSNumericPadCommon1");
+                    POSPopupTests.Find(dialog, "txtBarcode").Focus();
+                    foreach (string key in new[] { "btnImage4", "btnImage2" }) POSPopupTests.Click(pad, key);
+                    POSPopupTests.Pump(300);
+                    typed = POSPopupTests.Find(dialog, "txtBarcode").Text;
+                    POSPopupTests.Click(pad, "btnClose");
+                    // the dialog's own loop takes the Close key; one still open a second later is closed here
+                    System.Windows.Forms.Timer late = new System.Windows.Forms.Timer { Interval = 1000 };
+                    late.Tick += (s, e) => { late.Stop(); if (dialog.Visible) { forced = true; dialog.Close(); } };
+                    late.Start();
+                });
+                form.KeyLines();
+                form.Close();
+            }
+            Assert.Equal("42", typed);
+            Assert.False(forced);
+            using (Form register = POSPopupTests.OpenSerialRegister())
+            {
+                POSPopupTests.Find(register, "txtSN1").Focus();
+                foreach (string key in new[] { "btnImage7", "btnImage00" }) POSPopupTests.Click(POSPopupTests.Find(register, "ucPOSNumericPadCommon1"), key);
+                POSPopupTests.Pump(300);
+                Assert.Equal("700", POSPopupTests.Find(register, "txtSN1").Text);
+                register.Close();
+            }
+            // the reservation dialog's keypad types a phone number
+            using (frmPOS pos = frmPOS.Create(LoginEmployee.Instance))
+            using (Retail.Component.Extend.frmPOSReservationInfo2 booking = new Retail.Component.Extend.frmPOSReservationInfo2(ReservationTests.NewRoom("Pad room").Item_CODE, pos.Biz, true, null, null))
+            {
+                booking.Show();
+                POSPopupTests.Pump(500);
+                POSPopupTests.Find(booking, "txtPhone").Focus();
+                foreach (string key in new[] { "btnNumber5", "btnNumber8" }) POSPopupTests.Click(POSPopupTests.Find(booking, "ucPOSNumericPad1"), key);
+                POSPopupTests.Pump(300);
+                Assert.Equal("58", POSPopupTests.Find(booking, "txtPhone").Text);
+                booking.Close();
+                pos.Close();
+            }
+        }
+
         /// <summary>Receiving an item at two prices sets its last buying price and its quantity-weighted average cost.</summary>
         [Fact]
         public void ReceivingSetsTheLastBuyingPriceAndAverageCost()
