@@ -191,10 +191,11 @@ namespace Retail.Tests
             BLItem bl = new BLItem();
             Item parent = (Item)bl.NewItem();
             parent.ItemName = "C13S " + stamp;
+            parent.Barcode = "C13S" + stamp;
             parent.ItemType = "I0107";
             parent.StyleCode = "COLOR";
             foreach (string colour in new[] { "RED", "BLU" })
-                parent.StyleItemList.Add(new SetItem { MemberItemObject = new Item { Item_CODE = "C13S" + stamp + colour, ItemName = "C13S " + colour, ItemType = "I0100" }, DimensionCode1 = colour, HIDE = "0" });
+                parent.StyleItemList.Add(new SetItem { MemberItemObject = new Item { Item_CODE = "C13S" + stamp + colour, Barcode = "C13S" + stamp + colour, ItemName = "C13S " + colour, ItemType = "I0100" }, DimensionCode1 = colour, HIDE = "0" });
             bl.SaveData(parent);
             using (frmItemInfo form = new frmItemInfo(parent.Item_CODE))
             {
