@@ -331,7 +331,7 @@ namespace Retail.Component.Extend
                 if (!sa.HIDE.Equals("0"))
                     return;
 
-                if (POSMessageBox.Shows(LoginLanguage.Instance.GetValue("6075"), LoginLanguage.Instance.GetValue("1540"), POSMessageBox.E_MessageType.Question) != System.Windows.Forms.DialogResult.OK)
+                if (POSMessageBox.Shows(LoginLanguage.Instance.GetValue("6075"), LoginLanguage.Instance.GetValue("1540"), POSMessageBox.E_MessageType.Question) != System.Windows.Forms.DialogResult.Yes)
                 {
                     return;
                 }

@@ -412,7 +412,7 @@ namespace Retail.Tests
             Assert.Equal(-2m, decimal.Parse(line.Quantity, System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        /// <summary>C3: a shipping address added for a member at the POS is stored under the member.</summary>
+        /// <summary>C3: a shipping address added for a member at the POS is stored under the member; Delete hides another.</summary>
         [Fact]
         public void ShippingAddressAddedForAMemberIsStored()
         {
@@ -429,12 +429,19 @@ namespace Retail.Tests
                 Find(form, "txtPhone").Text = "555-0103";
                 Click(form, "btnSave");
                 Pump(200);
+                Click(form, "btnNew");
+                Find(form, "txtName").Text = "Office " + code;
+                Click(form, "btnSave");
+                Pump(200);
+                Click(form, "btnDelete"); // the focused (last saved) one, after its question (Yes)
+                Pump(200);
                 form.Close();
             }
-            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT Name, Phone FROM PB_ShippingAddress WHERE Customer_CODE = @c", System.Data.CommandType.Text);
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT Name, Phone, HIDE FROM PB_ShippingAddress WHERE Customer_CODE = @c ORDER BY HIDE", System.Data.CommandType.Text);
             p.AddParameter("@c", code);
             System.Data.DataTable rows = VarDataLayer.Default.GetProc(ref p).Tables[0];
-            System.Data.DataRow row = Assert.Single(rows.Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(new[] { "0", "1" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["HIDE"])));
+            System.Data.DataRow row = rows.Rows[0];
             Assert.Equal("Home " + code, Convert.ToString(row["Name"]));
             Assert.Equal("555-0103", Convert.ToString(row["Phone"]));
         }
