@@ -595,7 +595,7 @@ namespace Retail.Tests
             Assert.Equal(new[] { "NEW" + stamp + " 1 " + today, "OLD" + stamp + " -1 " + today }, log.Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0") + " " + r[2]));
         }
 
-        /// <summary>Issue 42.8: a serial added on the serial items screen raises the item's On Hand by one.</summary>
+        /// <summary>Issue 42.8: a serial added on the serial items screen raises the item's On Hand by one; typed again, not twice.</summary>
         [Fact]
         public void SerialAddedOnTheSerialItemsScreenRaisesOnHand()
         {
@@ -605,9 +605,12 @@ namespace Retail.Tests
             using (frmSerialItems form = (frmSerialItems)SalesHistoryTests.OpenMenu("190103"))
             {
                 form.ShowItem(item.Item_CODE);
-                ((System.Collections.Generic.List<SerialItem>)typeof(ucSerialItem).GetField("m_SerialItemList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .GetValue(form.SerialList)).Add(new SerialItem { Item_CODE = item.Item_CODE, SerialNo1 = "NEW" + stamp, RowState = E_RowState.Create });
-                form.Save();
+                for (int i = 0; i < 2; i++)   // the second time the stored serial is typed again by mistake
+                {
+                    ((System.Collections.Generic.List<SerialItem>)typeof(ucSerialItem).GetField("m_SerialItemList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .GetValue(form.SerialList)).Add(new SerialItem { Item_CODE = item.Item_CODE, SerialNo1 = "NEW" + stamp, RowState = E_RowState.Create });
+                    form.Save();
+                }
                 form.Close();
             }
             Assert.Equal(1m, Convert.ToDecimal(Assert.Single(new BLItem().GetData(LoginStore.Instance.Store_CODE, item.Item_CODE)).InventoryQty));
