@@ -83,7 +83,7 @@ namespace Retail.Tests
             JobScreens.Login();
             string stamp = "Q2" + JobScreens.Stamp();
             AutoMailExportOptionsGroup export = NewExportGroup(stamp);
-            List<MenuManager> picked = ShellTests.PickMenus(new List<MenuManager>(), "190301", "190307");
+            List<MenuManager> picked = ShellTests.PickMenus(new List<MenuManager>(), "190301", "190211");
             AutoMailLayoutOptionsGroup record;
             using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190505"))
             {
@@ -98,33 +98,47 @@ namespace Retail.Tests
                 form.Close();
             }
             AutoMailLayoutOptionsGroup saved = Stored(record.Group_Code);
-            Assert.Equal(new[] { "190301", "190307" }, saved.MenuManagers.Select(m => m.MenuID).ToArray());
+            Assert.Equal(new[] { "190211", "190301" }, saved.MenuManagers.Select(m => m.MenuID).ToArray());
             Assert.All(saved.MenuManagers, m => Assert.Equal("0", m.AutoMailFailCounter));
             // the grid's name column shows the menu's title
-            Assert.Equal("Sales transactions", saved.MenuManagers[0].TitleFromLang);
+            Assert.Equal("Sales transactions", saved.MenuManagers[1].TitleFromLang);
         }
 
         /// <summary>
         /// Q2: "Edit Layout" creates a mailable report menu's UIClass from the start program without
-        /// arguments, as a UForm; every report the picker offers must be such a window.
+        /// arguments, as a UForm; every report the picker offers must be such a window, and one
+        /// the auto mail can send: a due group with all of them mails each.
         /// </summary>
         [Fact]
         public void MailableReportsOpenAsWindowsOfTheStartProgram()
         {
             JobScreens.Login();
             List<MenuManager> reports = new BLMenuManager().GetData("M").Where(m => !string.IsNullOrWhiteSpace(m.UIClass) && !string.IsNullOrWhiteSpace(m.AutoMailSendStrategy) && m.AutoMailSendStrategy != "0").ToList();
-            Assert.Contains(reports, m => m.MenuID == "190307");
+            Assert.Contains(reports, m => m.MenuID == "190211");
             foreach (MenuManager m in reports)
             {
                 using (UForm form = Activator.CreateInstance(typeof(frmAutoMail).Assembly.GetType(m.UIClass), null) as UForm)
                     Assert.NotNull(form);
             }
+            string stamp = "Q5" + JobScreens.Stamp();
+            BLAutoMailLayoutOptionsGroup bl = new BLAutoMailLayoutOptionsGroup();
+            AutoMailLayoutOptionsGroup group = (AutoMailLayoutOptionsGroup)bl.NewItem();
+            group.GName = stamp;
+            group.OptionsGroup_Code = NewExportGroup(stamp).OptionsGroup_Code;
+            group.MenuManagers = ShellTests.PickMenus(new List<MenuManager>(), reports.Select(m => m.MenuID).ToArray());
+            bl.SaveData(group);
+            using (MailStandIn.SmtpServer server = MailServer())
+            {
+                server.Start();
+                AutoMailSender.SendDue(DateTime.Now);
+            }
+            Assert.Equal(group.MenuManagers.Select(m => m.MenuID), Stored(group.Group_Code).MenuManagers.Where(m => m.AutoSucessSentCounter == "1").Select(m => m.MenuID));
         }
 
         /// <summary>
         /// Q2: a group that is due sends its report menu (the bill list of "Sales transactions") to
-        /// the mail server with the attachment, and its sent counter and last-sent time are written;
-        /// right after, it is not due again.
+        /// the mail server with the attachment in its group's format (a PDF of its rows), and its sent
+        /// counter and last-sent time are written; right after, it is not due again.
         /// </summary>
         [Fact]
         public void DueGroupMailsItsReportAndCountsIt()
@@ -132,6 +146,7 @@ namespace Retail.Tests
             JobScreens.Login();
             string stamp = "Q3" + JobScreens.Stamp();
             AutoMailExportOptionsGroup export = NewExportGroup(stamp);
+            JobScreens.SaveTwoBills(stamp);
             BLAutoMailLayoutOptionsGroup bl = new BLAutoMailLayoutOptionsGroup();
             AutoMailLayoutOptionsGroup group = (AutoMailLayoutOptionsGroup)bl.NewItem();
             group.GName = stamp;
@@ -148,11 +163,13 @@ namespace Retail.Tests
                 AutoMailSender.SendDue(DateTime.Now);
                 MailStandIn.ReceivedMail mail = Assert.Single(server.Mails.Where(m => m.Header("Subject") == stamp));
                 Assert.Contains("boss@localhost", mail.To[0]);
-                // the attachment (base64 after its part's headers) is a workbook with the report's rows
-                string part = mail.Data.Substring(mail.Data.IndexOf(".xlsx"));
+                // the attachment (base64 after its part's headers) is the group's PDF with the report's rows
+                string part = mail.Data.Substring(mail.Data.IndexOf(".pdf"));
                 part = part.Substring(part.IndexOf("\r\n\r\n") + 4);
-                byte[] file = Convert.FromBase64String(part.Substring(0, part.IndexOf("--")).Replace("\r\n", ""));
-                Assert.True(new NPOI.XSSF.UserModel.XSSFWorkbook(new System.IO.MemoryStream(file)).GetSheetAt(0).PhysicalNumberOfRows > 0);
+                string pdf = System.IO.Path.GetTempFileName();
+                System.IO.File.WriteAllBytes(pdf, Convert.FromBase64String(part.Substring(0, part.IndexOf("--")).Replace("\r\n", "")));
+                System.Diagnostics.Process text = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", pdf + " -") { UseShellExecute = false, RedirectStandardOutput = true });
+                Assert.Contains("Sale", text.StandardOutput.ReadToEnd());
             }
             MenuManager sent = Stored(group.Group_Code).MenuManagers.Single();
             Assert.Equal("1", sent.AutoSucessSentCounter);

@@ -114,7 +114,7 @@ namespace Retail.Tests
         }
 
         /// <summary>A new reservation item of an hour at 20, saved as the item window saves it; set fills in what else the test needs.</summary>
-        static Reservation NewRoom(string name, Action<Reservation> set = null)
+        internal static Reservation NewRoom(string name, Action<Reservation> set = null)
         {
             Reservation room = new Reservation { ItemName = name, OutPrice = "20", TimeUnitAmount = "1", TimeUnitHoure = "1", TimeUnitMinut = "0", TimeUnitDay = "0" };
             if (set != null) set(room);
@@ -226,6 +226,93 @@ namespace Retail.Tests
             }
             UMessageBox.Answer = null;
             Assert.Empty(messages);
+        }
+
+        /// <summary>N1: a start typed after the end is refused once with src's message; the focus stays in the start box, where the date typed right is saved.</summary>
+        [Fact]
+        public void StartAfterEndIsRefusedOnceAndTypedRight()
+        {
+            string stamp = JobScreens.Stamp();
+            DateTime day = DateTime.Today.AddDays(20).AddHours(10);
+            int shown = 0;
+            bool kept;
+            string refusal;
+            Func<string, string, System.Windows.Forms.MessageBoxButtons, System.Windows.Forms.MessageBoxIcon, System.Windows.Forms.DialogResult> answer = UMessageBox.Answer;
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                Reservation room = NewRoom("Typed " + stamp, r => r.CanChangeDefultTime = "1");
+                using (frmPOSReservationInfo2 form = NewBooking(pos, room, "Typed " + stamp))
+                {
+                    UMonthCalender start = (UMonthCalender)POSPopupTests.Find(form, "calStartDate"), end = (UMonthCalender)POSPopupTests.Find(form, "calEndDateTime");
+                    end.DateTime = day.AddHours(1);
+                    start.DateTime = day.AddDays(1);
+                    start.MaskBox.Focus();
+                    UMessageBox.Answer = null;
+                    // each box is closed; at a third (the dialog stuck) the start is put right, which lets the focus go
+                    System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+                    closer.Tick += (s, e) =>
+                    {
+                        foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                        {
+                            if (++shown == 3) start.DateTime = day;
+                            box.Close();
+                        }
+                    };
+                    closer.Start();
+                    // a click in the end box
+                    typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(end.MaskBox, new object[] { System.Windows.Forms.Message.Create(end.MaskBox.Handle, 0x201, (IntPtr)1, (IntPtr)0x00050005) });
+                    POSPopupTests.Pump(300);
+                    closer.Stop();
+                    kept = start.MaskBox.Focused;
+                    refusal = UMessageBox.LastText;
+                    // no refusal is left as the last message for the tests after, and boxes are answered as before
+                    UMessageBox.Answer = (text, caption, buttons, icon) => System.Windows.Forms.DialogResult.OK;
+                    UMessageBox.Show(string.Empty, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.None);
+                    UMessageBox.Answer = answer;
+                    start.MaskBox.Text = day.ToString("yyyy-MM-dd HH:mm");
+                    POSPopupTests.Find(form, "btnSaveWithNoRecipt").Focus();
+                    POSPopupTests.Click(form, "btnSaveWithNoRecipt");
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
+                }
+                pos.Close();
+            }
+            Assert.Equal(1, shown);
+            Assert.Equal(LoginLanguage.Instance.GetValue("4609"), refusal);
+            Assert.True(kept);
+            CommandParameter p = new CommandParameter("SELECT StartTime FROM PB_Appointment WHERE H_MemberName = @n", CommandType.Text);
+            p.AddParameter("@n", "Typed " + stamp);
+            Assert.Equal(day, Convert.ToDateTime(VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]));
+        }
+
+        /// <summary>N1, N4: an item letting 2 bookings overlap takes a second at the same hour and refuses a third; one letting none refuses a booking on a daily booking's second day.</summary>
+        [Fact]
+        public void OverlapsFollowTheItemsRuleAndEveryOccurrence()
+        {
+            string stamp = JobScreens.Stamp();
+            DateTime day = DateTime.Today.AddDays(12).AddHours(10);
+            System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+            System.Collections.Generic.List<System.Windows.Forms.DialogResult> results = new System.Collections.Generic.List<System.Windows.Forms.DialogResult>();
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                UMessageBox.Answer = (text, caption, buttons, icon) => { messages.Add(text); return System.Windows.Forms.DialogResult.OK; };
+                Reservation shared = NewRoom("Shared " + stamp, r => { r.CanOverLap = "1"; r.MaxOverLap = "2"; });
+                Reservation single = NewRoom("Single " + stamp);
+                new DLAppointment().SaveData(new Appointment { D_Item_CODE = single.Item_CODE, Store_Code = LoginEmployee.Instance.Store_CODE, H_MemberName = "Series " + stamp, StartTime = day, EndTime = day.AddHours(1), Type = "2",
+                    RecurrenceInfo = new DevExpress.XtraScheduler.RecurrenceInfo(day, day.AddDays(2).AddHours(1)) { Range = DevExpress.XtraScheduler.RecurrenceRange.EndByDate }.ToXml(), EndTimeRecurrence = day.AddDays(2).AddHours(1).ToString("yyyyMMddHHmmss") });
+                foreach (Tuple<Reservation, DateTime> booking in new[] { Tuple.Create(shared, day), Tuple.Create(shared, day), Tuple.Create(shared, day), Tuple.Create(single, day.AddDays(1)) })
+                    using (frmPOSReservationInfo2 form = NewBooking(pos, booking.Item1, "Overlap " + stamp))
+                    {
+                        ((UMonthCalender)POSPopupTests.Find(form, "calStartDate")).DateTime = booking.Item2;
+                        ((UMonthCalender)POSPopupTests.Find(form, "calEndDateTime")).DateTime = booking.Item2.AddHours(1);
+                        POSPopupTests.Click(form, "btnSaveWithNoRecipt");
+                        results.Add(form.DialogResult);
+                    }
+                pos.Close();
+            }
+            UMessageBox.Answer = null;
+            Assert.Equal(new[] { System.Windows.Forms.DialogResult.OK, System.Windows.Forms.DialogResult.OK, System.Windows.Forms.DialogResult.None, System.Windows.Forms.DialogResult.None }, results.ToArray());
+            Assert.Equal(new[] { LoginLanguage.Instance.GetValue("7903"), LoginLanguage.Instance.GetValue("7903") }, messages.ToArray());
         }
 
         /// <summary>N1: "Manual Price" chosen in the reservation dialog of an item priced by time takes the price typed in.</summary>
