@@ -217,12 +217,12 @@ namespace Retail.Main.POS
                 { "Store_Code", posh.Store_CODE }, { "POS_Code", posh.POS_CODE }, { "A_Price", posd.SalesPrice }, { "IsNoReceipt", "0" }, { "ToBeDeleted", "0" } });
         }
 
-        /// <summary>The rental of a locker line (PB_POSD_LOCK): from now for the days of its locker type, to the bill's member.</summary>
+        /// <summary>The rental of a locker line (PB_POSD_LOCK): from today for the days of its locker type, to the bill's member.</summary>
         private CommandParameter LockerRental(POSH posh, POSD posd)
         {
             LockerH type = FindLockerType(posd.Item_CODE) ?? new LockerH();
             int days = (int)POSMainBiz.Dec(type.LockerH_Period_ByDay);
-            DateTime start = DateTime.Now;
+            DateTime start = DateTime.Today;
             CommandParameter p = new CommandParameter("INSERT INTO PB_POSD_LOCK (BillNumber, SNO, LockerH_Code, LockerD_CODE, LockerH_Name, LockerH_StartDate, LockerH_EndDate, Period_ByDay, Member_CODE) "
                 + "VALUES (@bill, @sno, @type, @locker, @name, @start, @end, @days, @member)", CommandType.Text);
             p.AddParameter("@bill", posh.BillNumber);

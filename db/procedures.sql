@@ -640,10 +640,11 @@ DROP PROCEDURE IF EXISTS sp_PB_POSD_Lock_GetList $$
 CREATE PROCEDURE sp_PB_POSD_Lock_GetList(Store_CODE VARCHAR(50), LockerD_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
 BEGIN
     -- locker rentals: D line, H bill, I item, DLOCK rental, A/B member and customer, P contract;
-    -- of two columns of one name the first is read: UserGroupName is the member's group, BillNumberoo (Receipt No.) the bill number
+    -- of two columns of one name the first is read: UserGroupName is the member's group, BillNumberoo (Receipt No.) the bill number,
+    -- the member's visits and totals counted from the bills as sp_PB_Member_GetList counts them
     SET @p_Store = Store_CODE, @p_Locker = LockerD_CODE;
     SET @sql = CONCAT(
-        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, D.BillNumber AS BillNumberoo, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
+        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, D.BillNumber AS BillNumberoo, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, T.LastVisitDate, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
         'DLOCK.LockerH_Code, DLOCK.LockerD_CODE, DLOCK.LockerH_Name, LD.ItemName AS LockerName, DLOCK.LockerH_StartDate AS StartDate, DLOCK.LockerH_EndDate AS EndDate, DLOCK.Period_ByDay ',
         'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',
         'JOIN PB_POSD_LOCK DLOCK ON DLOCK.BillNumber = D.BillNumber AND DLOCK.SNO = D.SNO ',
@@ -652,6 +653,7 @@ BEGIN
         'JOIN PB_Member A ON A.Member_CODE = IFNULL(NULLIF(DLOCK.Member_CODE, ''''), H.Customer_CODE) ',
         'JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
         'JOIN PB_Member P ON P.Member_CODE = A.Member_CODE ',
+        'LEFT JOIN (SELECT H.Customer_CODE, SUM(H.Total) AS TotalAmount, COUNT(*) AS VisitCount, MAX(H.HDATE) AS LastVisitDate FROM PB_POSH H GROUP BY H.Customer_CODE) T ON T.Customer_CODE = A.Member_CODE ',
         'WHERE H.Store_CODE LIKE ? AND IFNULL(DLOCK.LockerD_CODE, '''') LIKE ? ',
         IFNULL(SQLWhere, ''), ' ', IFNULL(SQLOrderBy, ''));
     PREPARE stmt FROM @sql;
@@ -663,10 +665,11 @@ DROP PROCEDURE IF EXISTS sp_PB_POSD_SUB_GetList $$
 CREATE PROCEDURE sp_PB_POSD_SUB_GetList(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
 BEGIN
     -- subscriptions sold: D line, H bill, I item, DSUB subscription period, A/B member and customer, P contract;
-    -- of two columns of one name the first is read: UserGroupName is the member's group, SubUserGroupName the subscription's
+    -- of two columns of one name the first is read: UserGroupName is the member's group, SubUserGroupName the subscription's,
+    -- the member's visits and totals counted from the bills as sp_PB_Member_GetList counts them
     SET @p_Store = Store_CODE, @p_Item = Item_CODE;
     SET @sql = CONCAT(
-        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, D.BillNumber AS BillNumberoo, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
+        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, D.BillNumber AS BillNumberoo, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, T.LastVisitDate, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
         'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = DSUB.UserGroup) AS SubUserGroupName, DSUB.PauseCount, ',
         'S.Period_ByDay, S.CanBe_Paused, S.Maximum_PauseCount, S.Maximum_TotalPauseDays ',
         'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',
@@ -676,6 +679,7 @@ BEGIN
         'JOIN PB_Member A ON A.Member_CODE = IFNULL(NULLIF(DSUB.Member_CODE, ''''), H.Customer_CODE) ',
         'JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
         'JOIN PB_Member P ON P.Member_CODE = A.Member_CODE ',
+        'LEFT JOIN (SELECT H.Customer_CODE, SUM(H.Total) AS TotalAmount, COUNT(*) AS VisitCount, MAX(H.HDATE) AS LastVisitDate FROM PB_POSH H GROUP BY H.Customer_CODE) T ON T.Customer_CODE = A.Member_CODE ',
         'WHERE H.Store_CODE LIKE ? AND D.Item_CODE LIKE ? ',
         IFNULL(SQLWhere, ''), ' ', IFNULL(SQLOrderBy, ''));
     PREPARE stmt FROM @sql;

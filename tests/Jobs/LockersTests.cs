@@ -137,6 +137,17 @@ namespace Retail.Tests
             Assert.Equal(30, (rental.POSD_LOCK.EndDate - rental.POSD_LOCK.StartDate).Days);
             Assert.Equal("General", rental.POSD_LOCK.Member.UserGroupName); // the member's group AG001
             Assert.Equal(rental.BillNumber, rental.BillNumberoo); // the Receipt No. column
+
+            // the list searched by today's rental start dates has it, with the member's one visit
+            using (Form form = JobScreens.OpenMenu("190211"))
+            {
+                ucLockersMembers rentals = form.Controls.Find("ucLockersMembers", true).OfType<ucLockersMembers>().Single();
+                JobScreens.Field<UComboBox>(rentals, "cboLockSearch").EditValue = E_LockerSearch.Lock_StartDate;
+                rentals.RefreshData();
+                IEnumerable<POSD> listed = (IEnumerable<POSD>)JobScreens.Field<UGridControl>(rentals, "GridMemberList").DataSource;
+                Assert.Equal(1m, Assert.Single(listed, p => p.BillNumber == rental.BillNumber).POSD_LOCK.Member.VisitCount);
+                form.Close();
+            }
         }
 
         /// <summary>
@@ -171,6 +182,7 @@ namespace Retail.Tests
             Assert.Equal(90, (DateTime.Parse(sold.POSD_SUB.EndDate) - DateTime.Parse(sold.POSD_SUB.StartDate)).Days);
             Assert.Equal("General", sold.POSD_SUB.UserGroupName); // the seed's subscription group AG001
             Assert.Equal(sold.BillNumber, sold.BillNumberoo); // the Receipt No. column
+            Assert.Equal(1m, sold.POSD_SUB.Member.VisitCount); // the Visited column: the member's one bill
         }
     }
 }
