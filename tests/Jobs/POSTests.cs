@@ -237,7 +237,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 35.3: a member's sale of 20.00 at the flat point rate (option A0147 "0") of 10 % shows 2 points on the panel and writes them to PB_POINT.</summary>
+        /// <summary>Issue 35.3, 42.5: a member's sale of 20.00 at the flat point rate (option A0147 "0") of 10 % shows 2 points on the panel, 3 with a seeded item of 12.50, and writes them to PB_POINT.</summary>
         [Fact]
         public void MembersSaleEarnsPointsAtTheFlatRate()
         {
@@ -253,8 +253,11 @@ namespace Retail.Tests
                     Scan(POSPopupTests.Find(pos, "txtBarcode"), item.Item_CODE);
                     pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
                     Assert.Equal("2", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
+                    // a seeded item (SALE001, 12.50) earns as the item window shows it: 32.50 in all earns 3
+                    Scan(POSPopupTests.Find(pos, "txtBarcode"), "SALE001");
+                    Assert.Equal("3", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
                     PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
-                    Assert.Equal(2m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows[0][0]));
+                    Assert.Equal(3m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows[0][0]));
                     // a walk-in bill of the item given to the member afterwards (receipt options' Member Sales) earns as much
                     POSH walkin = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "E8", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Customer_CODE = "9999999999", Total = "20", Amount = "20", Reg_Employee = "0001" };
                     walkin.POSDList.Add(new POSD { SNO = 1, Item_CODE = item.Item_CODE, Quantity = "1", SalesPrice = "20", Amount = "20" });
@@ -267,29 +270,6 @@ namespace Retail.Tests
                         POSPopupTests.Click(options, "btnMember");
                     }
                     Assert.Equal(2m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", walkin.BillNumber).Rows[0][0]));
-                    pos.Close();
-                }
-            }
-            finally
-            {
-                Execute("DELETE FROM PB_PointSetting WHERE MemberLevel = '99999'");
-            }
-        }
-
-        /// <summary>Issue 42.5: a seeded item (SALE001, 12.50) rung up for a member at the flat point rate of 10 % earns its point (1.25, rounded as set).</summary>
-        [Fact]
-        public void SeededItemEarnsPointsForAMember()
-        {
-            Execute("REPLACE INTO PB_PointSetting (MemberLevel, PaymentType, PointRate) VALUES ('99999', '99999', 10)");
-            try
-            {
-                using (frmPOS pos = OpenSaleScreen())
-                {
-                    string code = "E8S" + DateTime.Now.ToString("HHmmssfff");
-                    JobScreens.SaveMember(code, "Seeded points " + code);
-                    Scan(POSPopupTests.Find(pos, "txtBarcode"), "SALE001");
-                    pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
-                    Assert.Equal("1", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
                     pos.Close();
                 }
             }
