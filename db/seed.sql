@@ -38,7 +38,7 @@ INSERT INTO PB_POSWorkDisplay (DisplayCode, DisplayName, DisplayClass, MainAssem
 INSERT INTO PB_Employee (Employee_CODE, Name, Store_CODE, RoleID, RoleName, DisplayCode, EmployeeLevel, Status, UseLanguage, UseLanguageField,
                          LoginID, LoginPassword, LoginUseSection, PasswordChanageDate, DiscountLimit, DiscountType, HIDE)
 VALUES ('0001', 'Manager', '0001', '001', 'Administrator', '01', 'A7001', '0', 'LG001', 'English',
-        '0001', SHA2('1234', 256), '1', '', '100', '0', '0');
+        '0001', SHA2('1234', 256), '1', '', '100', 'E', '0');
 
 INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
 ('0001', 'S', 'Main Store', '0001', '0');
