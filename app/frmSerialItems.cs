@@ -95,6 +95,7 @@ namespace Retail.Main.POS
             this.pnlCommand.Controls.Add(this.btnClose);
             this.ucSerialItem1.Name = "ucSerialItem1";
             this.ucSerialItem1.Dock = DockStyle.Fill;
+            this.ucSerialItem1.ItemDescriptionView = false;
 
             this.Controls.Add(this.ucSerialItem1);
             this.Controls.Add(this.pnlCommand);

@@ -637,7 +637,7 @@ namespace Retail.Tests
             Assert.Equal(1m, Convert.ToDecimal(Assert.Single(new BLItem().GetData(LoginStore.Instance.Store_CODE, item.Item_CODE)).InventoryQty));
         }
 
-        /// <summary>E11: an item's name typed in the serial screen's item search box and Enter looks the item up and lists it.</summary>
+        /// <summary>E11: an item's name typed in the serial screen's item search box and Enter looks the item up and lists it (no empty item rows).</summary>
         [Fact]
         public void ItemSearchBoxLooksUpOnEnter()
         {
@@ -651,6 +651,8 @@ namespace Retail.Tests
                 box.Text = "E11 " + stamp;
                 typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
                 Assert.Equal(item.Item_CODE, form.SerialList.ItemCode);
+                // the list's own Item Code / Description rows (nothing fills them) stay hidden, the box above names the item
+                foreach (string name in new[] { "txtItemCode", "txtItemName" }) Assert.False(Assert.Single(form.Controls.Find(name, true)).Visible, name);
                 form.Close();
             }
         }
