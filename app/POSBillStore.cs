@@ -177,14 +177,14 @@ namespace Retail.Main.POS
             foreach (POSD posd in posh.POSDList)
             {
                 commands.Add(Insert(lines, posd, posh, "HDATE1", posh.HDATE, "Warehouse_CODE", warehouse));
-                // the serial sold leaves the stock, its movement logged under the bill
+                // the serial sold leaves the stock, its movement logged under the bill and line
                 foreach (SerialItemTransaction serial in posd.SerialItemList.Where(p => p.Status == SerialSold))
                 {
                     commands.Add(serialitems.UpsertParameter(new SerialItem { Store_CODE = serial.Store_CODE, Item_CODE = serial.Item_CODE, SerialNo1 = serial.SerialNo1, SerialNo2 = serial.SerialNo2, SerialNo3 = serial.SerialNo3, Quantity = "0", HIDE = "0" }));
-                    commands.Add(serialmoves.UpsertParameter(serial, new Dictionary<string, object> { { "BillNumber", posh.BillNumber }, { "BillSection", SerialBillSection },
+                    commands.Add(serialmoves.UpsertParameter(serial, new Dictionary<string, object> { { "BillNumber", posh.BillNumber }, { "BillSection", SerialBillSection }, { "SNO", posd.SNO },
                         { "HDATE", posh.HDATE }, { "Quantity", "-1" }, { "Reg_Employee", posh.Reg_Employee } }));
                 }
-                // a refund counts as returned on the lines of the bill it refunds (what is left to return) and gives back the serials that bill sold of the line's item
+                // a refund counts as returned on the lines of the bill it refunds (what is left to return) and gives back the serials that bill sold on the line
                 if (posh.ReturnCHK == "1" && !string.IsNullOrEmpty(posh.LINK_ID)) commands.AddRange(new[] { Returned(posh.LINK_ID, posd), SerialsReturned(posh, posd) });
                 // a sold reservation, locker rental or subscription keeps its own row
                 if (posd.POSD_Reserv != null && posd.POSD_Reserv.Appointment != null) commands.Add(Booking(appointments, posh, posd));
@@ -299,18 +299,19 @@ namespace Retail.Main.POS
         }
 
         /// <summary>
-        /// The serials of the line's item that the refunded bill (LINK_ID) sold (its section S movements) back in stock, each with its
-        /// return (quantity 1) under the refund bill, kept once when more lines of the item come back; an item sold without serials has none.
+        /// The serials the refunded bill (LINK_ID) sold on the line of the same number (its section S movements) back in stock, each with
+        /// its return (quantity 1) under the refund bill; an item sold without serials has none.
         /// </summary>
         private static CommandParameter SerialsReturned(POSH posh, POSD posd)
         {
             CommandParameter p = new CommandParameter("UPDATE PB_SerialItem S JOIN PB_SerialItemTransaction T USING (Store_CODE, Item_CODE, SerialNo1, SerialNo2, SerialNo3) SET S.Quantity = 1 "
-                + "WHERE T.BillNumber = @link AND T.Item_CODE = @item AND T.BillSection = @section; "
+                + "WHERE T.BillNumber = @link AND T.Item_CODE = @item AND T.BillSection = @section AND T.SNO = @sno; "
                 + "INSERT INTO PB_SerialItemTransaction (Store_CODE, Item_CODE, SerialNo1, SerialNo2, SerialNo3, Warehouse_CODE, BillNumber, BillSection, HDATE, Quantity, Reg_Employee) "
                 + "SELECT T.Store_CODE, T.Item_CODE, T.SerialNo1, T.SerialNo2, T.SerialNo3, T.Warehouse_CODE, @bill, @section, @date, 1, @employee FROM PB_SerialItemTransaction T "
-                + "WHERE T.BillNumber = @link AND T.Item_CODE = @item AND T.BillSection = @section ON DUPLICATE KEY UPDATE Quantity = VALUES(Quantity)", CommandType.Text);
+                + "WHERE T.BillNumber = @link AND T.Item_CODE = @item AND T.BillSection = @section AND T.SNO = @sno ON DUPLICATE KEY UPDATE Quantity = VALUES(Quantity)", CommandType.Text);
             p.AddParameter("@link", posh.LINK_ID);
             p.AddParameter("@item", posd.Item_CODE);
+            p.AddParameter("@sno", posd.SNO);
             p.AddParameter("@section", SerialBillSection);
             p.AddParameter("@bill", posh.BillNumber);
             p.AddParameter("@date", posh.HDATE);

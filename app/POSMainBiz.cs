@@ -578,7 +578,8 @@ namespace Retail.Main.POS
             int index = m_POSH.POSDList.IndexOf(m_SelectPOSD);
             m_POSH.POSDList.Remove(m_SelectPOSD);
             int sno = 0;
-            foreach (POSD posd in m_POSH.POSDList) posd.SNO = ++sno;
+            // a refund's lines keep the numbers of the refunded bill's lines (CopyLine)
+            if (m_POSH.ReturnCHK != "1") foreach (POSD posd in m_POSH.POSDList) posd.SNO = ++sno;
             m_SelectPOSD = m_POSH.POSDList.Count == 0 ? null : m_POSH.POSDList[Math.Min(Math.Max(index, 0), m_POSH.POSDList.Count - 1)];
             ModifyPOSH();
             Raise(OnGridViewRowChangePress, EventArgs.Empty);

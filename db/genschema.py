@@ -128,7 +128,7 @@ T.append(table('PB_TaxLocation','TaxLocation',['TaxLocation_CODE'],[('Name',V),(
 T.append(table('PB_Tax','Tax',['Tax_Code'],[('Name',V),('HIDE',H)]))
 T.append(table('PB_TaxSheet','TaxSheet',['Tax_Code','FromAmount'],[('FromAmount','VARCHAR(50) NOT NULL DEFAULT \'\''),('ToAmount',V),('SalesTax',V)]))
 T.append(table('PB_SerialItem','SerialItem',['Store_CODE','Item_CODE','SerialNo1','SerialNo2','SerialNo3'],[('Warehouse_CODE',V),('Quantity',DEC),('HIDE',H)]))
-T.append(table('PB_SerialItemTransaction','SerialItemTransaction',['Store_CODE','Item_CODE','SerialNo1','SerialNo2','SerialNo3','BillNumber'],[('HDATE',D8),('BillSection',V),('Quantity',DEC)]))
+T.append(table('PB_SerialItemTransaction','SerialItemTransaction',['Store_CODE','Item_CODE','SerialNo1','SerialNo2','SerialNo3','BillNumber'],[('HDATE',D8),('BillSection',V),('Quantity',DEC),('SNO','INT NULL')]))
 T.append(table('PB_Voucher','Voucher',['Voucher_CODE'],[('VoucherType',V),('Status',V)],drop=('CouponApplyItemList',)))
 T.append(table('PB_CouponApplyItem','CouponApplyItem',['Voucher_CODE','TargetCode'],[('Reg_Employee',V)]))
 # a promotion (user-specified discount) and its price rows, one per target (item, category, vendor) and sale quantity

@@ -1359,6 +1359,7 @@ CREATE TABLE `PB_SerialItemTransaction` (
   `HDATE` VARCHAR(8) NULL,
   `BillSection` VARCHAR(200) NULL,
   `Quantity` DECIMAL(18,4) NULL DEFAULT 0,
+  `SNO` INT NULL,
   `LastWareHouse` TEXT NULL,
   `Reg_Date` TEXT NULL,
   `StoreName` TEXT NULL,

@@ -367,31 +367,37 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>A refund of a serial item's sale gives its serial back to stock and logs its return under the refund bill.</summary>
+        /// <summary>A refund of one of two serial lines gives that line's serial back to stock and logs its return under the refund bill; the other stays sold.</summary>
         [Fact]
         public void RefundOfASerialItemGivesItsSerialBack()
         {
             using (frmPOS pos = OpenSaleScreen())
             {
-                string sn = SellSerial(pos);
-                // the receipt options key's refund of the last bill
+                string sn = SellSerial(pos, "B");
+                // the receipt options key's refund of the last bill, its first line (serial sn) taken off before paying
                 POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
                 POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_4_0");
+                pos.Biz.SelectLine(pos.Biz.POSH.POSDList[0]);
+                pos.Biz.Action(POSFunctionCode.CancelLine);
                 PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
-                Assert.Equal("S 1", string.Join(" ", Query("SELECT BillSection, ROUND(Quantity) FROM PB_SerialItemTransaction WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows[0].ItemArray));
-                Assert.Equal(1m, Convert.ToDecimal(Query("SELECT Quantity FROM PB_SerialItem WHERE SerialNo1 = @v", sn).Rows[0][0]));
+                Assert.Equal("S 1 " + sn + "B", string.Join(" ", ((DataRow)Assert.Single(Query("SELECT BillSection, ROUND(Quantity), SerialNo1 FROM PB_SerialItemTransaction WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows)).ItemArray));
+                Assert.Equal(0m, Convert.ToDecimal(Query("SELECT Quantity FROM PB_SerialItem WHERE SerialNo1 = @v", sn).Rows[0][0]));
+                Assert.Equal(1m, Convert.ToDecimal(Query("SELECT Quantity FROM PB_SerialItem WHERE SerialNo1 = @v", sn + "B").Rows[0][0]));
                 pos.Close();
             }
         }
 
-        /// <summary>A new serial item with one serial in stock, rung up (its serial checked in the serial register) and paid in cash; the serial.</summary>
-        static string SellSerial(frmPOS pos)
+        /// <summary>A new serial item with a serial in stock per suffix, each rung up on its own line (its serial checked in the serial register), paid in cash; the first serial.</summary>
+        static string SellSerial(frmPOS pos, params string[] more)
         {
             Item item = NewItem("POS serial", "99", "T01", "I0101");
             string sn = "SN" + item.Barcode;
-            new BLSerialItem().SaveAdjustment(new List<SerialItemTransaction> { new SerialItemTransaction { Item_CODE = item.Item_CODE, SerialNo1 = sn, Warehouse_CODE = "01", RowState = E_RowState.Create } }, "0001");
-            POSPopupTests.OnDialog("frmPOSSerailItemRegister", dialog => { POSPopupTests.Find(dialog, "txtSN1").Text = sn; POSPopupTests.Click(dialog, "btnInsert"); });
-            Scan(POSPopupTests.Find(pos, "txtBarcode"), item.Item_CODE);
+            foreach (string serial in new[] { sn }.Concat(more.Select(m => sn + m)))
+            {
+                new BLSerialItem().SaveAdjustment(new List<SerialItemTransaction> { new SerialItemTransaction { Item_CODE = item.Item_CODE, SerialNo1 = serial, Warehouse_CODE = "01", RowState = E_RowState.Create } }, "0001");
+                POSPopupTests.OnDialog("frmPOSSerailItemRegister", dialog => { POSPopupTests.Find(dialog, "txtSN1").Text = serial; POSPopupTests.Click(dialog, "btnInsert"); });
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), item.Item_CODE);
+            }
             PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
             return sn;
         }
