@@ -258,7 +258,7 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Adds every value of the enum type of <paramref name="enumvalue"/>; with
+        /// Adds every value of the enum type of <paramref name="enumvalue"/> once; with
         /// <paramref name="islanguage"/> the names are looked up in the language table.
         /// </summary>
         public void AddItems(Enum enumvalue, bool islanguage)
@@ -268,8 +268,12 @@ namespace Retail.Component.Base
             this.Properties.Items.BeginUpdate();
             try
             {
+                List<object> added = new List<object>();
                 foreach (object value in Enum.GetValues(type))
                 {
+                    // a value of two names (an alias) is one item
+                    if (added.Contains(value)) continue;
+                    added.Add(value);
                     string name = Enum.GetName(type, value);
                     string text = islanguage ? (ControlExtendHelper.GetLanguageText(name) ?? name) : name;
                     AddItem(text, value);

@@ -142,6 +142,9 @@ namespace Retail.Tests
             using (Form form = JobScreens.OpenMenu("190211"))
             {
                 ucLockersMembers rentals = form.Controls.Find("ucLockersMembers", true).OfType<ucLockersMembers>().Single();
+                // the list opens on the rentals ending in the dates shown (today): this one ends in 30 days
+                rentals.RefreshData();
+                Assert.DoesNotContain((IEnumerable<POSD>)JobScreens.Field<UGridControl>(rentals, "GridMemberList").DataSource, p => p.BillNumber == rental.BillNumber);
                 JobScreens.Field<UComboBox>(rentals, "cboLockSearch").EditValue = E_LockerSearch.Lock_StartDate;
                 rentals.RefreshData();
                 IEnumerable<POSD> listed = (IEnumerable<POSD>)JobScreens.Field<UGridControl>(rentals, "GridMemberList").DataSource;
