@@ -85,7 +85,8 @@ namespace Retail.Tests
 
         /// <summary>
         /// C12: the POS style picker shows the first style's values, then the values under the one
-        /// pressed, three levels down, and returns the member item of the values chosen.
+        /// pressed, three levels down, and returns the member item of the values chosen; POS Item info (C13, issue 42.7)
+        /// of the style lists the members on its Matrix tab.
         /// </summary>
         [Fact]
         public void StylePickerDrillsDownThreeLevelsToTheItem()
@@ -120,6 +121,14 @@ namespace Retail.Tests
                 Call(form, "SelectItem");
                 Assert.Equal(wanted, form.ItemCode);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            // C13: POS Item info of the style lists its members on the Matrix tab
+            using (frmItemInfo form = new frmItemInfo(parent.Item_CODE))
+            {
+                form.Show();
+                SalesHistoryTests.Pump(500);
+                Assert.Equal(4, ((DevExpress.XtraGrid.Views.Grid.GridView)((UGridControl)form.Controls.Find("gridMatrixItem", true).Single()).MainView).RowCount);
+                form.Close();
             }
         }
 
@@ -181,30 +190,6 @@ namespace Retail.Tests
             }
         }
     
-
-        /// <summary>Issue 42.7: POS Item info (C13) of a style item lists its member items on the Matrix tab.</summary>
-        [Fact]
-        public void ItemInfoMatrixListsTheStyleMembers()
-        {
-            SalesHistoryTests.Login();
-            string stamp = DateTime.Now.ToString("HHmmssfff");
-            BLItem bl = new BLItem();
-            Item parent = (Item)bl.NewItem();
-            parent.ItemName = "C13S " + stamp;
-            parent.Barcode = "C13S" + stamp;
-            parent.ItemType = "I0107";
-            parent.StyleCode = "COLOR";
-            foreach (string colour in new[] { "RED", "BLU" })
-                parent.StyleItemList.Add(new SetItem { MemberItemObject = new Item { Item_CODE = "C13S" + stamp + colour, Barcode = "C13S" + stamp + colour, ItemName = "C13S " + colour, ItemType = "I0100" }, DimensionCode1 = colour, HIDE = "0" });
-            bl.SaveData(parent);
-            using (frmItemInfo form = new frmItemInfo(parent.Item_CODE))
-            {
-                form.Show();
-                SalesHistoryTests.Pump(500);
-                Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)((UGridControl)form.Controls.Find("gridMatrixItem", true).Single()).MainView).RowCount);
-                form.Close();
-            }
-        }
 
         /// <summary>E6: a box item's stock (menu 190104) lists its packs, and the window closes.</summary>
         [Fact]
