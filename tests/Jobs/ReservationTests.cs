@@ -196,6 +196,7 @@ namespace Retail.Tests
         {
             string stamp = JobScreens.Stamp();
             DateTime day = DateTime.Today.AddDays(10);
+            day = day.AddDays(1 - (int)day.DayOfWeek);   // a Monday: the three days stand in the week shown
             System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
             UMessageBox.Answer = (text, caption, buttons, icon) => { messages.Add(text); return System.Windows.Forms.DialogResult.OK; };
             using (frmPOS pos = POSTests.OpenSaleScreen())
