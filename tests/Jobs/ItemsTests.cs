@@ -282,7 +282,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>E2: an alias typed in the new row equal to one already typed is refused with src's message.</summary>
+        /// <summary>E2: an alias typed in the new row equal to one already typed is refused with src's message; leaving the grid for Save refuses it again with one message.</summary>
         [Fact]
         public void DuplicateAliasInNewRowIsRefused()
         {
@@ -295,6 +295,15 @@ namespace Retail.Tests
                 using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.Close()))
                     Press(TypeInNewRow(view, "AliasCode", "E2A" + stamp).MaskBox, Keys.Enter);
                 Assert.Equal(LoginLanguage.Instance.GetValue("2487"), UMessageBox.LastText);
+                int shown = 0;
+                UMessageBox.Answer = (text, caption, buttons, icon) => { shown++; return DialogResult.OK; };
+                try
+                {
+                    JobScreens.Field<Control>(form, "btnSave").Focus();
+                    Assert.Equal(1, shown);
+                    Assert.True(view.GridControl.ContainsFocus);
+                }
+                finally { UMessageBox.Answer = null; view.HideEditor(); view.CancelUpdateCurrentRow(); }
                 form.Close();
             }
         }
@@ -315,6 +324,7 @@ namespace Retail.Tests
                     using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.Close()))
                         save.Focus();
                     Assert.True(view.GridControl.ContainsFocus);
+                    view.HideEditor();
                     view.CancelUpdateCurrentRow();
                 }
                 Assert.Equal(LoginLanguage.Instance.GetValue("1923"), UMessageBox.LastText);
