@@ -237,7 +237,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 35.3: a member's sale of 20.00 at the flat point rate (option A0147 "0") of 10 % shows 2 points on the panel and writes them to PB_POINT.</summary>
+        /// <summary>Issue 35.3, 42.5: a member's sale of 20.00 at the flat point rate (option A0147 "0") of 10 % shows 2 points on the panel, 3 with a seeded item of 12.50, and writes them to PB_POINT.</summary>
         [Fact]
         public void MembersSaleEarnsPointsAtTheFlatRate()
         {
@@ -253,8 +253,11 @@ namespace Retail.Tests
                     Scan(POSPopupTests.Find(pos, "txtBarcode"), item.Item_CODE);
                     pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
                     Assert.Equal("2", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
+                    // a seeded item (SALE001, 12.50) earns as the item window shows it: 32.50 in all earns 3
+                    Scan(POSPopupTests.Find(pos, "txtBarcode"), "SALE001");
+                    Assert.Equal("3", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
                     PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
-                    Assert.Equal(2m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows[0][0]));
+                    Assert.Equal(3m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows[0][0]));
                     // a walk-in bill of the item given to the member afterwards (receipt options' Member Sales) earns as much
                     POSH walkin = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "E8", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Customer_CODE = "9999999999", Total = "20", Amount = "20", Reg_Employee = "0001" };
                     walkin.POSDList.Add(new POSD { SNO = 1, Item_CODE = item.Item_CODE, Quantity = "1", SalesPrice = "20", Amount = "20" });
@@ -267,29 +270,6 @@ namespace Retail.Tests
                         POSPopupTests.Click(options, "btnMember");
                     }
                     Assert.Equal(2m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", walkin.BillNumber).Rows[0][0]));
-                    pos.Close();
-                }
-            }
-            finally
-            {
-                Execute("DELETE FROM PB_PointSetting WHERE MemberLevel = '99999'");
-            }
-        }
-
-        /// <summary>Issue 42.5: a seeded item (SALE001, 12.50) rung up for a member at the flat point rate of 10 % earns its point (1.25, rounded as set).</summary>
-        [Fact]
-        public void SeededItemEarnsPointsForAMember()
-        {
-            Execute("REPLACE INTO PB_PointSetting (MemberLevel, PaymentType, PointRate) VALUES ('99999', '99999', 10)");
-            try
-            {
-                using (frmPOS pos = OpenSaleScreen())
-                {
-                    string code = "E8S" + DateTime.Now.ToString("HHmmssfff");
-                    JobScreens.SaveMember(code, "Seeded points " + code);
-                    Scan(POSPopupTests.Find(pos, "txtBarcode"), "SALE001");
-                    pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
-                    Assert.Equal("1", POSPopupTests.Find(pos, "lblCustomerAddPoint").Text);
                     pos.Close();
                 }
             }
@@ -367,31 +347,37 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>A refund of a serial item's sale gives its serial back to stock and logs its return under the refund bill.</summary>
+        /// <summary>A refund of one of two serial lines gives that line's serial back to stock and logs its return under the refund bill; the other stays sold.</summary>
         [Fact]
         public void RefundOfASerialItemGivesItsSerialBack()
         {
             using (frmPOS pos = OpenSaleScreen())
             {
-                string sn = SellSerial(pos);
-                // the receipt options key's refund of the last bill
+                string sn = SellSerial(pos, "B");
+                // the receipt options key's refund of the last bill, its first line (serial sn) taken off before paying
                 POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
                 POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_4_0");
+                pos.Biz.SelectLine(pos.Biz.POSH.POSDList[0]);
+                pos.Biz.Action(POSFunctionCode.CancelLine);
                 PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
-                Assert.Equal("S 1", string.Join(" ", Query("SELECT BillSection, ROUND(Quantity) FROM PB_SerialItemTransaction WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows[0].ItemArray));
-                Assert.Equal(1m, Convert.ToDecimal(Query("SELECT Quantity FROM PB_SerialItem WHERE SerialNo1 = @v", sn).Rows[0][0]));
+                Assert.Equal("S 1 " + sn + "B", string.Join(" ", ((DataRow)Assert.Single(Query("SELECT BillSection, ROUND(Quantity), SerialNo1 FROM PB_SerialItemTransaction WHERE BillNumber = @v", pos.Biz.LastSavedBill.BillNumber).Rows)).ItemArray));
+                Assert.Equal(0m, Convert.ToDecimal(Query("SELECT Quantity FROM PB_SerialItem WHERE SerialNo1 = @v", sn).Rows[0][0]));
+                Assert.Equal(1m, Convert.ToDecimal(Query("SELECT Quantity FROM PB_SerialItem WHERE SerialNo1 = @v", sn + "B").Rows[0][0]));
                 pos.Close();
             }
         }
 
-        /// <summary>A new serial item with one serial in stock, rung up (its serial checked in the serial register) and paid in cash; the serial.</summary>
-        static string SellSerial(frmPOS pos)
+        /// <summary>A new serial item with a serial in stock per suffix, each rung up on its own line (its serial checked in the serial register), paid in cash; the first serial.</summary>
+        static string SellSerial(frmPOS pos, params string[] more)
         {
             Item item = NewItem("POS serial", "99", "T01", "I0101");
             string sn = "SN" + item.Barcode;
-            new BLSerialItem().SaveAdjustment(new List<SerialItemTransaction> { new SerialItemTransaction { Item_CODE = item.Item_CODE, SerialNo1 = sn, Warehouse_CODE = "01", RowState = E_RowState.Create } }, "0001");
-            POSPopupTests.OnDialog("frmPOSSerailItemRegister", dialog => { POSPopupTests.Find(dialog, "txtSN1").Text = sn; POSPopupTests.Click(dialog, "btnInsert"); });
-            Scan(POSPopupTests.Find(pos, "txtBarcode"), item.Item_CODE);
+            foreach (string serial in new[] { sn }.Concat(more.Select(m => sn + m)))
+            {
+                new BLSerialItem().SaveAdjustment(new List<SerialItemTransaction> { new SerialItemTransaction { Item_CODE = item.Item_CODE, SerialNo1 = serial, Warehouse_CODE = "01", RowState = E_RowState.Create } }, "0001");
+                POSPopupTests.OnDialog("frmPOSSerailItemRegister", dialog => { POSPopupTests.Find(dialog, "txtSN1").Text = serial; POSPopupTests.Click(dialog, "btnInsert"); });
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), item.Item_CODE);
+            }
             PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
             return sn;
         }
