@@ -76,6 +76,9 @@ namespace Retail.Tests
             Item blueM = Assert.Single(members.Where(i => i.StyleCode == "BLU" && i.StyleCode2 == "M"));
             Assert.Equal("Tee Blue M", blueM.ItemName);
             Assert.Equal("E6" + stamp + "022", blueM.Barcode);
+            // issue 47.5: a member earns points as its style does (Points: Use)
+            Assert.Equal("1", blueM.PointUse);
+            Assert.Equal(parent.PointRate, blueM.PointRate);
 
             // read back as the style tab shows it
             bl.LoadStyles(new List<Item> { parent });
