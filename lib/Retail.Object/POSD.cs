@@ -25,7 +25,8 @@ namespace Retail.Object
         public string BillType { get; set; } = string.Empty;
         public string DefaultPrice { get; set; } = string.Empty;
         public string DiscountAmount { get; set; } = string.Empty;
-        public enum E_ItemKind { Normal, Item, Main, Sub }
+        // the item line goes by three names (the sale sets Main; the payment panels count Main, Item or Normal): one value, stored as 2
+        public enum E_ItemKind { Normal = Main, Item = Main, Main = 2, Sub }
         public bool IsVATCheck { get; set; }
         public Item Item { get; set; } = new Item();
         public string Item_CODE { get; set; } = string.Empty;

@@ -15,11 +15,11 @@ namespace Retail.Tests
     /// <summary>B2: the sale-screen layouts that have no barcode box or use the two-line top bar, started as frmPOS starts them.</summary>
     public class SaleLayoutsTests
     {
-        static frmPOS Open(Type layout)
+        static frmPOS Open(Type layout, params POSMainControl[] parts)
         {
             POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
             LoginDevice.Instance.IsPrintCheck = false;
-            frmPOS pos = new frmPOS((ucPOSMainBase)Activator.CreateInstance(layout), new POSMainControlLayout { MainAssembly = layout.FullName }, new List<POSWorkDisplay>());
+            frmPOS pos = new frmPOS((ucPOSMainBase)Activator.CreateInstance(layout), new POSMainControlLayout { MainAssembly = layout.FullName, MainControlList = parts.ToList() }, new List<POSWorkDisplay>());
             pos.WindowState = FormWindowState.Normal;
             pos.Show();
             POSPopupTests.Pump(600);
@@ -63,6 +63,22 @@ namespace Retail.Tests
                 Assert.True(employee.Right <= left.Width);
             }
         }
+
+        /// <summary>The payment panels of Main12 (PaymentInfo4) and NewSmall (put on SkinWide by its layout) count the pieces on the bill.</summary>
+        [Fact]
+        public void PaymentPanelsCountThePiecesSold()
+        {
+            POSMainControl newsmall = new POSMainControl { ControlType = E_ControlType.uPOSPayment, ControlName = "ucPOSMainPaymentInfo11", ControlAssembly = typeof(ucPOSMainPaymentInfoNewSmall).FullName };
+            foreach (Func<frmPOS> open in new Func<frmPOS>[] { () => Open(typeof(ucPOSMain12)), () => Open(typeof(ucPOSMainSkinWide), newsmall) })
+                using (frmPOS pos = open())
+                {
+                    pos.Biz.AddItem(new Item { Item_CODE = "X", OutPrice = "2" }, 3, null);
+                    Control panel = POSTests.AllControls(pos).Single(c => c is ucPOSMainPaymentInfo4 || c is ucPOSMainPaymentInfoNewSmall);
+                    Assert.Equal(3m, Retail.Util.ConvertUtil.Instance.ToDecimal(POSPopupTests.Find(panel, "lblItemQty").Text));
+                    pos.Biz.RaiseClearAll();
+                }
+        }
+
             /// <summary>The general member of the setting: 100583 puts it on the bill, and the customer button then sends 100583 again.</summary>
         [Fact]
         public void GeneralMemberButtonSetsTheGeneralMember()
