@@ -47,7 +47,8 @@ namespace Retail.Main.POS
 
         /// <summary>
         /// Opens the menu's screen. A form or a control window is shown modeless with the owner (modal
-        /// where showdialog); an IUserControl editor always opens as a dialog in frmUserControl.
+        /// where showdialog); an IUserControl editor always opens as a dialog in frmUserControl, and the
+        /// member help too (a pick dialog: a pick sets its DialogResult, which closes only a dialog).
         /// Returns the window, or null for a menu without a screen.
         /// </summary>
         public static Form Open(MenuManager menu, IWin32Window owner, object[] param, bool showdialog)
@@ -70,7 +71,7 @@ namespace Retail.Main.POS
             }
             if (string.IsNullOrEmpty(form.Text)) form.Text = string.IsNullOrEmpty(menu.TitleName) ? LoginLanguage.Instance.GetValue(menu.LanguageID) : menu.TitleName;
 
-            if (showdialog || form is frmUserControl)
+            if (showdialog || form is frmUserControl || form is frmHelpMember)
             {
                 using (form)
                 {

@@ -457,6 +457,28 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>G5: "Member help" opened from the menu closes when Enter picks the member it found.</summary>
+        [Fact]
+        public void MemberHelpFromTheMenuClosesOnAPick()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            JobScreens.SaveMember("G5P" + stamp, "G5P " + stamp);
+            POSPopupTests.OnDialog("frmMemberHelp", help =>
+            {
+                Control search = JobScreens.Field<Control>(help, "txtSearch");
+                search.Text = "G5P " + stamp;
+                foreach (string handler in new[] { "txtSearch_KeyDown", "gvMember_KeyDown" })
+                    typeof(frmHelpMember).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(help, new object[] { search, new KeyEventArgs(Keys.Return) });
+            });
+            using (Form shown = MenuOpener.Open(MenuOpener.FindMenu("190201"), null, null, false))
+            {
+                JobScreens.Pump(1000);
+                Assert.False(shown.Visible);
+            }
+        }
+
         /// <summary>G5: "Member help"'s New (menu 190201) opens the member form on a new member, which Save and close stores.</summary>
         [Fact]
         public void MemberHelpNewSavesAMember()
