@@ -93,7 +93,7 @@ namespace Retail.DataLayer
                 {
                     if (d == null || Convert.ToInt32(DataMapper.GetValue(d, "SNO") ?? 0) == sno) continue;
                     object other = DataMapper.GetValue(d, "POSD_Reserv");
-                    if (other == null || !string.Equals(Convert.ToString(DataMapper.GetValue(other, "D_Item_CODE")), item)) continue;
+                    if (other == null || !string.Equals(Convert.ToString(DataMapper.GetValue(other, "Item_CODE")), item)) continue;
                     string type = Convert.ToString(DataMapper.GetValue(other, "Type"));
                     t.Rows.Add(type == "2" ? "1" : type, DataMapper.GetValue(other, "RecurrenceInfo"), ToDate(DataMapper.GetValue(other, "StartTime")), ToDate(DataMapper.GetValue(other, "EndTime")));
                 }

@@ -316,6 +316,37 @@ namespace Retail.Tests
             Assert.Equal(new[] { LoginLanguage.Instance.GetValue("7903"), LoginLanguage.Instance.GetValue("7903") }, messages.ToArray());
         }
 
+        /// <summary>Issue 47.3: the bookings on the bill in progress count: a third line of a Max-2 item at one hour is refused, as is a second of an item without overlap.</summary>
+        [Fact]
+        public void BookingsOnTheBillInProgressCount()
+        {
+            string stamp = JobScreens.Stamp();
+            DateTime day = DateTime.Today.AddDays(13).AddHours(10);
+            System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                UMessageBox.Answer = (text, caption, buttons, icon) => { messages.Add(text); return System.Windows.Forms.DialogResult.OK; };
+                Reservation shared = NewRoom("Bill shared " + stamp, r => { r.CanOverLap = "1"; r.MaxOverLap = "2"; });
+                Reservation single = NewRoom("Bill single " + stamp);
+                foreach (Reservation room in new[] { shared, shared, shared, single, single })
+                {
+                    POSPopupTests.OnDialog("frmPOSReservationInfo2", form =>
+                    {
+                        POSPopupTests.Find(form, "txtCustomerName").Text = "Bill " + stamp;
+                        ((UMonthCalender)POSPopupTests.Find(form, "calStartDate")).DateTime = day;
+                        ((UMonthCalender)POSPopupTests.Find(form, "calEndDateTime")).DateTime = day.AddHours(1);
+                        POSPopupTests.Click(form, "btnAddToTransaction");
+                        if (form.Visible) form.Close();
+                    });
+                    POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), room.Item_CODE);
+                }
+                Assert.Equal(new[] { shared.Item_CODE, shared.Item_CODE, single.Item_CODE }, pos.Biz.POSH.POSDList.Select(d => d.Item_CODE).ToArray());
+                pos.Close();
+            }
+            UMessageBox.Answer = null;
+            Assert.Equal(new[] { LoginLanguage.Instance.GetValue("7903"), LoginLanguage.Instance.GetValue("7903") }, messages.ToArray());
+        }
+
         /// <summary>N1: "Manual Price" chosen in the reservation dialog of an item priced by time takes the price typed in.</summary>
         [Fact]
         public void ManualPriceIsTheBookingsPrice()
