@@ -60,8 +60,8 @@ namespace Retail.BusinessLayer
                 bool added = t.RowState == E_RowState.Create && t.HIDE != "1";
                 if (!added && (t.RowState == E_RowState.Create || t.HIDE != "1")) continue;
                 if (string.IsNullOrEmpty(t.Store_CODE)) t.Store_CODE = storecode;
-                // a serial typed again while in stock enters nothing (On Hand counts it once)
-                if (added && GetData(t.Store_CODE, t.Item_CODE, "%").Exists(s => (s.SerialNo1 ?? "") == (t.SerialNo1 ?? "") && (s.SerialNo2 ?? "") == (t.SerialNo2 ?? "") && (s.SerialNo3 ?? "") == (t.SerialNo3 ?? ""))) continue;
+                // a serial typed again while in stock enters nothing (On Hand counts it once); a sold one (quantity 0) enters again
+                if (added && GetData(t.Store_CODE, t.Item_CODE, "%").Exists(s => s.Quantity != "0" && (s.SerialNo1 ?? "") == (t.SerialNo1 ?? "") && (s.SerialNo2 ?? "") == (t.SerialNo2 ?? "") && (s.SerialNo3 ?? "") == (t.SerialNo3 ?? ""))) continue;
                 SerialItem stock = new SerialItem { Store_CODE = t.Store_CODE, Item_CODE = t.Item_CODE, SerialNo1 = t.SerialNo1, SerialNo2 = t.SerialNo2, SerialNo3 = t.SerialNo3, Quantity = added ? "1" : "0", HIDE = added ? "0" : "1" };
                 writes.Add(this.Store.UpsertParameter(stock, new Dictionary<string, object> { { "Warehouse_CODE", t.Warehouse_CODE } }));
                 t.BillNumber = bill;

@@ -626,25 +626,36 @@ namespace Retail.Tests
             Assert.Equal(new[] { "NEW" + stamp + " 1 " + today, "OLD" + stamp + " -1 " + today }, log.Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0") + " " + r[2]));
         }
 
-        /// <summary>Issue 42.8: a serial added on the serial items screen raises the item's On Hand by one; typed again, not twice.</summary>
+        /// <summary>
+        /// Issue 42.8: a serial added on the serial items screen raises the item's On Hand by one; typed again, not twice.
+        /// Issue 47.4: once sold, typed again it is in stock again.
+        /// </summary>
         [Fact]
         public void SerialAddedOnTheSerialItemsScreenRaisesOnHand()
         {
             SalesHistoryTests.Login();
             string stamp = Stamp();
+            string store = LoginStore.Instance.Store_CODE;
             Item item = SaveItem("E7H " + stamp, "E7H" + stamp, "I0101", string.Empty, i => i.SerialMultiSection = "1");
             using (frmSerialItems form = (frmSerialItems)SalesHistoryTests.OpenMenu("190103"))
             {
                 form.ShowItem(item.Item_CODE);
-                for (int i = 0; i < 2; i++)   // the second time the stored serial is typed again by mistake
+                for (int i = 0; i < 3; i++)   // the second time the stored serial is typed again by mistake, the third after it was sold
                 {
+                    if (i == 2)
+                    {
+                        POSH sale = new POSH { Store_CODE = store, POS_CODE = "E7", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Reg_Employee = "0001" };
+                        sale.POSDList.Add(new POSD { SNO = 1, Item_CODE = item.Item_CODE, Item = item, Quantity = "1", SerialItemList = { new SerialItemTransaction { Store_CODE = store, Item_CODE = item.Item_CODE, SerialNo1 = "NEW" + stamp, Status = POSBillStore.SerialSold } } });
+                        new POSBillStore(Retail.DataLayer.VarDataLayer.Default).SaveBill(sale);
+                    }
                     ((System.Collections.Generic.List<SerialItem>)typeof(ucSerialItem).GetField("m_SerialItemList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                         .GetValue(form.SerialList)).Add(new SerialItem { Item_CODE = item.Item_CODE, SerialNo1 = "NEW" + stamp, RowState = E_RowState.Create });
                     form.Save();
                 }
                 form.Close();
             }
-            Assert.Equal(1m, Convert.ToDecimal(Assert.Single(new BLItem().GetData(LoginStore.Instance.Store_CODE, item.Item_CODE)).InventoryQty));
+            Assert.Equal(1m, Convert.ToDecimal(Assert.Single(new BLItem().GetData(store, item.Item_CODE)).InventoryQty));
+            Assert.Equal(1m, Convert.ToDecimal(Rows("SELECT Quantity FROM PB_SerialItem WHERE Item_CODE = @c", item.Item_CODE).Rows[0][0]));
         }
 
         /// <summary>E11: an item's name typed in the serial screen's item search box and Enter looks the item up and lists it (no empty item rows).</summary>
