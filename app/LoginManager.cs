@@ -117,6 +117,8 @@ namespace Retail.Main.POS
             VarObject.g_StoreInfo.m_LoginStore = loginstore;
             // the stores with their warehouses (the import screens and store pickers read them)
             VarObject.g_StoreInfo.m_StoreList = (new BLStore().GetData() as List<Store>) ?? new List<Store>();
+            // the login store's logo, which the receipts print
+            BLStore.WriteLoginStoreLogo();
             // the sales tax codes (prices, imports and the POS read their rates)
             StoreTax.Instance.TaxSalesHList = (new BLTaxSalesH().GetData() as List<TaxSalesH>) ?? new List<TaxSalesH>();
             // the item categories (the category drop-downs of the item screens list them)

@@ -35,10 +35,26 @@ namespace Retail.BusinessLayer
             this.EnsureCode(item, this.TableName, "Store_CODE", 4);
         }
 
-        /// <summary>The stores the screens pick from (VarObject.g_StoreInfo) take the saved store at once.</summary>
+        /// <summary>The stores the screens pick from (VarObject.g_StoreInfo) take the saved store at once, the receipts the login store's logo.</summary>
         protected override void AfterSave(List<Store> items)
         {
             VarObject.g_StoreInfo.m_StoreList = (List<Store>)this.GetData();
+            WriteLoginStoreLogo();
+        }
+
+        /// <summary>
+        /// The login store's logo (in VarObject.g_StoreInfo.m_StoreList) as Image/StoreLogo.bmp beside the program,
+        /// the picture the receipt layouts and receipts show as the logo; no file where that store has no logo.
+        /// </summary>
+        public static void WriteLoginStoreLogo()
+        {
+            string file = System.IO.Path.Combine(LoginSystem.Instance.AppPath, "Image", "StoreLogo.bmp");
+            Store store = VarObject.g_StoreInfo.m_StoreList.Find(s => s.Store_CODE == VarObject.g_StoreInfo.m_LoginStore.Store_CODE);
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            if (store == null || store.m_StoreLogo.StoreImage.Length == 0) return;
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
+            using (System.Drawing.Image image = Retail.Util.BitMapUtil.Instance.ByteArrayToImage(store.m_StoreLogo.StoreImage))
+                image.Save(file, System.Drawing.Imaging.ImageFormat.Bmp);
         }
 
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Store item)

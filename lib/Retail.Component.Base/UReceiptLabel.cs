@@ -145,7 +145,8 @@ namespace Retail.Component.Base
             if (label.LabelType == RF.LabelType.Line)
                 graphics.DrawLine(Pens.Black, box.Left, box.Top + box.Height / 2, box.Right, box.Top + box.Height / 2);
             else if (label.LabelType == RF.LabelType.Image && label.ImageType == RF.ImageType.Logo && System.IO.File.Exists(logo))
-                using (Image image = Image.FromFile(logo)) graphics.DrawImage(image, box);
+                // flushed before the picture is disposed: under Mono a window may draw it only on the flush
+                using (Image image = Image.FromFile(logo)) { graphics.DrawImage(image, box); graphics.Flush(); }
             else if (label.LabelType == RF.LabelType.Image || label.LabelType == RF.LabelType.Barcode)
                 using (Pen pen = new Pen(Color.Gray) { DashStyle = System.Drawing.Drawing2D.DashStyle.Dash })
                     graphics.DrawRectangle(pen, box.Left, box.Top, box.Width - 1, box.Height - 1);

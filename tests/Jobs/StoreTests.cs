@@ -138,6 +138,36 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>
+        /// J1 (issue 47.2): the login store's logo saved in the store window (menu 190404) is the picture the receipts
+        /// print, Image/StoreLogo.bmp beside the program; saved without a logo, no picture is left there.
+        /// </summary>
+        [Fact]
+        public void LoginStoreLogoIsThePictureTheReceiptsPrint()
+        {
+            JobScreens.Login();
+            string file = System.IO.Path.Combine(LoginSystem.Instance.AppPath, "Image", "StoreLogo.bmp");
+            bool found = System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(file));
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190404"))
+            {
+                form.SetRecord(((List<Store>)new BLStore().GetData()).Single(s => s.Store_CODE == LoginStore.Instance.Store_CODE));
+                DevExpress.XtraEditors.PictureEdit picture = JobScreens.Field<DevExpress.XtraEditors.PictureEdit>(form.Editors.OfType<ucStoreInformationBase>().Single(), "pbImage");
+                System.Drawing.Bitmap logo = new System.Drawing.Bitmap(4, 4);
+                logo.SetPixel(0, 0, System.Drawing.Color.Red);
+                picture.Image = logo;
+                picture.Tag = "logo.png";
+                form.SaveRecord();
+                using (System.Drawing.Bitmap printed = new System.Drawing.Bitmap(file))
+                    Assert.Equal(System.Drawing.Color.Red.ToArgb(), printed.GetPixel(0, 0).ToArgb());
+                picture.Image = null;
+                picture.Tag = "";
+                form.SaveRecord();
+                form.Close();
+            }
+            Assert.False(System.IO.File.Exists(file));
+            if (!found) System.IO.Directory.Delete(System.IO.Path.GetDirectoryName(file));
+        }
+
         /// <summary>J5: a tax rate typed as 7.5 in the tax code window (menu 190113) is stored and shown as 7.5.</summary>
         [Fact]
         public void TaxRateKeepsItsDecimals()
