@@ -286,7 +286,7 @@ namespace Retail.Tests
 
         /// <summary>
         /// K3 (issue 44.1): a format's line and logo image are printed as the preview draws them: the
-        /// line as a rule across the receipt, the logo as the store logo's picture.
+        /// line as a rule across the receipt, the logo as the login store's saved logo; the program's folder is left as found.
         /// </summary>
         [Fact]
         public void ReceiptLineAndLogoArePrintedAsPreviewed()
@@ -294,40 +294,54 @@ namespace Retail.Tests
             JobScreens.Login();
             string type = "L" + JobScreens.Stamp();
             string logo = System.IO.Path.Combine(LoginSystem.Instance.AppPath, "Image", "StoreLogo.bmp");
-            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(logo));
-            if (!System.IO.File.Exists(logo))
-                using (System.Drawing.Bitmap black = new System.Drawing.Bitmap(64, 32))
-                {
-                    using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(black)) g.Clear(System.Drawing.Color.Black);
-                    black.Save(logo, System.Drawing.Imaging.ImageFormat.Bmp);
-                }
-            ReceiptLabelLayout layout = new ReceiptLabelLayout { ColumnLayout = 42, RowLayout = 5, PixelOfOneColumn = 8, WidthLayout = 352, HeightLayout = 140 };
-            layout.ReceiptLabelList.Add(new ReceiptLabel { LabelType = Retail.Object.ReceiptFormat.LabelType.Text, Text = type, Left = 8, Top = 20, Width = 336, Height = 20 });
-            layout.ReceiptLabelList.Add(new ReceiptLabel { LabelType = Retail.Object.ReceiptFormat.LabelType.Line, Left = 8, Top = 40, Width = 336, Height = 20, GroupIndex = 1 });
-            layout.ReceiptLabelList.Add(new ReceiptLabel { LabelType = Retail.Object.ReceiptFormat.LabelType.Image, ImageType = Retail.Object.ReceiptFormat.ImageType.Logo, Left = 8, Top = 60, Width = 64, Height = 40, GroupIndex = 2 });
-            System.IO.StringWriter xml = new System.IO.StringWriter();
-            new System.Xml.Serialization.XmlSerializer(typeof(ReceiptLabelLayout)).Serialize(xml, layout);
-            new BLReceiptFormat().SaveData(new frmReceiptFormat.ReceiptFormatRow { ReceiptName = type, ReceiptType = type, ReceiptClass = xml.ToString(), RowState = E_RowState.Insert });
-            Func<string, string, string> run = (tool, arguments) => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(tool, arguments) { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
-            string folder = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            string[] before = System.IO.Directory.GetFiles(folder, "*.pdf");
-            using (frmPOSReceipt preview = new frmPOSReceipt(new POSH { BillType = "10" }, type) { IsShowPrint = true })
+            string images = System.IO.Path.GetDirectoryName(logo);
+            bool found = System.IO.Directory.Exists(images);
+            // the login store's logo, saved as the store window saves it (the program writes it beside itself)
+            Store store = ((List<Store>)new BLStore().GetData()).Single(s => s.Store_CODE == LoginStore.Instance.Store_CODE);
+            byte[] stored = store.m_StoreLogo.StoreImage;
+            using (System.Drawing.Bitmap black = new System.Drawing.Bitmap(64, 32))
             {
-                preview.Show();
-                JobScreens.Pump(300);
-                Assert.Contains(type, JobScreens.Printed(() => POSPopupTests.Click(preview, "btnPrint")));
-                preview.Close();
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(black)) g.Clear(System.Drawing.Color.Black);
+                store.m_StoreLogo.StoreImage = Retail.Util.BitMapUtil.Instance.ImageToByteArray(black);
             }
-            string pdf = System.IO.Directory.GetFiles(folder, "*.pdf").Except(before).First(f => run("pdftotext", "\"" + f + "\" -").Contains(type));
-            // the logo's picture is on the page
-            using (System.Drawing.Image picture = System.Drawing.Image.FromFile(logo))
-                Assert.Matches("image +" + picture.Width + " +" + picture.Height + " ", run("pdfimages", "-list \"" + pdf + "\""));
-            // the page at 72 dpi (a pixel a point, one grey byte each after the PGM header): the rule is dark across its 336 points, mid-row under the text
-            run("pdftoppm", "-gray -r 72 -singlefile \"" + pdf + "\" /tmp/K3page");
-            byte[] pgm = System.IO.File.ReadAllBytes("/tmp/K3page.pgm");
-            string[] head = System.Text.Encoding.ASCII.GetString(pgm, 0, 20).Split(new[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-            int width = int.Parse(head[1]), start = pgm.Length - width * int.Parse(head[2]);
-            Assert.Contains(Enumerable.Range(45, 10), y => Enumerable.Range(0, width).Count(x => pgm[start + y * width + x] < 100) > 300);
+            new BLStore().SaveData(store);
+            try
+            {
+                ReceiptLabelLayout layout = new ReceiptLabelLayout { ColumnLayout = 42, RowLayout = 5, PixelOfOneColumn = 8, WidthLayout = 352, HeightLayout = 140 };
+                layout.ReceiptLabelList.Add(new ReceiptLabel { LabelType = Retail.Object.ReceiptFormat.LabelType.Text, Text = type, Left = 8, Top = 20, Width = 336, Height = 20 });
+                layout.ReceiptLabelList.Add(new ReceiptLabel { LabelType = Retail.Object.ReceiptFormat.LabelType.Line, Left = 8, Top = 40, Width = 336, Height = 20, GroupIndex = 1 });
+                layout.ReceiptLabelList.Add(new ReceiptLabel { LabelType = Retail.Object.ReceiptFormat.LabelType.Image, ImageType = Retail.Object.ReceiptFormat.ImageType.Logo, Left = 8, Top = 60, Width = 64, Height = 40, GroupIndex = 2 });
+                System.IO.StringWriter xml = new System.IO.StringWriter();
+                new System.Xml.Serialization.XmlSerializer(typeof(ReceiptLabelLayout)).Serialize(xml, layout);
+                new BLReceiptFormat().SaveData(new frmReceiptFormat.ReceiptFormatRow { ReceiptName = type, ReceiptType = type, ReceiptClass = xml.ToString(), RowState = E_RowState.Insert });
+                Func<string, string, string> run = (tool, arguments) => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(tool, arguments) { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
+                string folder = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+                System.IO.Directory.CreateDirectory(folder);
+                string[] before = System.IO.Directory.GetFiles(folder, "*.pdf");
+                using (frmPOSReceipt preview = new frmPOSReceipt(new POSH { BillType = "10" }, type) { IsShowPrint = true })
+                {
+                    preview.Show();
+                    JobScreens.Pump(300);
+                    Assert.Contains(type, JobScreens.Printed(() => POSPopupTests.Click(preview, "btnPrint")));
+                    preview.Close();
+                }
+                string pdf = System.IO.Directory.GetFiles(folder, "*.pdf").Except(before).First(f => run("pdftotext", "\"" + f + "\" -").Contains(type));
+                // the logo's picture is on the page
+                using (System.Drawing.Image picture = System.Drawing.Image.FromFile(logo))
+                    Assert.Matches("image +" + picture.Width + " +" + picture.Height + " ", run("pdfimages", "-list \"" + pdf + "\""));
+                // the page at 72 dpi (a pixel a point, one grey byte each after the PGM header): the rule is dark across its 336 points, mid-row under the text
+                run("pdftoppm", "-gray -r 72 -singlefile \"" + pdf + "\" /tmp/K3page");
+                byte[] pgm = System.IO.File.ReadAllBytes("/tmp/K3page.pgm");
+                string[] head = System.Text.Encoding.ASCII.GetString(pgm, 0, 20).Split(new[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                int width = int.Parse(head[1]), start = pgm.Length - width * int.Parse(head[2]);
+                Assert.Contains(Enumerable.Range(45, 10), y => Enumerable.Range(0, width).Count(x => pgm[start + y * width + x] < 100) > 300);
+            }
+            finally
+            {
+                store.m_StoreLogo.StoreImage = stored;
+                new BLStore().SaveData(store);
+                if (!found) System.IO.Directory.Delete(images);
+            }
         }
 
         /// <summary>
