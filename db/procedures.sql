@@ -352,11 +352,12 @@ CREATE PROCEDURE sp_PB_Member_GetList(Store_CODE VARCHAR(50), SQLWhere LONGTEXT,
 BEGIN
     -- members: A = PB_Member, B = their customer row, D = their contract; SQLWhere ("AND ...")
     -- and SQLOrderBy are the caller's fragments, run as given. Of two columns of one name the
-    -- first is read: the member row's (PB_Customer holds only the contact columns it shares).
+    -- first is read: the member's visits and totals counted from the bills before the member row's
+    -- stored ones, the member row before PB_Customer (which holds only the contact columns it shares).
     SET @p_Store = IFNULL(Store_CODE, '%');
     SET @sql = CONCAT(
-        'SELECT A.Member_CODE AS Customer_CODE, (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, A.*, B.*, A.OutstandAmount AS OutAmount, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, ',
-        'IFNULL(PT.RemainPoint, 0) AS RemainPoint, IFNULL(PT.RemainPoint, 0) AS RemainPointDecimal, 0 AS RemainStoreCredit, T.LastVisitDate ',
+        'SELECT A.Member_CODE AS Customer_CODE, (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, T.LastVisitDate, A.*, B.*, A.OutstandAmount AS OutAmount, ',
+        'IFNULL(PT.RemainPoint, 0) AS RemainPoint, IFNULL(PT.RemainPoint, 0) AS RemainPointDecimal, 0 AS RemainStoreCredit ',
         'FROM PB_Member A JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
         'JOIN PB_Member D ON D.Member_CODE = A.Member_CODE ',
         'LEFT JOIN (SELECT H.Customer_CODE, SUM(H.Total) AS TotalAmount, COUNT(*) AS VisitCount, MAX(H.HDATE) AS LastVisitDate FROM PB_POSH H GROUP BY H.Customer_CODE) T ON T.Customer_CODE = A.Member_CODE ',
@@ -520,7 +521,7 @@ BEGIN
         'IFNULL(P.PaymentETC, 0) AS PaymentETC ',
         'FROM PB_POSH H LEFT JOIN PB_Customer C ON C.Customer_CODE = H.Customer_CODE ',
         -- the lines: sales before and after line discounts, and the cost of the goods by each cost method
-        'LEFT JOIN (SELECT D.BillNumber, SUM(D.Amount + IFNULL(D.DiscountAmount, 0)) AS TotalSales, SUM(IFNULL(D.DiscountAmount, 0)) AS LineDiscount, ',
+        'LEFT JOIN (SELECT D.BillNumber, SUM(D.Amount) AS TotalSales, SUM(IFNULL(D.DiscountAmount, 0)) AS LineDiscount, ',
         '  SUM(D.Quantity * IFNULL(NULLIF(I.StandardCost, ''''), IFNULL(I.InPrice, 0))) AS StandardCost, ',
         '  SUM(D.Quantity * IFNULL(NULLIF(I.LastBuyingPrice, ''''), IFNULL(I.InPrice, 0))) AS LastBuyingPrice, ',
         '  SUM(D.Quantity * IFNULL(NULLIF(I.AvgCost, ''''), IFNULL(I.InPrice, 0))) AS AvgCost ',

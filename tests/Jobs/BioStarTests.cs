@@ -213,6 +213,7 @@ namespace Retail.Tests
                 m.Phone = "77" + code.Substring(2);
                 m.FingerPrintList.Add(new FingerPrint { F_Index = "1", HIDE = "0", template0 = "AQID", template1 = "BAUG" });
             });
+            JobScreens.SaveTwoBills(code);
             // two access groups of the server, both ticked for the upload
             CYNERIXRetailAPI.BioStar.BioStarAPI check = new CYNERIXRetailAPI.BioStar.BioStarAPI();
             check.Config("admin", "secret", address);
@@ -232,6 +233,9 @@ namespace Retail.Tests
                     POSPopupTests.Pump(500);
                     DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)((UGridControl)POSPopupTests.Find(upload, "GridMemberList")).MainView;
                     Assert.True(grid.RowCount == 1, "rows " + grid.RowCount + " search " + ((UComboBox)POSPopupTests.Find(upload, "cboSearch")).EditValue + " last message: " + UMessageBox.LastText);
+                    // Total Sales and Visited: the member's two bills of 5
+                    Assert.Equal(10m, Convert.ToDecimal(grid.GetRowCellValue(0, "TotalAmount")));
+                    Assert.Equal(2m, Convert.ToDecimal(grid.GetRowCellValue(0, "VisitCount")));
 
                     // the user groups of the server
                     UComboBox groups = (UComboBox)POSPopupTests.Find(upload, "cboUserGroup");

@@ -149,6 +149,14 @@ namespace Retail.Tests
                 rentals.RefreshData();
                 IEnumerable<POSD> listed = (IEnumerable<POSD>)JobScreens.Field<UGridControl>(rentals, "GridMemberList").DataSource;
                 Assert.Equal(1m, Assert.Single(listed, p => p.BillNumber == rental.BillNumber).POSD_LOCK.Member.VisitCount);
+                // the sales box offers Sale Date once, and it filters: the rental was sold today, not yesterday
+                UComboBox sale = JobScreens.Field<UComboBox>(rentals, "cboSaleSearch");
+                Assert.Equal(1, sale.Properties.Items.Count);
+                sale.EditValue = E_LockersSaleSearch.SaleDate;
+                ucDateBetween dates = JobScreens.Field<ucDateBetween>(rentals, "ucDateBetweenSale");
+                dates.StartDate = dates.EndDate = DateTime.Today.AddDays(-1).ToString("yyyyMMdd");
+                rentals.RefreshData();
+                Assert.DoesNotContain((IEnumerable<POSD>)JobScreens.Field<UGridControl>(rentals, "GridMemberList").DataSource, p => p.BillNumber == rental.BillNumber);
                 form.Close();
             }
         }

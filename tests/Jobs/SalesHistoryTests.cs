@@ -61,6 +61,32 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>D1: a bill sold with a line discount shows Gross before the discount and Net after it, Net its total.</summary>
+        [Fact]
+        public void DiscountedBillShowsGrossAndNetOfTheSale()
+        {
+            string bill;
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), "SALE001");
+                pos.Biz.Action(POSFunctionCode.LineDiscount, string.Empty, "1.25");
+                POSTests.PayCash(() => pos.Biz.Action(POSFunctionCode.PayCash));
+                bill = pos.Biz.LastSavedBill.BillNumber;
+                pos.Close();
+            }
+            Login();
+            using (frmSalesHistory form = (frmSalesHistory)OpenMenu("190301"))
+            {
+                form.BillNumber = bill;
+                form.Search();
+                POSH found = Assert.Single(form.POSHList.POSHList);
+                Assert.Equal(12.5m, found.TotalSales);
+                Assert.Equal(11.25m, found.NetSales);
+                Assert.Equal(11.25m, decimal.Parse(found.Total, System.Globalization.CultureInfo.InvariantCulture));
+                form.Close();
+            }
+        }
+
         /// <summary>D2: the POS accounts list (menu 190304) shows the payments a POS took.</summary>
         [Fact]
         public void POSAccountsListShowsThePaymentsOfAPOS()
