@@ -209,8 +209,9 @@ namespace Retail.Main.POS
     }
 
     /// <summary>
-    /// Item window (menu 100035): base, extra, kit, set and commission tabs, and the style tab (shown and
-    /// saved only for style items, type I0107, as frmItemInfo shows its style page only for them).
+    /// Item window (menu 100035): base, extra, kit, set and commission tabs, the box tab (shown and saved
+    /// only for box items, type I0105) and the style tab (only for style items, type I0107), as frmItemInfo
+    /// shows its box and style pages only for them.
     /// ucItemCreateBasicInfo opens it with (name, barcode, cost, price, category) for the item it began.
     /// </summary>
     public class frmItem : frmEditorHost
@@ -225,11 +226,12 @@ namespace Retail.Main.POS
             itembase.OnItemTypeChange += (s, e) =>
             {
                 DevExpress.XtraEditors.BaseEdit combo = s as DevExpress.XtraEditors.BaseEdit;
-                if (combo != null && combo.EditValue != null) ShowStyle(Convert.ToString(combo.EditValue));
+                if (combo != null && combo.EditValue != null) ShowTypeTabs(Convert.ToString(combo.EditValue));
             };
             // the style tab takes the name, barcode and prices on the base tab before it makes the members
             this.StyleEditor.OnCreateClick += (s, e) => itembase.GetData();
-            ShowStyle(string.Empty);
+            // the box tab is hidden only when the first item shows: it loads (its Load resets it) with the window, not when Change Box Item shows it
+            this.SetEditorInUse(this.StyleEditor, false);
         }
 
         public ucItemStyle StyleEditor
@@ -237,19 +239,20 @@ namespace Retail.Main.POS
             get { return this.EditorControls.OfType<ucItemStyle>().First(); }
         }
 
-        private void ShowStyle(string itemtype)
+        private void ShowTypeTabs(string itemtype)
         {
             this.SetEditorInUse(this.StyleEditor, itemtype == "I0107");
+            this.SetEditorInUse(this.EditorControls.OfType<ucItemBox>().First(), itemtype == "I0105");
         }
 
         /// <summary>
-        /// The style tab for style items; once every tab has the item, the inventory and commission
+        /// The box and style tabs for their items; once every tab has the item, the inventory and commission
         /// tabs show what is stored with it (their queries in one batch, as frmItemInfo runs them).
         /// </summary>
         protected override void OnRecordShowing(object record)
         {
             Item item = record as Item;
-            ShowStyle(item == null ? string.Empty : item.ItemType);
+            ShowTypeTabs(item == null ? string.Empty : item.ItemType);
             if (item == null || !this.IsHandleCreated) return;
             this.BeginInvoke(new Action(() =>
             {

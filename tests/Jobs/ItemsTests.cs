@@ -318,6 +318,7 @@ namespace Retail.Tests
                 Control save = JobScreens.Field<Control>(form, "btnSave");
                 Retail.Component.Base.UGridView set = JobScreens.Field<Retail.Component.Base.UGridView>(form.Editors.OfType<ucItemSet>().Single(), "gvSetItem");
                 Retail.Component.Base.UGridView box = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemBox>().Single(), "gvSetItem");
+                JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0105");
                 foreach (Retail.Component.Base.UGridView view in new[] { set, box })
                 {
                     Press(TypeInNewRow(view, "MemberItemObject.ItemName", "E4B no item").MaskBox, Keys.Tab);
@@ -395,7 +396,7 @@ namespace Retail.Tests
             Assert.Equal("2", Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == saved.Item_CODE)).CommissionProcessType);
         }
 
-        /// <summary>E1: a box pack put on the box tab is saved as an item of its own under the box item, and shows again.</summary>
+        /// <summary>E1 (issue 47.9): the box tab shows for box items only; a pack put on it after Change Box Item is saved as an item of its own under the box item, and shows again on the box tab only.</summary>
         [Fact]
         public void BoxItemSavesItsPack()
         {
@@ -407,7 +408,12 @@ namespace Retail.Tests
                 ucItemBase editor = (ucItemBase)form.Editors[0];
                 ((Control)typeof(ucItemBase).GetField("txtItemName", flags).GetValue(editor)).Text = "E1B water " + stamp;
                 ((Control)typeof(ucItemBase).GetField("txtBarcode", flags).GetValue(editor)).Text = "E1B" + stamp;
-                ((ucComboBasInfo)typeof(ucItemBase).GetField("cboItemTypeInfo", flags).GetValue(editor)).MoveByValue("I0105");
+                Control boxtab = form.EditorControls.OfType<ucItemBox>().Single();
+                Assert.False(form.IsEditorInUse(boxtab));
+                UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.Yes;
+                try { JobScreens.Field<Retail.Component.Base.UButton>(editor, "btnBoxConvert").PerformClick(); }
+                finally { UMessageBox.Answer = null; }
+                Assert.True(form.IsEditorInUse(boxtab));
                 // as the box tab's new row starts a pack and the user fills it in
                 Item pack = new Item { ItemName = "E1B box of 6 " + stamp, Barcode = "E1BP" + stamp, UnitCode = "I2002", OutPrice = "80", ParentsItemSection = "1", RowState = E_RowState.Inserted };
                 ((Item)form.Record).BoxItemList.Add(new SetItem { MemberQty = "6", MemberItemObject = pack, HIDE = "0", RowState = E_RowState.Inserted });
@@ -419,6 +425,7 @@ namespace Retail.Tests
 
             Item box = Assert.Single(((System.Collections.Generic.List<Item>)new BLItem().GetData()).Where(i => i.Barcode == "E1B" + stamp));
             Assert.Equal(2, box.BoxItemList.Count);
+            Assert.Empty(box.SetItemList);
             SetItem row = box.BoxItemList[0];
             Assert.Equal(6m, decimal.Parse(row.MemberQty, System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal("E1BP" + stamp, row.MemberItemObject.Barcode);
