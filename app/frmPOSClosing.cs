@@ -36,6 +36,14 @@ namespace Retail.Main.POS
             calculator.Dock = DockStyle.Fill;
             calculator.BindingCurrencyWorkClose(m_Currencies);
             calculator.OnChangeCash += (s, e) => lblCounted.Text = POSMainBiz.Str(CountedCash);
+            // the currency key: the cashier picks the currency whose notes are counted (at its rate)
+            calculator.OnSelectCurrency += (s, e) =>
+            {
+                using (frmPOSCurrency form = new frmPOSCurrency())
+                {
+                    if (form.ShowDialog(this) == DialogResult.OK) calculator.SelectedCurrencyBAS = form.CurrencyBAS;
+                }
+            };
 
             FlowLayoutPanel bar = new FlowLayoutPanel();
             bar.Dock = DockStyle.Bottom;
@@ -91,5 +99,45 @@ namespace Retail.Main.POS
             new CDataLayerBase(VarDataLayer.AccessPOS).GetDataSetProc(ref p);
             return dl.FillData(p);
         }
+    }
+
+    /// <summary>Picks one of the currencies (BASD "CA") in ucComboBasInfo.</summary>
+    public class frmPOSCurrency : UForm
+    {
+        private readonly ucComboBasInfo ucCurrency;
+
+        public frmPOSCurrency()
+        {
+            this.Name = "frmPOSCurrency";
+            this.Text = LoginLanguage.Instance.GetValue("Currency");
+            this.ESCKeyClose = true;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.ClientSize = new Size(360, 90);
+            ucCurrency = new ucComboBasInfo();
+            ucCurrency.Name = "ucCurrency";
+            ucCurrency.BASHCode = "CA";
+            ucCurrency.LabelText = LoginLanguage.Instance.GetValue("Currency");
+            ucCurrency.LabelWidth = 100;
+            ucCurrency.ButtonEdit = false;
+            ucCurrency.ButtonDelete = false;
+            ucCurrency.Bounds = new Rectangle(10, 12, 340, 28);
+            UButton btnOK = new UButton();
+            btnOK.Name = "btnOK";
+            btnOK.Text = "OK";
+            btnOK.Bounds = new Rectangle(170, 50, 85, 30);
+            btnOK.Click += (s, e) => { this.DialogResult = DialogResult.OK; this.Close(); };
+            UButton btnCancel = new UButton();
+            btnCancel.Name = "btnCancel";
+            btnCancel.Text = "Cancel";
+            btnCancel.Bounds = new Rectangle(265, 50, 85, 30);
+            btnCancel.Click += (s, e) => { this.DialogResult = DialogResult.Cancel; this.Close(); };
+            this.Controls.Add(ucCurrency);
+            this.Controls.Add(btnOK);
+            this.Controls.Add(btnCancel);
+        }
+
+        /// <summary>The currency picked (its BAS_CODE).</summary>
+        public string CurrencyBAS { get { return ucCurrency.SelectValue; } }
     }
 }

@@ -1116,5 +1116,57 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 50.2: at closing the currency key picks Euro; its notes count at its rate into the cash counted of the batch (Z report).</summary>
+        [Fact]
+        public void ClosingCountsEuroNotesAtTheirRate()
+        {
+            DLBASD dl = new DLBASD();
+            BASD[] euro =
+            {
+                new BASD { BASH_CODE = "CA", BASD_CODE = "950", Name = "Euro", Field2 = "EUR", Field3 = "2", HIDE = "0" },
+                new BASD { BASH_CODE = "CB", BASD_CODE = "950", Name = "10 EUR", Field1 = "CA950", Field2 = "10 EUR", Field3 = "10", HIDE = "0" },
+            };
+            foreach (BASD basd in euro) { CommandParameter p = dl.sp_BASD_Update(basd); VarDataLayer.Default.ExecProc(ref p); }
+            try
+            {
+                POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+                using (frmPOSClosing closing = new frmPOSClosing())
+                {
+                    closing.Show();
+                    POSPopupTests.Pump(300);
+                    POSPopupTests.OnDialog("frmPOSCurrency", dialog =>
+                    {
+                        ((ucComboBasInfo)POSPopupTests.Find(dialog, "ucCurrency")).MoveByValue("CA950");
+                        POSPopupTests.Click(dialog, "btnOK");
+                    });
+                    POSPopupTests.Click(closing, "btnCurrencyType");
+                    POSPopupTests.Pump(300);
+
+                    // three notes of 10 EUR at the rate 2
+                    DevExpress.XtraGrid.Views.Grid.GridView notes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(ucPOSCashCalculator)
+                        .GetField("gvCash", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(POSPopupTests.Find(closing, "ucPOSCashCalculator"));
+                    Assert.Equal(1, notes.RowCount);
+                    notes.FocusedRowHandle = 0;
+                    notes.FocusedColumn = notes.Columns["InputQuantity"];
+                    notes.ShowEditor();
+                    notes.ActiveEditor.EditValue = "3";
+                    notes.CloseEditor();
+                    Assert.Equal(60m, closing.CountedCash);
+
+                    POSPopupTests.Click(closing, "btnClosing");
+                    Assert.Equal(60m, closing.Batch.CountedCashAmount);
+                }
+            }
+            finally
+            {
+                foreach (BASD basd in euro)
+                {
+                    CommandParameter p = new CommandParameter("DELETE FROM PB_BASD WHERE BAS_CODE = @v", CommandType.Text);
+                    p.AddParameter("@v", basd.BAS_CODE);
+                    VarDataLayer.Default.ExecProc(ref p);
+                }
+            }
+        }
+
     }
 }
