@@ -412,12 +412,13 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_POINT_Get $$
 CREATE PROCEDURE sp_PB_POINT_Get(Customer_CODE VARCHAR(50), BillSection VARCHAR(10), StartDate VARCHAR(8), EndDate VARCHAR(8))
 BEGIN
+    -- "P" is the member's points, every section but store credit "S" as the totals count them (a sale's row carries its bill type)
     SELECT P.*, IFNULL(S.Name, '') AS StoreName, IFNULL(E.Name, '') AS EmployeeName,
            DATE_FORMAT(STR_TO_DATE(P.HDATE, '%Y%m%d'), '%Y-%m-%d') AS FormatHDATE
       FROM PB_POINT P
       LEFT JOIN PB_Store S ON S.Store_CODE = P.Store_CODE
       LEFT JOIN PB_Employee E ON E.Employee_CODE = P.Reg_Employee
-     WHERE P.Customer_CODE LIKE Customer_CODE AND IFNULL(P.BillSection, '') LIKE BillSection
+     WHERE P.Customer_CODE LIKE Customer_CODE AND IF(BillSection = 'P', IFNULL(P.BillSection, '') <> 'S', IFNULL(P.BillSection, '') LIKE BillSection)
        AND (StartDate = '' OR P.HDATE >= StartDate) AND (EndDate = '' OR P.HDATE <= EndDate)
      ORDER BY P.HDATE, P.SNO;
 END $$

@@ -357,6 +357,29 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 50.3: the points two sales earned a member (4 and 2, their rows carry the bill type) are listed in the point and use-points tabs and the point list window, not under store credit.</summary>
+        [Fact]
+        public void MemberListsThePointsItsSalesEarned()
+        {
+            JobScreens.Login();
+            string code = "G7" + JobScreens.Stamp();
+            foreach (string point in new[] { "4", "2" })
+                new POSBillStore(Retail.DataLayer.VarDataLayer.Default).SaveBill(new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "G7", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Customer_CODE = code, Total = "20", Amount = "20", CreatePoint = point, Reg_Employee = "0001" });
+
+            using (frmEditorHost form = ShowStoredMember(code))
+            {
+                foreach (Control tab in new Control[] { form.EditorControls.OfType<ucMemberPoint>().Single(), form.EditorControls.OfType<ucMemberUsePoint>().Single(), form.EditorControls.OfType<ucMemberStoreCredit>().Single() })
+                    Assert.Equal(tab is ucMemberStoreCredit ? 0 : 2, JobScreens.Field<List<POINT>>(JobScreens.Field<ucMemberPointList>(tab, "ucMemberPointList1"), "m_Pointist").Count);
+                form.Close();
+            }
+            using (frmMemberPointList list = new frmMemberPointList(LoginStore.Instance.Store_CODE, code, "Member " + code))
+            {
+                list.Show();
+                JobScreens.Pump(200);
+                Assert.Equal(6m, JobScreens.Field<List<POINT>>(JobScreens.Field<ucMemberPointList>(list, "ucMemberPointList1"), "m_Pointist").Sum(p => Retail.Util.ConvertUtil.Instance.ToDecimal(p.UpPoint)));
+            }
+        }
+
         /// <summary>G2: the member window's use-points tab adds points to the member shown and lists them; the point and credit tabs have no menu rows of their own.</summary>
         [Fact]
         public void UsePointsTabAddsPointsToTheMemberShown()
