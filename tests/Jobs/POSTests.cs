@@ -973,6 +973,27 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 50: the pad's "." types a dot where the caret stands (it deleted the next character), and its Clear still empties the box.</summary>
+        [Fact]
+        public void NumberPadDotTypesADot()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                TextBox box = (TextBox)POSPopupTests.Find(pos, "txtBarcode");
+                box.Focus();
+                box.Text = "159";
+                box.SelectionStart = 1;
+                Control pad = POSPopupTests.Find(pos, "ucPOSMainNumericPad11");
+                POSPopupTests.Click(pad, "btnDot");
+                POSPopupTests.Pump(200);
+                Assert.Equal("1.59", box.Text);
+                POSPopupTests.Click(pad, "btnClear");
+                POSPopupTests.Pump(200);
+                Assert.Equal(string.Empty, box.Text);
+                pos.Close();
+            }
+        }
+
         /// <summary>Issue 27: a page tab, a function key and a menu button pressed leave the focus on the code box: the pad keeps typing there.</summary>
         [Fact]
         public void PressedButtonsLeaveTheFocusOnTheCodeBox()

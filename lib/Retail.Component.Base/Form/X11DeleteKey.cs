@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -8,7 +9,9 @@ namespace Retail.Component.Base
     /// Mono's X11 keyboard has no X key for the virtual keys Delete and Escape (its table of keys that
     /// are no character leaves them 0), so SendKeys "{DELETE}" (the pads' Clear and Del keys) arrives
     /// as the character of code 46, ".", and "{ESC}" (the pads' Close key) as no key at all (or
-    /// crashes the X lookup). This gives both their X keys.
+    /// crashes the X lookup). This gives both their X keys; Delete's code 46 is also the character "."
+    /// (SendKeys "." would arrive as Delete), so "{DELETE}" is sent as code 127 (the character DEL, the
+    /// unused key F16), which gets the X key of Delete.
     /// </summary>
     internal static class X11DeleteKey
     {
@@ -17,7 +20,8 @@ namespace Retail.Component.Base
             Type keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.X11Keyboard");
             FieldInfo field = keyboard == null ? null : keyboard.GetField("nonchar_vkey_key", BindingFlags.NonPublic | BindingFlags.Static);
             int[] keys = field == null ? null : field.GetValue(null) as int[];
-            if (keys != null && keys[(int)Keys.Delete] == 0) keys[(int)Keys.Delete] = 0xFFFF; // XK_Delete
+            Hashtable words = typeof(SendKeys).GetField("keywords", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null) as Hashtable;
+            if (keys != null && words != null && keys[(int)Keys.F16] == 0) { keys[(int)Keys.F16] = 0xFFFF; words["DELETE"] = words["DEL"] = (int)Keys.F16; } // XK_Delete
             if (keys != null && keys[(int)Keys.Escape] == 0) keys[(int)Keys.Escape] = 0xFF1B; // XK_Escape
         }
     }
