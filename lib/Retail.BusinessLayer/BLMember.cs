@@ -3,6 +3,7 @@ namespace Retail.BusinessLayer
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Globalization;
     using Retail.DataAccess;
     using Retail.DataLayer;
     using Retail.Object;
@@ -47,6 +48,8 @@ namespace Retail.BusinessLayer
         public override object GetData()
         {
             List<Member> members = this.GetList(false);
+            // the dates stored as yyyyMMdd come as yyyy-MM-dd, the form the member window reads them in (DateTime.Parse)
+            members.ForEach(m => { m.Birthday = ReadDate(m.Birthday); m.WeddingDay = ReadDate(m.WeddingDay); });
             new DLCustomer(this.AccessLayer).FillPolicy(members, m => m.Member_CODE);
             new DLFingerPrint(this.AccessLayer).Merge(members, this.Table("PB_FingerPrint", "Customer_CODE", "F_Index").SelectList<FingerPrint>(null, "F_Index"));
             return members;
@@ -79,6 +82,12 @@ namespace Retail.BusinessLayer
             DataTable t = this.Table("PB_Customer", "Customer_CODE").Select(
                 "CustomerType = 'M' AND (Phone = @v OR Mobile = @v) AND Customer_CODE <> @c", null, "@v", phone.Trim(), "@c", customercode ?? string.Empty);
             return t.Rows.Count > 0;
+        }
+
+        private static string ReadDate(string value)
+        {
+            DateTime date;
+            return DateTime.TryParseExact(value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : value;
         }
 
         private static bool Contains(string value, string text)

@@ -143,6 +143,41 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// G1: a member saved in the member window with a birthday and a wedding day, opened again after
+        /// another member, shows both; a shipping address saved then is stored under it.
+        /// </summary>
+        [Fact]
+        public void MemberWithBirthdayReopensWithItsDates()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            JobScreens.SaveMember("G1A" + stamp, "G1A " + stamp);
+            Member dated;
+            using (frmMember form = (frmMember)JobScreens.OpenMenu("100197"))
+            {
+                ucMemberExtend extend = form.EditorControls.OfType<ucMemberExtend>().Single();
+                EmployeesTests.SetName((Control)form.Editors[0], "G1D " + stamp);
+                JobScreens.Field<Retail.Component.Base.UMonthCalender>(extend, "dtcBirthDay").DateTime = new DateTime(1990, 5, 1);
+                JobScreens.Field<Retail.Component.Base.UMonthCalender>(extend, "dtcWeddingDay").DateTime = new DateTime(2015, 6, 20);
+                form.SaveRecord();
+                List<Member> members = (List<Member>)new BLMember().GetData();
+                form.SetRecord(members.Single(m => m.Member_CODE == "G1A" + stamp));
+                dated = members.Single(m => m.Name == "G1D " + stamp);
+                form.SetRecord(dated);
+                JobScreens.Pump(200);
+                Assert.Equal(new DateTime(1990, 5, 1), JobScreens.Field<Retail.Component.Base.UMonthCalender>(extend, "dtcBirthDay").DateTime);
+                Assert.Equal(new DateTime(2015, 6, 20), JobScreens.Field<Retail.Component.Base.UMonthCalender>(extend, "dtcWeddingDay").DateTime);
+                JobScreens.Field<Control>(form.ShippingEditor, "txtName").Text = "Ship " + stamp;
+                form.ShippingEditor.SaveData();
+                form.Close();
+            }
+
+            List<ShippingAddress> rows = new Retail.DataLayer.TableStore(Retail.DataLayer.VarDataLayer.Default, "PB_ShippingAddress", "Customer_CODE")
+                .SelectList<ShippingAddress>("Customer_CODE = @c", null, "@c", dated.Member_CODE);
+            Assert.Equal("Ship " + stamp, Assert.Single(rows).Name);
+        }
+
+        /// <summary>
         /// G5: the people lookup box set to members, given part of a name two members share, opens its
         /// help dialog with both; the one picked there lands in the box with its code.
         /// </summary>
