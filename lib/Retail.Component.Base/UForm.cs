@@ -248,7 +248,7 @@ namespace Retail.Component.Base
             Directory.CreateDirectory(folder);
             foreach (UGridView view in views)
             {
-                view.SaveColumnLayout(Path.Combine(folder, view.Name + ".xml"));
+                view.SaveColumnLayout(LayoutClass.GetFile(folder, view, views));
             }
         }
 
@@ -257,10 +257,11 @@ namespace Retail.Component.Base
         {
             string folder = GetLayoutFolder();
             if (!Directory.Exists(folder)) return;
-            foreach (UGridView view in FindGridViews(this))
+            List<UGridView> views = new List<UGridView>(FindGridViews(this));
+            foreach (UGridView view in views)
             {
                 if (string.IsNullOrEmpty(view.Name)) continue;
-                string file = Path.Combine(folder, view.Name + ".xml");
+                string file = LayoutClass.GetFile(folder, view, views);
                 if (File.Exists(file)) view.RestoreColumnLayout(file);
             }
         }
@@ -450,7 +451,8 @@ namespace Retail.Component.Base
 
     /// <summary>
     /// Where the grid layouts are kept: LayoutLocation \ form name \ employee code \ view name.xml
-    /// (UForm.SaveLayout writes them).
+    /// (UForm.SaveLayout writes them; a view whose name another view of the form shares as its user
+    /// control's name.view name.xml).
     /// </summary>
     public class LayoutClass
     {
@@ -469,6 +471,23 @@ namespace Retail.Component.Base
             return Path.Combine(Path.Combine(UForm.LayoutDirectory, formname ?? string.Empty), employee ?? string.Empty);
         }
 
+        /// <summary>
+        /// The layout file of a view among the form's views: its name, and where another of them has the
+        /// same name (the item window's kit, set and box grids) the name of the user control holding it
+        /// before it, so that each keeps its own columns.
+        /// </summary>
+        internal static string GetFile(string folder, UGridView view, List<UGridView> views)
+        {
+            string name = view.Name;
+            if (views.FindAll(v => v.Name == name).Count > 1)
+            {
+                Control owner = view.GridControl.Parent;
+                while (owner != null && !(owner is UserControl)) owner = owner.Parent;
+                if (owner != null) name = owner.Name + "." + name;
+            }
+            return Path.Combine(folder, name + ".xml");
+        }
+
         /// <summary>Reads back the saved layout of every grid view inside the control's form.</summary>
         public void RestoreControl(Control control)
         {
@@ -476,10 +495,11 @@ namespace Retail.Component.Base
             System.Windows.Forms.Form form = control as System.Windows.Forms.Form ?? control.FindForm();
             string folder = GetFolder(form != null ? form.Name : control.Name);
             if (!Directory.Exists(folder)) return;
-            foreach (UGridView view in UForm.FindGridViews(control))
+            List<UGridView> views = new List<UGridView>(UForm.FindGridViews(control));
+            foreach (UGridView view in views)
             {
                 if (string.IsNullOrEmpty(view.Name)) continue;
-                string file = Path.Combine(folder, view.Name + ".xml");
+                string file = GetFile(folder, view, views);
                 if (File.Exists(file)) view.RestoreColumnLayout(file);
             }
         }

@@ -434,6 +434,50 @@ namespace Retail.Tests
             Assert.Equal(80m, decimal.Parse(row.MemberItemObject.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        /// <summary>E1 (issue 50.5): a pack typed on a new item set to Box item and then back to Item is not saved: the item has no kit or set member.</summary>
+        [Fact]
+        public void PackOfAnItemSetBackToItemIsNotSaved()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                JobScreens.Field<Control>(editor, "txtItemName").Text = "E1I water " + stamp;
+                JobScreens.Field<Control>(editor, "txtBarcode").Text = "E1I" + stamp;
+                ucComboBasInfo type = JobScreens.Field<ucComboBasInfo>(editor, "cboItemTypeInfo");
+                type.MoveByValue("I0105");
+                ((Item)form.Record).BoxItemList.Add(new SetItem { MemberQty = "6", MemberItemObject = new Item { ItemName = "E1I box of 6 " + stamp, UnitCode = "I2002", OutPrice = "80", RowState = E_RowState.Inserted }, HIDE = "0", RowState = E_RowState.Inserted });
+                type.MoveByValue("I0100");
+                form.SaveRecord();
+                form.Close();
+            }
+
+            Item item = Assert.Single(((System.Collections.Generic.List<Item>)new BLItem().GetData()).Where(i => i.Barcode == "E1I" + stamp));
+            Assert.Equal("I0100", item.ItemType);
+            Assert.Empty(item.SetItemList);
+        }
+
+        /// <summary>E1 (issue 50.5): reopened, the item window's box grid keeps its Cost column and the kit and set grids their own columns.</summary>
+        [Fact]
+        public void ItemGridsKeepTheirOwnColumnsWhenReopened()
+        {
+            SalesHistoryTests.Login();
+            Retail.Component.Base.UForm.LayoutDirectory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "layout-" + Guid.NewGuid().ToString("N"));
+            string[] shown = new string[2];
+            for (int round = 0; round < 2; round++)
+            {
+                using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+                {
+                    Control[] tabs = { form.Editors.OfType<ucItemKit>().Single(), form.Editors.OfType<ucItemSet>().Single(), form.EditorControls.OfType<ucItemBox>().Single() };
+                    shown[round] = string.Join(" | ", tabs.Select(t => string.Join(",", JobScreens.Field<Retail.Component.Base.UGridView>(t, "gvSetItem").VisibleColumns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.Caption))));
+                    form.Close();
+                }
+            }
+            Assert.Contains("Cost", shown[0].Split('|')[2].Split(','));
+            Assert.Equal(shown[0], shown[1]);
+        }
+
         /// <summary>E10: from the login on, the item window's category drop-downs list the seeded categories and show an item's own.</summary>
         [Fact]
         public void ItemWindowListsTheSeededCategories()
