@@ -54,12 +54,19 @@ namespace Retail.BusinessLayer
             return e;
         }
 
-        /// <summary>Every employee (hidden ones too), with its login part.</summary>
+        /// <summary>Every employee (hidden ones too), with its login part and its store's name (the role window lists it).</summary>
         public override object GetData()
         {
             DataTable t = this.Store.Select(null, "Employee_CODE");
+            List<Store> stores = this.Table("PB_Store", "Store_CODE").SelectList<Store>(null, null);
             List<Employee> list = new List<Employee>();
-            foreach (DataRow row in t.Rows) list.Add(this.ToEmployee(row));
+            foreach (DataRow row in t.Rows)
+            {
+                Employee e = this.ToEmployee(row);
+                Store store = stores.Find(s => s.Store_CODE == e.Store_CODE);
+                e.Store_CODEName = store == null ? string.Empty : store.Name;
+                list.Add(e);
+            }
             this.m_EmployeeList = list;
             return list;
         }

@@ -155,6 +155,30 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 50.8: the role's employee list (menu 190402) shows each employee's store by name.</summary>
+        [Fact]
+        public void RoleEmployeesListShowsTheStore()
+        {
+            string stamp = JobScreens.Stamp();
+            RolePolicy role = (RolePolicy)new BLRolePolicy().NewItem();
+            role.RoleName = "I50 " + stamp;
+            new BLRolePolicy().SaveData(role);
+            Employee employee = (Employee)new BLEmployee().NewItem();
+            employee.Name = "I50 " + stamp;
+            employee.Store_CODE = "0001";
+            employee.RoleID = role.RoleID;
+            new BLEmployee().SaveData(employee);
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190402"))
+            {
+                form.SetRecord(((List<RolePolicy>)new BLRolePolicy().GetData()).Single(r => r.RoleName == role.RoleName));
+                ucEmployeeRolePolicy employees = form.Editors.OfType<ucEmployeeRolePolicy>().Single();
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(employees, "gvEmployeeRolePolicyList");
+                Assert.Equal("Main Store", view.GetRowCellDisplayText(0, "Store_CODEName"));
+                form.Close();
+            }
+        }
+
         /// <summary>
         /// Issue 36.3: a role just opened (no employees yet) has the new item row's cell current; one click on
         /// that very cell opens the employee picker, and the picked employee is listed.

@@ -479,6 +479,26 @@ namespace Retail.Tests
             Assert.Equal("555-0103", Convert.ToString(row["Phone"]));
         }
 
+        /// <summary>Issue 50.8: the POS shipping address list shows each address (Address1 and Address2) in its Address column.</summary>
+        [Fact]
+        public void ShippingAddressListShowsTheAddress()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            string code = "C8" + DateTime.Now.ToString("HHmmssfff");
+            Member member = JobScreens.SaveMember(code, "Ship " + code, m =>
+                m.ShippingAddressList.Add(new ShippingAddress { Name = "Home " + code, Address1 = "12 High St", Address2 = "Flat 3", RowState = E_RowState.New }));
+
+            using (frmPOSMemberShppingAddress form = new frmPOSMemberShppingAddress(member))
+            {
+                form.Show();
+                Pump(500);
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form, "gvMemberShippingAddressList");
+                Assert.Equal("12 High St Flat 3", view.GetRowCellDisplayText(0, "Address"));
+                Assert.Equal("12 High St", view.GetRowCellDisplayText(0, "Address1"));
+                form.Close();
+            }
+        }
+
         /// <summary>C9: a known batch brings its dates back (locked); the dates saved are handed to the caller.</summary>
         [Fact]
         public void ExpiryDatesOfAKnownBatchComeBackToTheCaller()
