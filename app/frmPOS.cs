@@ -50,9 +50,8 @@ namespace Retail.Main.POS
         /// <summary>The sale-screen window of the employee's work display.</summary>
         public static frmPOS Create(Employee employee)
         {
-            List<RolePolicy> rolepolicylist = new List<RolePolicy>();
-            List<POSWorkDisplay> displays = new List<POSWorkDisplay>();
-            new BLEmployee().GetComboData(ref rolepolicylist, ref displays);
+            // the work displays: the sale screens and their function-key and menu pages
+            List<POSWorkDisplay> displays = new BLPOSWorkDisplay().GetList(false);
 
             // The work display's MainAssembly names the sale screen, MainLayout its saved layout.
             POSMainControlLayout layout = new BLPOSWorkDisplay().GetMainControlLayout(employee.DisplayCode);

@@ -35,9 +35,7 @@ namespace Retail.Main.POS
             this.StartPosition = FormStartPosition.CenterScreen;
             this.ClientSize = new Size(1260, 780);
 
-            List<RolePolicy> rolepolicylist = new List<RolePolicy>();
-            List<POSWorkDisplay> displays = new List<POSWorkDisplay>();
-            new BLEmployee().GetComboData(ref rolepolicylist, ref displays);
+            List<POSWorkDisplay> displays = new BLPOSWorkDisplay().GetList(false);
             POSMainControlLayout layout = new BLPOSWorkDisplay().GetMainControlLayout(LoginEmployee.Instance.DisplayCode);
             if (layout == null || string.IsNullOrWhiteSpace(layout.MainAssembly))
                 throw new JalvaNiaException("No sale screen is set for the employee (POS screen). " + LoginEmployee.Instance.DisplayCode);

@@ -92,7 +92,7 @@ namespace Retail.BusinessLayer
         public void GetComboData(ref List<RolePolicy> rolepolicylist, ref List<POSWorkDisplay> posworkdisplaylist)
         {
             rolepolicylist = this.Table("PB_RolePolicy", "RoleID").SelectList<RolePolicy>("IFNULL(HIDE, '0') <> '1'", "RoleID");
-            posworkdisplaylist = this.Table("PB_POSWorkDisplay", "DisplayCode").SelectList<POSWorkDisplay>("IFNULL(HIDE, '0') <> '1'", "DisplayCode");
+            posworkdisplaylist = this.Table("PB_POSWorkDisplay", "DisplayCode").SelectList<POSWorkDisplay>("IFNULL(HIDE, '0') <> '1' AND IFNULL(MainAssembly, '') <> ''", "DisplayCode");
         }
 
         protected override void BeforeSave(Employee item)

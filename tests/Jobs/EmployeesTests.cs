@@ -64,6 +64,25 @@ namespace Retail.Tests
                 form.Close();
             }
         }
+
+        /// <summary>
+        /// Issue 50.6: the employee window's POS Screen Type offers the sale screens (work displays
+        /// with a MainAssembly) only, not their function-key and menu pages (F01-F04, M01).
+        /// </summary>
+        [Fact]
+        public void PosScreenTypeOffersOnlySaleScreens()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190401"))
+            {
+                Retail.Component.Base.UComboBox display = JobScreens.Field<Retail.Component.Base.UComboBox>((Control)form.Editors[1], "cboDisplayCode");
+                List<string> codes = display.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Select(i => Convert.ToString(i.Value)).ToList();
+                Assert.Contains("01", codes);
+                Assert.DoesNotContain("F01", codes);
+                Assert.DoesNotContain("M01", codes);
+                form.Close();
+            }
+        }
     }
 }
 
