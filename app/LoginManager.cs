@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Retail.BusinessLayer;
+using Retail.Component.Base;
 using Retail.DataAccess;
 using Retail.DataLayer;
 using Retail.Object;
@@ -85,6 +86,12 @@ namespace Retail.Main.POS
             E_Language national;
             LoginSystem.Instance.National = Enum.TryParse(VarObject.g_BasInfo[VarObject.g_BasInfo.GetBASD("A0178").Field1], true, out national)
                 ? national : E_Language.English;
+            // the decimals of quantities, points, prices and VAT the options hold (A0100-A0103 Field1):
+            // src's formats (AmountPoint ...) and the controls' (NumericPointFormat) take them
+            LoginSystem.Instance.QuantityPointCount = NumericPointFormat.QuantityDecimals = Digits("A0100", LoginSystem.Instance.QuantityPointCount);
+            LoginSystem.Instance.MemberPointCount = NumericPointFormat.PointDecimals = Digits("A0101", LoginSystem.Instance.MemberPointCount);
+            LoginSystem.Instance.AmountPointCount = NumericPointFormat.AmountDecimals = Digits("A0102", LoginSystem.Instance.AmountPointCount);
+            LoginSystem.Instance.TaxPointCount = Digits("A0103", LoginSystem.Instance.TaxPointCount);
             // the member of walk-in bills (imported vouchers without an owner get it too); the sale
             // screens' receipt options know it as 9999999999
             LoginSystem.Instance.GeneralMemberCode = SystemSetting.Get("GeneralMemberCode", "9999999999");
@@ -147,6 +154,13 @@ namespace Retail.Main.POS
             {
                 // no settings tables: the defaults stay
             }
+        }
+
+        /// <summary>The digits an option row holds (Field1); digits where it holds none.</summary>
+        private static int Digits(string bascode, int digits)
+        {
+            int stored;
+            return int.TryParse(VarObject.g_BasInfo.GetBASD(bascode).Field1, out stored) ? stored : digits;
         }
 
         private static Store LoadStore(string storecode)

@@ -75,6 +75,38 @@ namespace Retail.Tests
             Assert.Equal(before, OptionRows());
         }
 
+        static void SetPriceDigits(decimal digits)
+        {
+            using (Form form = JobScreens.OpenMenu("190501"))
+            {
+                ucOptionPrefixNumberInstitution page = JobScreens.Field<ucOptionPrefixNumberInstitution>(Editor<ucOptions>(form), "ucOptionPrefixNumberInstitution1");
+                JobScreens.Field<UNumericUpDown>(page, "numericPrice").Value = digits;
+                Click(form, "BtnSaveClose");
+                Assert.False(form.Visible, UMessageBox.LastText);
+            }
+            JobScreens.Login();
+        }
+
+        /// <summary>
+        /// Issue 50.7: Price digits 3 saved in the options console, the next login formats amounts
+        /// (src's AmountPoint and the controls' NumericPointFormat) with three decimals.
+        /// </summary>
+        [Fact]
+        public void PriceDigitsSavedInOptionsAreUsedAfterTheNextLogin()
+        {
+            JobScreens.Login();
+            try
+            {
+                SetPriceDigits(3);
+                Assert.Equal("#,##0.000", LoginSystem.Instance.AmountPoint);
+                Assert.Equal("n3", NumericPointFormat.GetFormatString(E_NumericPoint.None));
+            }
+            finally
+            {
+                SetPriceDigits(2);
+            }
+        }
+
         /// <summary>
         /// K1: the options window is not smaller than the console's designer size, and its default-settings
         /// page, taller than its place, scrolls down to the last row of its Employee part.
