@@ -35,6 +35,8 @@ namespace Retail.DataLayer
 
         protected override void BeforeSave(ShippingAddress item)
         {
+            // the list's Address: the two address lines, as the shipping address list reads them back
+            item.Address = (item.Address1 + " " + item.Address2).Trim();
             object sno = DataMapper.GetValue(item, "SNO");
             if (sno == null || System.Convert.ToString(sno) == string.Empty || System.Convert.ToString(sno) == "0")
                 DataMapper.SetValue(item, "SNO", this.Store.NextCode("SNO", 1, "Customer_CODE = @c", "@c", item.Customer_CODE));

@@ -487,6 +487,7 @@ namespace Retail.Tests
             string code = "C8" + DateTime.Now.ToString("HHmmssfff");
             Member member = JobScreens.SaveMember(code, "Ship " + code, m =>
                 m.ShippingAddressList.Add(new ShippingAddress { Name = "Home " + code, Address1 = "12 High St", Address2 = "Flat 3", RowState = E_RowState.New }));
+            Assert.Equal("12 High St Flat 3", member.ShippingAddressList[0].Address); // the saved row, as the list rebinds it
 
             using (frmPOSMemberShppingAddress form = new frmPOSMemberShppingAddress(member))
             {
