@@ -419,18 +419,21 @@ namespace Retail.Main.POS
     {
         private readonly UTextBox txtInput;
 
-        public frmInputText(string caption, string text)
+        public frmInputText(string caption, string text) : this(caption, new UTextBox { Name = "txtInput", Text = text ?? string.Empty })
         {
-            this.Name = "frmInputText";
+        }
+
+        /// <summary>The dialog of one input control (at the top) with OK and Cancel; Enter in a text box is OK.</summary>
+        protected frmInputText(string caption, Control input)
+        {
+            this.Name = this.GetType().Name;
             this.Text = caption;
             this.ESCKeyClose = true;
             this.StartPosition = FormStartPosition.CenterParent;
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.ClientSize = new Size(360, 90);
-            txtInput = new UTextBox();
-            txtInput.Name = "txtInput";
-            txtInput.Bounds = new Rectangle(10, 12, 340, 24);
-            txtInput.Text = text ?? string.Empty;
+            input.Bounds = new Rectangle(10, 12, 340, input is UTextBox ? 24 : 28);
+            txtInput = input as UTextBox;
             UButton btnOK = new UButton();
             btnOK.Name = "btnOK";
             btnOK.Text = "OK";
@@ -441,8 +444,8 @@ namespace Retail.Main.POS
             btnCancel.Text = "Cancel";
             btnCancel.Bounds = new Rectangle(265, 50, 85, 30);
             btnCancel.Click += (s, e) => { this.DialogResult = DialogResult.Cancel; this.Close(); };
-            txtInput.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { this.DialogResult = DialogResult.OK; this.Close(); } };
-            this.Controls.Add(txtInput);
+            if (txtInput != null) txtInput.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { this.DialogResult = DialogResult.OK; this.Close(); } };
+            this.Controls.Add(input);
             this.Controls.Add(btnOK);
             this.Controls.Add(btnCancel);
         }

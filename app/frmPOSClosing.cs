@@ -102,39 +102,23 @@ namespace Retail.Main.POS
     }
 
     /// <summary>Picks one of the currencies (BASD "CA") in ucComboBasInfo.</summary>
-    public class frmPOSCurrency : UForm
+    public class frmPOSCurrency : frmInputText
     {
         private readonly ucComboBasInfo ucCurrency;
 
-        public frmPOSCurrency()
+        public frmPOSCurrency() : this(new ucComboBasInfo())
         {
-            this.Name = "frmPOSCurrency";
-            this.Text = LoginLanguage.Instance.GetValue("Currency");
-            this.ESCKeyClose = true;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.ClientSize = new Size(360, 90);
-            ucCurrency = new ucComboBasInfo();
+        }
+
+        private frmPOSCurrency(ucComboBasInfo currency) : base(LoginLanguage.Instance.GetValue("Currency"), currency)
+        {
+            ucCurrency = currency;
             ucCurrency.Name = "ucCurrency";
             ucCurrency.BASHCode = "CA";
             ucCurrency.LabelText = LoginLanguage.Instance.GetValue("Currency");
             ucCurrency.LabelWidth = 100;
             ucCurrency.ButtonEdit = false;
             ucCurrency.ButtonDelete = false;
-            ucCurrency.Bounds = new Rectangle(10, 12, 340, 28);
-            UButton btnOK = new UButton();
-            btnOK.Name = "btnOK";
-            btnOK.Text = "OK";
-            btnOK.Bounds = new Rectangle(170, 50, 85, 30);
-            btnOK.Click += (s, e) => { this.DialogResult = DialogResult.OK; this.Close(); };
-            UButton btnCancel = new UButton();
-            btnCancel.Name = "btnCancel";
-            btnCancel.Text = "Cancel";
-            btnCancel.Bounds = new Rectangle(265, 50, 85, 30);
-            btnCancel.Click += (s, e) => { this.DialogResult = DialogResult.Cancel; this.Close(); };
-            this.Controls.Add(ucCurrency);
-            this.Controls.Add(btnOK);
-            this.Controls.Add(btnCancel);
         }
 
         /// <summary>The currency picked (its BAS_CODE).</summary>
