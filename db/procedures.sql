@@ -406,8 +406,8 @@ END $$
 DROP PROCEDURE IF EXISTS sp_PB_ShippingAddress_Select $$
 CREATE PROCEDURE sp_PB_ShippingAddress_Select(Customer_CODE VARCHAR(50))
 BEGIN
-    -- Address is given from Address1 and Address2 as sp_PB_Customer_SearchPOS gives it (the stored one is never
-    -- written); it and both parts come before S.*, since of two columns of one name the first is read
+    -- Address is given from Address1 and Address2 as sp_PB_Customer_SearchPOS gives it (rows stored before a save
+    -- wrote it have none); it and both parts come before S.*, since of two columns of one name the first is read
     SELECT CONCAT_WS(' ', S.Address1, S.Address2) AS Address, S.Address1, S.Address2, S.*
       FROM PB_ShippingAddress S WHERE S.Customer_CODE = Customer_CODE AND IFNULL(S.HIDE, '0') <> '1' ORDER BY S.SNO;
 END $$

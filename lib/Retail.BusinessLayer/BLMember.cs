@@ -3,10 +3,10 @@ namespace Retail.BusinessLayer
     using System;
     using System.Collections.Generic;
     using System.Data;
-    using System.Globalization;
     using Retail.DataAccess;
     using Retail.DataLayer;
     using Retail.Object;
+    using Retail.Util;
 
     /// <summary>Members (PB_Member with their customer row): lists and the duplicate checks.</summary>
     public class BLMember : BLTableBase<Member>
@@ -49,7 +49,7 @@ namespace Retail.BusinessLayer
         {
             List<Member> members = this.GetList(false);
             // the dates stored as yyyyMMdd come as yyyy-MM-dd, the form the member window reads them in (DateTime.Parse)
-            members.ForEach(m => { m.Birthday = ReadDate(m.Birthday); m.WeddingDay = ReadDate(m.WeddingDay); });
+            members.ForEach(m => { m.Birthday = BizUtil.Instance.ConvertBillDateShort(m.Birthday); m.WeddingDay = BizUtil.Instance.ConvertBillDateShort(m.WeddingDay); });
             new DLCustomer(this.AccessLayer).FillPolicy(members, m => m.Member_CODE);
             new DLFingerPrint(this.AccessLayer).Merge(members, this.Table("PB_FingerPrint", "Customer_CODE", "F_Index").SelectList<FingerPrint>(null, "F_Index"));
             return members;
@@ -82,12 +82,6 @@ namespace Retail.BusinessLayer
             DataTable t = this.Table("PB_Customer", "Customer_CODE").Select(
                 "CustomerType = 'M' AND (Phone = @v OR Mobile = @v) AND Customer_CODE <> @c", null, "@v", phone.Trim(), "@c", customercode ?? string.Empty);
             return t.Rows.Count > 0;
-        }
-
-        private static string ReadDate(string value)
-        {
-            DateTime date;
-            return DateTime.TryParseExact(value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : value;
         }
 
         private static bool Contains(string value, string text)
