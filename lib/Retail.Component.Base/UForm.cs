@@ -451,8 +451,8 @@ namespace Retail.Component.Base
 
     /// <summary>
     /// Where the grid layouts are kept: LayoutLocation \ form name \ employee code \ view name.xml
-    /// (UForm.SaveLayout writes them; a view whose name another view of the form shares as its user
-    /// control's name.view name.xml).
+    /// (UForm.SaveLayout writes them; a view whose name another view of the form shares as the names of
+    /// the user controls holding it, as far out as tells them apart, then view name.xml).
     /// </summary>
     public class LayoutClass
     {
@@ -473,19 +473,30 @@ namespace Retail.Component.Base
 
         /// <summary>
         /// The layout file of a view among the form's views: its name, and where another of them has the
-        /// same name (the item window's kit, set and box grids) the name of the user control holding it
-        /// before it, so that each keeps its own columns.
+        /// same name the names of the user controls holding it before it, one more while another still
+        /// has the same (the item window's kit, set and box grids: ucItemKit.gvSetItem; the member
+        /// window's point lists, each ucMemberPointList1: ucMemberPoint.ucMemberPointList1.gvMemberPointList),
+        /// so that each keeps its own columns.
         /// </summary>
         internal static string GetFile(string folder, UGridView view, List<UGridView> views)
         {
             string name = view.Name;
-            if (views.FindAll(v => v.Name == name).Count > 1)
-            {
-                Control owner = view.GridControl.Parent;
-                while (owner != null && !(owner is UserControl)) owner = owner.Parent;
-                if (owner != null) name = owner.Name + "." + name;
-            }
+            for (int depth = 1; views.FindAll(v => GetName(v, depth - 1) == name).Count > 1 && GetName(view, depth) != name; depth++)
+                name = GetName(view, depth);
             return Path.Combine(folder, name + ".xml");
+        }
+
+        /// <summary>The view's name after the names of the given number of user controls holding it.</summary>
+        static string GetName(UGridView view, int depth)
+        {
+            string name = view.Name;
+            for (Control owner = view.GridControl.Parent; owner != null && depth > 0; owner = owner.Parent)
+            {
+                if (!(owner is UserControl)) continue;
+                name = owner.Name + "." + name;
+                depth--;
+            }
+            return name;
         }
 
         /// <summary>Reads back the saved layout of every grid view inside the control's form.</summary>

@@ -710,7 +710,7 @@ namespace Retail.Component.Base
         #endregion
 
         #region Layout
-        /// <summary>Writes the columns' order, widths and visibility to an XML file.</summary>
+        /// <summary>Writes the columns' order, widths, visibility and band to an XML file.</summary>
         public void SaveColumnLayout(string file)
         {
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
@@ -724,6 +724,8 @@ namespace Retail.Component.Base
                 e.SetAttribute("Visible", column.Visible ? "1" : "0");
                 e.SetAttribute("VisibleIndex", column.VisibleIndex.ToString());
                 e.SetAttribute("Width", column.Width.ToString());
+                BandedGridColumn banded = column as BandedGridColumn;
+                if (banded != null && banded.OwnerBand != null) e.SetAttribute("Band", banded.OwnerBand.Name ?? string.Empty);
                 root.AppendChild(e);
             }
             doc.Save(file);
@@ -741,6 +743,9 @@ namespace Retail.Component.Base
                 if (column == null) continue;
                 int width, index;
                 if (int.TryParse(e.GetAttribute("Width"), out width) && width > 0) column.Width = width;
+                // a column the chooser put into a band (one outside every band is not shown) goes back into it
+                GridBand band = e.HasAttribute("Band") ? GetVisibleLeafBands().Find(b => b.Name == e.GetAttribute("Band")) : null;
+                if (band != null) ((BandedGridColumn)column).OwnerBand = band;
                 bool visible = e.GetAttribute("Visible") == "1";
                 int.TryParse(e.GetAttribute("VisibleIndex"), out index);
                 if (!visible) column.Visible = false;

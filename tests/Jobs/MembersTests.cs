@@ -605,5 +605,24 @@ namespace Retail.Tests
                 Assert.True(search.txtSearch.Width > 100);
             }
         }
+
+        /// <summary>Issue 54.4: the member window's three point lists (Points, Use points, Store credit) each keep their own hidden columns when it is opened again.</summary>
+        [Fact]
+        public void PointListsKeepTheirOwnColumnsWhenReopened()
+        {
+            JobScreens.Login();
+            Retail.Component.Base.UForm.LayoutDirectory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "layout-" + Guid.NewGuid().ToString("N"));
+            for (int round = 0; round < 2; round++)
+            {
+                using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+                {
+                    Control[] tabs = { form.EditorControls.OfType<ucMemberPoint>().Single(), form.EditorControls.OfType<ucMemberUsePoint>().Single(), form.EditorControls.OfType<ucMemberStoreCredit>().Single() };
+                    DevExpress.XtraGrid.Columns.GridColumn[] notes = tabs.Select(t => JobScreens.Field<Retail.Component.Base.UGridView>(JobScreens.Field<ucMemberPointList>(t, "ucMemberPointList1"), "gvMemberPointList").Columns.ColumnByName("colNote")).ToArray();
+                    if (round == 0) notes[0].Visible = notes[2].Visible = false;
+                    else Assert.Equal(new[] { false, true, false }, notes.Select(c => c.Visible));
+                    form.Close();
+                }
+            }
+        }
     }
 }

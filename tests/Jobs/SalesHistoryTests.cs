@@ -174,5 +174,33 @@ namespace Retail.Tests
                 form.Close();
             }
         }
+
+        /// <summary>Issue 54.4: Sale Cost and Discount Amt. (outside the list's band), ticked in the column chooser, are still shown when the sales list is opened again.</summary>
+        [Fact]
+        public void ChosenColumnsOutsideTheBandStayWhenReopened()
+        {
+            Login();
+            Retail.Component.Base.UForm.LayoutDirectory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "layout-" + Guid.NewGuid().ToString("N"));
+            string[] ticked = { "Sale Cost", "Discount Amt." };
+            for (int round = 0; round < 2; round++)
+            {
+                using (frmSalesHistory form = (frmSalesHistory)OpenMenu("190301"))
+                {
+                    Retail.Component.Base.UGridView grid = form.POSHList.gvList;
+                    if (round == 0)
+                    {
+                        POSPopupTests.OnDialog("Form", chooser =>
+                        {
+                            CheckedListBox list = chooser.Controls.OfType<CheckedListBox>().Single();
+                            foreach (string caption in ticked) list.SetItemChecked(list.Items.IndexOf(caption), true);
+                            chooser.Close();
+                        });
+                        grid.ColumnsCustomization();
+                    }
+                    Assert.Empty(ticked.Except(grid.VisibleColumns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.Caption)));
+                    form.Close();
+                }
+            }
+        }
     }
 }
