@@ -141,13 +141,12 @@ namespace Retail.Main.POS
             return rolepolicylist == null ? null : rolepolicylist.FirstOrDefault(p => p.RoleID == roleid);
         }
 
-        /// <summary>Setting groups and rows (BASH/BASD) into VarObject.g_BasInfo.</summary>
+        /// <summary>Setting groups (with their field definitions BASF) and rows (BASH/BASD) into VarObject.g_BasInfo.</summary>
         private static void LoadSettings(IAccessLayer layer)
         {
             try
             {
-                VarObject.g_BasInfo.m_BASHList = new TableStore(layer, "PB_BASH", "BASH_CODE").SelectList<BASH>(null, null);
-                VarObject.g_BasInfo.m_BASDList = new TableStore(layer, "PB_BASD", "BAS_CODE").SelectList<BASD>(null, null);
+                new BLOption(layer).LoadBasInfo();
                 VarObject.g_StoreInfo.m_TaxLocationList = new TableStore(layer, "PB_TaxLocation", "TaxLocation_CODE").SelectList<TaxLocation>("IFNULL(HIDE, '0') <> '1'", "TaxLocation_CODE");
             }
             catch (InvalidOperationException)

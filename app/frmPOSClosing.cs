@@ -34,6 +34,8 @@ namespace Retail.Main.POS
             ucPOSCashCalculator calculator = new ucPOSCashCalculator();
             calculator.Name = "ucPOSCashCalculator";
             calculator.Dock = DockStyle.Fill;
+            // each currency with its rate (CA Field3): a total typed on the foreign currency tab counts at it
+            m_Currencies.AddRange(VarObject.g_BasInfo.GetBASDList("CA").Select(b => new CurrencyWorkClose { CurrencyBAS = b.BAS_CODE, CurrencyBASName = b.Name_basd, ApplyCurrencyRate = b.Field3 }));
             calculator.BindingCurrencyWorkClose(m_Currencies);
             calculator.OnChangeCash += (s, e) => lblCounted.Text = POSMainBiz.Str(CountedCash);
             // the currency key: the cashier picks the currency whose notes are counted (at its rate)

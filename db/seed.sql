@@ -102,6 +102,15 @@ INSERT INTO PB_BASH (BASH_CODE, Title_Name, Description_Name, HIDE) VALUES
 ('PL', 'Log switch', '', '0'),
 ('PN', 'Signature capture', '', '0');
 
+-- the fields of a group's rows (PB_BASF): the base codes window (ucBasd) shows a box per field,
+-- named Field + BASF_NO; DataType S text, 9 number (DataLength the longest input)
+INSERT INTO PB_BASF (BASH_CODE, BASF_NO, Field_Name, DataType, DataLength) VALUES
+('CA', '2', 'Short name', 'S', '10'),
+('CA', '3', 'Rate', '9', '15'),
+('CB', '1', 'Currency code', 'S', '5'),
+('CB', '2', 'Name', 'S', '50'),
+('CB', '3', 'Face value', '9', '15');
+
 -- option rows read through GetBASD("A0xxx"): Field1 holds the value ("0" off / default)
 INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Name_basd, Field1, HIDE)
 SELECT CONCAT('A0', c.code), 'A0', c.code, CONCAT('Option ', c.code), CONCAT('Option ', c.code), c.val, '0'

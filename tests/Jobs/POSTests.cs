@@ -1180,12 +1180,58 @@ namespace Retail.Tests
             }
             finally
             {
-                foreach (BASD basd in euro)
+                foreach (BASD basd in euro) DeleteCode(basd.BAS_CODE);
+            }
+        }
+
+        static void DeleteCode(string bascode)
+        {
+            CommandParameter p = new CommandParameter("DELETE FROM PB_BASD WHERE BAS_CODE = @v", CommandType.Text);
+            p.AddParameter("@v", bascode);
+            VarDataLayer.Default.ExecProc(ref p);
+        }
+
+        /// <summary>A value keyed into a cell of the cash calculator's grid (gvCash the notes, gvOtherCash the currency totals), in the first row that matches.</summary>
+        static void KeyIn(Control calculator, string view, Func<object, bool> row, string column, string value)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(ucPOSCashCalculator)
+                .GetField(view, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(calculator);
+            grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(i => row(grid.GetRow(i)));
+            grid.FocusedColumn = grid.Columns[column];
+            grid.ShowEditor();
+            grid.ActiveEditor.EditValue = value;
+            grid.CloseEditor();
+        }
+
+        /// <summary>
+        /// Issue 54.1: Euro is added in the base codes' editor (ucBasd) with its short name and rate; at closing a
+        /// Euro total typed on the Foreign Currency Total tab counts at that rate into the cash counted of the batch.
+        /// </summary>
+        [Fact]
+        public void EuroTotalTypedAtClosingCountsAtTheRateSetInBaseCodes()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            ucBasd editor = new ucBasd("CA");
+            POSPopupTests.Find(editor, "txtName").Text = "Euro";
+            POSPopupTests.Find(editor, "Field2").Text = "EUR";
+            POSPopupTests.Find(editor, "Field3").Text = "1.5";
+            editor.SaveData();
+            string euro = ((BASD)editor.GetData()).BAS_CODE;
+            try
+            {
+                using (frmPOSClosing closing = new frmPOSClosing())
                 {
-                    CommandParameter p = new CommandParameter("DELETE FROM PB_BASD WHERE BAS_CODE = @v", CommandType.Text);
-                    p.AddParameter("@v", basd.BAS_CODE);
-                    VarDataLayer.Default.ExecProc(ref p);
+                    closing.Show();
+                    POSPopupTests.Pump(300);
+                    KeyIn(POSPopupTests.Find(closing, "ucPOSCashCalculator"), "gvOtherCash", r => ((CurrencyWorkClose)r).CurrencyBAS == euro, "InputCurrencyAmount", "20");
+                    Assert.Equal(30m, closing.CountedCash);
+                    POSPopupTests.Click(closing, "btnClosing");
+                    Assert.Equal(30m, closing.Batch.CountedCashAmount);
                 }
+            }
+            finally
+            {
+                DeleteCode(euro);
             }
         }
 
