@@ -65,6 +65,8 @@ namespace Retail.BusinessLayer
             foreach (Member m in members) list.AddRange(new DLFingerPrint(this.AccessLayer).GetSaveParam(m.Member_CODE, m.FingerPrintList));
             this.Exec(list);
             foreach (Member m in members) DataMapper.MarkRead(m);
+            // its fingerprints too: one added in the window is stored now, and the next Save must not insert it again
+            foreach (Member m in members) m.FingerPrintList.ForEach(f => DataMapper.MarkRead(f));
         }
 
         /// <summary>True when another member already has this ID number.</summary>

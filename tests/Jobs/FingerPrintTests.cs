@@ -32,6 +32,17 @@ namespace Retail.Tests
             Assert.Equal("81", Convert.ToString(saved.Rows[0]["Quality1"]));
         }
 
+        /// <summary>53.2: a member saved with a new finger, its name changed and saved again, keeps the new name (the finger is not inserted twice).</summary>
+        [Fact]
+        public void SecondSaveOfAMemberWithANewFingerKeepsTheChange()
+        {
+            JobScreens.Login();
+            Member member = JobScreens.SaveMember("L3" + JobScreens.Stamp(), "53.2", m => m.FingerPrintList.Add(new FingerPrint { F_Index = "0", template0 = "T0", RowState = E_RowState.Insert }));
+            member.Name = "53.2 changed";
+            new BLMember().SaveData(member);
+            Assert.Equal("53.2 changed", new BLMember().GetByCode(member.Member_CODE).Name);
+        }
+
         /// <summary>
         /// L3: a member stored with two fingers, reopened in the member window (menu 100197), lists them in
         /// its fingerprint dialog; a third finger added there is saved with the member under the next index.
