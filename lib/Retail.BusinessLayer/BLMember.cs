@@ -6,7 +6,6 @@ namespace Retail.BusinessLayer
     using Retail.DataAccess;
     using Retail.DataLayer;
     using Retail.Object;
-    using Retail.Util;
 
     /// <summary>Members (PB_Member with their customer row): lists and the duplicate checks.</summary>
     public class BLMember : BLTableBase<Member>
@@ -44,12 +43,10 @@ namespace Retail.BusinessLayer
             return list.FindAll(m => Contains(m.Member_CODE, t) || Contains(m.Name, t) || Contains(m.Phone, t) || Contains(m.Mobile, t));
         }
 
-        /// <summary>The members not hidden, each with its credit terms and fingerprints.</summary>
+        /// <summary>The members not hidden (read as DLMember reads a member), each with its credit terms and fingerprints.</summary>
         public override object GetData()
         {
-            List<Member> members = this.GetList(false);
-            // the dates stored as yyyyMMdd come as yyyy-MM-dd, the form the member window reads them in (DateTime.Parse)
-            members.ForEach(m => { m.Birthday = BizUtil.Instance.ConvertBillDateShort(m.Birthday); m.WeddingDay = BizUtil.Instance.ConvertBillDateShort(m.WeddingDay); });
+            List<Member> members = new DLMember(this.AccessLayer).FillData(this.Store.Select("IFNULL(HIDE, '0') <> '1'", this.OrderBy));
             new DLCustomer(this.AccessLayer).FillPolicy(members, m => m.Member_CODE);
             new DLFingerPrint(this.AccessLayer).Merge(members, this.Table("PB_FingerPrint", "Customer_CODE", "F_Index").SelectList<FingerPrint>(null, "F_Index"));
             return members;

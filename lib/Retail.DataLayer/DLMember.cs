@@ -1,9 +1,12 @@
 namespace Retail.DataLayer
 {
+    using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Globalization;
     using Retail.DataAccess;
     using Retail.Object;
+    using Retail.Util;
 
     /// <summary>
     /// Members (PB_Member, with their contact row in PB_Customer, type "M"). The list procedure takes
@@ -76,6 +79,14 @@ namespace Retail.DataLayer
                 Member m = DataMapper.ToObject<Member>(row);
                 DataMapper.FillChild(m, "CustomerSaleTotal", row);
                 DataMapper.FillChild(m, "PurchaseSaleTotal", row);
+                DataMapper.FillChild(m, "CustomerMemorialDay", row);
+                DataMapper.FillChild(m, "CustomerType", row);
+                // the dates stored as yyyyMMdd come as yyyy-MM-dd, the form the member windows read them in (DateTime.Parse)
+                m.Birthday = BizUtil.Instance.ConvertBillDateShort(m.Birthday);
+                m.WeddingDay = BizUtil.Instance.ConvertBillDateShort(m.WeddingDay);
+                m.CustomerMemorialDay.MemorialDay1 = BizUtil.Instance.ConvertBillDateShort(m.CustomerMemorialDay.MemorialDay1);
+                m.CustomerMemorialDay.MemorialDay2 = BizUtil.Instance.ConvertBillDateShort(m.CustomerMemorialDay.MemorialDay2);
+                m.CustomerMemorialDay.MemorialDay3 = BizUtil.Instance.ConvertBillDateShort(m.CustomerMemorialDay.MemorialDay3);
                 DataMapper.MarkRead(m);
                 list.Add(m);
             }
@@ -90,8 +101,16 @@ namespace Retail.DataLayer
                 member.Member_CODE = this.Table(TableName, "Member_CODE").NextCode("Member_CODE", 8, "`Member_CODE` <> @general", "@general", LoginSystem.Instance.GeneralMemberCode);
             // the member's customer row (its addresses, points, commission) goes by the member's code
             if (string.IsNullOrEmpty(member.Customer_CODE)) member.Customer_CODE = member.Member_CODE;
-            // one write of the member row, with the store credit of the member window (each write queues a BioStar sync)
-            list.Add(this.Table(TableName, "Member_CODE").SaveParameter(member, new Dictionary<string, object> { { "BasicStoreCredit", member.CustomerSaleTotal.BasicStoreCredit } }));
+            // a new member is stored with the time it is registered; a stored one keeps the time read with it
+            if (string.IsNullOrEmpty(member.Reg_Date)) member.Reg_Date = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            // one write of the member row, with the store credit of the member window, its memorial days and
+            // categorized groups; the dates (read as yyyy-MM-dd, see FillData) stored as yyyyMMdd (each write queues a BioStar sync)
+            CustomerMemorialDay days = member.CustomerMemorialDay;
+            CustomerType groups = member.CustomerType;
+            list.Add(this.Table(TableName, "Member_CODE").SaveParameter(member, new Dictionary<string, object> {
+                { "BasicStoreCredit", member.CustomerSaleTotal.BasicStoreCredit }, { "Birthday", StoredDate(member.Birthday) }, { "WeddingDay", StoredDate(member.WeddingDay) },
+                { "MemorialDay1", StoredDate(days.MemorialDay1) }, { "MemorialDay2", StoredDate(days.MemorialDay2) }, { "MemorialDay3", StoredDate(days.MemorialDay3) },
+                { "ConsumerGroup1", groups.ConsumerGroup1 }, { "ConsumerGroup2", groups.ConsumerGroup2 }, { "ConsumerGroup3", groups.ConsumerGroup3 }, { "ConsumerGroup4", groups.ConsumerGroup4 } }));
             list.Add(new DLCustomer(this.AccessLayer).GetSyncParam(member.Member_CODE, "M", member));
             // its shipping addresses (the default one it adds) and fingerprints
             DLShippingAddress shipping = new DLShippingAddress(this.AccessLayer);
@@ -139,6 +158,12 @@ namespace Retail.DataLayer
                 }
             }
             return list;
+        }
+
+        /// <summary>A date as the member row stores it (yyyyMMdd); an empty one as it is.</summary>
+        private static string StoredDate(string date)
+        {
+            return string.IsNullOrEmpty(date) ? date : BizUtil.Instance.MakeBillDate(date);
         }
 
         /// <summary>After the save ran: the member is marked as stored.</summary>

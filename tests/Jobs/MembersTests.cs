@@ -322,6 +322,70 @@ namespace Retail.Tests
             Assert.Equal(750m, Retail.Util.ConvertUtil.Instance.ToDecimal(saved.CustomerPolicy.CreditLimit));
         }
 
+        /// <summary>Issue 53.3: a member saved with memorial days 1 and 2 and categorized groups 1 and 3 reopens with them.</summary>
+        [Fact]
+        public void MemberReopensWithItsMemorialDaysAndGroups()
+        {
+            foreach (string group in new[] { "C1", "C3" })
+            {
+                Retail.DataAccess.CommandParameter p = new Retail.DataLayer.DLBASD().sp_BASD_Update(new BASD { BASH_CODE = group, BASD_CODE = "901", Name = group + " test", HIDE = "0" });
+                Retail.DataLayer.VarDataLayer.Default.ExecProc(ref p);
+            }
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmMember form = (frmMember)JobScreens.OpenMenu("100197"))
+            {
+                ucMemberExtend extend = form.EditorControls.OfType<ucMemberExtend>().Single();
+                ucMemberBaseExtends groups = form.EditorControls.OfType<ucMemberBaseExtends>().Single();
+                EmployeesTests.SetName((Control)form.Editors[0], "G1M " + stamp);
+                JobScreens.Field<Retail.Component.Base.UMonthCalender>(extend, "dtcMemorialDay1").DateTime = new DateTime(2001, 2, 3);
+                JobScreens.Field<Retail.Component.Base.UMonthCalender>(extend, "dtcMemorialDay2").DateTime = new DateTime(2004, 5, 6);
+                JobScreens.Field<ucComboBasInfo>(groups, "cboConsumerGroup1").MoveByValue("C1901");
+                JobScreens.Field<ucComboBasInfo>(groups, "cboConsumerGroup3").MoveByValue("C3901");
+                form.SaveRecord();
+                form.NewRecord();
+                form.SetRecord(((List<Member>)new BLMember().GetData()).Single(m => m.Name == "G1M " + stamp));
+                JobScreens.Pump(200);
+                Assert.Equal(new DateTime(2001, 2, 3), JobScreens.Field<Retail.Component.Base.UMonthCalender>(extend, "dtcMemorialDay1").DateTime);
+                Assert.Equal(new DateTime(2004, 5, 6), JobScreens.Field<Retail.Component.Base.UMonthCalender>(extend, "dtcMemorialDay2").DateTime);
+                Assert.Equal("C1901", JobScreens.Field<ucComboBasInfo>(groups, "cboConsumerGroup1").SelectValue);
+                Assert.Equal("C3901", JobScreens.Field<ucComboBasInfo>(groups, "cboConsumerGroup3").SelectValue);
+                form.Close();
+            }
+        }
+
+        /// <summary>Issue 53.3: POS Edit Member on a member born 1990-05-01 shows that date, and its Save keeps it (stored as yyyyMMdd).</summary>
+        [Fact]
+        public void POSEditMemberShowsAndKeepsTheBirthday()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            string code = "G1B" + JobScreens.Stamp();
+            JobScreens.SaveMember(code, "G1B " + code, m => m.Birthday = "19900501");
+            using (frmMemberInformation form = new frmMemberInformation("update", code))
+            {
+                form.Show();
+                JobScreens.Pump(300);
+                Assert.Equal(new DateTime(1990, 5, 1), JobScreens.Field<Retail.Component.Base.UMonthCalender>(form, "dtcBirthDay").DateTime);
+                POSPopupTests.Click(form, "btnUpdateInfo");
+                form.Close();
+            }
+            Assert.Equal("19900501", new BLMember().GetByCode(code).Birthday);
+        }
+
+        /// <summary>Issue 53.3: a new member is stored with the day it was registered, and a change saved keeps it.</summary>
+        [Fact]
+        public void MemberKeepsItsRegistrationDate()
+        {
+            JobScreens.Login();
+            string code = "G1R" + JobScreens.Stamp();
+            JobScreens.SaveMember(code, "G1R " + code);
+            Member member = new BLMember().GetByCode(code);
+            Assert.Equal(DateTime.Today, DateTime.Parse(member.Reg_Date).Date);
+            member.Name = "G1R changed " + code;
+            new BLMember().SaveData(member);
+            Assert.Equal(member.Reg_Date, new BLMember().GetByCode(code).Reg_Date);
+        }
+
         /// <summary>
         /// G1: the member window's commission tab is saved with the member under its code; reopened, a
         /// rate of 3 shows as 3 percent.
