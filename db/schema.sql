@@ -727,6 +727,7 @@ CREATE TABLE `PB_CustomerPrice` (
   `InUnit` DECIMAL(18,4) NULL DEFAULT 0,
   `BasicVendorSection` CHAR(1) NULL DEFAULT '0',
   `RateBracket` VARCHAR(50) NULL,
+  `Rate` DECIMAL(18,4) NULL DEFAULT 0,
   `Memo` TEXT NULL,
   `HIDE` CHAR(1) NULL DEFAULT '0',
   PRIMARY KEY (`Store_CODE`, `Customer_CODE`, `Item_CODE`)

@@ -531,6 +531,41 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E3 (issue 53.4): a vendor price's Rate(%) on the inventory tab comes back when the item is opened again.</summary>
+        [Fact]
+        public void VendorPriceRateComesBack()
+        {
+            SalesHistoryTests.Login();
+            BLItem bl = new BLItem();
+            Item item = SaveItem("E3R " + Stamp(), "E3R" + Stamp(), "I0100", "I2001");
+            Func<frmEditorHost, System.ComponentModel.BindingList<CustomerPrice>> prices = form =>
+                JobScreens.Field<System.ComponentModel.BindingList<CustomerPrice>>(form.EditorControls.OfType<ucItemInventory>().Single(), "m_CustomerPriceList");
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                // as the vendor picker adds a row
+                CustomerPrice price = new CustomerPrice();
+                price.NewItem();
+                price.Store_CODE = LoginEmployee.Instance.Store_CODE;
+                price.Customer_CODE = "V00001";
+                price.Item_CODE = item.Item_CODE;
+                price.Rate = "12.5";
+                prices(form).Add(price);
+                form.SaveRecord();
+                form.Close();
+            }
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Assert.Equal(12.5m, decimal.Parse(Assert.Single(prices(form)).Rate, System.Globalization.CultureInfo.InvariantCulture));
+                form.Close();
+            }
+        }
+
         /// <summary>E3: the inventory tab's history shows who last changed, ordered, received and sold the item.</summary>
         [Fact]
         public void InventoryHistoryShowsTheChangeOrderReceivingAndSale()
