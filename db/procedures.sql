@@ -462,7 +462,7 @@ CREATE PROCEDURE sp_PB_ReceiptMember_Update(Store_CODE VARCHAR(50), POS_CODE VAR
     Amount DECIMAL(18,4), VoucherAmount DECIMAL(18,4), ShipAmountTax DECIMAL(18,4), Tax DECIMAL(18,4), CreatePoint DECIMAL(18,4),
     StoreCreditPayment DECIMAL(18,4), LINK_ID VARCHAR(50), Reg_Employee VARCHAR(50))
 BEGIN
-    -- the customer given to a finished bill afterwards: the receipt's member row, and the bill's customer
+    -- the customer given to a finished bill afterwards: the receipt's member row, and the bill's customer and points
     INSERT INTO PB_ReceiptMember (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, CustomerName, PhoneNumber, Mobile, Mail, MailCHK,
                                   Amount, VoucherAmount, ShipAmountTax, Tax, CreatePoint, StoreCreditPayment, LINK_ID, Reg_Employee)
     VALUES (Store_CODE, POS_CODE, HDATE, Billtype, HNO, Customer_CODE, CustomerName, PhoneNumber, Mobile, Mail, MailCHK,
@@ -472,12 +472,14 @@ BEGIN
         ShipAmountTax = VALUES(ShipAmountTax), Tax = VALUES(Tax), CreatePoint = VALUES(CreatePoint), StoreCreditPayment = VALUES(StoreCreditPayment),
         LINK_ID = VALUES(LINK_ID), Reg_Employee = VALUES(Reg_Employee), Reg_Date = CURRENT_TIMESTAMP;
     UPDATE PB_POSH H
-       SET H.Customer_CODE = Customer_CODE, H.MemberName = CustomerName, H.PhoneNumber = PhoneNumber, H.Mobile = Mobile, H.Mail = Mail, H.MailChk = MailCHK
+       SET H.Customer_CODE = Customer_CODE, H.MemberName = CustomerName, H.PhoneNumber = PhoneNumber, H.Mobile = Mobile, H.Mail = Mail, H.MailChk = MailCHK,
+           H.CreatePoint = CreatePoint
      WHERE H.Store_CODE = Store_CODE AND H.POS_CODE = POS_CODE AND H.HDATE = HDATE AND H.BillType = Billtype AND H.HNO = HNO;
     IF CreatePoint <> 0 AND IFNULL(Customer_CODE, '') <> '' THEN
-        INSERT INTO PB_POINT (Customer_CODE, SNO, HDATE, BillSection, UpPoint, DownPoint, BillNumber, Note, CreateCHK)
+        INSERT INTO PB_POINT (Customer_CODE, SNO, HDATE, BillSection, UpPoint, DownPoint, BillNumber, Note, CreateCHK, Store_CODE, Reg_Employee)
         SELECT Customer_CODE, IFNULL(MAX(O.SNO), 0) + 1, HDATE, Billtype, CreatePoint, 0,
-               (SELECT H.BillNumber FROM PB_POSH H WHERE H.Store_CODE = Store_CODE AND H.POS_CODE = POS_CODE AND H.HDATE = HDATE AND H.BillType = Billtype AND H.HNO = HNO LIMIT 1), '', '1'
+               (SELECT H.BillNumber FROM PB_POSH H WHERE H.Store_CODE = Store_CODE AND H.POS_CODE = POS_CODE AND H.HDATE = HDATE AND H.BillType = Billtype AND H.HNO = HNO LIMIT 1), '', '1',
+               Store_CODE, Reg_Employee
           FROM PB_POINT O WHERE O.Customer_CODE = Customer_CODE;
     END IF;
 END $$

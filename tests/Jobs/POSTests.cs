@@ -237,7 +237,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 35.3, 42.5: a member's sale of 20.00 at the flat point rate (option A0147 "0") of 10 % shows 2 points on the panel, 3 with a seeded item of 12.50, and writes them to PB_POINT.</summary>
+        /// <summary>Issue 35.3, 42.5, 53.5: a member's sale of 20.00 at the flat point rate (option A0147 "0") of 10 % shows 2 points on the panel, 3 with a seeded item of 12.50, and writes them to PB_POINT.</summary>
         [Fact]
         public void MembersSaleEarnsPointsAtTheFlatRate()
         {
@@ -269,7 +269,9 @@ namespace Retail.Tests
                         POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => { ((frmPOSCustomerSearch)dialog).m_Customer = new POSBillStore(VarDataLayer.Default).FindCustomer(code); dialog.Close(); });
                         POSPopupTests.Click(options, "btnMember");
                     }
-                    Assert.Equal(2m, Convert.ToDecimal(Query("SELECT UpPoint FROM PB_POINT WHERE BillNumber = @v", walkin.BillNumber).Rows[0][0]));
+                    // (issue 53.5) its point row is the bill's store's and employee's, and the bill's own CreatePoint holds them
+                    DataRow point = Query("SELECT P.UpPoint, H.CreatePoint, P.Store_CODE, P.Reg_Employee FROM PB_POINT P JOIN PB_POSH H ON H.BillNumber = P.BillNumber WHERE P.BillNumber = @v", walkin.BillNumber).Rows[0];
+                    Assert.Equal(new object[] { 2m, 2m, walkin.Store_CODE, "0001" }, new object[] { Convert.ToDecimal(point[0]), Convert.ToDecimal(point[1]), point[2], point[3] });
                     pos.Close();
                 }
             }
