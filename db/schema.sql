@@ -1713,15 +1713,16 @@ CREATE TABLE `PB_BatchExpiry` (
   PRIMARY KEY (`Store_CODE`, `Item_CODE`, `batchDetails`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- the credit terms of a store, vendor, member or employee (Customer.CustomerPolicy), by its customer code
+-- the credit terms of a store, vendor, member or employee (Customer.CustomerPolicy), by its customer code and type (as PB_Customer)
 DROP TABLE IF EXISTS `PB_CustomerPolicy`;
 CREATE TABLE `PB_CustomerPolicy` (
   `Customer_CODE` VARCHAR(50) NOT NULL DEFAULT '',
+  `CustomerType` CHAR(1) NOT NULL DEFAULT 'M',
   `ContractType` VARCHAR(200) NULL,
   `ContractLevel` VARCHAR(200) NULL,
   `CreditLimit` VARCHAR(50) NULL,
   `GuaranteeAmount` VARCHAR(50) NULL,
   `OrderMinAmount` VARCHAR(50) NULL,
-  PRIMARY KEY (`Customer_CODE`)
+  PRIMARY KEY (`Customer_CODE`, `CustomerType`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

@@ -11,7 +11,8 @@ namespace Retail.BusinessLayer
     /// <summary>
     /// Employees (PB_Employee; each also a customer row of type "E"). The login part (Employee.Login:
     /// LoginID, LoginPassword as encoded by the employee screen, LoginUseSection, PasswordChanageDate,
-    /// ...) lives in the same row; an empty LoginPassword leaves the stored one unchanged.
+    /// ...) lives in the same row; an empty LoginPassword leaves the stored one (and its change date) unchanged,
+    /// and login off (LoginUseSection "0") the stored LoginID.
     /// </summary>
     public class BLEmployee : BLTableBase<Employee>
     {
@@ -67,6 +68,7 @@ namespace Retail.BusinessLayer
                 e.Store_CODEName = store == null ? string.Empty : store.Name;
                 list.Add(e);
             }
+            new DLCustomer(this.AccessLayer).FillPolicy(list, "E", e => e.Employee_CODE);
             this.m_EmployeeList = list;
             return list;
         }
@@ -110,13 +112,18 @@ namespace Retail.BusinessLayer
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Employee item)
         {
             object login = DataMapper.GetValue(item, "Login");
-            if (login != null && !(login is string) && !string.IsNullOrEmpty(Convert.ToString(DataMapper.GetValue(login, "LoginPassword"))))
+            if (login != null && !(login is string))
             {
+                bool keeppassword = string.IsNullOrEmpty(Convert.ToString(DataMapper.GetValue(login, "LoginPassword")));
+                bool loginoff = Convert.ToString(DataMapper.GetValue(login, "LoginUseSection")) == "0";
                 List<string> sets = new List<string>();
                 CommandParameter p = new CommandParameter(string.Empty, CommandType.Text);
                 foreach (string column in s_LoginColumns)
                 {
                     if (!DataMapper.GetProperties(login.GetType()).ContainsKey(column)) continue;
+                    if (keeppassword && (column == "LoginPassword" || column == "PasswordChanageDate")) continue;
+                    // while login is off the screen's ID box is shut and refilled (with the ID it showed before, or none): the stored ID stays
+                    if (loginoff && column == "LoginID") continue;
                     sets.Add(column + " = @" + column);
                     p.AddParameter("@" + column, DataMapper.ToDbValue(DataMapper.GetValue(login, column)));
                 }
@@ -128,6 +135,7 @@ namespace Retail.BusinessLayer
                 }
             }
             yield return new DLCustomer(this.AccessLayer).GetSyncParam(item.Employee_CODE, "E", item);
+            yield return new DLCustomer(this.AccessLayer).GetPolicyParam(item.Employee_CODE, "E", item);
         }
 
         private Employee ToEmployee(DataRow row)

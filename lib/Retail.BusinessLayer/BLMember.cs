@@ -38,7 +38,7 @@ namespace Retail.BusinessLayer
             CommandParameter p = dl.sp_Member_GetList("%", where, "ORDER BY B.Name, A.Member_CODE");
             dl.GetDataSetProc(ref p);
             List<Member> list = dl.FillData(p);
-            new DLCustomer(this.AccessLayer).FillPolicy(list, m => m.Member_CODE);
+            new DLCustomer(this.AccessLayer).FillPolicy(list, "M", m => m.Member_CODE);
             if (string.IsNullOrEmpty(searchtext)) return list;
             string t = searchtext.Trim();
             return list.FindAll(m => Contains(m.Member_CODE, t) || Contains(m.Name, t) || Contains(m.Phone, t) || Contains(m.Mobile, t));
@@ -50,7 +50,7 @@ namespace Retail.BusinessLayer
             List<Member> members = this.GetList(false);
             // the dates stored as yyyyMMdd come as yyyy-MM-dd, the form the member window reads them in (DateTime.Parse)
             members.ForEach(m => { m.Birthday = BizUtil.Instance.ConvertBillDateShort(m.Birthday); m.WeddingDay = BizUtil.Instance.ConvertBillDateShort(m.WeddingDay); });
-            new DLCustomer(this.AccessLayer).FillPolicy(members, m => m.Member_CODE);
+            new DLCustomer(this.AccessLayer).FillPolicy(members, "M", m => m.Member_CODE);
             new DLFingerPrint(this.AccessLayer).Merge(members, this.Table("PB_FingerPrint", "Customer_CODE", "F_Index").SelectList<FingerPrint>(null, "F_Index"));
             return members;
         }

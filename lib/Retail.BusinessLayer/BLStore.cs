@@ -60,7 +60,7 @@ namespace Retail.BusinessLayer
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Store item)
         {
             yield return new DLCustomer(this.AccessLayer).GetSyncParam(item.Store_CODE, "S", item);
-            yield return new DLCustomer(this.AccessLayer).GetPolicyParam(item.Store_CODE, item);
+            yield return new DLCustomer(this.AccessLayer).GetPolicyParam(item.Store_CODE, "S", item);
         }
 
         /// <summary>The logo (m_StoreLogo: the picture as Base64 text, NULL for none).</summary>
@@ -81,7 +81,7 @@ namespace Retail.BusinessLayer
                 store.WareHouseList = warehouses.SelectList<WareHouse>("Store_CODE = @s AND IFNULL(HIDE, '0') <> '1'", "Warehouse_CODE", "@s", store.Store_CODE);
                 store.POSUnitList = units.SelectList<POSUnit>("Store_CODE = @s", "POS_CODE", "@s", store.Store_CODE);
             }
-            new DLCustomer(this.AccessLayer).FillPolicy(stores, s => s.Store_CODE);
+            new DLCustomer(this.AccessLayer).FillPolicy(stores, "S", s => s.Store_CODE);
             foreach (DataRow row in this.Store.Select("m_StoreLogo IS NOT NULL", null).Rows)
             {
                 Store store = stores.Find(s => s.Store_CODE == Convert.ToString(row["Store_CODE"]));

@@ -48,14 +48,14 @@ namespace Retail.BusinessLayer
         protected override IEnumerable<CommandParameter> ExtraSaveParams(Vendor item)
         {
             yield return new DLCustomer(this.AccessLayer).GetSyncParam(item.Vendor_CODE, "C", item);
-            yield return new DLCustomer(this.AccessLayer).GetPolicyParam(item.Vendor_CODE, item);
+            yield return new DLCustomer(this.AccessLayer).GetPolicyParam(item.Vendor_CODE, "C", item);
         }
 
         /// <summary>The vendors not hidden, each with its credit terms.</summary>
         public override object GetData()
         {
             List<Vendor> vendors = this.GetList(false);
-            new DLCustomer(this.AccessLayer).FillPolicy(vendors, v => v.Vendor_CODE);
+            new DLCustomer(this.AccessLayer).FillPolicy(vendors, "C", v => v.Vendor_CODE);
             return vendors;
         }
     }

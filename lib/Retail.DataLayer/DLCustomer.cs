@@ -65,18 +65,21 @@ namespace Retail.DataLayer
             return p;
         }
 
-        /// <summary>The write of the credit terms (CustomerPolicy) of a store, vendor, member or employee under its customer code.</summary>
-        public CommandParameter GetPolicyParam(string customercode, Customer customer)
+        /// <summary>
+        /// The write of the credit terms (CustomerPolicy) of a store, vendor, member or employee under its
+        /// customer code and type (as in PB_Customer: a store and an employee may share a code).
+        /// </summary>
+        public CommandParameter GetPolicyParam(string customercode, string customertype, Customer customer)
         {
-            return this.Table("PB_CustomerPolicy", "Customer_CODE").UpsertParameter(customer.CustomerPolicy,
-                new Dictionary<string, object> { { "Customer_CODE", customercode } });
+            return this.Table("PB_CustomerPolicy", "Customer_CODE", "CustomerType").UpsertParameter(customer.CustomerPolicy,
+                new Dictionary<string, object> { { "Customer_CODE", customercode }, { "CustomerType", customertype } });
         }
 
-        /// <summary>Each customer's CustomerPolicy from its stored credit terms (code gives its customer code).</summary>
-        public void FillPolicy<T>(IEnumerable<T> customers, System.Func<T, string> code) where T : Customer
+        /// <summary>Each customer's CustomerPolicy from its stored credit terms (code gives its customer code, customertype its type).</summary>
+        public void FillPolicy<T>(IEnumerable<T> customers, string customertype, System.Func<T, string> code) where T : Customer
         {
             Dictionary<string, DataRow> rows = new Dictionary<string, DataRow>();
-            foreach (DataRow row in this.Table("PB_CustomerPolicy", "Customer_CODE").Select(null, null).Rows) rows[System.Convert.ToString(row["Customer_CODE"])] = row;
+            foreach (DataRow row in this.Table("PB_CustomerPolicy", "Customer_CODE", "CustomerType").Select("CustomerType = @t", null, "@t", customertype).Rows) rows[System.Convert.ToString(row["Customer_CODE"])] = row;
             DataRow found;
             foreach (T customer in customers)
             {

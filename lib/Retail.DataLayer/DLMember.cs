@@ -55,7 +55,7 @@ namespace Retail.DataLayer
             // the one member of the member window comes with its shipping addresses, fingerprints and credit terms
             if (parameter != null && parameter.CommandText == "sp_PB_Member_GetNew")
             {
-                new DLCustomer(this.AccessLayer).FillPolicy(list, m => m.Member_CODE);
+                new DLCustomer(this.AccessLayer).FillPolicy(list, "M", m => m.Member_CODE);
                 foreach (Member m in list)
                 {
                     m.ShippingAddressList = this.Table("PB_ShippingAddress", "Customer_CODE", "SNO").SelectList<ShippingAddress>("Customer_CODE = @c AND IFNULL(HIDE, '0') <> '1'", "SNO", "@c", m.Member_CODE);
@@ -103,7 +103,7 @@ namespace Retail.DataLayer
             TableStore fingerprints = this.Table("PB_FingerPrint", "Customer_CODE", "F_Index");
             foreach (FingerPrint fingerprint in member.FingerPrintList)
                 list.Add(fingerprints.SaveParameter(fingerprint, new Dictionary<string, object> { { "Customer_CODE", member.Member_CODE } }));
-            list.Add(new DLCustomer(this.AccessLayer).GetPolicyParam(member.Member_CODE, member));
+            list.Add(new DLCustomer(this.AccessLayer).GetPolicyParam(member.Member_CODE, "M", member));
             return list;
         }
 

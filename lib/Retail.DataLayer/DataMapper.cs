@@ -276,11 +276,12 @@ namespace Retail.DataLayer
             return Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
         }
 
-        /// <summary>A value as it is written to a column: bools as '1'/'0', enums by name, null as DBNull.</summary>
+        /// <summary>A value as it is written to a column: bools as '1'/'0', enums by name, bytes as Base64 (as ConvertTo reads them), null as DBNull.</summary>
         public static object ToDbValue(object value)
         {
             if (value == null) return DBNull.Value;
             if (value is bool) return ((bool)value) ? "1" : "0";
+            if (value is byte[]) return Convert.ToBase64String((byte[])value);
             if (value is Enum) return value.ToString();
             return value;
         }

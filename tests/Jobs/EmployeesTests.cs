@@ -66,6 +66,50 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// Issue 53.1: an employee saved with a credit limit, a contract type and an iris template,
+        /// reopened and saved with a new login id, then again with login turned off (the password box
+        /// still masked each time), reopens with all of them; the old password opens the new id while on.
+        /// </summary>
+        [Fact]
+        public void EmployeeLoginPartAndCreditTermsAreKeptWithoutRetypingThePassword()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            byte[] iris = { 0, 1, 200, 255 };
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190401"))
+            {
+                SetName((Control)form.Editors[0], "I53 " + stamp);
+                Control extends = (Control)form.Editors[1];
+                JobScreens.Field<Control>(extends, "txtLoginID").Text = "a" + stamp;
+                JobScreens.Field<Control>(extends, "txtLoginPassword").Text = "pw" + stamp;
+                JobScreens.Field<Retail.Component.Base.UComboBox>(extends, "cboContractType").MovebyValue("A5002");
+                JobScreens.Field<Retail.Component.Base.UNumericUpDown>(extends, "numCreditLimit").Value = 500m;
+                JobScreens.Field<Encrypt.ReturnData>(extends, "m_ReturnData").RxTemplateData = iris;
+                JobScreens.Field<Encrypt.ReturnData>(extends, "m_ReturnData").RxTemplateLength = iris.Length;
+                form.SaveRecord();
+                string code = ((Employee)form.Record).Employee_CODE;
+                Func<Employee> reopen = () =>
+                {
+                    Employee e = ((List<Employee>)new BLEmployee().GetData()).Single(x => x.Employee_CODE == code);
+                    form.SetRecord(e);
+                    return e;
+                };
+                reopen();
+                JobScreens.Field<Control>(extends, "txtLoginID").Text = "b" + stamp;
+                form.SaveRecord();
+                Assert.Equal(code, LoginManager.CheckLogin("b" + stamp, "pw" + stamp).Employee_CODE);
+                reopen();
+                JobScreens.Field<Retail.Component.Base.UComboBox>(extends, "cboLoginUseSection").SelectedIndex = 1;
+                form.SaveRecord();
+                Employee saved = reopen();
+                Assert.Equal(new[] { "b" + stamp, "0" }, new[] { saved.Login.LoginID, saved.Login.LoginUseSection });
+                Assert.Equal(iris, saved.Login.IrisData);
+                Assert.Equal(new[] { "A5002", "500" }, new[] { saved.CustomerPolicy.ContractType, saved.CustomerPolicy.CreditLimit });
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// Issue 50.6: the employee window's POS Screen Type offers the sale screens (work displays
         /// with a MainAssembly) only, not their function-key and menu pages (F01-F04, M01).
         /// </summary>
