@@ -86,12 +86,13 @@ namespace Retail.Main.POS
             E_Language national;
             LoginSystem.Instance.National = Enum.TryParse(VarObject.g_BasInfo[VarObject.g_BasInfo.GetBASD("A0178").Field1], true, out national)
                 ? national : E_Language.English;
-            // the decimals of quantities, points, prices and VAT the options hold (A0100-A0103 Field1):
+            // the decimals of quantities, points, prices, VAT and tax rates the options hold (A0100-A0104 Field1):
             // src's formats (AmountPoint ...) and the controls' (NumericPointFormat) take them
             LoginSystem.Instance.QuantityPointCount = NumericPointFormat.QuantityDecimals = Digits("A0100", LoginSystem.Instance.QuantityPointCount);
             LoginSystem.Instance.MemberPointCount = NumericPointFormat.PointDecimals = Digits("A0101", LoginSystem.Instance.MemberPointCount);
             LoginSystem.Instance.AmountPointCount = NumericPointFormat.AmountDecimals = Digits("A0102", LoginSystem.Instance.AmountPointCount);
             LoginSystem.Instance.TaxPointCount = Digits("A0103", LoginSystem.Instance.TaxPointCount);
+            NumericPointFormat.RateDecimals = Digits("A0104", NumericPointFormat.RateDecimals);
             // the member of walk-in bills (imported vouchers without an owner get it too); the sale
             // screens' receipt options know it as 9999999999
             LoginSystem.Instance.GeneralMemberCode = SystemSetting.Get("GeneralMemberCode", "9999999999");

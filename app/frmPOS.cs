@@ -66,7 +66,10 @@ namespace Retail.Main.POS
             LoginPOS.Instance.IsBackOffice = false;
             // the point rates (the points a sale earns its member) as the options hold them now
             VarObject.g_pointSetting = new TableStore(VarDataLayer.AccessPOS, "PB_PointSetting", "MemberLevel", "PaymentType").SelectList<PointSetting>(null, null);
-            return new frmPOS((ucPOSMainBase)Activator.CreateInstance(type), layout, displays);
+            frmPOS pos = new frmPOS((ucPOSMainBase)Activator.CreateInstance(type), layout, displays);
+            // the employee's POS screen side (WorkDisplayLocation "0" left, "1" right): the menu is on the right unless set to left
+            if (employee.WorkDisplayLocation == "0") pos.m_Screen.MoveLeftUserPanel();
+            return pos;
         }
 
         /// <summary>The class name of a recorded control name ("Type, Text: ..." as Control.ToString gives it).</summary>

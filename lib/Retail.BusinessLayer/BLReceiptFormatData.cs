@@ -9,6 +9,7 @@ namespace Retail.BusinessLayer
     using System.Globalization;
     using System.IO;
     using System.Linq;
+    using System.Text.RegularExpressions;
     using System.Xml.Serialization;
     using Retail.DataLayer;
     using Retail.Object;
@@ -26,6 +27,8 @@ namespace Retail.BusinessLayer
         private readonly List<KeyValuePair<string, object>> m_Values = new List<KeyValuePair<string, object>>();
         private readonly Dictionary<string, CallOrders> m_Orders = new Dictionary<string, CallOrders>(StringComparer.OrdinalIgnoreCase);
         private ReceiptLabelLayout m_Made;
+        // the fields whose texts are amounts (POSD.Amount, POSH.Total, POSAC.PayAmount ...)
+        private static readonly Regex AmountField = new Regex("(Amount|Total|Price|Tax|Deposit|Payment)$", RegexOptions.IgnoreCase);
 
         public POSH ValuePOSH { get; set; }
 
@@ -124,7 +127,7 @@ namespace Retail.BusinessLayer
                         if (label.LabelType == LabelType.Data)
                         {
                             object source = (rows != null && string.Equals(label.TableName, table, StringComparison.OrdinalIgnoreCase)) ? rows[i] : this.SourceOf(label.TableName, label.FieldName);
-                            copy.Text = Format(this.ValueOf(source, label.FieldName));
+                            copy.Text = Format(this.ValueOf(source, label.FieldName), label.FieldName);
                         }
                         result.Add(copy);
                     }
@@ -187,10 +190,13 @@ namespace Retail.BusinessLayer
             return source;
         }
 
-        private static string Format(object value)
+        private static string Format(object value, string field)
         {
             if (value == null || value == DBNull.Value) return string.Empty;
-            if (value is decimal) return ((decimal)value).ToString("#,##0.##", CultureInfo.CurrentCulture);
+            decimal amount;
+            // amounts show the price digits, as the sale screen shows them (12.50 with 2, 12.500 with 3)
+            if (value is decimal || (value is string && AmountField.IsMatch(field) && decimal.TryParse((string)value, NumberStyles.Number, CultureInfo.InvariantCulture, out amount)))
+                return Retail.Util.ConvertUtil.Instance.RoundAmount(value);
             if (value is DateTime) return ((DateTime)value).ToString("yyyy-MM-dd HH:mm", CultureInfo.CurrentCulture);
             return Convert.ToString(value, CultureInfo.CurrentCulture);
         }

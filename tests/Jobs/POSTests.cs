@@ -437,7 +437,7 @@ namespace Retail.Tests
                 Assert.Equal(2, batch.BillCount);
                 Assert.Equal(7.5m, batch.CashAmount);
                 Assert.Contains(batch.BatchNumber, z);
-                Assert.Equal(2, z.Count(t => t == "7.5"));
+                Assert.Equal(2, z.Count(t => t == "7.50"));
 
                 // ZZ report (100440) in the fourth row: it opens on today (its calendar showing the days), the closing's confirmation searched
                 List<EmployeeChangeTotal> listed = null;
@@ -760,6 +760,60 @@ namespace Retail.Tests
                 Assert.Contains(bill, printed);
                 Assert.Contains("POS receipt", printed);
                 Assert.Contains("3.75", printed);
+                pos.Close();
+            }
+        }
+
+        /// <summary>
+        /// Issue 54.2: with Price digits 3 the receipt of a sale shows its amounts as the sale screen
+        /// does (12.500, total 14.700); with Tax rate digits 3 rates show three decimals after the next login.
+        /// </summary>
+        [Fact]
+        public void ReceiptAndRatesShowTheDigitsOfTheOptions()
+        {
+            JobScreens.Login();
+            try
+            {
+                SettingsTests.SetDigits(3);
+                SettingsTests.SetDigits(3, "numericTaxRate");
+                Assert.Equal("n3", NumericPointFormat.GetFormatString(E_NumericPoint.Rate));
+                using (frmPOS pos = OpenSaleScreen())
+                {
+                    Control box = POSPopupTests.Find(pos, "txtBarcode");
+                    Scan(box, NewItem("POS digits", "12.5", "T01").Item_CODE);
+                    Scan(box, NewItem("POS digits two", "2.2", "T02").Item_CODE);
+                    pos.Biz.Action("100420", string.Empty, "14.7");
+                    List<string> receipt = null;
+                    System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSReceipt", dialog =>
+                    {
+                        receipt = ((ReceiptLabelLayout)((ucReceiptLabelLayoutPreview)POSPopupTests.Find(dialog, "ucReceipt")).ReceiptLayout).ReceiptLabelList.Select(l => l.Text).ToList();
+                        dialog.Close();
+                    });
+                    pos.Biz.Action("100601");
+                    timer.Stop();
+                    Assert.Contains("12.500", receipt);
+                    Assert.Contains("14.700", receipt);
+                    pos.Close();
+                }
+            }
+            finally
+            {
+                SettingsTests.SetDigits(2);
+                SettingsTests.SetDigits(2, "numericTaxRate");
+            }
+        }
+
+        /// <summary>Issue 54.3: an employee whose POS screen is set to Left gets the sale screen's menu on the left of the sales area.</summary>
+        [Fact]
+        public void EmployeeSetToLeftGetsTheMenuOnTheLeft()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            LoginEmployee.Instance.WorkDisplayLocation = "0";
+            using (frmPOS pos = frmPOS.Create(LoginEmployee.Instance))
+            {
+                pos.Show();
+                POSPopupTests.Pump(600);
+                Assert.True(POSPopupTests.Find(pos, "pnlMenu").PointToScreen(System.Drawing.Point.Empty).X < POSPopupTests.Find(pos, "splPanel2").PointToScreen(System.Drawing.Point.Empty).X);
                 pos.Close();
             }
         }

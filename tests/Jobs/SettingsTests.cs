@@ -75,12 +75,12 @@ namespace Retail.Tests
             Assert.Equal(before, OptionRows());
         }
 
-        static void SetPriceDigits(decimal digits)
+        internal static void SetDigits(decimal digits, string box = "numericPrice")
         {
             using (Form form = JobScreens.OpenMenu("190501"))
             {
                 ucOptionPrefixNumberInstitution page = JobScreens.Field<ucOptionPrefixNumberInstitution>(Editor<ucOptions>(form), "ucOptionPrefixNumberInstitution1");
-                JobScreens.Field<UNumericUpDown>(page, "numericPrice").Value = digits;
+                JobScreens.Field<UNumericUpDown>(page, box).Value = digits;
                 Click(form, "BtnSaveClose");
                 Assert.False(form.Visible, UMessageBox.LastText);
             }
@@ -97,13 +97,13 @@ namespace Retail.Tests
             JobScreens.Login();
             try
             {
-                SetPriceDigits(3);
+                SetDigits(3);
                 Assert.Equal("#,##0.000", LoginSystem.Instance.AmountPoint);
                 Assert.Equal("n3", NumericPointFormat.GetFormatString(E_NumericPoint.None));
             }
             finally
             {
-                SetPriceDigits(2);
+                SetDigits(2);
             }
         }
 
