@@ -36,10 +36,13 @@ namespace Retail.Component.Base
                 case "Zero": case "Int": case "Integer": case "Count": case "Wonhwa":
                 case "NoUse": case "CalcZero":
                     return 0;
-                // no kind set (the designers' default, prices among them; Kind0, the tax rate's, names
-                // no decimals either): amounts' decimals, so a cost of 3.50 is not shown as 4
-                case "None": case "NONE": case "NotSet": case "Kind0":
+                // no kind set (the designers' default, prices among them): amounts' decimals, so a
+                // cost of 3.50 is not shown as 4
+                case "None": case "NONE": case "NotSet":
                     return AmountDecimals;
+                // Kind0, the tax code's rate, names no decimals either: the tax rate digits
+                case "Kind0":
+                    return RateDecimals;
             }
             Match m = Regex.Match(name, @"(\d+)");
             if (m.Success && !name.StartsWith("Custom", StringComparison.Ordinal))

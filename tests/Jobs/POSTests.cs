@@ -766,7 +766,7 @@ namespace Retail.Tests
 
         /// <summary>
         /// Issue 54.2: with Price digits 3 the receipt of a sale shows its amounts as the sale screen
-        /// does (12.500, total 14.700); with Tax rate digits 3 rates show three decimals after the next login.
+        /// does (12.500, total 14.700); with Tax rate digits 3 tax rates show three decimals after the next login.
         /// </summary>
         [Fact]
         public void ReceiptAndRatesShowTheDigitsOfTheOptions()
@@ -774,9 +774,10 @@ namespace Retail.Tests
             JobScreens.Login();
             try
             {
-                SettingsTests.SetDigits(3);
                 SettingsTests.SetDigits(3, "numericTaxRate");
-                Assert.Equal("n3", NumericPointFormat.GetFormatString(E_NumericPoint.Rate));
+                // the tax code window's rate (Kind0) with the price digits still 2
+                Assert.Equal("n3", NumericPointFormat.GetFormatString(E_NumericPoint.Kind0));
+                SettingsTests.SetDigits(3);
                 using (frmPOS pos = OpenSaleScreen())
                 {
                     Control box = POSPopupTests.Find(pos, "txtBarcode");
