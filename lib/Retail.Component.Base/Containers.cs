@@ -119,6 +119,26 @@ namespace Retail.Component.Base
             MoveSharedCells();
             base.OnLayout(levent);
             ShareCellPositions();
+            MapSizedControls();
+        }
+
+        static readonly System.Reflection.MethodInfo s_SetWindowPos = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI")?.GetMethod("SetWindowPos",
+            System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(int), typeof(int), typeof(int), typeof(int) }, null);
+
+        /// <summary>
+        /// Mono's X11 driver unmaps a window laid out 0 high or wide and maps it again when it is
+        /// next given a size. A control whose row is set to 0 while it is being shown (the sale
+        /// grid's memo row, ucPOSMainGrid1.OnLoad) then gets its size back from the X server's late
+        /// report of the size it was created with: the control has its size, unmapped, and no later
+        /// layout gives it a size again, so it is never shown. Each shown control is given its size
+        /// again here (the driver maps it, else returns at once).
+        /// </summary>
+        void MapSizedControls()
+        {
+            if (s_SetWindowPos == null) return;
+            foreach (Control control in this.Controls)
+                if (control.IsHandleCreated && control.Visible && control.Width > 0 && control.Height > 0)
+                    s_SetWindowPos.Invoke(null, new object[] { control.Handle, control.Left, control.Top, control.Width, control.Height });
         }
 
         /// <summary>

@@ -1058,6 +1058,26 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 54.6: a memo entered with the Memo key shows on the sale screen, in the memo row that was 0 high at load.</summary>
+        [Fact]
+        public void BillMemoShowsOnTheSaleScreen()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                POSPopupTests.OnDialog("frmInputText", dialog => { POSPopupTests.Find(dialog, "txtInput").Text = "gift wrap"; POSPopupTests.Click(dialog, "btnOK"); });
+                pos.Biz.Action("100412");
+                POSPopupTests.Pump(300);
+                Control memo = POSPopupTests.Find(pos, "txtBillMemo");
+                Assert.Equal("gift wrap", memo.Text);
+                int[] attributes = new int[40];
+                XGetWindowAttributes(XOpenDisplay(IntPtr.Zero), memo.Handle, attributes);
+                Assert.Equal(2, attributes[23]); // map_state: IsViewable, the box and all its parents are shown
+                pos.Biz.RaiseClearAll();
+                pos.Close();
+            }
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XGetWindowAttributes(IntPtr display, IntPtr window, int[] attributes);
         [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
         [System.Runtime.InteropServices.DllImport("libX11")] static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
 
