@@ -333,6 +333,28 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 54.5: a kit row typed with no item is refused with the grid's "Invalid row" box; its No drops the row and the grid lets the focus go.</summary>
+        [Fact]
+        public void KitRowWithNoItemIsDroppedByNo()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0102");
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.Editors.OfType<ucItemKit>().Single(), "gvSetItem");
+                Press(TypeInNewRow(view, "MemberItemObject.ItemName", "Milk").MaskBox, Keys.Tab);
+                using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.No))
+                    JobScreens.Field<Control>(form, "btnSave").Focus();
+                try
+                {
+                    Assert.False(view.GridControl.ContainsFocus);
+                    Assert.Equal(0, view.DataRowCount);
+                }
+                finally { view.CancelUpdateCurrentRow(); }
+                form.Close();
+            }
+        }
+
         /// <summary>E13: the weight tab's scale code box fits its row whole (its group box shows no caption).</summary>
         [Fact]
         public void WeightScaleCodeBoxShowsWhole()

@@ -594,8 +594,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.Valid) { rowModified = false; return true; }
             InvalidRowExceptionEventArgs ie = new InvalidRowExceptionEventArgs(focusedRowHandle, e.Row, e.ErrorText);
             if (InvalidRowException != null) InvalidRowException(this, ie);
-            if (ie.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError)
-                MessageBox.Show(string.IsNullOrEmpty(ie.ErrorText) ? "Invalid row" : ie.ErrorText, ie.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            // as DevExpress's: the box asks whether to correct the row (Yes) or drop its changes (No)
+            if (ie.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError
+                && MessageBox.Show((string.IsNullOrEmpty(ie.ErrorText) ? "Invalid row" : ie.ErrorText) + Environment.NewLine + Environment.NewLine + "Do you want to correct the row? (No drops its changes.)",
+                    ie.WindowCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) { CancelUpdateCurrentRow(); return true; }
             if (ie.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.Ignore) { rowModified = false; return true; }
             return false;
         }
