@@ -1241,14 +1241,7 @@ namespace Retail.Tests
                     POSPopupTests.Pump(300);
 
                     // three notes of 10 EUR at the rate 2
-                    DevExpress.XtraGrid.Views.Grid.GridView notes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(ucPOSCashCalculator)
-                        .GetField("gvCash", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(POSPopupTests.Find(closing, "ucPOSCashCalculator"));
-                    Assert.Equal(1, notes.RowCount);
-                    notes.FocusedRowHandle = 0;
-                    notes.FocusedColumn = notes.Columns["InputQuantity"];
-                    notes.ShowEditor();
-                    notes.ActiveEditor.EditValue = "3";
-                    notes.CloseEditor();
+                    Assert.Equal(1, KeyIn(POSPopupTests.Find(closing, "ucPOSCashCalculator"), "gvCash", r => true, "InputQuantity", "3").RowCount);
                     Assert.Equal(60m, closing.CountedCash);
 
                     POSPopupTests.Click(closing, "btnClosing");
@@ -1268,8 +1261,8 @@ namespace Retail.Tests
             VarDataLayer.Default.ExecProc(ref p);
         }
 
-        /// <summary>A value keyed into a cell of the cash calculator's grid (gvCash the notes, gvOtherCash the currency totals), in the first row that matches.</summary>
-        static void KeyIn(Control calculator, string view, Func<object, bool> row, string column, string value)
+        /// <summary>A value keyed into a cell of the cash calculator's grid (gvCash the notes, gvOtherCash the currency totals), in the first row that matches; the grid.</summary>
+        static DevExpress.XtraGrid.Views.Grid.GridView KeyIn(Control calculator, string view, Func<object, bool> row, string column, string value)
         {
             DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(ucPOSCashCalculator)
                 .GetField(view, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(calculator);
@@ -1278,6 +1271,7 @@ namespace Retail.Tests
             grid.ShowEditor();
             grid.ActiveEditor.EditValue = value;
             grid.CloseEditor();
+            return grid;
         }
 
         /// <summary>
