@@ -41,7 +41,7 @@ namespace Retail.Component.Extend
                 this.splPanel2.Panel2.Controls.Add(this.pnlMenu1);
                 // Both halves must be visible after the swap.
                 this.splPanel2.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Both;
-                this.splPanel1.SplitterPosition = width;
+                this.splPanel2.SplitterPosition = width;
             }
             catch
             {

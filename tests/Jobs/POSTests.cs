@@ -821,6 +821,28 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 57.4: on the wide skin an employee set to Left gets the menu on the left at its designed width; the payment panel keeps its designed width.</summary>
+        [Fact]
+        public void EmployeeSetToLeftOnTheWideSkinKeepsTheMenuWidth()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            BLPOSWorkDisplay bl = new BLPOSWorkDisplay();
+            bl.SaveData(new POSWorkDisplay { DisplayCode = "W57", DisplayName = "Wide sale screen", HIDE = "0" });
+            bl.SaveMainControlLayout("W57", new POSMainControlLayout { MainAssembly = typeof(ucPOSMainSkinWide).FullName });
+            LoginEmployee.Instance.DisplayCode = "W57";
+            LoginEmployee.Instance.WorkDisplayLocation = "0";
+            using (frmPOS pos = frmPOS.Create(LoginEmployee.Instance))
+            {
+                pos.Show();
+                POSPopupTests.Pump(600);
+                Control menu = POSPopupTests.Find(pos, "pnlMenu");
+                Assert.True(menu.PointToScreen(System.Drawing.Point.Empty).X < POSPopupTests.Find(pos, "pnlMenu1").PointToScreen(System.Drawing.Point.Empty).X);
+                Assert.InRange(menu.Width, 250, 350);
+                Assert.True(POSPopupTests.Find(pos, "ucPOSMainPaymentInfo11").Width >= 233);
+                pos.Close();
+            }
+        }
+
         /// <summary>B10: Cash with nothing keyed opens the cash payment; its arrows reach every quick tender, and button 20 pays 20 for 12.50 (7.50 change).</summary>
         [Fact]
         public void CashPaymentTakesAQuickTender()
