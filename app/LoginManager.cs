@@ -36,7 +36,8 @@ namespace Retail.Main.POS
 
         /// <summary>
         /// The employee of the code (employee code or login id) whose password matches; throws
-        /// JalvaNiaException when there is none, the password is wrong or the employee is hidden.
+        /// JalvaNiaException when there is none, the password is wrong, the employee is hidden or may
+        /// not log in (LoginUseSection "0", as BLEmployee.CheckLogin refuses it).
         /// </summary>
         public static Employee CheckLogin(string code, string password)
         {
@@ -53,8 +54,8 @@ namespace Retail.Main.POS
                 string.Equals(p.Employee_CODE, code, StringComparison.OrdinalIgnoreCase)
                 || (p.Login != null && !string.IsNullOrEmpty(p.Login.LoginID) && string.Equals(p.Login.LoginID, code, StringComparison.OrdinalIgnoreCase)));
 
-            // The same message for an unknown code and a wrong password.
-            if (employee == null || employee.Login == null || employee.HIDE == "1"
+            // The same message for an unknown code, login off and a wrong password.
+            if (employee == null || employee.Login == null || employee.HIDE == "1" || employee.Login.LoginUseSection == "0"
                 || !string.Equals(employee.Login.LoginPassword ?? string.Empty, EncodePassword(password), StringComparison.Ordinal))
                 throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1003", "The employee code or the password is wrong."));
             return employee;

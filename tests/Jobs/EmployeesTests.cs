@@ -110,6 +110,35 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// Issue 57.1: an employee saved with a login, then saved with login "Not used", is refused with
+        /// its password, with the message of a wrong one; saved with login used again, it logs in.
+        /// </summary>
+        [Fact]
+        public void EmployeeWithLoginOffIsRefused()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190401"))
+            {
+                SetName((Control)form.Editors[0], "I57 " + stamp);
+                Control extends = (Control)form.Editors[1];
+                JobScreens.Field<Control>(extends, "txtLoginID").Text = "c" + stamp;
+                JobScreens.Field<Control>(extends, "txtLoginPassword").Text = "pw" + stamp;
+                form.SaveRecord();
+                string code = ((Employee)form.Record).Employee_CODE;
+                Retail.Component.Base.UComboBox use = JobScreens.Field<Retail.Component.Base.UComboBox>(extends, "cboLoginUseSection");
+                use.SelectedIndex = 1;
+                form.SaveRecord();
+                string wrong = Assert.Throws<JalvaNiaException>(() => LoginManager.CheckLogin(code, "wrong")).Message;
+                Assert.Equal(wrong, Assert.Throws<JalvaNiaException>(() => LoginManager.CheckLogin(code, "pw" + stamp)).Message);
+                use.SelectedIndex = 0;
+                form.SaveRecord();
+                Assert.Equal(code, LoginManager.CheckLogin(code, "pw" + stamp).Employee_CODE);
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// Issue 50.6: the employee window's POS Screen Type offers the sale screens (work displays
         /// with a MainAssembly) only, not their function-key and menu pages (F01-F04, M01).
         /// </summary>
