@@ -104,7 +104,7 @@ namespace Retail.Main.POS
             });
         }
 
-        private static object FindStored(frmEditorHost host, string name, string value)
+        internal static object FindStored(frmEditorHost host, string name, string value)
         {
             MethodInfo getdata = host.BizLayer.GetType().GetMethod("GetData", Type.EmptyTypes);
             System.Collections.IEnumerable list = getdata == null ? null : getdata.Invoke(host.BizLayer, null) as System.Collections.IEnumerable;
@@ -153,13 +153,15 @@ namespace Retail.Main.POS
         /// <summary>
         /// A stored member comes with its point and store-credit totals and shows its use-points tab; once
         /// every tab has the member, the point, store-credit and shipping tabs list the member's rows (the
-        /// shipping tab starts a new address); the commission tab shows the member's setting.
+        /// shipping tab starts a new address); the commission tab shows the member's setting. A new member is
+        /// shown in the base tab too, so it does not take the Customer No of the member shown before as its own.
         /// </summary>
         protected override void OnRecordShowing(object record)
         {
             Customer member = record as Customer;
             frmVendor.ShowCommission(this, this.CommissionEditor, member);
             bool stored = member != null && !string.IsNullOrEmpty(member.Customer_CODE);
+            if (member != null && !stored) this.Editors[0].SetData(member);
             this.EditorControls.OfType<ucMemberUsePoint>().First().Parent.Visible = stored;
             if (stored) member.CustomerSaleTotal = new Retail.DataLayer.DLMember().GetSaleTotal(member.Customer_CODE) ?? member.CustomerSaleTotal;
             if (!stored || !this.IsHandleCreated) return;
@@ -197,14 +199,14 @@ namespace Retail.Main.POS
         }
 
         /// <summary>
-        /// The member's commission is written; a new member saved has its code: the shipping tab now serves it, and
-        /// the use-points tab, shown (and so loaded, which clears its member) only now, is handed the member again.
+        /// The member's commission is written; the member as stored is then shown as one opened from the list: a new
+        /// member has its code (the shipping tab now serves it, the use-points tab, shown and so loaded only now, takes
+        /// the member again), and the base tab holds its Customer No as the member's own, so the next Save keeps it.
         /// </summary>
         protected override void OnRecordSaved(object record)
         {
             frmVendor.SaveCommission(this.CommissionEditor, (Customer)record);
-            OnRecordShowing(record);
-            this.Editors.OfType<ucMemberUsePoint>().First().SetData(record);
+            SetRecord(frmVendor.FindStored(this, "Customer_CODE", ((Customer)record).Customer_CODE));
         }
     }
 

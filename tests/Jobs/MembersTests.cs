@@ -245,6 +245,33 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// Issue 57.2: a new member saved with a Customer No is renamed and saved again in the same window,
+        /// keeping its number; a second member given that number is refused.
+        /// </summary>
+        [Fact]
+        public void NewMemberWithCustomerNoSavesTwice()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                Control memberbase = (Control)form.Editors[0];
+                EmployeesTests.SetName(memberbase, "G1N " + stamp);
+                JobScreens.Field<Control>(memberbase, "txtIDNO").Text = "UB" + stamp;
+                form.SaveRecord();
+                EmployeesTests.SetName(memberbase, "G1R " + stamp);
+                form.SaveRecord();
+                Assert.Equal("UB" + stamp, ((List<Member>)new BLMember().GetData()).Single(m => m.Name == "G1R " + stamp).IDNO);
+
+                form.NewRecord();
+                EmployeesTests.SetName(memberbase, "G1O " + stamp);
+                JobScreens.Field<Control>(memberbase, "txtIDNO").Text = "UB" + stamp;
+                Assert.Throws<UTongException>(() => form.SaveRecord());
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// G3: the store-credit tab takes two entries for one member (each numbered on its own); the
         /// list shows each with the store, the employee and the date it applies to.
         /// </summary>
