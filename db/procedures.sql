@@ -228,7 +228,7 @@ DROP PROCEDURE IF EXISTS sp_PB_CustomerPrice_Get $$
 CREATE PROCEDURE sp_PB_CustomerPrice_Get(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), Customer_CODE VARCHAR(50), LanguageField VARCHAR(50))
 BEGIN
     SELECT P.*, C.Name AS CustomerName, I.ItemName, I.Barcode, I.Standard, I.ItemType, I.ItemTypeName, I.LargeCategoryName,
-           I.UnitCodeName AS UnitName, S.Name AS StoreName
+           I.UnitCodeName AS UnitName, S.Name AS StoreName, I.OutPrice, I.OutRateBracket
       FROM PB_CustomerPrice P
       LEFT JOIN PB_Customer C ON C.Customer_CODE = P.Customer_CODE
       LEFT JOIN PB_Item I ON I.Item_CODE = P.Item_CODE

@@ -111,6 +111,39 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 57.6: a saved supplier cost row shows the item's sale price, and its margin follows a cost keyed into the grid.</summary>
+        [Fact]
+        public void SavedSupplierCostShowsItsMargin()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            BLVendor blvendor = new BLVendor();
+            Vendor vendor = (Vendor)blvendor.NewItem();
+            vendor.Name = "F1M vendor " + stamp;
+            blvendor.SaveData(vendor);
+            Item item = NewItem("F1M", stamp);
+
+            using (frmCustomerPrice form = (frmCustomerPrice)SalesHistoryTests.OpenMenu("190108"))
+            {
+                form.VendorCode = vendor.Vendor_CODE;
+                typeof(ucCustomerPrice).GetMethod("Item_Modify", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.Editor, new object[] { new List<Item> { item } });
+                form.SavePrices();
+
+                form.LoadPrices();
+                Retail.Component.Base.UGridView grid = (Retail.Component.Base.UGridView)Field(form.Editor, "gvCustomerPriceList");
+                grid.FocusedRowHandle = 0;
+                grid.FocusedColumn = grid.Columns["Price"];
+                grid.ShowEditor();
+                grid.ActiveEditor.EditValue = "4.5";
+                grid.CloseEditor();
+
+                CustomerPrice row = Assert.Single(form.Editor.CustomerPriceList);
+                Assert.Equal(50m, decimal.Parse(row.Profit, System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Equal(9m, decimal.Parse(row.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
+                form.Close();
+            }
+        }
+
         /// <summary>F3: a coupon issued in the coupon editor (menu 190110, Save and close) is stored with what it applies to.</summary>
         [Fact]
         public void CouponIsIssued()
