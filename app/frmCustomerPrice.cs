@@ -71,7 +71,10 @@ namespace Retail.Main.POS
             Vendor vendor = SelectedVendor();
             if (vendor == null) return;
             if (string.IsNullOrWhiteSpace(vendor.Customer_CODE)) vendor.Customer_CODE = vendor.Vendor_CODE;
-            ucCustomerPrice1.SetData(vendor, txtStore.Text.Trim());
+            // the list is handed in, so the editor works out each saved row's margin as it does for added rows
+            string store = txtStore.Text.Trim().Length == 0 ? LoginEmployee.Instance.Store_CODE : txtStore.Text.Trim();
+            List<CustomerPrice> list = new BLCustomerPrice().GetData(store, vendor.Customer_CODE, "", LoginEmployee.Instance.UseLanguageField) as List<CustomerPrice>;
+            ucCustomerPrice1.SetData(new BindingList<CustomerPrice>(list), vendor, store);
             this.lblMessage.Text = string.Format("{0} items", ucCustomerPrice1.CustomerPriceList == null ? 0 : ucCustomerPrice1.CustomerPriceList.Count);
         }
 

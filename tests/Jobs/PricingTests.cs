@@ -111,7 +111,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 57.6: a saved supplier cost row shows the item's sale price, and its margin follows a cost keyed into the grid.</summary>
+        /// <summary>Issue 57.6: a saved supplier cost row shows the item's sale price and its margin, which follows a cost keyed into the grid.</summary>
         [Fact]
         public void SavedSupplierCostShowsItsMargin()
         {
@@ -130,14 +130,14 @@ namespace Retail.Tests
                 form.SavePrices();
 
                 form.LoadPrices();
+                CustomerPrice row = Assert.Single(form.Editor.CustomerPriceList);
+                Assert.Equal(55.56m, decimal.Parse(row.Profit, System.Globalization.CultureInfo.InvariantCulture));
                 Retail.Component.Base.UGridView grid = (Retail.Component.Base.UGridView)Field(form.Editor, "gvCustomerPriceList");
                 grid.FocusedRowHandle = 0;
                 grid.FocusedColumn = grid.Columns["Price"];
                 grid.ShowEditor();
                 grid.ActiveEditor.EditValue = "4.5";
                 grid.CloseEditor();
-
-                CustomerPrice row = Assert.Single(form.Editor.CustomerPriceList);
                 Assert.Equal(50m, decimal.Parse(row.Profit, System.Globalization.CultureInfo.InvariantCulture));
                 Assert.Equal(9m, decimal.Parse(row.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
                 form.Close();
