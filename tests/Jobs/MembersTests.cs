@@ -372,6 +372,26 @@ namespace Retail.Tests
             Assert.Equal("19900501", new BLMember().GetByCode(code).Birthday);
         }
 
+        /// <summary>Issue 57.3: a birthday typed into POS Edit Member's Date of Birth (1975-12-25 in the program's culture) and saved by the Save key, which takes no focus, is stored.</summary>
+        [Fact]
+        public void POSEditMemberKeepsATypedBirthday()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            string code = "G1T" + JobScreens.Stamp();
+            JobScreens.SaveMember(code, "G1T " + code, m => m.Birthday = "19900501");
+            using (frmMemberInformation form = new frmMemberInformation("update", code))
+            {
+                form.Show();
+                JobScreens.Pump(300);
+                TextBox box = JobScreens.Field<Retail.Component.Base.UMonthCalender>(form, "dtcBirthDay").MaskBox;
+                box.Focus();
+                box.Text = new DateTime(1975, 12, 25).ToString("d");
+                POSPopupTests.Click(form, "btnUpdateInfo");
+                form.Close();
+            }
+            Assert.Equal("19751225", new BLMember().GetByCode(code).Birthday);
+        }
+
         /// <summary>Issue 53.3: a new member is stored with the day it was registered, and a change saved keeps it.</summary>
         [Fact]
         public void MemberKeepsItsRegistrationDate()

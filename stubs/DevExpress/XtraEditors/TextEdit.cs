@@ -163,6 +163,8 @@ namespace DevExpress.XtraEditors
         protected virtual void OnMaskBoxLostFocus() { CommitText(); UpdateDisplayText(); ApplyAppearance(); }
         /// <summary>As DevExpress's: the typed text becomes the value before the editor is validated (focus leaves before the box loses it).</summary>
         protected override void OnValidating(CancelEventArgs e) { CommitText(); base.OnValidating(e); }
+        /// <summary>The typed text becomes the value as the focus leaves, before what Leave does (a colour put back) shows the value again.</summary>
+        protected override void OnLeave(EventArgs e) { CommitText(); base.OnLeave(e); }
         /// <summary>Called when editing ends (focus leaves, Enter): subclasses parse the final text.</summary>
         protected virtual void CommitText() { }
 

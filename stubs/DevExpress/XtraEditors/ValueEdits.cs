@@ -42,10 +42,15 @@ namespace DevExpress.XtraEditors
             if (Properties.EditFormat != null && !Properties.EditFormat.IsEmpty) return Properties.EditFormat.GetDisplayText(v);
             return GetDisplayText();
         }
-        /// <summary>While typing the value is not changed; the final text is parsed when editing ends,
-        /// and TextChanged is raised again then (as DevExpress's mask does while typing), so that its
-        /// handlers read the typed date.</summary>
-        protected override void OnUserTextChanged(string text) { }
+        /// <summary>As DevExpress's mask (whose text is always a whole date): while typing, a whole date of the mask
+        /// is the value at once, so a key that takes no focus reads it; another text is parsed when editing ends,
+        /// and TextChanged is raised again then, so that its handlers read the typed date.</summary>
+        protected override void OnUserTextChanged(string text)
+        {
+            DateTime d;
+            string mask = Properties.Mask.EditMask;
+            if (!string.IsNullOrEmpty(mask) && DateTime.TryParseExact(text.Trim(), mask, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d)) SetEditValue(d, true);
+        }
         protected override void CommitText()
         {
             string t = MaskBox.Text.Trim();
