@@ -355,6 +355,26 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 57.5: a kit row typed with no item and kept by Yes is validated again when a click on it moves the focus off it for the item help; No drops it.</summary>
+        [Fact]
+        public void KitRowWithNoItemIsRefusedWhenClicked()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0102");
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.Editors.OfType<ucItemKit>().Single(), "gvSetItem");
+                using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.Yes))
+                    Press(TypeInNewRow(view, "MemberItemObject.ItemName", "Milk").MaskBox, Keys.Enter);
+                using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.No))
+                using (POSPopupTests.OnDialog("frmHelpItemSelect", dialog => dialog.Close()))
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view.GridControl.Controls[0], new object[] { EventArgs.Empty });
+                try { Assert.DoesNotContain(((Item)form.Record).SetItemList, s => string.IsNullOrEmpty(s.MemberItem)); }
+                finally { view.CancelUpdateCurrentRow(); }
+                form.Close();
+            }
+        }
+
         /// <summary>E13: the weight tab's scale code box fits its row whole (its group box shows no caption).</summary>
         [Fact]
         public void WeightScaleCodeBoxShowsWhole()

@@ -534,6 +534,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     else if (v >= rows.Count) v = rows.Count - 1;
                 }
                 if (v == focusedRowHandle) return;
+                // as DevExpress's: a changed row is validated when the focus leaves it
+                if (!ValidateFocusedRow()) return;
                 int prevHandle = focusedRowHandle;
                 if (prevHandle == GridControl.NewItemRowHandle && pendingNewRow != null && v != GridControl.NewItemRowHandle)
                 {
@@ -597,7 +599,7 @@ namespace DevExpress.XtraGrid.Views.Base
             // as DevExpress's: the box asks whether to correct the row (Yes) or drop its changes (No)
             if (ie.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError
                 && MessageBox.Show((string.IsNullOrEmpty(ie.ErrorText) ? "Invalid row" : ie.ErrorText) + Environment.NewLine + Environment.NewLine + "Do you want to correct the row? (No drops its changes.)",
-                    ie.WindowCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) { CancelUpdateCurrentRow(); return true; }
+                    ie.WindowCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) { HideEditor(); CancelUpdateCurrentRow(); return true; }
             if (ie.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.Ignore) { rowModified = false; return true; }
             return false;
         }
