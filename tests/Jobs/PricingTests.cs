@@ -53,7 +53,7 @@ namespace Retail.Tests
             return item;
         }
 
-        /// <summary>F1: a supplier's cost price entered for an item is saved and shows again.</summary>
+        /// <summary>F1: a supplier's cost price entered for an item is saved and shows again, with its margin (issue 57.6).</summary>
         [Fact]
         public void SupplierCostPriceIsSavedAndReloaded()
         {
@@ -76,6 +76,16 @@ namespace Retail.Tests
                 form.LoadPrices();
                 CustomerPrice row = Assert.Single(form.Editor.CustomerPriceList.Where(c => c.Item_CODE == item.Item_CODE));
                 Assert.Equal(3.25m, decimal.Parse(row.Price, System.Globalization.CultureInfo.InvariantCulture));
+                // issue 57.6: the saved row shows the item's sale price and its margin, which follows a cost keyed into the grid
+                Assert.Equal(63.89m, decimal.Parse(row.Profit, System.Globalization.CultureInfo.InvariantCulture));
+                Retail.Component.Base.UGridView grid = (Retail.Component.Base.UGridView)Field(form.Editor, "gvCustomerPriceList");
+                grid.FocusedRowHandle = 0;
+                grid.FocusedColumn = grid.Columns["Price"];
+                grid.ShowEditor();
+                grid.ActiveEditor.EditValue = "4.5";
+                grid.CloseEditor();
+                Assert.Equal(50m, decimal.Parse(row.Profit, System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Equal(9m, decimal.Parse(row.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
                 form.Close();
             }
         }
@@ -107,39 +117,6 @@ namespace Retail.Tests
                 Assert.Equal(6m, decimal.Parse(row.InUnit, System.Globalization.CultureInfo.InvariantCulture));
                 Assert.Equal("1", row.BasicVendorSection);
                 Assert.Equal("T01", row.RateBracket);
-                form.Close();
-            }
-        }
-
-        /// <summary>Issue 57.6: a saved supplier cost row shows the item's sale price and its margin, which follows a cost keyed into the grid.</summary>
-        [Fact]
-        public void SavedSupplierCostShowsItsMargin()
-        {
-            SalesHistoryTests.Login();
-            string stamp = Stamp();
-            BLVendor blvendor = new BLVendor();
-            Vendor vendor = (Vendor)blvendor.NewItem();
-            vendor.Name = "F1M vendor " + stamp;
-            blvendor.SaveData(vendor);
-            Item item = NewItem("F1M", stamp);
-
-            using (frmCustomerPrice form = (frmCustomerPrice)SalesHistoryTests.OpenMenu("190108"))
-            {
-                form.VendorCode = vendor.Vendor_CODE;
-                typeof(ucCustomerPrice).GetMethod("Item_Modify", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.Editor, new object[] { new List<Item> { item } });
-                form.SavePrices();
-
-                form.LoadPrices();
-                CustomerPrice row = Assert.Single(form.Editor.CustomerPriceList);
-                Assert.Equal(55.56m, decimal.Parse(row.Profit, System.Globalization.CultureInfo.InvariantCulture));
-                Retail.Component.Base.UGridView grid = (Retail.Component.Base.UGridView)Field(form.Editor, "gvCustomerPriceList");
-                grid.FocusedRowHandle = 0;
-                grid.FocusedColumn = grid.Columns["Price"];
-                grid.ShowEditor();
-                grid.ActiveEditor.EditValue = "4.5";
-                grid.CloseEditor();
-                Assert.Equal(50m, decimal.Parse(row.Profit, System.Globalization.CultureInfo.InvariantCulture));
-                Assert.Equal(9m, decimal.Parse(row.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
                 form.Close();
             }
         }
