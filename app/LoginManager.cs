@@ -37,7 +37,7 @@ namespace Retail.Main.POS
         /// <summary>
         /// The employee of the code (employee code or login id) whose password matches; throws
         /// JalvaNiaException when there is none, the password is wrong, the employee is hidden or may
-        /// not log in (LoginUseSection "0", as BLEmployee.CheckLogin refuses it).
+        /// not log in (LoginUseSection "0").
         /// </summary>
         public static Employee CheckLogin(string code, string password)
         {

@@ -80,23 +80,6 @@ namespace Retail.BusinessLayer
             return t.Rows.Count == 0 ? null : this.ToEmployee(t.Rows[0]);
         }
 
-        /// <summary>
-        /// The employee whose code (or login id) and password match, the password compared as the
-        /// employee screen stores it (Encrypt.cEncrypt.Encoding); null when they do not match, the
-        /// employee is hidden or may not log in (LoginUseSection "0").
-        /// </summary>
-        public Employee CheckLogin(string employeecode, string password)
-        {
-            DataTable t = this.Store.Select("(Employee_CODE = @e OR LoginID = @e) AND IFNULL(HIDE, '0') <> '1' AND IFNULL(LoginUseSection, '1') <> '0'",
-                "Employee_CODE", "@e", (employeecode ?? string.Empty).Trim());
-            string encoded = new Encrypt.cEncrypt().Encoding(password ?? string.Empty);
-            foreach (DataRow row in t.Rows)
-            {
-                if (string.Equals(Convert.ToString(row["LoginPassword"]), encoded, StringComparison.Ordinal)) return this.ToEmployee(row);
-            }
-            return null;
-        }
-
         /// <summary>The role policies and the sale screen layouts the employee combos offer.</summary>
         public void GetComboData(ref List<RolePolicy> rolepolicylist, ref List<POSWorkDisplay> posworkdisplaylist)
         {

@@ -40,15 +40,6 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void SeededEmployeeLogsInWithTheEncodedPassword()
-        {
-            Employee employee = new BLEmployee().CheckLogin("0001", "1234");
-            Assert.NotNull(employee);
-            Assert.Equal("0001", employee.Store_CODE);
-            Assert.Null(new BLEmployee().CheckLogin("0001", "wrong"));
-        }
-
-        [Fact]
         public void ProcedureWithParametersFillsADataSetOfTwoTables()
         {
             Item item = (Item)new BLItem().NewItem();
