@@ -401,6 +401,36 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 60.3: a work start and a visible end typed and applied straight from the box (the Apply key takes no focus) are the scheduler's.</summary>
+        [Fact]
+        public void SchedulerSettingsKeepTimesTypedAndApplied()
+        {
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                using (frmPOSReservations window = new frmPOSReservations(pos.Biz))
+                {
+                    window.Show();
+                    POSPopupTests.Pump(300);
+                    POSPopupTests.OnDialog("frmPOSReservationSchedulerSettings", dialog =>
+                    {
+                        foreach (Tuple<string, string> typed in new[] { Tuple.Create("workTimeStart", "07:30"), Tuple.Create("visibileTimeEnd", "21:00") })
+                        {
+                            System.Windows.Forms.TextBox box = ((DevExpress.XtraEditors.TimeEdit)POSPopupTests.Find(dialog, typed.Item1)).MaskBox;
+                            box.Focus();
+                            box.Text = typed.Item2;
+                            POSPopupTests.Click(dialog, "btnApplyOnAllViews");
+                        }
+                        dialog.Close();
+                    });
+                    POSPopupTests.Click(window, "btnSettings");
+                    Assert.Equal(new TimeSpan(7, 30, 0), window.Scheduler.DayView.WorkTime.Start);
+                    Assert.Equal(new TimeSpan(21, 0, 0), window.Scheduler.DayView.VisibleTime.End);
+                    window.Close();
+                }
+                pos.Close();
+            }
+        }
+
         /// <summary>
         /// N1: a reservation item keyed in on the sale screen opens the reservation dialog; "add to
         /// transaction" puts the booking on the bill, and the paid bill stores its appointment.

@@ -273,7 +273,15 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
         protected override string GetEditingText() { return GetDisplayText(); }
-        protected override void OnUserTextChanged(string text) { }
+        /// <summary>As DevExpress's mask (whose text is always a whole time): while typing, a whole time of the mask
+        /// or of the short time ("07:30") is the value at once, so a key that takes no focus reads it; another text
+        /// is parsed when editing ends.</summary>
+        protected override void OnUserTextChanged(string text)
+        {
+            DateTime d;
+            string f = Properties.Mask.EditMask;
+            if (!string.IsNullOrEmpty(f) && DateTime.TryParseExact(text.Trim(), new[] { f, "t" }, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d)) SetEditValue(Time.Date.Add(d.TimeOfDay), true);
+        }
         protected override void CommitText()
         {
             string t = MaskBox.Text.Trim();
