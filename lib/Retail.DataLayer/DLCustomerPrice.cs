@@ -76,7 +76,8 @@ namespace Retail.DataLayer
                 Dictionary<string, object> extra = null;
                 if (column != null && !string.IsNullOrEmpty(value) && string.IsNullOrEmpty(System.Convert.ToString(DataMapper.GetValue(o, column))))
                     extra = new Dictionary<string, object> { { column, value } };
-                result.Add(store.SaveParameter(o, extra));
+                // the screen hands a stored row it hides over as New: a New row is written as insert-or-update
+                result.Add(DataMapper.IsDeleteState(o) ? store.DeleteParameter(o, extra) : store.UpsertParameter(o, extra));
             }
             return result;
         }

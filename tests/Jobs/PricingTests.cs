@@ -53,7 +53,7 @@ namespace Retail.Tests
             return item;
         }
 
-        /// <summary>F1: a supplier's cost price entered for an item is saved and shows again, with its margin (issue 57.6).</summary>
+        /// <summary>F1: a supplier's cost price entered for an item is saved and shows again, with its margin (issue 57.6), and deleted is stored hidden (issue 61.1).</summary>
         [Fact]
         public void SupplierCostPriceIsSavedAndReloaded()
         {
@@ -86,6 +86,14 @@ namespace Retail.Tests
                 grid.CloseEditor();
                 Assert.Equal(50m, decimal.Parse(row.Profit, System.Globalization.CultureInfo.InvariantCulture));
                 Assert.Equal(9m, decimal.Parse(row.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
+
+                // issue 61.1: Delete (answered Yes) on the saved row hides it; saving stores it hidden
+                UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.Yes;
+                try { typeof(ucCustomerPrice).GetMethod("CustomerPrice_Delete", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.Editor, null); }
+                finally { UMessageBox.Answer = null; }
+                form.SavePrices();
+                Assert.Equal("1", Convert.ToString(Query("SELECT HIDE FROM PB_CustomerPrice WHERE Item_CODE = @c", item.Item_CODE).Rows[0][0]));
+                Assert.True(Retail.Component.Base.UGridView.IsHidden(Assert.Single(form.Editor.CustomerPriceList.Where(c => c.Item_CODE == item.Item_CODE))));
                 form.Close();
             }
         }
