@@ -326,14 +326,17 @@ BEGIN
     DECLARE v_Like VARCHAR(210) DEFAULT IF(ExactMatch = '1', SearchText, CONCAT('%', SearchText, '%'));
     -- Type and Address come before B.*: PB_Customer's own Type and Address columns are never
     -- written, and of two columns of one name the first is read; the visits and points are
-    -- counted as sp_PB_Member_GetNew counts them
+    -- counted as sp_PB_Member_GetNew counts them, and so is a member's remaining store credit
     SELECT B.CustomerType AS Type, CONCAT_WS(' ', B.Address1, B.Address2) AS Address, B.*, B.Store_CODE_Dummy AS StoreCode,
            CASE B.CustomerType WHEN 'S' THEN 'Store' WHEN 'C' THEN 'Vendor' WHEN 'M' THEN 'Member' WHEN 'E' THEN 'Employee' END AS TypeName,
-           IFNULL(T.VisitCount, 0) AS VisitCount, IFNULL(T.LastVisitDate, '') AS LastVisitDate, IFNULL(PT.RemainPoint, 0) AS RemainPoint
+           IFNULL(T.VisitCount, 0) AS VisitCount, IFNULL(T.LastVisitDate, '') AS LastVisitDate, IFNULL(PT.RemainPoint, 0) AS RemainPoint,
+           IFNULL(M.BasicStoreCredit, 0) - IFNULL(PT.AccumulateStoreCredit, 0) + IFNULL(PT.UseStoreCredit, 0) AS RemainStoreCredit
       FROM (SELECT C.*, C.AdminStore AS Store_CODE_Dummy FROM PB_Customer C) B
+      LEFT JOIN PB_Member M ON M.Member_CODE = B.Customer_CODE AND B.CustomerType = 'M'
       LEFT JOIN (SELECT H.Customer_CODE, COUNT(*) AS VisitCount, MAX(H.HDATE) AS LastVisitDate FROM PB_POSH H GROUP BY H.Customer_CODE) T ON T.Customer_CODE = B.Customer_CODE
-      LEFT JOIN (SELECT O.Customer_CODE, SUM(IFNULL(O.UpPoint, 0) - IFNULL(O.DownPoint, 0)) AS RemainPoint FROM PB_POINT O
-                  WHERE IFNULL(O.BillSection, '') <> 'S' GROUP BY O.Customer_CODE) PT ON PT.Customer_CODE = B.Customer_CODE
+      LEFT JOIN (SELECT O.Customer_CODE, SUM(IF(IFNULL(O.BillSection, '') = 'S', 0, IFNULL(O.UpPoint, 0) - IFNULL(O.DownPoint, 0))) AS RemainPoint,
+                        SUM(IF(O.BillSection = 'S', IFNULL(O.UpPoint, 0), 0)) AS AccumulateStoreCredit, SUM(IF(O.BillSection = 'S', IFNULL(O.DownPoint, 0), 0)) AS UseStoreCredit
+                   FROM PB_POINT O GROUP BY O.Customer_CODE) PT ON PT.Customer_CODE = B.Customer_CODE
      WHERE IFNULL(B.HIDE, '0') = '0'
        AND (v_AllTypes = 1 OR (StoreType = 'S' AND B.CustomerType = 'S') OR (VendorType = 'C' AND B.CustomerType = 'C')
             OR (MemberType = 'M' AND B.CustomerType = 'M') OR (EmployeeType = 'E' AND B.CustomerType = 'E'))

@@ -216,20 +216,20 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>C1: a member with two bills and 340 points shows them in the customer search and, put on the bill, on the sale screen.</summary>
+        /// <summary>C1: a member with two bills, 340 points and 60.25 of store credit (issue 61.2) shows them in the customer search and, put on the bill, on the sale screen.</summary>
         [Fact]
         public void MemberOnTheBillShowsItsVisitsAndPoints()
         {
             using (frmPOS pos = OpenSaleScreen())
             {
                 string code = "E7" + DateTime.Now.ToString("HHmmssfff");
-                JobScreens.SaveMember(code, "Visits " + code);
+                JobScreens.SaveMember(code, "Visits " + code, m => m.CustomerSaleTotal.BasicStoreCredit = 60.25m);
                 JobScreens.SaveTwoBills(code);
                 new DLPOINT().SaveData(new POINT { Customer_CODE = code, BillSection = "P", UpPoint = "340", RowState = E_RowState.Insert });
                 using (frmPOSCustomerSearch search = new frmPOSCustomerSearch("M"))
                 {
                     Customer found = search.SearchCustomer("Visits " + code, "S", "C", "M", "E", false);
-                    Assert.Equal(new[] { 2m, 340m }, new[] { found.CustomerSaleTotal.VisitCount, found.CustomerSaleTotal.RemainPoint });
+                    Assert.Equal(new[] { 2m, 340m, 60.25m }, new[] { found.CustomerSaleTotal.VisitCount, found.CustomerSaleTotal.RemainPoint, found.CustomerSaleTotal.RemainStoreCredit });
                 }
                 pos.Biz.SetCustomer(new POSBillStore(VarDataLayer.Default).FindCustomer(code));
                 Assert.Equal(new[] { "2", "340" }, new[] { POSPopupTests.Find(pos, "lblCustomerVisit").Text, POSPopupTests.Find(pos, "lblCustomerNowPoint").Text });
