@@ -43,10 +43,11 @@ namespace Retail.BusinessLayer
             return list.FindAll(m => Contains(m.Member_CODE, t) || Contains(m.Name, t) || Contains(m.Phone, t) || Contains(m.Mobile, t));
         }
 
-        /// <summary>The members not hidden (read as DLMember reads a member), each with its credit terms and fingerprints.</summary>
+        /// <summary>The members not hidden (read as DLMember reads a member), each with its credit terms, fingerprints and its recommender's name.</summary>
         public override object GetData()
         {
             List<Member> members = new DLMember(this.AccessLayer).FillData(this.Store.Select("IFNULL(HIDE, '0') <> '1'", this.OrderBy));
+            members.ForEach(m => m.RecommenderName = members.Find(r => r.Member_CODE == m.RecommenderCode)?.Name ?? string.Empty);
             new DLCustomer(this.AccessLayer).FillPolicy(members, "M", m => m.Member_CODE);
             new DLFingerPrint(this.AccessLayer).Merge(members, this.Table("PB_FingerPrint", "Customer_CODE", "F_Index").SelectList<FingerPrint>(null, "F_Index"));
             return members;

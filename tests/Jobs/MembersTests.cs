@@ -349,7 +349,7 @@ namespace Retail.Tests
             Assert.Equal(750m, Retail.Util.ConvertUtil.Instance.ToDecimal(saved.CustomerPolicy.CreditLimit));
         }
 
-        /// <summary>Issue 53.3: a member saved with memorial days 1 and 2 and categorized groups 1 and 3 reopens with them.</summary>
+        /// <summary>Issue 53.3, 61.3: a member saved with memorial days 1 and 2, categorized groups 1 and 3 and a recommender reopens with them.</summary>
         [Fact]
         public void MemberReopensWithItsMemorialDaysAndGroups()
         {
@@ -360,11 +360,13 @@ namespace Retail.Tests
             }
             JobScreens.Login();
             string stamp = JobScreens.Stamp();
+            JobScreens.SaveMember("G1R" + stamp, "G1R " + stamp);
             using (frmMember form = (frmMember)JobScreens.OpenMenu("100197"))
             {
                 ucMemberExtend extend = form.EditorControls.OfType<ucMemberExtend>().Single();
                 ucMemberBaseExtends groups = form.EditorControls.OfType<ucMemberBaseExtends>().Single();
                 EmployeesTests.SetName((Control)form.Editors[0], "G1M " + stamp);
+                JobScreens.Field<ucCustomerSearch>(extend, "ucCustomerSearch1").SetObjectValue("G1R" + stamp, "G1R " + stamp);
                 JobScreens.Field<Retail.Component.Base.UMonthCalender>(extend, "dtcMemorialDay1").DateTime = new DateTime(2001, 2, 3);
                 JobScreens.Field<Retail.Component.Base.UMonthCalender>(extend, "dtcMemorialDay2").DateTime = new DateTime(2004, 5, 6);
                 JobScreens.Field<ucComboBasInfo>(groups, "cboConsumerGroup1").MoveByValue("C1901");
@@ -377,6 +379,7 @@ namespace Retail.Tests
                 Assert.Equal(new DateTime(2004, 5, 6), JobScreens.Field<Retail.Component.Base.UMonthCalender>(extend, "dtcMemorialDay2").DateTime);
                 Assert.Equal("C1901", JobScreens.Field<ucComboBasInfo>(groups, "cboConsumerGroup1").SelectValue);
                 Assert.Equal("C3901", JobScreens.Field<ucComboBasInfo>(groups, "cboConsumerGroup3").SelectValue);
+                Assert.Equal("G1R " + stamp, JobScreens.Field<ucCustomerSearch>(extend, "ucCustomerSearch1").CustomerName);
                 form.Close();
             }
         }
