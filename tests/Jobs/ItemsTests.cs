@@ -239,6 +239,31 @@ namespace Retail.Tests
             Assert.Equal(member.Item_CODE, Convert.ToString(Assert.Single(Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c", code).Rows.Cast<DataRow>())[0]));
         }
 
+        /// <summary>Issue 60.2: a set member picked in the new row is added as the grid is left, the new row is empty again, and a second pick adds a second member.</summary>
+        [Fact]
+        public void TwoSetMembersPickedOneAfterTheOtherAreBothSaved()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item[] members = { SaveItem("E4T first " + stamp, "E4TA" + stamp, "I0100", "I2001"), SaveItem("E4T second " + stamp, "E4TB" + stamp, "I0100", "I2001") };
+            string code;
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "E4T set " + stamp;
+                JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = "E4TS" + stamp;
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.Editors.OfType<ucItemSet>().Single(), "gvSetItem");
+                Press(TypeInNewRow(view, "MemberItemObject.ItemName", members[0].ItemName).MaskBox, Keys.Enter);
+                JobScreens.Field<Control>(form, "btnSave").Focus();
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Null(view.GetRow(DevExpress.XtraGrid.GridControl.NewItemRowHandle));
+                Press(TypeInNewRow(view, "MemberItemObject.ItemName", members[1].ItemName).MaskBox, Keys.Enter);
+                form.SaveRecord();
+                code = ((Item)form.Record).Item_CODE;
+                form.Close();
+            }
+            Assert.Equal(members.Select(m => m.Item_CODE), Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c ORDER BY SNO", code).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+        }
+
         /// <summary>E2: two aliases typed one after the other in the extra tab's new row, each ended by Enter, are both saved.</summary>
         [Fact]
         public void TwoAliasesTypedWithEnterAreBothSaved()

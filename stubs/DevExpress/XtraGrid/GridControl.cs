@@ -195,12 +195,12 @@ namespace DevExpress.XtraGrid
             if (Host.CanFocus) Host.Focus();
         }
 
-        /// <summary>As DevExpress's: the grid losing the focus posts the open editor and checks the focused row (ValidateRow).</summary>
+        /// <summary>As DevExpress's: the grid losing the focus posts the open editor and the focused row (ValidateRow; a new item row is added).</summary>
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
             ColumnView v = mainView as ColumnView;
-            if (!e.Cancel && v != null && (!Host.PostEditor(true) || !v.ValidateFocusedRow())) e.Cancel = true;
+            if (!e.Cancel && v != null && (!Host.PostEditor(true) || !v.UpdateCurrentRow())) e.Cancel = true;
         }
     }
 

@@ -856,7 +856,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public void HideEditor() { if (GridControl != null) GridControl.Host.CancelEditing(); }
         public void ShowEditor() { if (GridControl != null) GridControl.Host.BeginEditing(); }
         public void ShowEditorByKey(KeyEventArgs e) { ShowEditor(); }
-        public bool UpdateCurrentRow() { PostEditor(); return ValidateFocusedRow(); }
+        public bool UpdateCurrentRow()
+        {
+            PostEditor();
+            if (!ValidateFocusedRow()) return false;
+            // as DevExpress's: a valid row typed into the new item row is added, the new item row is empty again
+            if (IsNewItemRow(focusedRowHandle)) EndNewItemRow();
+            return true;
+        }
         public void CancelUpdateCurrentRow()
         {
             if (IsNewItemRow(focusedRowHandle) && pendingNewRow != null) DeleteRow(focusedRowHandle);
