@@ -419,6 +419,26 @@ namespace Retail.Tests
             Assert.Equal("19751225", new BLMember().GetByCode(code).Birthday);
         }
 
+        /// <summary>Issue 60.4: a Date of Birth emptied in POS Edit Member and saved by the Save key, with the focus still in the box, is stored as no birthday.</summary>
+        [Fact]
+        public void POSEditMemberStoresAClearedBirthday()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            string code = "G1E" + JobScreens.Stamp();
+            JobScreens.SaveMember(code, "G1E " + code, m => m.Birthday = "19900501");
+            using (frmMemberInformation form = new frmMemberInformation("update", code))
+            {
+                form.Show();
+                JobScreens.Pump(300);
+                TextBox box = JobScreens.Field<Retail.Component.Base.UMonthCalender>(form, "dtcBirthDay").MaskBox;
+                box.Focus();
+                box.Text = "";
+                POSPopupTests.Click(form, "btnUpdateInfo");
+                form.Close();
+            }
+            Assert.Equal("", new BLMember().GetByCode(code).Birthday);
+        }
+
         /// <summary>Issue 53.3: a new member is stored with the day it was registered, and a change saved keeps it.</summary>
         [Fact]
         public void MemberKeepsItsRegistrationDate()

@@ -43,13 +43,14 @@ namespace DevExpress.XtraEditors
             return GetDisplayText();
         }
         /// <summary>As DevExpress's mask (whose text is always a whole date): while typing, a whole date of the mask
-        /// is the value at once, so a key that takes no focus reads it; another text is parsed when editing ends,
-        /// and TextChanged is raised again then, so that its handlers read the typed date.</summary>
+        /// is the value at once, so a key that takes no focus reads it, and so is an empty text (null); another text is
+        /// parsed when editing ends, and TextChanged is raised again then, so that its handlers read the typed date.</summary>
         protected override void OnUserTextChanged(string text)
         {
             DateTime d;
             string mask = Properties.Mask.EditMask;
-            if (!string.IsNullOrEmpty(mask) && DateTime.TryParseExact(text.Trim(), mask, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d)) SetEditValue(d, true);
+            if (text.Trim().Length == 0) SetEditValue(null, true);
+            else if (!string.IsNullOrEmpty(mask) && DateTime.TryParseExact(text.Trim(), mask, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d)) SetEditValue(d, true);
         }
         protected override void CommitText()
         {
