@@ -325,6 +325,12 @@ namespace Retail.Main.POS
             this.Name = "frmEmployee";
         }
 
+        /// <summary>The base tab puts its part in first: the extra tab checks the leave date against the status chosen.</summary>
+        protected override void OnRecordSaving(object record)
+        {
+            this.Editors[0].GetData();
+        }
+
         /// <summary>The session's employee list (read at login; the role window picks from it) takes the employee saved.</summary>
         protected override void OnRecordSaved(object record)
         {

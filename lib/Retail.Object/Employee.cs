@@ -37,7 +37,7 @@ namespace Retail.Object
         {
             public static UnitCodeValue Working { get; } = new UnitCodeValue("Code.Working", "0");
             public static UnitCodeValue Leave { get; } = new UnitCodeValue("Code.Leave", "1");
-            public static UnitCodeValue Retired { get; } = new UnitCodeValue("Code.Retired", "2");
+            public static UnitCodeValue Retired { get; } = new UnitCodeValue("Code.Retired", "9");
             public static List<UnitCodeValue> GetMembers() { return UnitCode<UnitCodeEmployeeStatus>.GetMembers(); }
         }
     }

@@ -139,6 +139,33 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// Issue 61.4: a retired employee is saved with its leave date and reopens with both; retired without
+        /// a date is refused (3185), working with a date too (3188).
+        /// </summary>
+        [Fact]
+        public void RetiredEmployeeKeepsItsLeaveDate()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190401"))
+            {
+                SetName((Control)form.Editors[0], "I61 " + JobScreens.Stamp());
+                Retail.Component.Base.UComboBox status = JobScreens.Field<Retail.Component.Base.UComboBox>((Control)form.Editors[0], "cboStatus");
+                Retail.Component.Base.UMonthCalender leave = JobScreens.Field<Retail.Component.Base.UMonthCalender>(form.EditorControls[2], "mcResignDate");
+                leave.SetDate = "2026-11-30";
+                Assert.Equal(LoginLanguage.Instance.GetValue("3188"), Assert.Throws<JalvaNiaException>(() => form.SaveRecord()).Message);
+                status.MovebyValue(Employee.UnitCodeEmployeeStatus.Retired.Value);
+                leave.SetDate = "";
+                Assert.Equal(LoginLanguage.Instance.GetValue("3185"), Assert.Throws<JalvaNiaException>(() => form.SaveRecord()).Message);
+                leave.SetDate = "2026-11-30";
+                form.SaveRecord();
+                Employee saved = ((List<Employee>)new BLEmployee().GetData()).Single(e => e.Employee_CODE == ((Employee)form.Record).Employee_CODE);
+                form.SetRecord(saved);
+                Assert.Equal(new[] { "Retired", "2026-11-30" }, new[] { status.Text, leave.DateTime.ToString("yyyy-MM-dd") });
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// Issue 50.6: the employee window's POS Screen Type offers the sale screens (work displays
         /// with a MainAssembly) only, not their function-key and menu pages (F01-F04, M01).
         /// </summary>
