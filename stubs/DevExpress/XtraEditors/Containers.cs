@@ -143,7 +143,10 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnMouseEnter(EventArgs e) { hot = true; Invalidate(); base.OnMouseEnter(e); }
         protected override void OnMouseLeave(EventArgs e) { hot = false; pressed = false; Invalidate(); base.OnMouseLeave(e); }
-        protected override void OnMouseDown(MouseEventArgs e) { if (e.Button == MouseButtons.Left) { pressed = true; if (AllowFocus) Focus(); Invalidate(); } base.OnMouseDown(e); }
+        MouseButtons held;
+        protected override void WndProc(ref Message m) { if (m.Msg == 0x201) held = MouseButtons; base.WndProc(ref m); } // WM_LBUTTONDOWN
+        // as on Windows, a press let go while the focus change it made showed a box (another control's Leave) is dropped: no capture, no click
+        protected override void OnMouseDown(MouseEventArgs e) { if (e.Button == MouseButtons.Left) { if (MouseButtons != held) { Capture = false; return; } pressed = true; if (AllowFocus) Focus(); Invalidate(); } base.OnMouseDown(e); }
         protected override void OnMouseUp(MouseEventArgs e) { pressed = false; Invalidate(); base.OnMouseUp(e); }
         protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); if (e.KeyCode == Keys.Space && !e.Handled) PerformClick(); }
         protected override bool ProcessMnemonic(char charCode)
