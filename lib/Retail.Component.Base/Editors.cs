@@ -893,8 +893,16 @@ namespace Retail.Component.Base
         [Category("JalvaNiaProperty")]
         public Retail.Util.DateUtil.DateTimeFormat DateTimeFormat { get; set; }
 
+        /// <summary>The box widens to show its whole date beside its button.</summary>
         [Category("JalvaNiaProperty"), DefaultValue(false)]
         public bool AutoWidth { get; set; }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            int width = this.Width - this.MaskBox.Width + TextRenderer.MeasureText(this.MaskBox.Text, this.MaskBox.Font, Size.Empty, TextFormatFlags.NoPadding).Width + 2;
+            if (AutoWidth && width > this.Width) this.Width = width;
+        }
 
         /// <summary>The date text carries dashes (yyyy-MM-dd).</summary>
         [Category("JalvaNiaProperty"), DefaultValue(false)]

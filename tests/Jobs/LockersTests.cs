@@ -161,6 +161,21 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 61.5: the locker rentals' date boxes (AutoWidth) show a whole date beside their button.</summary>
+        [Fact]
+        public void LockerRentalDateBoxesShowAWholeDate()
+        {
+            JobScreens.Login();
+            using (Form form = JobScreens.OpenMenu("190211"))
+            {
+                ucDateBetween dates = JobScreens.Field<ucDateBetween>(form.Controls.Find("ucLockersMembers", true).Single(), "ucDateBetweenLock");
+                dates.EndDate = "20261205";
+                TextBox box = JobScreens.Field<UMonthCalender>(dates, "mcEnd").MaskBox;
+                Assert.True(box.Width >= TextRenderer.MeasureText(box.Text, box.Font, System.Drawing.Size.Empty, TextFormatFlags.NoPadding).Width, box.Text + " in " + box.Width);
+                form.Close();
+            }
+        }
+
         /// <summary>
         /// P2: a subscription type is an item (numbered with the items, type I0109); sold at the POS to
         /// a member it is in the "Member subscriptions" list under its own name for its period, with its group's name.
