@@ -49,7 +49,7 @@ namespace Retail.BusinessLayer
         /// The menu rows of a section, in menu order: those the logged-in employee's role may use
         /// (PB_RoleMenuControl, LoginEmployee.HasFunctionRole) with their parents, each with the role's
         /// UseLevel; screens outside the menu tree (UseManage "1") stay, as parts of the screens opening
-        /// them. "%" gives every row of all sections (lookups and the role editor).
+        /// them, but keep no parent. "%" gives every row of all sections (lookups and the role editor).
         /// </summary>
         public List<MenuManager> GetData(string menusection)
         {
@@ -63,7 +63,7 @@ namespace Retail.BusinessLayer
                 menu.UseLevel = right == null ? RoleMenuControl.UnitCodeUseLevel.NoUse.Value : right.UseLevel;
             }
             List<MenuManager> allowed = this.m_List.FindAll(m => !m.IsParent && (m.UseManage == "1" || LoginEmployee.Instance.HasFunctionRole(m.MenuID)));
-            this.m_List = this.m_List.FindAll(m => m.IsParent ? allowed.Exists(c => c.ParentsID == m.MenuID) : allowed.Contains(m));
+            this.m_List = this.m_List.FindAll(m => m.IsParent ? allowed.Exists(c => c.ParentsID == m.MenuID && c.UseManage != "1") : allowed.Contains(m));
             return this.m_List;
         }
 

@@ -329,5 +329,40 @@ namespace Retail.Tests
                 JobScreens.Login();
             }
         }
+
+        /// <summary>
+        /// I2: a role with no Items menu gets no Items heading (190100) in the back-office menu tree, though
+        /// Item stock (UseManage "1", never in the tree) stays allowed; one Items menu allowed brings the heading back with it.
+        /// </summary>
+        [Fact]
+        public void RoleWithoutItemMenusHasNoItemsHeading()
+        {
+            JobScreens.Login();
+            RolePolicy role = (RolePolicy)new BLRolePolicy().NewItem();
+            role.RoleMenuControlList.Single(c => c.MenuID == "100197").UseLevel = "2";
+            LoginEmployee.Instance.RolePolicy = role;
+            // the entries under the Items heading of the main window's menu tree, null without the heading
+            Func<string[]> items = () =>
+            {
+                using (Form form = new Form())
+                {
+                    ucSearchMainMenu menu = new ucSearchMainMenu();
+                    form.Controls.Add(menu);
+                    form.Show();
+                    DevExpress.XtraTreeList.Nodes.TreeListNode heading = JobScreens.Field<Retail.Component.Base.UTreelist>(menu, "TreeListM").FindNodeByFieldValue("MenuID", "190100");
+                    return heading == null ? null : heading.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => Convert.ToString(n["MenuID"])).ToArray();
+                }
+            };
+            try
+            {
+                Assert.Null(items());
+                role.RoleMenuControlList.Single(c => c.MenuID == "190101").UseLevel = "2";
+                Assert.Equal(new[] { "190101" }, items());
+            }
+            finally
+            {
+                JobScreens.Login();
+            }
+        }
     }
 }
