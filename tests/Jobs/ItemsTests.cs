@@ -375,6 +375,39 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 60.1: a member picked through the help that a click on the kit's new row opens keeps its item when text is typed next.</summary>
+        [Fact]
+        public void KitMemberPickedByAClickKeepsItsItemWhenTextIsTyped()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item member = SaveItem("E4P member " + stamp, "E4P" + stamp, "I0100", "I2001");
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0102");
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.Editors.OfType<ucItemKit>().Single(), "gvSetItem");
+                Control grid = view.GridControl.Controls[0];
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                // a click on the new row as the grid takes it: the row focused, its cell's edit begun, then the click
+                grid.Focus();
+                view.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                typeof(DataGridView).GetMethod("OnCellBeginEdit", flags).Invoke(grid, new object[] { new DataGridViewCellCancelEventArgs(0, 0) });
+                using (POSPopupTests.OnDialog("frmHelpItemSelect", dialog =>
+                {
+                    POSPopupTests.Find(dialog, "txtSearch").Text = "E4P" + stamp;
+                    POSPopupTests.Click(dialog, "btnSearch");
+                    POSPopupTests.Click(dialog, "btnSelect");
+                }))
+                    typeof(Control).GetMethod("OnClick", flags).Invoke(grid, new object[] { EventArgs.Empty });
+                SalesHistoryTests.Pump(300);
+                // "Tea" typed next goes into an editor the click left open over the new row
+                if (view.ActiveEditor != null) ((DevExpress.XtraEditors.TextEdit)view.ActiveEditor).MaskBox.Text = "Tea";
+                try { Assert.Equal(member.Item_CODE, Assert.Single(((Item)form.Record).SetItemList).MemberItem); }
+                finally { view.HideEditor(); view.CancelUpdateCurrentRow(); }
+                form.Close();
+            }
+        }
+
         /// <summary>E13: the weight tab's scale code box fits its row whole (its group box shows no caption).</summary>
         [Fact]
         public void WeightScaleCodeBoxShowsWhole()
