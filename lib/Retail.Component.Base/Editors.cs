@@ -900,8 +900,9 @@ namespace Retail.Component.Base
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
+            if (!AutoWidth) return;
             int width = this.Width - this.MaskBox.Width + TextRenderer.MeasureText(this.MaskBox.Text, this.MaskBox.Font, Size.Empty, TextFormatFlags.NoPadding).Width + 2;
-            if (AutoWidth && width > this.Width) this.Width = width;
+            if (width > this.Width) this.Width = width;
         }
 
         /// <summary>The date text carries dashes (yyyy-MM-dd).</summary>
