@@ -1,6 +1,9 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.DataAccess;
@@ -512,6 +515,25 @@ namespace Retail.Tests
                 // the report's item box (Enter) narrows it to the booking's item
                 POSTests.Scan(POSPopupTests.Find(report, "txtItemCode"), Convert.ToString(scheduler.Schedule.Select("H_MemberName = 'Booker " + stamp + "'")[0]["D_Item_CODE"]));
                 Assert.Single(scheduler.DataStorage.Appointments.Items);
+                report.Close();
+            }
+        }
+
+        /// <summary>Issue 64.5: the report's From box emptied (it reads 0001-01-01) and Refresh leave the calendar drawable; a From typed then shows its week.</summary>
+        [Fact]
+        public void EmptiedFromOnTheReportLeavesTheCalendarUsable()
+        {
+            JobScreens.Login();
+            using (Form report = JobScreens.OpenMenu("190307"))
+            {
+                DateEdit from = (DateEdit)POSPopupTests.Find(report, "mcStart");
+                ucPOSReservationScheduler scheduler = (ucPOSReservationScheduler)POSPopupTests.Find(report, "ucPOSReservationScheduler1");
+                from.EditValue = null;
+                POSPopupTests.Click(report, "btnRefresh");
+                using (Bitmap shot = new Bitmap(scheduler.Width, scheduler.Height)) scheduler.DrawToBitmap(shot, scheduler.ClientRectangle);
+                from.DateTime = new DateTime(2026, 11, 4);
+                POSPopupTests.Click(report, "btnRefresh");
+                Assert.True(scheduler.VisibleInterval.Contains(new DateTime(2026, 11, 4)));
                 report.Close();
             }
         }

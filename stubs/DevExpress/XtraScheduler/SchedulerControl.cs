@@ -102,7 +102,7 @@ namespace DevExpress.XtraScheduler
         public List<DateTime> GetVisibleDays()
         {
             List<DateTime> days = new List<DateTime>();
-            DateTime weekStart = start.AddDays(-(((int)start.DayOfWeek - (int)FirstDayOfWeek + 7) % 7));
+            DateTime weekStart = start.AddDays(-Math.Min((start - DateTime.MinValue).Days, ((int)start.DayOfWeek - (int)FirstDayOfWeek + 7) % 7));
             switch (activeViewType)
             {
                 case SchedulerViewType.Day:
