@@ -58,7 +58,16 @@ namespace Retail.BusinessLayer
         /// <summary>Every employee (hidden ones too), with its login part and its store's name (the role window lists it).</summary>
         public override object GetData()
         {
-            DataTable t = this.Store.Select(null, "Employee_CODE");
+            List<Employee> list = this.GetEmployees(null);
+            new DLCustomer(this.AccessLayer).FillPolicy(list, "E", e => e.Employee_CODE);
+            this.m_EmployeeList = list;
+            return list;
+        }
+
+        /// <summary>The employees the where picks (every one with none), each with its login part and its store's name.</summary>
+        public List<Employee> GetEmployees(string where, params object[] namesandvalues)
+        {
+            DataTable t = this.Store.Select(where, "Employee_CODE", namesandvalues);
             List<Store> stores = this.Table("PB_Store", "Store_CODE").SelectList<Store>(null, null);
             List<Employee> list = new List<Employee>();
             foreach (DataRow row in t.Rows)
@@ -68,8 +77,6 @@ namespace Retail.BusinessLayer
                 e.Store_CODEName = store == null ? string.Empty : store.Name;
                 list.Add(e);
             }
-            new DLCustomer(this.AccessLayer).FillPolicy(list, "E", e => e.Employee_CODE);
-            this.m_EmployeeList = list;
             return list;
         }
 

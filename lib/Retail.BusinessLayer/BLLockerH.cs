@@ -62,13 +62,13 @@ namespace Retail.BusinessLayer
         {
             List<LockerH> list = this.GetList(false);
             TableStore lockers = this.Table("PB_LockerD", "Item_CODE");
-            TableStore employees = this.Table("PB_Employee", "Employee_CODE");
+            BLEmployee employees = new BLEmployee(this.AccessLayer);
             foreach (LockerH h in list)
             {
                 string code = Convert.ToString(DataMapper.GetValue(h, "LockerH_Code"));
                 h.LockerDs = lockers.SelectList<LockerD>("LockerH_Code = @c", "Item_CODE", "@c", code);
-                h.LockerH_AutharizedEmployees_List = employees.SelectList<Employee>(
-                    "Employee_CODE IN (SELECT A.Employee_CODE FROM PB_LockerH_Employee A WHERE A.LockerH_Code = @c)", "Employee_CODE", "@c", code);
+                h.LockerH_AutharizedEmployees_List = employees.GetEmployees(
+                    "Employee_CODE IN (SELECT A.Employee_CODE FROM PB_LockerH_Employee A WHERE A.LockerH_Code = @c)", "@c", code);
             }
             return list;
         }

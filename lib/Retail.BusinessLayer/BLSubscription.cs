@@ -49,9 +49,9 @@ namespace Retail.BusinessLayer
         public override object GetData()
         {
             List<Subscription> list = this.GetList(false);
-            TableStore employees = this.Table("PB_Employee", "Employee_CODE");
+            BLEmployee employees = new BLEmployee(this.AccessLayer);
             foreach (Subscription item in list)
-                item.AutharizedEmployees_List = employees.SelectList<Employee>(BLReservation.EmployeesOfItem, "Employee_CODE", "@i", item.Item_CODE);
+                item.AutharizedEmployees_List = employees.GetEmployees(BLReservation.EmployeesOfItem, "@i", item.Item_CODE);
             return list;
         }
     }

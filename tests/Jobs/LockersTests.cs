@@ -83,6 +83,37 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 64.6: a reopened locker type and subscription type list each employee with its store.</summary>
+        [Fact]
+        public void ReopenedTypesShowTheEmployeesStore()
+        {
+            string stamp = JobScreens.Stamp();
+            List<Employee> manager = new List<Employee> { new BLEmployee().GetEmployee("0001") };
+            LockerH locker = (LockerH)new BLLockerH().NewItem();
+            locker.LockerH_Name = "I64 " + stamp;
+            locker.LockerH_AutharizedEmployees_List = manager;
+            new BLLockerH().SaveData(locker);
+            Subscription subscription = (Subscription)new BLSubscription().NewItem();
+            subscription.ItemName = "I64 " + stamp;
+            subscription.AutharizedEmployees_List = manager;
+            new BLSubscription().SaveData(subscription);
+            JobScreens.Login();
+            foreach (KeyValuePair<string, object> reopened in new Dictionary<string, object>
+            {
+                { "190210", ((List<LockerH>)new BLLockerH().GetData()).Single(l => l.LockerH_Name == "I64 " + stamp) },
+                { "190212", ((List<Subscription>)new BLSubscription().GetData()).Single(s => s.ItemName == "I64 " + stamp) },
+            })
+            {
+                using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu(reopened.Key))
+                {
+                    form.SetRecord(reopened.Value);
+                    Control employees = form.EditorControls.Single(c => c is ucLockerHEmployees || c is ucSubscriptionEmployees);
+                    Assert.Equal("Main Store", JobScreens.Field<UGridView>(employees, "gvEmployeeRolePolicyList").GetRowCellDisplayText(0, "Store_CODEName"));
+                    form.Close();
+                }
+            }
+        }
+
         /// <summary>A member sold to on the sale screen, set on its bill.</summary>
         static Member SellTo(frmPOS pos, string code)
         {
