@@ -356,10 +356,11 @@ BEGIN
     -- members: A = PB_Member, B = their customer row, D = their contract; SQLWhere ("AND ...")
     -- and SQLOrderBy are the caller's fragments, run as given. Of two columns of one name the
     -- first is read: the member's visits and totals counted from the bills before the member row's
-    -- stored ones, the member row before PB_Customer (which holds only the contact columns it shares).
+    -- stored ones, the recommender's name read from the recommender's row before the member row's stored
+    -- one, the member row before PB_Customer (which holds only the contact columns it shares).
     SET @p_Store = IFNULL(Store_CODE, '%');
     SET @sql = CONCAT(
-        'SELECT A.Member_CODE AS Customer_CODE, (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, T.LastVisitDate, A.*, B.*, A.OutstandAmount AS OutAmount, ',
+        'SELECT A.Member_CODE AS Customer_CODE, (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, (SELECT R.Name FROM PB_Member R WHERE R.Member_CODE = A.RecommenderCode) AS RecommenderName, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, T.LastVisitDate, A.*, B.*, A.OutstandAmount AS OutAmount, ',
         'IFNULL(PT.RemainPoint, 0) AS RemainPoint, IFNULL(PT.RemainPoint, 0) AS RemainPointDecimal, 0 AS RemainStoreCredit ',
         'FROM PB_Member A JOIN PB_Customer B ON B.Customer_CODE = A.Member_CODE ',
         'JOIN PB_Member D ON D.Member_CODE = A.Member_CODE ',
@@ -650,11 +651,11 @@ DROP PROCEDURE IF EXISTS sp_PB_POSD_Lock_GetList $$
 CREATE PROCEDURE sp_PB_POSD_Lock_GetList(Store_CODE VARCHAR(50), LockerD_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
 BEGIN
     -- locker rentals: D line, H bill, I item, DLOCK rental, A/B member and customer, P contract;
-    -- of two columns of one name the first is read: UserGroupName is the member's group, BillNumberoo (Receipt No.) the bill number,
+    -- of two columns of one name the first is read: UserGroupName is the member's group, RecommenderName its recommender's (from the recommender's row), BillNumberoo (Receipt No.) the bill number,
     -- the member's visits and totals counted from the bills as sp_PB_Member_GetList counts them
     SET @p_Store = Store_CODE, @p_Locker = LockerD_CODE;
     SET @sql = CONCAT(
-        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, D.BillNumber AS BillNumberoo, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, T.LastVisitDate, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
+        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, (SELECT R.Name FROM PB_Member R WHERE R.Member_CODE = A.RecommenderCode) AS RecommenderName, D.BillNumber AS BillNumberoo, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, T.LastVisitDate, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
         'DLOCK.LockerH_Code, DLOCK.LockerD_CODE, DLOCK.LockerH_Name, LD.ItemName AS LockerName, DLOCK.LockerH_StartDate AS StartDate, DLOCK.LockerH_EndDate AS EndDate, DLOCK.Period_ByDay ',
         'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',
         'JOIN PB_POSD_LOCK DLOCK ON DLOCK.BillNumber = D.BillNumber AND DLOCK.SNO = D.SNO ',
@@ -675,11 +676,11 @@ DROP PROCEDURE IF EXISTS sp_PB_POSD_SUB_GetList $$
 CREATE PROCEDURE sp_PB_POSD_SUB_GetList(Store_CODE VARCHAR(50), Item_CODE VARCHAR(50), SQLWhere LONGTEXT, SQLOrderBy LONGTEXT)
 BEGIN
     -- subscriptions sold: D line, H bill, I item, DSUB subscription period, A/B member and customer, P contract;
-    -- of two columns of one name the first is read: UserGroupName is the member's group, SubUserGroupName the subscription's,
+    -- of two columns of one name the first is read: UserGroupName is the member's group, RecommenderName its recommender's (from the recommender's row), SubUserGroupName the subscription's,
     -- the member's visits and totals counted from the bills as sp_PB_Member_GetList counts them
     SET @p_Store = Store_CODE, @p_Item = Item_CODE;
     SET @sql = CONCAT(
-        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, D.BillNumber AS BillNumberoo, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, T.LastVisitDate, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
+        'SELECT (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = A.UserGroup) AS UserGroupName, (SELECT R.Name FROM PB_Member R WHERE R.Member_CODE = A.RecommenderCode) AS RecommenderName, D.BillNumber AS BillNumberoo, IFNULL(T.TotalAmount, 0) AS TotalAmount, IFNULL(T.VisitCount, 0) AS VisitCount, T.LastVisitDate, B.*, A.*, D.*, H.HDATE, H.Customer_CODE, I.ItemName, I.LargeCategoryName, I.MiddleCategoryName, I.SmallCategoryName, ',
         'DSUB.StartDate, DSUB.EndDate, DSUB.UserGroup AS SubUserGroup, (SELECT G.Name FROM PB_BASD G WHERE G.BAS_CODE = DSUB.UserGroup) AS SubUserGroupName, DSUB.PauseCount, ',
         'S.Period_ByDay, S.CanBe_Paused, S.Maximum_PauseCount, S.Maximum_TotalPauseDays ',
         'FROM PB_POSD D JOIN PB_POSH H ON H.BillNumber = D.BillNumber ',

@@ -425,6 +425,32 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 64.1: a recommender changed in the member window from Bob to Dee is the one the member list (sp_PB_Member_GetList, here the member export's) shows.</summary>
+        [Fact]
+        public void MemberListShowsTheChangedRecommender()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            JobScreens.SaveMember("G1B" + stamp, "Bob " + stamp);
+            JobScreens.SaveMember("G1D" + stamp, "Dee " + stamp);
+            JobScreens.SaveMember("G1C" + stamp, "Cid " + stamp, m => m.RecommenderCode = "G1B" + stamp);
+            using (frmMember form = (frmMember)JobScreens.OpenMenu("100197"))
+            {
+                form.SetRecord(((List<Member>)new BLMember().GetData()).Single(m => m.Member_CODE == "G1C" + stamp));
+                JobScreens.Pump(200);
+                JobScreens.Field<ucCustomerSearch>(form.EditorControls.OfType<ucMemberExtend>().Single(), "ucCustomerSearch1").SetObjectValue("G1D" + stamp, "Dee " + stamp);
+                form.SaveRecord();
+                form.Close();
+            }
+            using (frmMasterData form = (frmMasterData)JobScreens.OpenMenu("190207"))
+            {
+                form.Master.BindItems();
+                IEnumerable<Member> listed = (IEnumerable<Member>)JobScreens.Field<Retail.Component.Base.UGridControl>(form.MasterControl, "GridMemberList").DataSource;
+                Assert.Equal("Dee " + stamp, listed.Single(m => m.Member_CODE == "G1C" + stamp).RecommenderName);
+                form.Close();
+            }
+        }
+
         /// <summary>Issue 53.3: POS Edit Member on a member born 1990-05-01 shows that date, and its Save keeps it (stored as yyyyMMdd).</summary>
         [Fact]
         public void POSEditMemberShowsAndKeepsTheBirthday()
