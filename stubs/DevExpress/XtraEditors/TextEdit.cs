@@ -22,8 +22,11 @@ namespace DevExpress.XtraEditors
         {
             bool outer = clicking;
             clicking = m.Msg == 0x201; // WM_LBUTTONDOWN
+            MouseButtons held = MouseButtons;
             try { base.WndProc(ref m); }
             finally { clicking = outer; }
+            // as on Windows, a press let go while the focus change it made showed a box (an approval) keeps no capture
+            if (m.Msg == 0x201 && MouseButtons != held) Capture = false;
         }
 
         // Mono's TextBox takes the focus on a click and its Control base then selects it again: where a
