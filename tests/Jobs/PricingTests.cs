@@ -303,6 +303,27 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 64.3: a barcode typed in the detail grid's new row and Enter looks the item up into the row, through the view's KeyDown; a code that matches nothing leaves no row and the new row focused.</summary>
+        [Fact]
+        public void PromotionDetailItemIsFoundByBarcodeAndEnter()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = NewItem("F2E", stamp);
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                Retail.Component.Base.UGridView view = (Retail.Component.Base.UGridView)Field(form.Editor, "gvPromotionDetail");
+                ItemsTests.Press(ItemsTests.TypeInNewRow(view, "Barcode", item.Barcode).MaskBox, Keys.Enter);
+                Assert.Equal(item.Item_CODE, ((Retail.Util.PromotionPrice)view.GetFocusedRow()).TargetCode);
+                view.MoveFirst();
+                ItemsTests.Press(ItemsTests.TypeInNewRow(view, "Barcode", "NONE" + stamp).MaskBox, Keys.Enter);
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Null(view.GetRow(DevExpress.XtraGrid.GridControl.NewItemRowHandle));
+                Assert.Equal(DevExpress.XtraGrid.GridControl.NewItemRowHandle, view.FocusedRowHandle);
+                form.Close();
+            }
+        }
+
         /// <summary>F2: a gift promotion's gift quantity is saved and shows again when the promotion is opened.</summary>
         [Fact]
         public void GiftPromotionKeepsItsGiftQuantity()

@@ -534,6 +534,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     else if (v >= rows.Count) v = rows.Count - 1;
                 }
                 if (v == focusedRowHandle) return;
+                // as DevExpress's: the open editor is closed, its value posted, before the focus leaves its row
+                if (GridControl != null && !GridControl.Host.PostEditor(true)) return;
                 // as DevExpress's: a changed row is validated when the focus leaves it
                 if (!ValidateFocusedRow()) return;
                 int prevHandle = focusedRowHandle;
@@ -634,7 +636,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveLast() { FocusedRowHandle = rows.Count - 1; }
         public void MoveNext() { if (focusedRowHandle < rows.Count - 1) FocusedRowHandle = focusedRowHandle + 1; }
         public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, focusedRowHandle + delta); }
+        /// <summary>As DevExpress's: moving up past the first row lands on the new item row shown on top.</summary>
+        public void MoveBy(int delta) { FocusedRowHandle = focusedRowHandle >= 0 && focusedRowHandle + delta < 0 && GridControl != null && GridControl.Host.HandleOf(0) == GridControl.NewItemRowHandle ? GridControl.NewItemRowHandle : Math.Max(0, focusedRowHandle + delta); }
         public void MoveTo(int rowHandle) { FocusedRowHandle = rowHandle; }
         public void MoveNextPage() { FocusedRowHandle = focusedRowHandle + PageRowCount; }
         public void MovePrevPage() { FocusedRowHandle = Math.Max(0, focusedRowHandle - PageRowCount); }
