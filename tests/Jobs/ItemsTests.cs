@@ -400,6 +400,48 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>
+        /// Issue 64.4: a box row with no unit, refused as a press on the serial tab's Warranty leaves the grid and kept by Yes (the
+        /// press let go in the boxes): Warranty keeps no mouse, so the next click goes to the row; its unit corrected, it is saved.
+        /// </summary>
+        [Fact]
+        public void BoxRowKeptByYesAfterAClickOnWarrantyIsCorrected()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.FieldInfo mouse = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("MouseState", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "E1Y box " + stamp;
+                JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = "E1Y" + stamp;
+                JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0105");
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemBox>().Single(), "gvSetItem");
+                Control warranty = JobScreens.Field<DevExpress.XtraEditors.TextEdit>(form.EditorControls.OfType<ucItemSerial>().Single(), "uTextBox1").MaskBox;
+                Press(TypeInNewRow(view, "MemberItemObject.ItemName", "E1Y box of 6 " + stamp).MaskBox, Keys.Tab);
+                UMessageBox.Answer = (text, caption, buttons, icon) => { mouse.SetValue(null, MouseButtons.None); return DialogResult.OK; }; // let go in the box
+                bool kept, focused;
+                try
+                {
+                    mouse.SetValue(null, MouseButtons.Left);
+                    using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.Yes))
+                        typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(warranty, new object[] { Message.Create(warranty.Handle, 0x0201, (IntPtr)1, (IntPtr)0x00050005) });
+                    kept = warranty.Capture;
+                    focused = view.GridControl.ContainsFocus;
+                }
+                finally { UMessageBox.Answer = null; mouse.SetValue(null, MouseButtons.None); }
+                view.ShowEditor();
+                view.ActiveEditor.EditValue = "I2002";
+                JobScreens.Field<Control>(form, "btnSave").Focus();
+                form.SaveRecord();
+                Assert.Equal(LoginLanguage.Instance.GetValue("1923"), UMessageBox.LastText);
+                Assert.False(kept, "Warranty kept the mouse: the next click goes to it and asks again");
+                Assert.True(focused);
+                Assert.Equal("I2002", Assert.Single(((Item)form.Record).BoxItemList).MemberItemObject.UnitCode);
+                Assert.Equal(1, Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c", ((Item)form.Record).Item_CODE).Rows.Count);
+                form.Close();
+            }
+        }
+
         /// <summary>Issue 60.1: a member picked through the help that a click on the kit's new row opens keeps its item when text is typed next.</summary>
         [Fact]
         public void KitMemberPickedByAClickKeepsItsItemWhenTextIsTyped()

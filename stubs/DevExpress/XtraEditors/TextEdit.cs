@@ -24,6 +24,9 @@ namespace DevExpress.XtraEditors
             clicking = m.Msg == 0x201; // WM_LBUTTONDOWN
             try { base.WndProc(ref m); }
             finally { clicking = outer; }
+            // as on Windows, a press let go while the focus change it made showed a box (a grid's refused row) keeps no
+            // capture: Mono's kept it, and every next click came back here and asked again
+            if (m.Msg == 0x201 && (MouseButtons & MouseButtons.Left) == 0) Capture = false;
         }
 
         // Mono's TextBox takes the focus on a click and its Control base then selects it again: where a
