@@ -442,6 +442,42 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 64.4b: a box row typed in the new row's editor and left by a press on Warranty, the editor still open, is validated: the boxes come up and Yes keeps the focus on the row.</summary>
+        [Fact]
+        public void BoxRowLeftFromItsEditorByAClickOnWarrantyIsValidated()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.FieldInfo mouse = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("MouseState", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "E1Z box " + stamp;
+                JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = "E1Z" + stamp;
+                JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0105");
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemBox>().Single(), "gvSetItem");
+                Control warranty = JobScreens.Field<DevExpress.XtraEditors.TextEdit>(form.EditorControls.OfType<ucItemSerial>().Single(), "uTextBox1").MaskBox;
+                TypeInNewRow(view, "MemberItemObject.ItemName", "E1Z box of 6 " + stamp);
+                string asked = null;
+                UMessageBox.Answer = (text, caption, buttons, icon) => { asked = text; mouse.SetValue(null, MouseButtons.None); return DialogResult.OK; };
+                bool focused;
+                try
+                {
+                    mouse.SetValue(null, MouseButtons.Left);
+                    using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.Yes))
+                        typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(warranty, new object[] { Message.Create(warranty.Handle, 0x0201, (IntPtr)1, (IntPtr)0x00050005) });
+                    focused = view.GridControl.ContainsFocus;
+                }
+                finally { UMessageBox.Answer = null; mouse.SetValue(null, MouseButtons.None); }
+                try
+                {
+                    Assert.Equal(LoginLanguage.Instance.GetValue("1923"), asked);
+                    Assert.True(focused);
+                }
+                finally { view.HideEditor(); view.CancelUpdateCurrentRow(); }
+                form.Close();
+            }
+        }
+
         /// <summary>Issue 60.1: a member picked through the help that a click on the kit's new row opens keeps its item when text is typed next.</summary>
         [Fact]
         public void KitMemberPickedByAClickKeepsItsItemWhenTextIsTyped()
