@@ -401,8 +401,9 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 64.4: a box row with no unit, refused as a press on the serial tab's Warranty leaves the grid and kept by Yes (the
-        /// press let go in the boxes): Warranty keeps no mouse, so the next click goes to the row; its unit corrected, it is saved.
+        /// Issue 64.4: a box row with no unit, its editor still open, refused as a press on the serial tab's Warranty leaves the grid
+        /// and kept by Yes (the press let go in the boxes): Warranty keeps no mouse, so the next click goes to the row; its unit
+        /// corrected, it is saved.
         /// </summary>
         [Fact]
         public void BoxRowKeptByYesAfterAClickOnWarrantyIsCorrected()
@@ -417,8 +418,9 @@ namespace Retail.Tests
                 JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0105");
                 Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemBox>().Single(), "gvSetItem");
                 Control warranty = JobScreens.Field<DevExpress.XtraEditors.TextEdit>(form.EditorControls.OfType<ucItemSerial>().Single(), "uTextBox1").MaskBox;
-                Press(TypeInNewRow(view, "MemberItemObject.ItemName", "E1Y box of 6 " + stamp).MaskBox, Keys.Tab);
-                UMessageBox.Answer = (text, caption, buttons, icon) => { mouse.SetValue(null, MouseButtons.None); return DialogResult.OK; }; // let go in the box
+                TypeInNewRow(view, "MemberItemObject.ItemName", "E1Y box of 6 " + stamp); // the editor left open
+                string asked = null;
+                UMessageBox.Answer = (text, caption, buttons, icon) => { asked = text; mouse.SetValue(null, MouseButtons.None); return DialogResult.OK; }; // let go in the box
                 bool kept, focused;
                 try
                 {
@@ -429,51 +431,16 @@ namespace Retail.Tests
                     focused = view.GridControl.ContainsFocus;
                 }
                 finally { UMessageBox.Answer = null; mouse.SetValue(null, MouseButtons.None); }
+                view.FocusedColumn = view.Columns["MemberItemObject.UnitCode"];
                 view.ShowEditor();
                 view.ActiveEditor.EditValue = "I2002";
                 JobScreens.Field<Control>(form, "btnSave").Focus();
                 form.SaveRecord();
-                Assert.Equal(LoginLanguage.Instance.GetValue("1923"), UMessageBox.LastText);
+                Assert.Equal(LoginLanguage.Instance.GetValue("1923"), asked);
                 Assert.False(kept, "Warranty kept the mouse: the next click goes to it and asks again");
                 Assert.True(focused);
                 Assert.Equal("I2002", Assert.Single(((Item)form.Record).BoxItemList).MemberItemObject.UnitCode);
                 Assert.Equal(1, Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c", ((Item)form.Record).Item_CODE).Rows.Count);
-                form.Close();
-            }
-        }
-
-        /// <summary>Issue 64.4b: a box row typed in the new row's editor and left by a press on Warranty, the editor still open, is validated: the boxes come up and Yes keeps the focus on the row.</summary>
-        [Fact]
-        public void BoxRowLeftFromItsEditorByAClickOnWarrantyIsValidated()
-        {
-            SalesHistoryTests.Login();
-            string stamp = Stamp();
-            System.Reflection.FieldInfo mouse = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("MouseState", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
-            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
-            {
-                JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "E1Z box " + stamp;
-                JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = "E1Z" + stamp;
-                JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0105");
-                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemBox>().Single(), "gvSetItem");
-                Control warranty = JobScreens.Field<DevExpress.XtraEditors.TextEdit>(form.EditorControls.OfType<ucItemSerial>().Single(), "uTextBox1").MaskBox;
-                TypeInNewRow(view, "MemberItemObject.ItemName", "E1Z box of 6 " + stamp);
-                string asked = null;
-                UMessageBox.Answer = (text, caption, buttons, icon) => { asked = text; mouse.SetValue(null, MouseButtons.None); return DialogResult.OK; };
-                bool focused;
-                try
-                {
-                    mouse.SetValue(null, MouseButtons.Left);
-                    using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.Yes))
-                        typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(warranty, new object[] { Message.Create(warranty.Handle, 0x0201, (IntPtr)1, (IntPtr)0x00050005) });
-                    focused = view.GridControl.ContainsFocus;
-                }
-                finally { UMessageBox.Answer = null; mouse.SetValue(null, MouseButtons.None); }
-                try
-                {
-                    Assert.Equal(LoginLanguage.Instance.GetValue("1923"), asked);
-                    Assert.True(focused);
-                }
-                finally { view.HideEditor(); view.CancelUpdateCurrentRow(); }
                 form.Close();
             }
         }
