@@ -410,7 +410,6 @@ namespace Retail.Tests
         {
             SalesHistoryTests.Login();
             string stamp = Stamp();
-            System.Reflection.FieldInfo mouse = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("MouseState", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
             using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
             {
                 JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "E1Y box " + stamp;
@@ -420,17 +419,16 @@ namespace Retail.Tests
                 Control warranty = JobScreens.Field<DevExpress.XtraEditors.TextEdit>(form.EditorControls.OfType<ucItemSerial>().Single(), "uTextBox1").MaskBox;
                 TypeInNewRow(view, "MemberItemObject.ItemName", "E1Y box of 6 " + stamp); // the editor left open
                 string asked = null;
-                UMessageBox.Answer = (text, caption, buttons, icon) => { asked = text; mouse.SetValue(null, MouseButtons.None); return DialogResult.OK; }; // let go in the box
+                UMessageBox.Answer = (text, caption, buttons, icon) => { asked = text; JobScreens.MouseHeld(false); return DialogResult.OK; }; // let go in the box
                 bool kept, focused;
                 try
                 {
-                    mouse.SetValue(null, MouseButtons.Left);
                     using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.Yes))
-                        typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(warranty, new object[] { Message.Create(warranty.Handle, 0x0201, (IntPtr)1, (IntPtr)0x00050005) });
+                        JobScreens.Mouse(warranty, 0x0201);
                     kept = warranty.Capture;
                     focused = view.GridControl.ContainsFocus;
                 }
-                finally { UMessageBox.Answer = null; mouse.SetValue(null, MouseButtons.None); }
+                finally { UMessageBox.Answer = null; JobScreens.MouseHeld(false); }
                 view.FocusedColumn = view.Columns["MemberItemObject.UnitCode"];
                 view.ShowEditor();
                 view.ActiveEditor.EditValue = "I2002";

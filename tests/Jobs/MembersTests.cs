@@ -282,31 +282,25 @@ namespace Retail.Tests
             JobScreens.Login();
             string stamp = JobScreens.Stamp();
             JobScreens.SaveMember("G1H" + stamp, "G1H " + stamp, m => m.IDNO = "UB" + stamp);
-            FieldInfo mouse = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("MouseState", BindingFlags.Static | BindingFlags.NonPublic);
-            Action<Control, int> send = (control, message) => // the left button down (held) or up
-            {
-                mouse.SetValue(null, message == 0x0201 ? MouseButtons.Left : MouseButtons.None);
-                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)(message == 0x0201 ? 1 : 0), (IntPtr)0x00050005) });
-            };
             using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
             {
                 Control memberbase = (Control)form.Editors[0], save = JobScreens.Field<Control>(form, "btnSave"), idno = JobScreens.Field<Control>(memberbase, "txtIDNO");
                 EmployeesTests.SetName(memberbase, "G1K " + stamp);
                 idno.Text = "UB" + stamp;
                 idno.Focus();
-                UMessageBox.Answer = (text, caption, buttons, icon) => { mouse.SetValue(null, MouseButtons.None); return DialogResult.OK; }; // let go in the box
+                UMessageBox.Answer = (text, caption, buttons, icon) => { JobScreens.MouseHeld(false); return DialogResult.OK; }; // let go in the box
                 try
                 {
-                    send(save, 0x0201);
+                    JobScreens.Mouse(save, 0x0201);
                     Control next = save.Capture ? save : memberbase; // a button that kept the mouse gets the next click
-                    send(next, 0x0201);
-                    send(next, 0x0202);
+                    JobScreens.Mouse(next, 0x0201);
+                    JobScreens.Mouse(next, 0x0202);
                     Assert.Equal("", idno.Text);
                     Assert.DoesNotContain((List<Member>)new BLMember().GetData(), m => m.Name == "G1K " + stamp);
-                    send(save, 0x0201);
-                    send(save, 0x0202);
+                    JobScreens.Mouse(save, 0x0201);
+                    JobScreens.Mouse(save, 0x0202);
                 }
-                finally { JobScreens.Login(); mouse.SetValue(null, MouseButtons.None); }
+                finally { JobScreens.Login(); JobScreens.MouseHeld(false); }
                 Assert.Single(((List<Member>)new BLMember().GetData()).Where(m => m.Name == "G1K " + stamp));
                 form.Close();
             }

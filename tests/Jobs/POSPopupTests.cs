@@ -283,31 +283,25 @@ namespace Retail.Tests
         public void ClickAfterTheCreditApprovalGoesToTheBoxClicked()
         {
             string code = "E8" + DateTime.Now.ToString("HHmmssfff");
-            System.Reflection.FieldInfo mouse = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("MouseState", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
-            Action<Control, int> send = (control, message) => // the left button down (held) or up
-            {
-                mouse.SetValue(null, message == 0x0201 ? MouseButtons.Left : MouseButtons.None);
-                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)(message == 0x0201 ? 1 : 0), (IntPtr)0x00050005) });
-            };
             using (frmMemberInformation form = ShowMemberNeedingApproval("100734", code))
             {
                 TextBox housing = ((DevExpress.XtraEditors.TextEdit)Find(form, "HousingCredit")).MaskBox;
                 TextBox mobile = ((DevExpress.XtraEditors.TextEdit)Find(form, "txtMobile")).MaskBox;
                 OnDialog("frmLoginPopup", popup =>
                 {
-                    mouse.SetValue(null, MouseButtons.None); // let go in the box
+                    JobScreens.MouseHeld(false); // let go in the box
                     Find(popup, "txtEmployee").Text = "0001";
                     Find(popup, "txtPassword").Text = "1234";
                     Click(popup, "btnOK");
                 });
                 try
                 {
-                    send(housing, 0x0201);
+                    JobScreens.Mouse(housing, 0x0201);
                     Control next = housing.Capture ? housing : mobile; // a box that kept the mouse gets the next click
-                    send(next, 0x0201);
-                    send(next, 0x0202);
+                    JobScreens.Mouse(next, 0x0201);
+                    JobScreens.Mouse(next, 0x0202);
                 }
-                finally { mouse.SetValue(null, MouseButtons.None); }
+                finally { JobScreens.MouseHeld(false); }
                 Assert.True(mobile.Focused);
                 form.Close();
             }

@@ -106,6 +106,19 @@ namespace Retail.Tests
             listener.Stop();
             return port;
         }
+
+        /// <summary>Whether Mono takes the left mouse button as held (a press let go in a box sets it off).</summary>
+        internal static void MouseHeld(bool held)
+        {
+            typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("MouseState", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, held ? MouseButtons.Left : MouseButtons.None);
+        }
+
+        /// <summary>A left press (0x0201, the button then held) or release (0x0202) handed to the control as a click delivers it.</summary>
+        internal static void Mouse(Control control, int message)
+        {
+            MouseHeld(message == 0x0201);
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)(message == 0x0201 ? 1 : 0), (IntPtr)0x00050005) });
+        }
     }
 
     /// <summary>Jobs H: vendors, opened from the back-office menu as the main window opens them.</summary>
