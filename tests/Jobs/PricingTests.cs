@@ -324,6 +324,37 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 67.1: a saved detail row's barcode left by Tab, or typed over and left by Tab, keeps its barcode (the editor's OldEditValue is the value it was opened with), and Save stores it.</summary>
+        [Fact]
+        public void SavedPromotionRowKeepsItsBarcodeThroughTab()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = NewItem("F2T", stamp);
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.PromotionName = "F2T " + stamp;
+                form.Editor.PromotionPriceList.Add(Assert.Single(form.Editor.SearchItemAndConvertPromotionPrice(false, false, 2, item.Barcode)));
+                string code = form.SavePromotion();
+                form.OpenPromotion(code);
+                Retail.Component.Base.UGridView view = (Retail.Component.Base.UGridView)Field(form.Editor, "gvPromotionDetail");
+                view.GridControl.Focus();
+                foreach (string typed in new[] { null, "9" + stamp })
+                {
+                    view.FocusedRowHandle = 0;
+                    view.FocusedColumn = view.Columns["Barcode"];
+                    view.ShowEditor();
+                    DevExpress.XtraEditors.TextEdit editor = (DevExpress.XtraEditors.TextEdit)view.ActiveEditor;
+                    if (typed != null) { editor.MaskBox.Text = typed.Substring(0, 1); editor.MaskBox.Text = typed; }
+                    ItemsTests.Press(editor.MaskBox, Keys.Tab);
+                    Assert.Equal(item.Barcode, ((Retail.Util.PromotionPrice)view.GetRow(0)).Barcode);
+                }
+                form.SavePromotion();
+                Assert.Equal(item.Barcode, Convert.ToString(Query("SELECT Barcode FROM PB_PromotionPrice WHERE PromotionCode = @c", code).Rows[0][0]));
+                form.Close();
+            }
+        }
+
         /// <summary>F2: a gift promotion's gift quantity is saved and shows again when the promotion is opened.</summary>
         [Fact]
         public void GiftPromotionKeepsItsGiftQuantity()

@@ -81,7 +81,6 @@ namespace DevExpress.XtraEditors
             var ch = new ChangingEventArgs(editValue, value);
             OnEditValueChanging(ch);
             if (ch.Cancel) { UpdateDisplayText(); return false; }
-            OldEditValue = editValue;
             editValue = ch.NewValue;
             if (!byUser) UpdateDisplayText();
             OnEditValueChangedCore();
@@ -185,7 +184,8 @@ namespace DevExpress.XtraEditors
             Invalidate();
         }
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); ApplyAppearance(); }
-        protected override void OnEnter(EventArgs e) { base.OnEnter(e); ApplyAppearance(); properties.RaiseEnter(this, e); }
+        // as DevExpress's: the value the editor is entered with (an in-place editor's cell value) is its old value
+        protected override void OnEnter(EventArgs e) { OldEditValue = editValue; base.OnEnter(e); ApplyAppearance(); properties.RaiseEnter(this, e); }
         protected override void OnLeave(EventArgs e)
         {
             if (bufferTimer != null && bufferTimer.Enabled) FlushEditValueChanged();
