@@ -160,7 +160,6 @@ namespace Retail.Component.Extend
             // 
             // frmHelpItemSelect
             // 
-            this.AcceptButton = this.btnSelect;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.CancelButton = this.btnClose;
             this.ClientSize = new System.Drawing.Size(700, 520);

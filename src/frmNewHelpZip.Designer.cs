@@ -142,7 +142,6 @@ namespace Retail.Component.Extend
             // 
             // frmNewHelpZip
             // 
-            this.AcceptButton = this.btnSelect;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.CancelButton = this.btnClose;
             this.ClientSize = new System.Drawing.Size(584, 461);

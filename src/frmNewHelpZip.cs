@@ -45,6 +45,7 @@ namespace Retail.Component.Extend
                 this.txtSearch.KeyDown += new KeyEventHandler(txtSearch_KeyDown);
                 this.btnSearch.Click += new EventHandler(btnSearch_Click);
                 this.gridZip.DoubleClick += new EventHandler(btnSelect_Click);
+                this.gridZip.KeyDown += new KeyEventHandler(gridZip_KeyDown);
                 this.btnSelect.Click += new EventHandler(btnSelect_Click);
                 this.btnClose.Click += new EventHandler(btnClose_Click);
             }
@@ -110,6 +111,15 @@ namespace Retail.Component.Extend
             catch (Exception ex)
             {
                 UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        private void gridZip_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                e.Handled = true;
+                btnSelect_Click(sender, e);
             }
         }
 

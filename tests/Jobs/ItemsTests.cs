@@ -476,6 +476,43 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 68.2: text and Enter in the item help's and the zip help's search box list its matches (Select took the Enter); Enter on the listed row picks it.</summary>
+        [Fact]
+        public void EnterInAHelpsSearchBoxListsItsMatches()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item milk = SaveItem("E68 milk " + stamp, "E68M" + stamp, "I0100", "I2001");
+            SaveItem("E68 cups " + stamp, "E68C" + stamp, "I0100", "I2001");
+            new BLZipCode().SaveData(new ZipCode { ZIP = "M" + stamp, SIDO = "E68 milk " + stamp, HIDE = "0" });
+            new BLZipCode().SaveData(new ZipCode { ZIP = "C" + stamp, SIDO = "E68 cups " + stamp, HIDE = "0" });
+            System.Reflection.MethodInfo wndproc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            // Enter as the message loop hands it: the dialog keys first, else the control's KeyDown
+            Action<Control> enter = c => { Message m = Message.Create(c.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero); if (!c.PreProcessMessage(ref m)) wndproc.Invoke(c, new object[] { m }); };
+            System.Collections.Generic.List<int> listed = new System.Collections.Generic.List<int>();
+            Action<Form> search = dialog =>
+            {
+                POSPopupTests.Find(dialog, "txtSearch").Text = "E68 milk " + stamp;
+                enter(POSPopupTests.Find(dialog, "txtSearch"));
+                DataGridView grid = POSTests.AllControls(dialog).OfType<DataGridView>().Single();
+                listed.Add(grid.Rows.Count);
+                enter(grid);
+                if (dialog.DialogResult != DialogResult.OK) dialog.Close();
+            };
+            using (frmHelpItemSelect help = new frmHelpItemSelect(false, false))
+            using (frmNewHelpZip zip = new frmNewHelpZip())
+            {
+                System.Collections.Generic.List<Item> picked;
+                using (POSPopupTests.OnDialog("frmHelpItemSelect", search))
+                    picked = help.SearchObject(false, string.Empty);
+                using (POSPopupTests.OnDialog("frmNewHelpZip", search))
+                    zip.ShowDialog();
+                Assert.Equal(new[] { 1, 1 }, listed);
+                Assert.Equal(milk.Item_CODE, Assert.Single(picked).Item_CODE);
+                Assert.Equal("M" + stamp, zip.zipCode.BUNJI);
+            }
+        }
+
         /// <summary>E13: the weight tab's scale code box fits its row whole (its group box shows no caption).</summary>
         [Fact]
         public void WeightScaleCodeBoxShowsWhole()
