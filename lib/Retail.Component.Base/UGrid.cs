@@ -81,7 +81,7 @@ namespace Retail.Component.Base
         public bool AllowFocus
         {
             get { return m_AllowFocus; }
-            set { m_AllowFocus = value; this.TabStop = value; }
+            set { m_AllowFocus = value; this.SetStyle(ControlStyles.Selectable, value); this.TabStop = value; }
         }
 
         /// <summary>Where Enter moves the focus.</summary>

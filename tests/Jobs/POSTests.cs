@@ -511,6 +511,25 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 67.2: a click on a sale line leaves the focus in the code box (the line grid's AllowFocus is off), where the pad's keys go.</summary>
+        [Fact]
+        public void ClickOnASaleLineLeavesTheFocusInTheCodeBox()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                Scan(box, NewItem("POS forks", "1.5", "T01").Item_CODE);
+                Scan(box, NewItem("POS knives", "2.5", "T01").Item_CODE);
+                box.Focus();
+                Control lines = POSPopupTests.Find(pos, "gridMain").Controls[0];
+                JobScreens.Mouse(lines, 0x0201);
+                JobScreens.Mouse(lines, 0x0202);
+                Assert.True(box.ContainsFocus);
+                pos.Biz.RaiseClearAll();
+                pos.Close();
+            }
+        }
+
         /// <summary>B4: the payment summary shows the bill's total and what is left to pay.</summary>
         [Fact]
         public void PaymentSummaryShowsTheTotal()
