@@ -134,7 +134,10 @@ namespace Retail.Main.POS
             foreach (IUserControl editor in m_Editors) editor.SetData(record);
         }
 
-        /// <summary>Writes the record: every editor puts its part into it, the first one saves it.</summary>
+        /// <summary>
+        /// Writes the record: every editor puts its part into it, the first one saves it. The saved record is
+        /// then shown again, so the editors hold its code (a new one's too) and the next Save writes the same record.
+        /// </summary>
         public void SaveRecord()
         {
             OnRecordSaving(m_Record);
@@ -144,6 +147,7 @@ namespace Retail.Main.POS
             }
             m_Editors[0].SaveData();
             OnRecordSaved(m_Record);
+            SetRecord(m_Record);
             this.lblMessage.Text = LoginLanguage.Instance.GetValue("1851", "Saved.");
             RefreshList();
         }

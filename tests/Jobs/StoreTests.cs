@@ -327,5 +327,30 @@ namespace Retail.Tests
                 form.Close();
             }
         }
+
+        /// <summary>
+        /// Issue 68.1: a new store (menu 190404) and a new role (190402), each saved, renamed and saved again,
+        /// are one record each, holding the new name.
+        /// </summary>
+        [Fact]
+        public void NewStoreAndRoleSavedTwiceAreOneRecordEach()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            foreach (string[] window in new[] { new[] { "190404", "txtStoreName" }, new[] { "190402", "txtRoleName" } })
+            {
+                using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu(window[0]))
+                {
+                    Control name = JobScreens.Field<Control>(form.Editors[0], window[1]);
+                    name.Text = "J68A " + stamp;
+                    form.SaveRecord();
+                    name.Text = "J68B " + stamp;
+                    form.SaveRecord();
+                    form.Close();
+                }
+            }
+            Assert.Equal(new[] { "J68B " + stamp }, ((List<Store>)new BLStore().GetData()).Select(s => s.Name).Where(n => n.EndsWith(stamp)));
+            Assert.Equal(new[] { "J68B " + stamp }, ((List<RolePolicy>)new BLRolePolicy().GetData()).Select(r => r.RoleName).Where(n => n.EndsWith(stamp)));
+        }
     }
 }

@@ -217,6 +217,8 @@ namespace Retail.Tests
                 JobScreens.Field<Retail.Component.Base.UCheckBox>(commission, "chkCommission").Checked = true;
                 JobScreens.Field<Retail.Component.Base.UNumericUpDown>(commission, "numSaleRate").Value = 7.5m;
                 form.SaveRecord();
+                // the saved vendor is shown again: its commission tab loads as for a vendor opened from the list
+                JobScreens.Pump(200);
 
                 Vendor saved = Assert.Single(((System.Collections.Generic.List<Vendor>)new BLVendor().GetData()).Where(v => v.Name == "H3 " + stamp));
                 System.Data.DataTable rows = new Retail.DataLayer.TableStore(Retail.DataLayer.VarDataLayer.Default, "PB_CommissionManager", "Target_CODE")
