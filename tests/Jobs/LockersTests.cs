@@ -192,6 +192,59 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>
+        /// Issue 68.3: two lockers of two types rented at the POS; Locker No. and Split No. show the text box,
+        /// which lists only the rentals of that locker's name and of that locker type's name, and none for text matching nothing.
+        /// </summary>
+        [Fact]
+        public void LockerRentalsAreFilteredByTheTextGiven()
+        {
+            string stamp = JobScreens.Stamp();
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                SellTo(pos, "I68" + stamp);
+                for (int i = 1; i <= 2; i++)
+                {
+                    Item locker = (Item)new BLItem().NewItem();
+                    locker.ItemName = "A" + i + " " + stamp;
+                    locker.ItemType = "I0112";
+                    locker.OutPrice = "1";
+                    new BLItem().SaveData(locker);
+                    DLLockerD dllocker = new DLLockerD();
+                    CommandParameter search = dllocker.Param_Select("%", "%", locker.ItemName);
+                    new CDataLayerBase(VarDataLayer.Default).GetDataSetProc(ref search);
+                    LockerH type = (LockerH)new BLLockerH().NewItem();
+                    type.LockerH_Name = "T" + i + " " + stamp;
+                    type.LockerH_Price = "5";
+                    type.LockerH_Period_ByDay = "30";
+                    type.LockerDs.Add(Assert.Single((List<LockerD>)dllocker.FillData(search.DataSet.Tables[0])));
+                    new BLLockerH().SaveData(type);
+                    POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), locker.Item_CODE);
+                }
+                POSTests.PayCash(() => pos.Biz.Action(POSFunctionCode.PayCash));
+                pos.Close();
+            }
+
+            using (Form form = JobScreens.OpenMenu("190211"))
+            {
+                ucLockersMembers rentals = form.Controls.Find("ucLockersMembers", true).OfType<ucLockersMembers>().Single();
+                UComboBox target = JobScreens.Field<UComboBox>(rentals, "cboLockSearch");
+                UTextBox text = JobScreens.Field<UTextBox>(rentals, "txtLockSearch");
+                foreach (var (search, given, listed) in new[]
+                {
+                    (E_LockerSearch.LockerNo, "A2 " + stamp, "T2 " + stamp), (E_LockerSearch.SplitNo, "T1 " + stamp, "T1 " + stamp), (E_LockerSearch.LockerNo, "A3 " + stamp, ""),
+                })
+                {
+                    target.EditValue = search;
+                    Assert.NotNull(text.Parent);
+                    text.Text = given;
+                    rentals.RefreshData();
+                    Assert.Equal(listed, string.Join(",", ((IEnumerable<POSD>)JobScreens.Field<UGridControl>(rentals, "GridMemberList").DataSource).Select(p => p.POSD_LOCK.LockerH_Name)));
+                }
+                form.Close();
+            }
+        }
+
         /// <summary>Issue 61.5: the locker rentals' date boxes (AutoWidth) show a whole date beside their button.</summary>
         [Fact]
         public void LockerRentalDateBoxesShowAWholeDate()
