@@ -14,7 +14,7 @@ namespace Retail.Object
         public string DimensionCode1 { get; set; } = string.Empty;
         public string DimensionCode2 { get; set; } = string.Empty;
         public string DimensionCode3 { get; set; } = string.Empty;
-        public string HIDE { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
         public string Item_CODE { get; set; } = string.Empty;
         public string MemberItem { get; set; } = string.Empty;
         public Item MemberItemObject { get; set; } = new Item();

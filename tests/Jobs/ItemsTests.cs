@@ -539,6 +539,39 @@ namespace Retail.Tests
             Assert.Equal("2", Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == saved.Item_CODE)).CommissionProcessType);
         }
 
+        /// <summary>Issue 68.4: a kit row picked and not yet saved is kept by No to "Do you want to delete it?" and dropped by Yes of Delete; Save stores the rest.</summary>
+        [Fact]
+        public void KitRowNotYetSavedIsDeletedByDelete()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            Item coffee = SaveItem("I68 coffee " + stamp, "I68C" + stamp, "I0100", "I2001"), milk = SaveItem("I68 milk " + stamp, "I68M" + stamp, "I0100", "I2001");
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "I68 kit " + stamp;
+                JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = "I68K" + stamp;
+                JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0102");
+                ucItemKit kit = form.Editors.OfType<ucItemKit>().Single();
+                typeof(ucItemKit).GetMethod("SetItem_Modify", flags).Invoke(kit, new object[] { new System.Collections.Generic.List<Item> { coffee, milk } });
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(kit, "gvSetItem");
+                view.FocusedRowHandle = 1;
+                try
+                {
+                    foreach (DialogResult answer in new[] { DialogResult.No, DialogResult.Yes })
+                    {
+                        UMessageBox.Answer = (text, caption, buttons, icon) => answer;
+                        typeof(Control).GetMethod("OnKeyDown", flags).Invoke(view.GridControl.Controls[0], new object[] { new KeyEventArgs(Keys.Delete) });
+                        Assert.Equal(answer == DialogResult.No ? 2 : 1, view.DataRowCount);
+                    }
+                }
+                finally { UMessageBox.Answer = null; }
+                form.SaveRecord();
+                form.Close();
+            }
+            Assert.Equal(coffee.Item_CODE, Convert.ToString(Assert.Single(Rows("SELECT S.MemberItem FROM PB_SetItem S JOIN PB_Item I ON I.Item_CODE = S.Item_CODE WHERE I.Barcode = @c", "I68K" + stamp).Rows.Cast<DataRow>())[0]));
+        }
+
         /// <summary>E1 (issue 47.9): the box tab shows for box items only; a pack put on it after Change Box Item is saved as an item of its own under the box item, and shows again on the box tab only.</summary>
         [Fact]
         public void BoxItemSavesItsPack()
