@@ -333,6 +333,34 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 67.3: a duplicate alias left for another box is refused; after OK its open editor has the keys, so the alias corrected in it and Enter keep the row.</summary>
+        [Fact]
+        public void AliasRefusedAsTheGridIsLeftIsCorrectedInItsEditor()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemExtend extend = form.EditorControls.OfType<ucItemExtend>().Single();
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(extend, "gvItemAlias");
+                Press(TypeInNewRow(view, "AliasCode", "E3A" + stamp).MaskBox, Keys.Enter);
+                DevExpress.XtraEditors.TextEdit editor = TypeInNewRow(view, "AliasCode", "E3A" + stamp);
+                UMessageBox.Answer = null;
+                using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.OK))
+                    JobScreens.Field<DevExpress.XtraEditors.TextEdit>(extend, "numPointRate").MaskBox.Focus();
+                SalesHistoryTests.Pump(300);
+                try
+                {
+                    Assert.True(editor.MaskBox.Focused, "the refused alias's editor has no keys");
+                    editor.MaskBox.Text = "E3B" + stamp;
+                    Press(editor.MaskBox, Keys.Enter);
+                    Assert.Equal(new[] { "E3A" + stamp, "E3B" + stamp }, ((Item)form.Record).ItemAliasList.Select(a => a.AliasCode));
+                }
+                finally { view.HideEditor(); view.CancelUpdateCurrentRow(); }
+                form.Close();
+            }
+        }
+
         /// <summary>E4, E1: leaving the grid for Save refuses a set row without its item, and a box row without its unit with src's message.</summary>
         [Fact]
         public void SetAndBoxRowsAreCheckedWhenTheGridIsLeft()

@@ -192,7 +192,9 @@ namespace DevExpress.XtraGrid
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);
-            if (Host.CanFocus) Host.Focus();
+            // the focus given back to the grid after a value refused as it was left goes to the editor still open
+            if (Host.ActiveEditor != null) Host.ActiveEditor.Focus();
+            else if (Host.CanFocus) Host.Focus();
         }
 
         /// <summary>As DevExpress's: the grid losing the focus posts the open editor and the focused row (ValidateRow; a new item row is added).</summary>
