@@ -361,6 +361,27 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 67.4: an alias typed into the new row of the empty alias grid, then a second, each ended by Tab or by Down from its open editor, is added and the new item row is empty again.</summary>
+        [Theory]
+        [InlineData(Keys.Tab)]
+        [InlineData(Keys.Down)]
+        public void AliasesEndedByTabOrDownAreAdded(Keys key)
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                foreach (string alias in new[] { "E4A", "E4B" })
+                {
+                    Press(TypeInNewRow(view, "AliasCode", alias + stamp).MaskBox, key);
+                    Assert.Null(view.GetRow(DevExpress.XtraGrid.GridControl.NewItemRowHandle));
+                }
+                Assert.Equal(new[] { "E4A" + stamp, "E4B" + stamp }, ((Item)form.Record).ItemAliasList.Select(a => a.AliasCode).OrderBy(a => a));
+                form.Close();
+            }
+        }
+
         /// <summary>E4, E1: leaving the grid for Save refuses a set row without its item, and a box row without its unit with src's message.</summary>
         [Fact]
         public void SetAndBoxRowsAreCheckedWhenTheGridIsLeft()
