@@ -150,9 +150,10 @@ namespace Retail.Component.Base
 
         void Child_KeyDown(object sender, KeyEventArgs e)
         {
+            // a key in a cell editor is raised with the grid as the sender
             if (sender is TextBoxBase || sender is DevExpress.XtraEditors.BaseEdit)
             {
-                RaiseEditorKeyDown(sender, e);
+                RaiseEditorKeyDown(this, e);
                 return;
             }
             // Enter on the grid itself moves on to the next control where IsFocusSelect asks so.

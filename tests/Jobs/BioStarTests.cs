@@ -93,6 +93,44 @@ namespace Retail.Tests
             Assert.Equal(days.ToString(), Convert.ToString(row["Field5"]));
         }
 
+        /// <summary>Issue 67.5: Delete pressed in the open editor of a row of the name replacing grid removes that row.</summary>
+        [Fact]
+        public void DeleteInTheReplacingGridsEditorRemovesTheRow()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.BackOffice);
+            using (frmBioStar form = OpenHub(ServerAddress()))
+            {
+                ClickNavigation(form, "tabSyncOptions");
+                POSPopupTests.Pump(500);
+                ucBioStarSyncOptions options = (ucBioStarSyncOptions)POSPopupTests.Find(form, "ucBioStarSyncOptions1");
+                ((UToggleSwitch)POSPopupTests.Find(options, "togSync")).IsOn = true;
+                ((DevExpress.XtraEditors.RadioGroup)POSPopupTests.Find(options, "radoCustomerOptions")).SelectedIndex = 1;
+                ((UCheckBox)POSPopupTests.Find(options, "chkName")).Checked = true;
+                UGridView view = (UGridView)((UGridControl)POSPopupTests.Find(options, "gridNameReplacingCs")).MainView;
+                foreach (string c in new[] { "x", "y" })
+                {
+                    ItemsTests.Press(ItemsTests.TypeInNewRow(view, "Char", c).MaskBox, Keys.Tab);
+                    ItemsTests.Press(ItemsTests.TypeInNewRow(view, "ReplacingChar", "_").MaskBox, Keys.Enter);
+                }
+                Func<string[]> chars = () => Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, "Char"))).Where(c => c == "x" || c == "y").ToArray();
+                Assert.Equal(new[] { "x", "y" }, chars().OrderBy(c => c));
+                // the user opens the editor of the x row and presses Delete in it
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Convert.ToString(view.GetRowCellValue(i, "Char")) == "x");
+                view.FocusedColumn = view.Columns["Char"];
+                view.ShowEditor();
+                int rows = view.RowCount;
+                TextBox box = ((DevExpress.XtraEditors.TextEdit)view.ActiveEditor).MaskBox;
+                Message m = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Delete, IntPtr.Zero);
+                Assert.False(box.PreProcessMessage(ref m));
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { m });
+                // the grid left (its editor posted) keeps the other row as it was
+                view.CloseEditor();
+                Assert.Equal(rows - 1, view.RowCount);
+                Assert.Equal(new[] { "y" }, chars());
+                form.Close();
+            }
+        }
+
         /// <summary>M4: an item found on the hub's link page and added to an access group with "<<" shows at once in the group's linked items.</summary>
         [Fact]
         public void ItemLinkedToAnAccessGroupShowsAtOnce()

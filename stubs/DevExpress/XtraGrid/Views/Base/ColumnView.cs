@@ -834,6 +834,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object row = GetRow(rowHandle);
             if (row == null) return;
+            // as DevExpress's: the editor open on the row deleted closes, its value dropped
+            if (rowHandle == FocusedRowHandle) HideEditor();
             if (rowHandle == GridControl.NewItemRowHandle) pendingNewRow = null;
             inListChange = true;
             try
