@@ -54,7 +54,7 @@ namespace Retail.Main.POS
                         menu.AutoMailFailCounter = (Number(menu.AutoMailFailCounter) + 1).ToString();
                     }
                 }
-                bl.SaveData(group);
+                bl.SaveMenuCounters(group.Group_Code, due);
             }
         }
 

@@ -34,11 +34,12 @@ namespace Retail.BusinessLayer
             this.EnsureCode(item, this.TableName, "Group_Code", 4);
         }
 
-        /// <summary>The group's report menus (PB_AutoMailGroupMenu) are written anew with the group, in list order, with their counters.</summary>
+        /// <summary>The group's report menus (PB_AutoMailGroupMenu) follow its list, in list order: one still listed keeps its stored send time and counters, a new one is added unsent.</summary>
         protected override IEnumerable<CommandParameter> ExtraSaveParams(AutoMailLayoutOptionsGroup item)
         {
-            CommandParameter delete = new CommandParameter("DELETE FROM `PB_AutoMailGroupMenu` WHERE `Group_Code` = @g", System.Data.CommandType.Text);
+            CommandParameter delete = new CommandParameter("DELETE FROM `PB_AutoMailGroupMenu` WHERE `Group_Code` = @g AND FIND_IN_SET(`MenuID`, @ms) = 0", System.Data.CommandType.Text);
             delete.AddParameter("@g", item.Group_Code);
+            delete.AddParameter("@ms", item.MenuManagers == null ? string.Empty : string.Join(",", item.MenuManagers.Where(m => m != null).Select(m => m.MenuID)));
             yield return delete;
             if (item.MenuManagers == null) yield break;
             int order = 0;
@@ -47,17 +48,34 @@ namespace Retail.BusinessLayer
                 if (menu == null || string.IsNullOrEmpty(menu.MenuID)) continue;
                 CommandParameter insert = new CommandParameter(
                     "INSERT INTO `PB_AutoMailGroupMenu` (`Group_Code`, `MenuID`, `SortOrder`, `LastSendedTime`, `AutoMailFailCounter`, `AutoSucessSentCounter`, `LastFailTime`) " +
-                    "VALUES (@g, @m, @o, @ls, @fc, @sc, @lf) ON DUPLICATE KEY UPDATE `SortOrder` = @o",
+                    "VALUES (@g, @m, @o, '', '0', '0', '') ON DUPLICATE KEY UPDATE `SortOrder` = @o",
                     System.Data.CommandType.Text);
                 insert.AddParameter("@g", item.Group_Code);
                 insert.AddParameter("@m", menu.MenuID);
                 insert.AddParameter("@o", order++);
-                insert.AddParameter("@ls", menu.LastSendedTime ?? string.Empty);
-                insert.AddParameter("@fc", string.IsNullOrEmpty(menu.AutoMailFailCounter) ? "0" : menu.AutoMailFailCounter);
-                insert.AddParameter("@sc", string.IsNullOrEmpty(menu.AutoSucessSentCounter) ? "0" : menu.AutoSucessSentCounter);
-                insert.AddParameter("@lf", menu.LastFailTime ?? string.Empty);
                 yield return insert;
             }
+        }
+
+        /// <summary>Writes the send time and counters of the group's report menus given (the mail job's).</summary>
+        public void SaveMenuCounters(string groupcode, IEnumerable<MenuManager> menus)
+        {
+            List<CommandParameter> list = new List<CommandParameter>();
+            foreach (MenuManager menu in menus)
+            {
+                CommandParameter update = new CommandParameter(
+                    "UPDATE `PB_AutoMailGroupMenu` SET `LastSendedTime` = @ls, `AutoMailFailCounter` = @fc, `AutoSucessSentCounter` = @sc, `LastFailTime` = @lf " +
+                    "WHERE `Group_Code` = @g AND `MenuID` = @m",
+                    System.Data.CommandType.Text);
+                update.AddParameter("@g", groupcode);
+                update.AddParameter("@m", menu.MenuID);
+                update.AddParameter("@ls", menu.LastSendedTime ?? string.Empty);
+                update.AddParameter("@fc", string.IsNullOrEmpty(menu.AutoMailFailCounter) ? "0" : menu.AutoMailFailCounter);
+                update.AddParameter("@sc", string.IsNullOrEmpty(menu.AutoSucessSentCounter) ? "0" : menu.AutoSucessSentCounter);
+                update.AddParameter("@lf", menu.LastFailTime ?? string.Empty);
+                list.Add(update);
+            }
+            this.Exec(list);
         }
 
         /// <summary>The groups not hidden, each with its report menus (the menu rows with the group's counters).</summary>

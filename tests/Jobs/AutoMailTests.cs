@@ -177,6 +177,43 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// Q2 (issue 71.3): a group saved again in its window still open after the job mailed its
+        /// reports (name edited, a report added, one removed) keeps the stored send time and counter
+        /// of the report still listed, so the job then mails only the added one.
+        /// </summary>
+        [Fact]
+        public void GroupSavedAgainAfterTheJobMailsOnlyItsNewReport()
+        {
+            JobScreens.Login();
+            string stamp = "Q6" + JobScreens.Stamp();
+            AutoMailExportOptionsGroup export = NewExportGroup(stamp);
+            MethodInfo modify = typeof(ucAutoMailMenus).GetMethod("Menus_Modify", BindingFlags.Instance | BindingFlags.NonPublic);
+            AutoMailLayoutOptionsGroup record;
+            using (MailStandIn.SmtpServer server = MailServer())
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190505"))
+            {
+                server.Start();
+                ucAutoMailManageBase definition = form.Editors.OfType<ucAutoMailManageBase>().Single();
+                JobScreens.Field<UComboBox>(definition, "cboExportOptinsGroup").MovebyValue(export.OptionsGroup_Code);
+                JobScreens.Field<Control>(definition, "txtName").Text = stamp;
+                ucAutoMailMenus menus = form.Editors.OfType<ucAutoMailMenus>().Single();
+                modify.Invoke(menus, new object[] { ShellTests.PickMenus(new List<MenuManager>(), "190301", "190213") });
+                form.SaveRecord();
+                AutoMailSender.SendDue(DateTime.Now);
+                record = (AutoMailLayoutOptionsGroup)form.Record;
+                JobScreens.Field<Control>(definition, "txtName").Text = stamp + " 2";
+                modify.Invoke(menus, new object[] { ShellTests.PickMenus(record.MenuManagers.Where(m => m.MenuID == "190301").ToList(), "190211") });
+                form.SaveRecord();
+                AutoMailSender.SendDue(DateTime.Now);
+                Assert.Equal(3, server.Mails.Count(m => m.Header("Subject") == stamp));
+                form.Close();
+            }
+            AutoMailLayoutOptionsGroup saved = Stored(record.Group_Code);
+            Assert.Equal(stamp + " 2", saved.GName);
+            Assert.Equal(new[] { "190301", "190211" }, saved.MenuManagers.Select(m => m.MenuID).ToArray());
+        }
+
+        /// <summary>
         /// Q1 (issue 36.4): a store saved in this session, picked in the definition's store box, gives
         /// the POS box that store's units.
         /// </summary>
