@@ -129,6 +129,43 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 71.1: a cost typed into a saved row and a right press on another row's name cell keeps the typed cost, the clicked row focused.</summary>
+        [Fact]
+        public void RightPressOnAnotherRowKeepsTheTypedCost()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            BLVendor blvendor = new BLVendor();
+            Vendor vendor = (Vendor)blvendor.NewItem();
+            vendor.Name = "I71 vendor " + stamp;
+            blvendor.SaveData(vendor);
+            Item first = NewItem("I71A", stamp), second = NewItem("I71B", stamp);
+
+            using (frmCustomerPrice form = (frmCustomerPrice)SalesHistoryTests.OpenMenu("190108"))
+            {
+                form.VendorCode = vendor.Vendor_CODE;
+                typeof(ucCustomerPrice).GetMethod("Item_Modify", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.Editor, new object[] { new List<Item> { first, second } });
+                foreach (CustomerPrice c in form.Editor.CustomerPriceList) c.Price = "1.40";
+                form.SavePrices();
+                form.LoadPrices();
+                JobScreens.Pump(200);
+                Retail.Component.Base.UGridView grid = (Retail.Component.Base.UGridView)Field(form.Editor, "gvCustomerPriceList");
+                DataGridView host = (DataGridView)((Control)Field(form.Editor, "gridCustomerPriceList")).Controls[0];
+                CustomerPrice row = (CustomerPrice)grid.GetRow(0);
+                grid.FocusedRowHandle = 0;
+                grid.FocusedColumn = grid.Columns["Price"];
+                grid.ShowEditor();
+                grid.ActiveEditor.EditValue = "1.55";
+                System.Drawing.Rectangle cell = host.GetCellDisplayRectangle(host.Columns["colItemName"].Index, 2, false); // the new item row on top
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host, new object[] { new MouseEventArgs(MouseButtons.Right, 1, cell.X + 5, cell.Y + 5, 0) });
+                Assert.Equal(1.55m, decimal.Parse(row.Price, System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Equal(1, grid.FocusedRowHandle);
+                form.SavePrices();
+                Assert.Equal(1.55m, Convert.ToDecimal(Query("SELECT Price FROM PB_CustomerPrice WHERE Item_CODE = @c", row.Item_CODE).Rows[0][0]));
+                form.Close();
+            }
+        }
+
         /// <summary>F3: a coupon issued in the coupon editor (menu 190110, Save and close) is stored with what it applies to.</summary>
         [Fact]
         public void CouponIsIssued()
