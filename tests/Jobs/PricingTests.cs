@@ -355,6 +355,31 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 71.5: a key typed on a saved detail row's Price Type cell with no editor open reaches the image combo as the next keys do: "r" picks Rate, and Save stores its value.</summary>
+        [Fact]
+        public void PriceTypeKeyTypedOnTheCellPicksItsItem()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = NewItem("F2K", stamp);
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.PromotionName = "F2K " + stamp;
+                form.Editor.PromotionPriceList.Add(Assert.Single(form.Editor.SearchItemAndConvertPromotionPrice(false, false, 2, item.Barcode)));
+                string code = form.SavePromotion();
+                form.OpenPromotion(code);
+                Retail.Component.Base.UGridView view = (Retail.Component.Base.UGridView)Field(form.Editor, "gvPromotionDetail");
+                view.GridControl.Focus();
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = view.Columns["PriceType"];
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view.GridControl.Controls[0], new object[] { new KeyPressEventArgs('r') });
+                view.CloseEditor();
+                form.SavePromotion();
+                Assert.Equal("1", Convert.ToString(Query("SELECT PriceType FROM PB_PromotionPrice WHERE PromotionCode = @c", code).Rows[0][0]));
+                form.Close();
+            }
+        }
+
         /// <summary>F2: a gift promotion's gift quantity is saved and shows again when the promotion is opened.</summary>
         [Fact]
         public void GiftPromotionKeepsItsGiftQuantity()

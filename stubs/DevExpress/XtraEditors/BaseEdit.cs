@@ -142,6 +142,7 @@ namespace DevExpress.XtraEditors
         public virtual void DeselectAll() { }
         public void SendKey(Keys key) { OnKeyDown(new KeyEventArgs(key)); }
         internal void RaiseKeyDown(KeyEventArgs e) { OnKeyDown(e); }
+        internal void RaiseKeyPress(KeyPressEventArgs e) { OnKeyPress(e); }
 
         protected virtual void OnPropertiesChanged()
         {
