@@ -26,7 +26,7 @@ namespace Retail.Object
             this.SubUnitCodeName = subitem == null ? string.Empty : subitem.UnitCodeName;
             this.SubQty = "1";
             this.HIDE = "0";
-            this.RowState = E_RowState.Insert;
+            this.RowState = E_RowState.Inserted;
         }
     }
 }

@@ -658,6 +658,54 @@ namespace Retail.Tests
             Assert.Equal(coffee.Item_CODE, Convert.ToString(Assert.Single(Rows("SELECT S.MemberItem FROM PB_SetItem S JOIN PB_Item I ON I.Item_CODE = S.Item_CODE WHERE I.Barcode = @c", "I68K" + stamp).Rows.Cast<DataRow>())[0]));
         }
 
+        /// <summary>Issue 71.4: a substitute picked through the item help and not yet saved is kept by No and removed by Yes of Delete; the other, once saved, is hidden by Delete.</summary>
+        [Fact]
+        public void SubstituteNotYetSavedIsRemovedByDelete()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            Item milk = SaveItem("I71 milk " + stamp, "I71M" + stamp, "I0100", "I2001"), cups = SaveItem("I71 cups " + stamp, "I71C" + stamp, "I0100", "I2001");
+            SaveItem("I71 item " + stamp, "I71I" + stamp, "I0100", "I2001");
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(((System.Collections.Generic.List<Item>)new BLItem().GetData()).Where(i => i.Barcode == "I71I" + stamp)));
+                SalesHistoryTests.Pump(300);
+                ucItemExtend extend = form.EditorControls.OfType<ucItemExtend>().Single();
+                foreach (Item pick in new[] { milk, cups })
+                    using (POSPopupTests.OnDialog("frmHelpItemSelect", dialog =>
+                    {
+                        POSPopupTests.Find(dialog, "txtSearch").Text = pick.Barcode;
+                        POSPopupTests.Click(dialog, "btnSearch");
+                        POSPopupTests.Click(dialog, "btnSelect");
+                    }))
+                        typeof(ucItemExtend).GetMethod("AddSubstitutesItem", flags).Invoke(extend, null);
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(extend, "gvSubstitutesItem");
+                Action<DialogResult> delete = answer =>
+                {
+                    UMessageBox.Answer = (text, caption, buttons, icon) => answer;
+                    view.FocusedRowHandle = 0;
+                    typeof(Control).GetMethod("OnKeyDown", flags).Invoke(view.GridControl.Controls[0], new object[] { new KeyEventArgs(Keys.Delete) });
+                };
+                try
+                {
+                    delete(DialogResult.No);
+                    Assert.Equal(2, ((Item)form.Record).SubstitutesItemList.Count);
+                    delete(DialogResult.Yes);
+                    Assert.Equal(1, ((Item)form.Record).SubstitutesItemList.Count);
+                    form.SaveRecord();
+                    // the saved one is hidden, not removed
+                    delete(DialogResult.Yes);
+                    Assert.Equal("1", Assert.Single(((Item)form.Record).SubstitutesItemList).HIDE);
+                }
+                finally { UMessageBox.Answer = null; }
+                form.SaveRecord();
+                SalesHistoryTests.Pump(300);
+                form.Close();
+            }
+            Assert.Equal(cups.Item_CODE + " 1", Convert.ToString(Assert.Single(Rows("SELECT CONCAT(S.SubItem, ' ', S.HIDE) FROM PB_SubstitutesItem S JOIN PB_Item I ON I.Item_CODE = S.Item_CODE WHERE I.Barcode = @c", "I71I" + stamp).Rows.Cast<DataRow>())[0]));
+        }
+
         /// <summary>E1 (issue 47.9): the box tab shows for box items only; a pack put on it after Change Box Item is saved as an item of its own under the box item, and shows again on the box tab only.</summary>
         [Fact]
         public void BoxItemSavesItsPack()
