@@ -530,6 +530,27 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 71.2: ▲ and ▼ on the sale lines move a page and show the line they select.</summary>
+        [Fact]
+        public void UpAndDownOnTheSaleLinesShowTheSelectedLine()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control box = POSPopupTests.Find(pos, "txtBarcode");
+                for (int i = 1; i <= 10; i++) Scan(box, NewItem("POS page " + i, "1", "T01").Item_CODE);
+                DataGridView lines = (DataGridView)POSPopupTests.Find(pos, "gridMain").Controls[0];
+                foreach (string key in new[] { "btnUp", "btnUp", "btnDown", "btnDown" })
+                {
+                    POSPopupTests.Click(pos, key);
+                    POSPopupTests.Pump(100);
+                    System.Drawing.Rectangle shown = lines.GetRowDisplayRectangle(lines.CurrentCell.RowIndex, false);
+                    Assert.True(shown.Height > 0 && shown.Bottom <= lines.ClientSize.Height, key + " left line " + (lines.CurrentCell.RowIndex + 1) + " out of view");
+                }
+                pos.Biz.RaiseClearAll();
+                pos.Close();
+            }
+        }
+
         /// <summary>B4: the payment summary shows the bill's total and what is left to pay.</summary>
         [Fact]
         public void PaymentSummaryShowsTheTotal()
