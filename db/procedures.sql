@@ -298,7 +298,8 @@ DROP PROCEDURE IF EXISTS sp_PB_Customer_Search $$
 CREATE PROCEDURE sp_PB_Customer_Search(Store_CODE VARCHAR(50), SearchText VARCHAR(200), StoreType VARCHAR(5), VendorType VARCHAR(5),
     MemberType VARCHAR(5), EmployeeType VARCHAR(5))
 BEGIN
-    SELECT B.*, B.CustomerType AS Type
+    SELECT B.*, B.CustomerType AS Type,
+           CASE B.CustomerType WHEN 'S' THEN 'Store' WHEN 'C' THEN 'Vendor' WHEN 'M' THEN 'Member' WHEN 'E' THEN 'Employee' END AS TypeName
       FROM PB_Customer B
      WHERE IFNULL(B.HIDE, '0') = '0'
        AND ((StoreType = 'S' AND B.CustomerType = 'S') OR (VendorType = 'C' AND B.CustomerType = 'C')

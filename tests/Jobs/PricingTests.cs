@@ -201,6 +201,21 @@ namespace Retail.Tests
             Assert.Equal(3m, Convert.ToDecimal(apply.Rows[0]["ApplyPrice"]));
         }
 
+        /// <summary>Issue 74.8: the people help (coupon targets, frmHelpCustomer) lists each row's type name.</summary>
+        [Fact]
+        public void PeopleHelpListsTheTypeName()
+        {
+            SalesHistoryTests.Login();
+            using (frmHelpCustomer help = new frmHelpCustomer { StoreCode = "0001", IsUseVendor = true, IsUseEmployee = true })
+            {
+                typeof(frmHelpCustomer).GetMethod("SetCustomerType", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(help, null);
+                typeof(frmHelpCustomer).GetMethod("GetSearchList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(help, new object[] { "" });
+                List<Customer> list = (List<Customer>)typeof(frmHelpCustomer).GetProperty("SearchList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(help);
+                Assert.Equal("Vendor", list.First(c => c.Customer_CODE == "V00001").TypeName);
+                Assert.Equal("Employee", list.First(c => c.Customer_CODE == "0001").TypeName);
+            }
+        }
+
         /// <summary>F3: the Valid To box's calendar drop-down shows whole (all seven days, the month title and its arrows).</summary>
         [Fact]
         public void CouponDateCalendarShowsWhole()
