@@ -1471,6 +1471,7 @@ CREATE TABLE `PB_PromotionPrice` (
   `ApplyInPrice` DECIMAL(18,4) NULL DEFAULT 0,
   `ApplyPrice` DECIMAL(18,4) NULL DEFAULT 0,
   `PriceType` VARCHAR(200) NULL,
+  `StockSection` CHAR(1) NULL DEFAULT '0',
   `HIDE` CHAR(1) NULL DEFAULT '0',
   PRIMARY KEY (`PromotionCode`, `ItemTargetSection`, `TargetCode`, `SaleQuantity`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;

@@ -47,6 +47,7 @@ namespace Retail.Util
         public string ApplyInPrice { get; set; } = string.Empty;
         public string ApplyPrice { get; set; } = string.Empty;
         public string PriceType { get; set; } = string.Empty;
+        public string StockSection { get; set; } = string.Empty;
         public string HIDE { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }

@@ -440,6 +440,32 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 74.5: two gift rows, one with Inventory Control ticked and one not, keep their ticks in the grid, are stored and reopen so.</summary>
+        [Fact]
+        public void GiftRowsKeepTheirInventoryControlTicks()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item[] items = { NewItem("F2S", stamp), NewItem("F2U", stamp) };
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.PromotionName = "F2S " + stamp;
+                ((ComboBox)Field(form, "cboKind")).SelectedIndex = 2;
+                foreach (Item item in items) form.Editor.PromotionPriceList.Add(Assert.Single(form.Editor.SearchItemAndConvertPromotionPrice(false, false, 2, item.Barcode)));
+                Retail.Component.Base.UGridView view = (Retail.Component.Base.UGridView)Field(form.Editor, "gvPromotionDetail");
+                view.RefreshData();
+                view.SetRowCellValue(0, "StockSection", "1");
+                view.SetRowCellValue(1, "StockSection", "0");
+                Assert.Equal("1", view.GetRowCellValue(0, "StockSection"));
+                string code = form.SavePromotion();
+                Assert.Equal("1 0", Convert.ToString(Query("SELECT GROUP_CONCAT(StockSection ORDER BY Barcode SEPARATOR ' ') FROM PB_PromotionPrice WHERE PromotionCode = @c", code).Rows[0][0]));
+                form.OpenPromotion(code);
+                view = (Retail.Component.Base.UGridView)Field(form.Editor, "gvPromotionDetail");
+                for (int i = 0; i < 2; i++) Assert.Equal(items[0].Barcode == (string)view.GetRowCellValue(i, "Barcode") ? "1" : "0", view.GetRowCellValue(i, "StockSection"));
+                form.Close();
+            }
+        }
+
         /// <summary>F2: a promotion's start date picked in its date box's calendar by the day is saved as the start.</summary>
         [Fact]
         public void PromotionStartDateIsPickedFromTheCalendar()
