@@ -706,6 +706,36 @@ namespace Retail.Tests
             Assert.Equal(cups.Item_CODE + " 1", Convert.ToString(Assert.Single(Rows("SELECT CONCAT(S.SubItem, ' ', S.HIDE) FROM PB_SubstitutesItem S JOIN PB_Item I ON I.Item_CODE = S.Item_CODE WHERE I.Barcode = @c", "I71I" + stamp).Rows.Cast<DataRow>())[0]));
         }
 
+        /// <summary>Issue 74.3: an alias typed and not yet saved is kept by No and removed by Yes of Delete; Save stores only the other.</summary>
+        [Fact]
+        public void AliasNotYetSavedIsRemovedByDelete()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "I74 item " + stamp;
+                JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = "I74I" + stamp;
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                foreach (string alias in new[] { "I74A", "I74B" })
+                    Press(TypeInNewRow(view, "AliasCode", alias + stamp).MaskBox, Keys.Enter);
+                try
+                {
+                    foreach (DialogResult answer in new[] { DialogResult.No, DialogResult.Yes })
+                    {
+                        UMessageBox.Answer = (text, caption, buttons, icon) => answer;
+                        view.FocusedRowHandle = 1;
+                        typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view.GridControl.Controls[0], new object[] { new KeyEventArgs(Keys.Delete) });
+                        Assert.Equal(answer == DialogResult.No ? 2 : 1, ((Item)form.Record).ItemAliasList.Count);
+                    }
+                }
+                finally { UMessageBox.Answer = null; }
+                form.SaveRecord();
+                Assert.Equal("I74A" + stamp + " 0", Convert.ToString(Assert.Single(Rows("SELECT CONCAT(AliasCode, ' ', HIDE) FROM PB_ItemAlias WHERE Item_CODE = @c", ((Item)form.Record).Item_CODE).Rows.Cast<DataRow>())[0]));
+                form.Close();
+            }
+        }
+
         /// <summary>E1 (issue 47.9): the box tab shows for box items only; a pack put on it after Change Box Item is saved as an item of its own under the box item, and shows again on the box tab only.</summary>
         [Fact]
         public void BoxItemSavesItsPack()
