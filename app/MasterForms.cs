@@ -229,6 +229,9 @@ namespace Retail.Main.POS
             {
                 DevExpress.XtraEditors.BaseEdit combo = s as DevExpress.XtraEditors.BaseEdit;
                 if (combo != null && combo.EditValue != null) ShowTypeTabs(Convert.ToString(combo.EditValue));
+                // a new item takes the type chosen at once: the extra tab picks substitutes of the item's type
+                Item item = this.Record as Item;
+                if (combo != null && item != null && item.RowState == E_RowState.Insert) item.ItemType = Convert.ToString(combo.EditValue);
             };
             // the style tab takes the name, barcode and prices on the base tab before it makes the members
             this.StyleEditor.OnCreateClick += (s, e) => itembase.GetData();

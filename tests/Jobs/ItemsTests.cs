@@ -706,6 +706,37 @@ namespace Retail.Tests
             Assert.Equal(cups.Item_CODE + " 1", Convert.ToString(Assert.Single(Rows("SELECT CONCAT(S.SubItem, ' ', S.HIDE) FROM PB_SubstitutesItem S JOIN PB_Item I ON I.Item_CODE = S.Item_CODE WHERE I.Barcode = @c", "I71I" + stamp).Rows.Cast<DataRow>())[0]));
         }
 
+        /// <summary>Issue 74.4: substitutes of the new item's type (the one the base tab shows first, and one chosen) picked before its first Save are listed and stored with that Save.</summary>
+        [Fact]
+        public void SubstitutesPickedBeforeFirstSaveAreStored()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            foreach (string type in new[] { "I0100", "I0101" })
+            {
+                Item milk = SaveItem("I74 milk " + stamp, "I74M" + type + stamp, type, "I2001"), cups = SaveItem("I74 cups " + stamp, "I74C" + type + stamp, type, "I2001");
+                using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+                {
+                    JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "I74 item " + stamp;
+                    JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = "I74I" + type + stamp;
+                    JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue(type);
+                    ucItemExtend extend = form.EditorControls.OfType<ucItemExtend>().Single();
+                    foreach (Item pick in new[] { milk, cups })
+                        using (POSPopupTests.OnDialog("frmHelpItemSelect", dialog =>
+                        {
+                            POSPopupTests.Find(dialog, "txtSearch").Text = pick.Barcode;
+                            POSPopupTests.Click(dialog, "btnSearch");
+                            POSPopupTests.Click(dialog, "btnSelect");
+                        }))
+                            typeof(ucItemExtend).GetMethod("AddSubstitutesItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(extend, null);
+                    Assert.Equal(2, JobScreens.Field<Retail.Component.Base.UGridView>(extend, "gvSubstitutesItem").DataRowCount);
+                    form.SaveRecord();
+                    form.Close();
+                }
+                Assert.Equal(new[] { milk.Item_CODE, cups.Item_CODE }.OrderBy(c => c), Rows("SELECT S.SubItem FROM PB_SubstitutesItem S JOIN PB_Item I ON I.Item_CODE = S.Item_CODE WHERE I.Barcode = @c ORDER BY S.SubItem", "I74I" + type + stamp).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+            }
+        }
+
         /// <summary>E1 (issue 47.9): the box tab shows for box items only; a pack put on it after Change Box Item is saved as an item of its own under the box item, and shows again on the box tab only.</summary>
         [Fact]
         public void BoxItemSavesItsPack()
