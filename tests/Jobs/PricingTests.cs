@@ -417,6 +417,29 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 74.6: two mix-and-match rows typed into the new row are stored with TargetCode "1" and the promotion's section (the added row is focused when the count changes).</summary>
+        [Fact]
+        public void MixAndMatchRowsKeepTargetCodeAndSection()
+        {
+            SalesHistoryTests.Login();
+            using (frmPromotionDetail form = (frmPromotionDetail)SalesHistoryTests.OpenMenu("190109"))
+            {
+                form.PromotionName = "F2B " + Stamp();
+                ((ComboBox)Field(form, "cboKind")).SelectedIndex = 1;
+                Retail.Component.Base.UGridView view = (Retail.Component.Base.UGridView)Field(form.Editor, "gvPromotionDetail");
+                foreach (string qty in new[] { "2", "3" })
+                {
+                    ItemsTests.TypeInNewRow(view, "SaleQuantity", qty);
+                    view.UpdateCurrentRow();
+                }
+                string code = form.SavePromotion();
+                DataTable rows = Query("SELECT TargetCode, PresentSection FROM PB_PromotionPrice WHERE PromotionCode = @c", code);
+                Assert.Equal(2, rows.Rows.Count);
+                foreach (DataRow r in rows.Rows) Assert.Equal("1|2", r[0] + "|" + r[1]);
+                form.Close();
+            }
+        }
+
         /// <summary>F2: a gift promotion's gift quantity is saved and shows again when the promotion is opened.</summary>
         [Fact]
         public void GiftPromotionKeepsItsGiftQuantity()

@@ -766,6 +766,9 @@ namespace DevExpress.XtraGrid.Views.Base
             pendingNewRow = null;
             RebuildRows();
             if (GridControl != null) GridControl.Host.OnRowsChanged(this);
+            // as DevExpress's: the added row is focused when the count changes
+            focusedRowHandle = GetRowHandleOf(row);
+            focusedKey = KeyOf(row);
             RaiseRowCountChanged();
             return GetRowHandleOf(row);
         }
