@@ -116,6 +116,48 @@ namespace Retail.Tests
                 VarDataLayer.Default.GetProc(ref p).Tables[0].Rows.Cast<DataRow>().SelectMany(r => new[] { DateTime.Parse(Convert.ToString(r[0])), DateTime.Parse(Convert.ToString(r[1])) }));
         }
 
+        /// <summary>Issue 74.1: an end before its start left by a left press on another row shows its message once; the open editor keeps the keys, and a corrected end typed there is kept.</summary>
+        [Fact]
+        public void RefusedEndLeftByALeftPressShowsOnceAndKeepsTheKeys()
+        {
+            JobScreens.Login();
+            int shown = 0;
+            Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> answer = UMessageBox.Answer;
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190112"))
+            {
+                UGridView view = JobScreens.Field<UGridView>(form.Editors.OfType<ucReservationItemExtend>().Single(), "gvUnAvilableDates");
+                foreach (string day in new[] { "2030-05-0", "2030-06-0" })
+                {
+                    ItemsTests.Press(ItemsTests.TypeInNewRow(view, "StartDateTime", day + "1").MaskBox, Keys.Tab);
+                    ItemsTests.Press(ItemsTests.TypeInNewRow(view, "EndDateTime", day + "3").MaskBox, Keys.Enter);
+                }
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = view.Columns["EndDateTime"];
+                view.ShowEditor();
+                TextEdit editor = (TextEdit)view.ActiveEditor;
+                editor.MaskBox.Text = "2030-04-01";
+                UMessageBox.Answer = (text, caption, buttons, icon) => { shown++; return DialogResult.OK; };
+                try
+                {
+                    // a left press on the second row's start (the new item row on top), as Mono delivers it
+                    DataGridView host = (DataGridView)view.GridControl.Controls[0];
+                    Rectangle cell = host.GetCellDisplayRectangle(host.Columns["startDate"].Index, 2, false);
+                    IntPtr at = (IntPtr)(((cell.Y + 5) << 16) | (cell.X + 5));
+                    System.Reflection.MethodInfo wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x201, (IntPtr)1, at) });
+                    wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x202, IntPtr.Zero, at) });
+                }
+                finally { UMessageBox.Answer = answer; }
+                Assert.Equal(1, shown);
+                Assert.Same(editor, view.ActiveEditor);
+                Assert.True(editor.ContainsFocus);
+                editor.MaskBox.Text = "2030-05-04";
+                ItemsTests.Press(editor.MaskBox, Keys.Enter);
+                Assert.Equal(new DateTime(2030, 5, 4), DateTime.Parse(((SartEndDateTime)view.GetRow(0)).EndDateTime));
+                form.Close();
+            }
+        }
+
         /// <summary>A new reservation item of an hour at 20, saved as the item window saves it; set fills in what else the test needs.</summary>
         internal static Reservation NewRoom(string name, Action<Reservation> set = null)
         {
