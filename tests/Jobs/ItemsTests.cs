@@ -1101,6 +1101,32 @@ namespace Retail.Tests
             Assert.Equal(1.5m, decimal.Parse(Convert.ToString(rows.Rows[0]["FixAmount"]), System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        /// <summary>Issue 74.2: a key refused by the commission box's mask leaves its value selected, so the digit after it replaces the value.</summary>
+        [Fact]
+        public void RefusedKeyLeavesTheCommissionSelected()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemBase editor = (ucItemBase)form.Editors[0];
+                JobScreens.Field<Control>(editor, "txtItemName").Text = "E742 " + stamp;
+                JobScreens.Field<Control>(editor, "txtBarcode").Text = "E742" + stamp;
+                DevExpress.XtraEditors.TextEdit amount = JobScreens.Field<DevExpress.XtraEditors.TextEdit>(form.Editors.OfType<ucItemCommission>().Single(), "numFixAmount");
+                amount.EditValue = 1.5m;
+                amount.MaskBox.SelectAll();
+                foreach (char c in "a2")
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(amount.MaskBox, new object[] { Message.Create(amount.MaskBox.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+                form.SaveRecord();
+                form.Close();
+            }
+            Item saved = Assert.Single(new BLItem().GetList(true).Where(i => i.Barcode == "E742" + stamp));
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT FixAmount FROM PB_ItemCommision WHERE Item_CODE = @c", CommandType.Text);
+            p.AddParameter("@c", saved.Item_CODE);
+            Assert.Equal(2m, decimal.Parse(Convert.ToString(Retail.DataLayer.VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
         /// <summary>E12: an item workbook exported and imported unchanged leaves the item as it was.</summary>
         [Fact]
         public void UnchangedItemWorkbookLeavesItemsAsTheyWere()

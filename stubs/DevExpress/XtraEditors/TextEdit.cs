@@ -42,6 +42,7 @@ namespace DevExpress.XtraEditors
     {
         internal bool syncing;
         string lastValidText = "";
+        int keyStart, keyLength; // the selection before the last key, which a key the mask refuses leaves as it was
 
         public TextEdit()
         {
@@ -146,9 +147,8 @@ namespace DevExpress.XtraEditors
             string t = MaskBox.Text;
             if (!Properties.Mask.Accepts(t, true))
             {
-                int pos = Math.Max(0, MaskBox.SelectionStart - (t.Length - lastValidText.Length));
                 syncing = true;
-                try { MaskBox.Text = lastValidText; MaskBox.SelectionStart = Math.Min(pos, lastValidText.Length); } finally { syncing = false; }
+                try { MaskBox.Text = lastValidText; MaskBox.Select(Math.Min(keyStart, lastValidText.Length), keyLength); } finally { syncing = false; }
                 if (Properties.Mask.BeepOnError) System.Media.SystemSounds.Beep.Play();
                 return;
             }
@@ -171,8 +171,10 @@ namespace DevExpress.XtraEditors
         /// <summary>Called when editing ends (focus leaves, Enter): subclasses parse the final text.</summary>
         protected virtual void CommitText() { }
 
+        protected override void OnKeyPress(KeyPressEventArgs e) { keyStart = MaskBox.SelectionStart; keyLength = MaskBox.SelectionLength; base.OnKeyPress(e); }
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            keyStart = MaskBox.SelectionStart; keyLength = MaskBox.SelectionLength;
             if (e.KeyCode == Keys.Enter && !e.Handled) CommitText();
             base.OnKeyDown(e);
             if (e.Handled && e.KeyCode == Keys.Enter && !IsMultiline && !e.SuppressKeyPress)
