@@ -744,6 +744,40 @@ namespace Retail.Tests
             Assert.Equal(80m, decimal.Parse(row.MemberItemObject.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        /// <summary>Issue 74.7: Enter with no editor open moves from Minimum Out-Price to MSRP on the box grid's new row and on a saved row; Enter at MSRP ends the new row.</summary>
+        [Fact]
+        public void EnterInTheBoxGridMovesFromMinimumOutPriceToMsrp()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0105");
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemBox>().Single(), "gvSetItem");
+                Control grid = view.GridControl.Controls[0];
+                Action enter = () => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Enter) });
+                System.Collections.Generic.List<string> focused = new System.Collections.Generic.List<string>();
+                foreach (string name in new[] { "E47 box of 6", "E47 box of 12" })
+                {
+                    Press(TypeInNewRow(view, "MemberItemObject.ItemName", name).MaskBox, Keys.Enter);
+                    ((SetItem)view.GetRow(DevExpress.XtraGrid.GridControl.NewItemRowHandle)).MemberItemObject.UnitCode = "I2002";
+                    view.FocusedColumn = view.Columns["MemberItemObject.MinimumOutPrice"];
+                    view.HideEditor();
+                    enter();
+                    focused.Add(view.FocusedColumn.FieldName + " " + view.IsNewItemRow(view.FocusedRowHandle) + " " + grid.Focused + " " + (view.GetRow(DevExpress.XtraGrid.GridControl.NewItemRowHandle) != null));
+                    enter();
+                    focused.Add("ended " + (view.GetRow(DevExpress.XtraGrid.GridControl.NewItemRowHandle) == null));
+                }
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = view.Columns["MemberItemObject.MinimumOutPrice"];
+                view.HideEditor();
+                enter();
+                focused.Add(view.FocusedColumn.FieldName + " " + view.IsNewItemRow(view.FocusedRowHandle) + " " + grid.Focused + " " + (view.GetRow(DevExpress.XtraGrid.GridControl.NewItemRowHandle) != null));
+                Assert.Equal(new[] { "MemberItemObject.MSRP True True True", "ended True", "MemberItemObject.MSRP True True True", "ended True", "MemberItemObject.MSRP False True False" }, focused);
+                Assert.Equal(2, ((Item)form.Record).BoxItemList.Count);
+                form.Close();
+            }
+        }
+
         /// <summary>E1 (issue 50.5): a pack typed on a new item set to Box item and then back to Item is not saved: the item has no kit or set member.</summary>
         [Fact]
         public void PackOfAnItemSetBackToItemIsNotSaved()
