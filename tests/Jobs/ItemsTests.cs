@@ -492,6 +492,51 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 74.1: "Invalid row" answered Yes after a left press on another box row gives the keys back to the grid: a unit typed goes into the row.</summary>
+        [Fact]
+        public void BoxRowRefusedByALeftPressGivesTheKeysBack()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            bool focused;
+            string unit;
+            UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.OK;
+            try
+            {
+                using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+                {
+                    JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "E1K box " + stamp;
+                    JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0105");
+                    Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemBox>().Single(), "gvSetItem");
+                    Press(TypeInNewRow(view, "MemberItemObject.ItemName", "E1K pack A " + stamp).MaskBox, Keys.Tab);
+                    view.FocusedColumn = view.Columns["MemberItemObject.UnitCode"];
+                    view.ShowEditor();
+                    view.ActiveEditor.EditValue = "I2002";
+                    view.CloseEditor();
+                    Assert.True(view.UpdateCurrentRow());
+                    TypeInNewRow(view, "MemberItemObject.ItemName", "E1K pack B " + stamp); // no unit: the row is refused
+                    // a left press on pack A (under the new item row), as Mono delivers it, answered Yes
+                    DataGridView host = (DataGridView)view.GridControl.Controls[0];
+                    System.Drawing.Rectangle cell = host.GetCellDisplayRectangle(0, 1, false);
+                    IntPtr at = (IntPtr)(((cell.Y + 5) << 16) | (cell.X + 5));
+                    System.Reflection.MethodInfo wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.Yes))
+                    {
+                        wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x201, (IntPtr)1, at) });
+                        wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x202, IntPtr.Zero, at) });
+                    }
+                    focused = host.Focused;
+                    wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x102, (IntPtr)'B', IntPtr.Zero) });
+                    view.CloseEditor();
+                    unit = ((SetItem)view.GetRow(view.FocusedRowHandle)).MemberItemObject.UnitCode;
+                    form.Close();
+                }
+            }
+            finally { UMessageBox.Answer = null; }
+            Assert.True(focused, "no control has the keys after Invalid row");
+            Assert.Equal("I2002", unit);
+        }
+
         /// <summary>Issue 60.1: a member picked through the help that a click on the kit's new row opens keeps its item when text is typed next.</summary>
         [Fact]
         public void KitMemberPickedByAClickKeepsItsItemWhenTextIsTyped()

@@ -599,9 +599,16 @@ namespace DevExpress.XtraGrid.Views.Base
             InvalidRowExceptionEventArgs ie = new InvalidRowExceptionEventArgs(focusedRowHandle, e.Row, e.ErrorText);
             if (InvalidRowException != null) InvalidRowException(this, ie);
             // as DevExpress's: the box asks whether to correct the row (Yes) or drop its changes (No)
-            if (ie.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError
-                && MessageBox.Show((string.IsNullOrEmpty(ie.ErrorText) ? "Invalid row" : ie.ErrorText) + Environment.NewLine + Environment.NewLine + "Do you want to correct the row? (No drops its changes.)",
-                    ie.WindowCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) { HideEditor(); CancelUpdateCurrentRow(); return true; }
+            // Mono gives the focus back to no control when the box closes: the grid that had the keys takes them again
+            // (not when the focus is on its way out of the grid: Mono names the control it goes to active first)
+            Control active = GridControl == null ? null : GridControl.FindForm();
+            while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null) active = ((ContainerControl)active).ActiveControl;
+            bool keys = GridControl != null && GridControl.ContainsFocus && GridControl.Contains(active);
+            DialogResult answer = ie.ExceptionMode != DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError ? DialogResult.None
+                : MessageBox.Show((string.IsNullOrEmpty(ie.ErrorText) ? "Invalid row" : ie.ErrorText) + Environment.NewLine + Environment.NewLine + "Do you want to correct the row? (No drops its changes.)",
+                    ie.WindowCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            if (keys) GridControl.Host.Focus();
+            if (answer == DialogResult.No) { HideEditor(); CancelUpdateCurrentRow(); return true; }
             if (ie.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.Ignore) { rowModified = false; return true; }
             return false;
         }
