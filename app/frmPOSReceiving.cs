@@ -199,8 +199,8 @@ namespace Retail.Main.POS
                     if (form.ShowDialog(this) != DialogResult.OK) return false;
                     DateTime production = form.ProductionDate, expiry = form.ExpiryDate;
                     line.batchDetails = form.batchDetails;
-                    line.ProductionDate = production.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
-                    line.ExpiryDate = expiry.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+                    line.ProductionDate = production == DateTime.MinValue ? null : production.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+                    line.ExpiryDate = expiry == DateTime.MinValue ? null : expiry.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
                 }
             }
             ShowLines();

@@ -91,6 +91,40 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 77.5: a batch saved with empty dates leaves the line's dates empty (not 0001-01-01); typed dates show and are stored as typed.</summary>
+        [Fact]
+        public void ABatchWithEmptyDatesLeavesTheLineDatesEmpty()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            string sn = DateTime.Now.ToString("HHmmssfff");
+            using (frmPOSReceiving form = new frmPOSReceiving())
+            {
+                form.Show();
+                POSPopupTests.Pump(300);
+                form.VendorCode = "V00001";
+                foreach (string code in new[] { "RE" + sn, "RT" + sn })
+                {
+                    Item item = new Item { Item_CODE = code, ItemName = code, ItemType = "I0100", expiryAddReceiving = true, InPrice = "2", HIDE = "0" };
+                    new Retail.BusinessLayer.BLItem().SaveData(item);
+                    form.BindingItem(item);
+                    POSPopupTests.OnDialog("frmPOSEnterExpirationDate", dialog =>
+                    {
+                        ((BaseEdit)POSPopupTests.Find(dialog, "uTextBoxbatchDetails")).EditValue = "L" + code;
+                        if (code.StartsWith("RT")) ((DateEdit)POSPopupTests.Find(dialog, "uTextBoxProduction")).DateTime = new DateTime(2026, 12, 1);
+                        if (code.StartsWith("RT")) ((DateEdit)POSPopupTests.Find(dialog, "uTextBoxExpiration")).DateTime = new DateTime(2027, 1, 31);
+                        POSPopupTests.Click(dialog, "uButtonSave");
+                    });
+                    form.EnterDetail(form.Bill.PurchaseBillDetailList.Last());
+                }
+                DataGridView grid = (DataGridView)POSPopupTests.Find(form, "gridLines");
+                Assert.Equal(new[] { "", "2027-01-31" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["colExpiryDate"].FormattedValue).ToArray());
+                form.Save();
+                DataTable dates = Rows("SELECT CONCAT_WS('/', ProductionDate, ExpiryDate) FROM PB_PurchaseBillDetail WHERE BillNumber = @b ORDER BY SNO", form.SavedBillNumber);
+                Assert.Equal(new[] { "", "2026-12-01/2027-01-31" }, dates.Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
+                form.Close();
+            }
+        }
+
         /// <summary>Issue 43: the barcode window's keypad types a code and its Close key closes it; the serial register's keypad types a serial.</summary>
         [Fact]
         public void DialogKeypadsTypeIntoTheirBoxes()
