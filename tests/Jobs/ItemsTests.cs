@@ -284,6 +284,31 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 77.1: aliases typed one after another into the cell the grid leaves current, three ended by Enter and two by Tab, are all saved.</summary>
+        [Fact]
+        public void AliasesTypedOneAfterAnotherAreAllSaved()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "I77 item " + stamp;
+                JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = "I77I" + stamp;
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                TypeInNewRow(view, "AliasCode", "");
+                foreach (string alias in new[] { "I77A", "I77B", "I77C", "I77D", "I77E" })
+                {
+                    view.ShowEditor();
+                    DevExpress.XtraEditors.TextEdit editor = (DevExpress.XtraEditors.TextEdit)view.ActiveEditor;
+                    editor.MaskBox.Text = alias + stamp;
+                    Press(editor.MaskBox, alias.CompareTo("I77D") < 0 ? Keys.Enter : Keys.Tab);
+                }
+                form.SaveRecord();
+                Assert.Equal(new[] { "A", "B", "C", "D", "E" }.Select(a => "I77" + a + stamp), Rows("SELECT AliasCode FROM PB_ItemAlias WHERE Item_CODE = @c ORDER BY AliasCode", ((Item)form.Record).Item_CODE).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+                form.Close();
+            }
+        }
+
         /// <summary>E2 (issue 42.1): aliases typed in the new row are saved shown; one of them, deleted after its question and saved, is stored hidden.</summary>
         [Fact]
         public void SavedAliasIsDeletedAfterItsQuestion()
