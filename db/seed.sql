@@ -247,7 +247,7 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190107', '190100', 'M', 'Weight scale sync', 'Weight scale sync', 'Retail.Main.POS.frmWeightSync', 8, '0', '0', ''),
 ('190108', '190100', 'M', 'Supplier cost prices', 'Supplier cost prices', 'Retail.Main.POS.frmCustomerPrice', 9, '0', '0', ''),
 ('190109', '190100', 'M', 'Promotion detail', 'Promotion detail', 'Retail.Main.POS.frmPromotionDetail', 10, '0', '0', ''),
-('190110', '190100', 'M', 'Coupons', 'Coupons', 'Retail.Component.Extend.ucCoupon', 11, '0', '0', ''),
+('190110', '190100', 'M', 'Coupons', 'Coupons', 'Retail.Main.POS.frmCoupon', 11, '0', '0', ''),
 ('190111', '190100', 'M', 'User discounts', 'User discounts', 'Retail.Main.POS.frmUserSpecifyDiscount', 12, '0', '0', ''),
 ('190112', '190100', 'M', 'Reservation items', 'Reservation items', 'Retail.Main.POS.frmReservationItem', 13, '0', '0', ''),
 ('190113', '190100', 'M', 'Tax codes', 'Tax codes', 'Retail.Main.POS.frmTax', 14, '0', '0', ''),

@@ -166,7 +166,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>F3: a coupon issued in the coupon editor (menu 190110, Save and close) is stored with what it applies to.</summary>
+        /// <summary>F3: a coupon issued in the coupons window (menu 190110, Save) is stored with what it applies to.</summary>
         [Fact]
         public void CouponIsIssued()
         {
@@ -183,8 +183,7 @@ namespace Retail.Tests
                 ((DevExpress.XtraEditors.BaseEdit)Field(editor, "calenderExpiryDate")).EditValue = DateTime.Today.AddDays(30);
                 ((DevExpress.XtraEditors.BaseEdit)Field(editor, "numApplyPrice")).EditValue = 3m;
 
-                object save = Field(form, "BtnSaveClose");
-                save.GetType().GetMethod("PerformClick").Invoke(save, null);
+                ((Retail.Component.Base.UButton)Field(form, "btnSave")).PerformClick();
                 SalesHistoryTests.Pump(200);
             }
             finally
@@ -199,6 +198,40 @@ namespace Retail.Tests
             DataTable apply = Query("SELECT ApplyPrice FROM PB_CouponApplyItem WHERE Voucher_CODE = @c", code);
             Assert.Equal(1, apply.Rows.Count);
             Assert.Equal(3m, Convert.ToDecimal(apply.Rows[0]["ApplyPrice"]));
+        }
+
+        /// <summary>Issue 77.6: the coupons window opens a stored coupon as saved; a target removed and a later expiry, saved, show when it is opened again.</summary>
+        [Fact]
+        public void StoredCouponOpensWithItsChange()
+        {
+            SalesHistoryTests.Login();
+            string code = "F3O" + Stamp();
+            using (frmCoupon form = (frmCoupon)SalesHistoryTests.OpenMenu("190110"))
+            {
+                ucCoupon editor = form.Editor;
+                ((Control)Field(editor, "txtVoucherCODE")).Text = code;
+                ((Retail.Component.Base.UComboBox)Field(editor, "cboItemTargetSection")).MovebyValue("3");
+                MethodInfo target = typeof(ucCoupon).GetMethod("AddTagetList", BindingFlags.Instance | BindingFlags.NonPublic);
+                target.Invoke(editor, new object[] { "F3OA", "Item A" });
+                target.Invoke(editor, new object[] { "F3OB", "Item B" });
+                ((DevExpress.XtraEditors.BaseEdit)Field(editor, "numApplyPrice")).EditValue = 4m;
+                form.SaveCoupon();
+
+                form.OpenCoupon(code);
+                DevExpress.XtraEditors.CheckedListBoxControl list = (DevExpress.XtraEditors.CheckedListBoxControl)Field(editor, "chkTagetList");
+                Assert.Equal(2, list.Items.Count);
+                Assert.Equal(4m, Convert.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Field(editor, "numApplyPrice")).EditValue));
+                list.Items[1].CheckState = CheckState.Unchecked;
+                ((DevExpress.XtraEditors.BaseEdit)Field(editor, "calenderExpiryDate")).EditValue = DateTime.Today.AddDays(60);
+                form.SaveCoupon();
+
+                form.NewCoupon();
+                form.OpenCoupon(code);
+                Assert.Equal("F3OA", Convert.ToString(Assert.Single(list.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>()).Value));
+                Assert.Equal(DateTime.Today.AddDays(60), ((DevExpress.XtraEditors.DateEdit)Field(editor, "calenderExpiryDate")).DateTime.Date);
+                Assert.Equal(1, Query("SELECT TargetCode FROM PB_CouponApplyItem WHERE Voucher_CODE = @c", code).Rows.Count);
+                form.Close();
+            }
         }
 
         /// <summary>Issue 74.8: the people help (coupon targets, frmHelpCustomer) lists each row's type name.</summary>
