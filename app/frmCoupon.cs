@@ -1,5 +1,5 @@
 using System;
-using System.ComponentModel;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -18,34 +18,19 @@ namespace Retail.Main.POS
     /// Close on top, the coupon's editor (ucCoupon) on the right. A coupon is saved with the targets it
     /// applies to (PB_Voucher, PB_CouponApplyItem); gift cards (VoucherType "G") are not listed.
     /// </summary>
-    public class frmCoupon : UForm
+    public class frmCoupon : frmRecordListBase
     {
-        private IContainer components = new Container();
-        private UPanel pnlCommand;
-        private UButton btnNew;
-        private UButton btnSave;
-        private UButton btnClose;
-        private ULabel lblMessage;
-        private ListBox lstCoupons;
-        private UPanel pnlEditor;
         private readonly ucCoupon m_Editor = new ucCoupon();
         // the code of the stored coupon on screen; null for a new one
         private string m_Code;
 
         public frmCoupon()
+            : base("Coupons")
         {
-            InitializeComponent();
             this.Name = "frmCoupon";
-            this.Text = "Coupons";
+            this.ClientSize = new Size(1040, 760);
             m_Editor.Dock = DockStyle.Fill;
             this.pnlEditor.Controls.Add(m_Editor);
-            this.btnNew.Click += (s, e) => Run(NewCoupon, this);
-            this.btnSave.Click += (s, e) => Run(SaveCoupon, this);
-            this.btnClose.Click += (s, e) => this.Close();
-            this.lstCoupons.DoubleClick += (s, e) => Run(() =>
-            {
-                if (this.lstCoupons.SelectedItem is CouponItem) OpenCoupon(((CouponItem)this.lstCoupons.SelectedItem).Voucher.Voucher_CODE);
-            }, this);
         }
 
         public ucCoupon Editor { get { return m_Editor; } }
@@ -56,7 +41,7 @@ namespace Retail.Main.POS
             // after an Auto Generate save the editor's coupon has the code "0", so clearing the box does not reset AutoGenerateCoupon
             m_Editor.AutoGenerateCoupon = false;
             m_Editor.NewItem();
-            this.lblMessage.Text = string.Empty;
+            Message = string.Empty;
         }
 
         /// <summary>Opens a stored coupon with its targets.</summary>
@@ -65,12 +50,12 @@ namespace Retail.Main.POS
             Voucher voucher = new DLVoucher().GetDataAll(vouchercode, "%", "%").FirstOrDefault(v => v.Voucher_CODE == vouchercode);
             if (voucher == null) throw new JalvaNiaException("No coupon " + vouchercode);
             // the editor reads the coupon's targets through its refresh commands
-            System.Collections.Generic.List<CommandParameter> commands = m_Editor.GetParamRefresh(vouchercode);
+            List<CommandParameter> commands = m_Editor.GetParamRefresh(vouchercode);
             new CDataLayerBase().GetDataSetProc(ref commands);
             m_Editor.SetParamRefresh();
             m_Editor.SetData(voucher);
             m_Code = vouchercode;
-            this.lblMessage.Text = vouchercode;
+            Message = vouchercode;
         }
 
         /// <summary>Saves the coupon on screen (a stored one with its targets as now checked), then starts a new one or shows the stored one again.</summary>
@@ -87,81 +72,20 @@ namespace Retail.Main.POS
             RefreshList();
             if (m_Code != null) OpenCoupon(m_Code);
             else NewCoupon();
-            this.lblMessage.Text = LoginLanguage.Instance.GetValue("MSG.Saved", "Saved.") + " " + m_Code;
+            Message = LoginLanguage.Instance.GetValue("MSG.Saved", "Saved.") + " " + m_Code;
         }
 
-        private void RefreshList()
+        protected override IEnumerable<KeyValuePair<string, string>> ListRecords()
         {
-            this.lstCoupons.Items.Clear();
-            foreach (Voucher v in new DLVoucher().GetDataAll("%", "%", "%").Where(v => v.VoucherType != "G")) this.lstCoupons.Items.Add(new CouponItem(v));
+            return new DLVoucher().GetDataAll("%", "%", "%").Where(v => v.VoucherType != "G").Select(v => new KeyValuePair<string, string>(v.Voucher_CODE, v.Memo));
         }
 
-        protected override void OnShown(EventArgs e)
-        {
-            base.OnShown(e);
-            Run(() =>
-            {
-                RefreshList();
-                if (m_Code == null) NewCoupon();
-            }, this);
-        }
+        protected override bool HasRecord { get { return m_Code != null; } }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null) components.Dispose();
-            base.Dispose(disposing);
-        }
+        protected override void NewRecord() { NewCoupon(); }
 
-        private class CouponItem
-        {
-            public CouponItem(Voucher voucher) { Voucher = voucher; }
-            public Voucher Voucher { get; private set; }
-            public override string ToString() { return Voucher.Voucher_CODE + "  " + Voucher.Memo; }
-        }
+        protected override void OpenRecord(string code) { OpenCoupon(code); }
 
-        private void InitializeComponent()
-        {
-            this.pnlCommand = new UPanel();
-            this.btnNew = new UButton();
-            this.btnSave = new UButton();
-            this.btnClose = new UButton();
-            this.lblMessage = new ULabel();
-            this.lstCoupons = new ListBox();
-            this.pnlEditor = new UPanel();
-            this.SuspendLayout();
-
-            this.pnlCommand.Dock = DockStyle.Top;
-            this.pnlCommand.Height = 40;
-            int x = 6;
-            foreach (UButton button in new UButton[] { btnNew, btnSave, btnClose })
-            {
-                button.Location = new Point(x, 6);
-                button.Size = new Size(96, 28);
-                this.pnlCommand.Controls.Add(button);
-                x += 102;
-            }
-            this.btnNew.Name = "btnNew";
-            this.btnNew.Text = "New";
-            this.btnSave.Name = "btnSave";
-            this.btnSave.Text = "Save";
-            this.btnClose.Name = "btnClose";
-            this.btnClose.Text = "Close";
-            this.lblMessage.Location = new Point(x + 6, 12);
-            this.lblMessage.AutoSize = true;
-            this.pnlCommand.Controls.Add(this.lblMessage);
-
-            this.lstCoupons.Dock = DockStyle.Left;
-            this.lstCoupons.Width = 220;
-            this.pnlEditor.Dock = DockStyle.Fill;
-            this.pnlEditor.AutoScroll = true;
-
-            this.ESCKeyClose = true;
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.ClientSize = new Size(1040, 760);
-            this.Controls.Add(this.pnlEditor);
-            this.Controls.Add(this.lstCoupons);
-            this.Controls.Add(this.pnlCommand);
-            this.ResumeLayout(false);
-        }
+        protected override void SaveRecord() { SaveCoupon(); }
     }
 }

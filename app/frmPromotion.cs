@@ -16,11 +16,10 @@ using static Retail.Main.POS.Program;
 namespace Retail.Main.POS
 {
     /// <summary>
-    /// The promotion windows: the stored promotions on the left (double click opens one), New, Save
-    /// and Close on top, the promotion's editor on the right. A promotion is saved with its price rows
-    /// (PB_Promotion, PB_PromotionPrice).
+    /// The windows of stored records: the records on the left (double click opens one), New, Save
+    /// and Close on top, the record's editor on the right.
     /// </summary>
-    public abstract class frmPromotionBase : UForm
+    public abstract class frmRecordListBase : UForm
     {
         private IContainer components = new Container();
         private UPanel pnlCommand;
@@ -28,83 +27,44 @@ namespace Retail.Main.POS
         private UButton btnSave;
         private UButton btnClose;
         private ULabel lblMessage;
-        private ListBox lstPromotions;
+        private ListBox lstRecords;
         protected UPanel pnlEditor;
-        private Promotion m_Promotion;
-        private readonly string m_AutoSection;
 
-        /// <summary>The window lists the promotions of its kind: autosection as its editor writes it.</summary>
-        protected frmPromotionBase(string title, string autosection)
+        protected frmRecordListBase(string title)
         {
             InitializeComponent();
             this.Text = title;
-            m_AutoSection = autosection;
-            this.btnNew.Click += (s, e) => Run(NewPromotion, this);
-            this.btnSave.Click += (s, e) => Run(() => SavePromotion(), this);
+            this.btnNew.Click += (s, e) => Run(NewRecord, this);
+            this.btnSave.Click += (s, e) => Run(SaveRecord, this);
             this.btnClose.Click += (s, e) => this.Close();
-            this.lstPromotions.DoubleClick += (s, e) => Run(() =>
+            this.lstRecords.DoubleClick += (s, e) => Run(() =>
             {
-                Promotion p = this.lstPromotions.SelectedItem is PromotionItem ? ((PromotionItem)this.lstPromotions.SelectedItem).Promotion : null;
-                if (p != null) OpenPromotion(p.PromotionCode);
+                if (this.lstRecords.SelectedItem is RecordItem) OpenRecord(((RecordItem)this.lstRecords.SelectedItem).Code);
             }, this);
         }
 
-        /// <summary>The promotion on screen.</summary>
-        public Promotion Promotion { get { return m_Promotion; } }
+        /// <summary>The stored records the list shows: code and name.</summary>
+        protected abstract IEnumerable<KeyValuePair<string, string>> ListRecords();
 
-        /// <summary>Shows the promotion (its price rows loaded) in the editor.</summary>
-        protected abstract void ShowPromotion(Promotion promotion, List<PromotionPrice> prices);
+        /// <summary>Whether the editor holds a record yet; if not, the window starts a new one when shown.</summary>
+        protected abstract bool HasRecord { get; }
 
-        /// <summary>The promotion as the editor holds it (checked; price rows in PromotionPriceList).</summary>
-        protected abstract Promotion ReadPromotion();
+        protected abstract void NewRecord();
 
-        public void NewPromotion()
+        protected abstract void OpenRecord(string code);
+
+        protected abstract void SaveRecord();
+
+        /// <summary>The text beside the buttons.</summary>
+        protected string Message
         {
-            m_Promotion = new Promotion
-            {
-                PromotionType = "0",
-                ItemTargetSection = "0",
-                RegStartDate = DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
-                RegFinishDate = DateTime.Today.AddMonths(1).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
-            };
-            ShowPromotion(m_Promotion, new List<PromotionPrice>());
-            this.lblMessage.Text = string.Empty;
+            set { this.lblMessage.Text = value; }
         }
 
-        /// <summary>Opens a stored promotion with its price rows.</summary>
-        public void OpenPromotion(string promotioncode)
+        protected void RefreshList()
         {
-            DLPromotionSubInfo dl = new DLPromotionSubInfo();
-            Promotion promotion = dl.GetPromotionList().FirstOrDefault(p => p.PromotionCode == promotioncode);
-            if (promotion == null) throw new JalvaNiaException("No promotion " + promotioncode);
-            CommandParameter cmd = dl.sp_PromotionPrice_GetList(promotioncode);
-            dl.GetDataSetProc(ref cmd);
-            List<PromotionPrice> prices = dl.FillPromotionPrice(cmd.DataSet.Tables[0]);
-            // the editors show the dates they were saved with
-            if (string.IsNullOrEmpty(promotion.RegStartDate)) promotion.RegStartDate = promotion.ApplyStartDate;
-            if (string.IsNullOrEmpty(promotion.RegFinishDate)) promotion.RegFinishDate = promotion.ApplyFinishDate;
-            promotion.PromotionPriceList = prices;
-            m_Promotion = promotion;
-            ShowPromotion(promotion, prices);
-            this.lblMessage.Text = promotion.PromotionCode;
-        }
-
-        /// <summary>Saves the promotion on screen with its price rows; returns its code.</summary>
-        public string SavePromotion()
-        {
-            Promotion promotion = ReadPromotion();
-            if (string.IsNullOrEmpty(promotion.Reg_Employee) && LoginEmployee.Instance != null) promotion.Reg_Employee = LoginEmployee.Instance.Employee_CODE;
-            new DLPromotionSubInfo().SavePromotion(promotion);
-            m_Promotion = promotion;
-            RefreshList();
-            this.lblMessage.Text = LoginLanguage.Instance.GetValue("MSG.Saved", "Saved.") + " " + promotion.PromotionCode;
-            return promotion.PromotionCode;
-        }
-
-        private void RefreshList()
-        {
-            this.lstPromotions.Items.Clear();
-            foreach (Promotion p in new DLPromotionSubInfo().GetPromotionList().Where(p => p.AutoSection == m_AutoSection)) this.lstPromotions.Items.Add(new PromotionItem(p));
+            this.lstRecords.Items.Clear();
+            foreach (KeyValuePair<string, string> record in ListRecords()) this.lstRecords.Items.Add(new RecordItem(record.Key, record.Value));
         }
 
         protected override void OnShown(EventArgs e)
@@ -113,7 +73,7 @@ namespace Retail.Main.POS
             Run(() =>
             {
                 RefreshList();
-                if (m_Promotion == null) NewPromotion();
+                if (!HasRecord) NewRecord();
             }, this);
         }
 
@@ -123,11 +83,12 @@ namespace Retail.Main.POS
             base.Dispose(disposing);
         }
 
-        private class PromotionItem
+        private class RecordItem
         {
-            public PromotionItem(Promotion promotion) { Promotion = promotion; }
-            public Promotion Promotion { get; private set; }
-            public override string ToString() { return Promotion.PromotionCode + "  " + Promotion.PromotionName; }
+            public RecordItem(string code, string name) { Code = code; Name = name; }
+            public string Code { get; private set; }
+            public string Name { get; private set; }
+            public override string ToString() { return Code + "  " + Name; }
         }
 
         private void InitializeComponent()
@@ -137,7 +98,7 @@ namespace Retail.Main.POS
             this.btnSave = new UButton();
             this.btnClose = new UButton();
             this.lblMessage = new ULabel();
-            this.lstPromotions = new ListBox();
+            this.lstRecords = new ListBox();
             this.pnlEditor = new UPanel();
             this.SuspendLayout();
 
@@ -161,8 +122,8 @@ namespace Retail.Main.POS
             this.lblMessage.AutoSize = true;
             this.pnlCommand.Controls.Add(this.lblMessage);
 
-            this.lstPromotions.Dock = DockStyle.Left;
-            this.lstPromotions.Width = 220;
+            this.lstRecords.Dock = DockStyle.Left;
+            this.lstRecords.Width = 220;
             this.pnlEditor.Dock = DockStyle.Fill;
             this.pnlEditor.AutoScroll = true;
 
@@ -170,10 +131,93 @@ namespace Retail.Main.POS
             this.StartPosition = FormStartPosition.CenterScreen;
             this.ClientSize = new Size(1100, 720);
             this.Controls.Add(this.pnlEditor);
-            this.Controls.Add(this.lstPromotions);
+            this.Controls.Add(this.lstRecords);
             this.Controls.Add(this.pnlCommand);
             this.ResumeLayout(false);
         }
+    }
+
+
+    /// <summary>
+    /// The promotion windows: the stored promotions of one kind, each saved with its price rows
+    /// (PB_Promotion, PB_PromotionPrice).
+    /// </summary>
+    public abstract class frmPromotionBase : frmRecordListBase
+    {
+        private Promotion m_Promotion;
+        private readonly string m_AutoSection;
+
+        /// <summary>The window lists the promotions of its kind: autosection as its editor writes it.</summary>
+        protected frmPromotionBase(string title, string autosection)
+            : base(title)
+        {
+            m_AutoSection = autosection;
+        }
+
+        /// <summary>The promotion on screen.</summary>
+        public Promotion Promotion { get { return m_Promotion; } }
+
+        /// <summary>Shows the promotion (its price rows loaded) in the editor.</summary>
+        protected abstract void ShowPromotion(Promotion promotion, List<PromotionPrice> prices);
+
+        /// <summary>The promotion as the editor holds it (checked; price rows in PromotionPriceList).</summary>
+        protected abstract Promotion ReadPromotion();
+
+        public void NewPromotion()
+        {
+            m_Promotion = new Promotion
+            {
+                PromotionType = "0",
+                ItemTargetSection = "0",
+                RegStartDate = DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
+                RegFinishDate = DateTime.Today.AddMonths(1).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
+            };
+            ShowPromotion(m_Promotion, new List<PromotionPrice>());
+            Message = string.Empty;
+        }
+
+        /// <summary>Opens a stored promotion with its price rows.</summary>
+        public void OpenPromotion(string promotioncode)
+        {
+            DLPromotionSubInfo dl = new DLPromotionSubInfo();
+            Promotion promotion = dl.GetPromotionList().FirstOrDefault(p => p.PromotionCode == promotioncode);
+            if (promotion == null) throw new JalvaNiaException("No promotion " + promotioncode);
+            CommandParameter cmd = dl.sp_PromotionPrice_GetList(promotioncode);
+            dl.GetDataSetProc(ref cmd);
+            List<PromotionPrice> prices = dl.FillPromotionPrice(cmd.DataSet.Tables[0]);
+            // the editors show the dates they were saved with
+            if (string.IsNullOrEmpty(promotion.RegStartDate)) promotion.RegStartDate = promotion.ApplyStartDate;
+            if (string.IsNullOrEmpty(promotion.RegFinishDate)) promotion.RegFinishDate = promotion.ApplyFinishDate;
+            promotion.PromotionPriceList = prices;
+            m_Promotion = promotion;
+            ShowPromotion(promotion, prices);
+            Message = promotion.PromotionCode;
+        }
+
+        /// <summary>Saves the promotion on screen with its price rows; returns its code.</summary>
+        public string SavePromotion()
+        {
+            Promotion promotion = ReadPromotion();
+            if (string.IsNullOrEmpty(promotion.Reg_Employee) && LoginEmployee.Instance != null) promotion.Reg_Employee = LoginEmployee.Instance.Employee_CODE;
+            new DLPromotionSubInfo().SavePromotion(promotion);
+            m_Promotion = promotion;
+            RefreshList();
+            Message = LoginLanguage.Instance.GetValue("MSG.Saved", "Saved.") + " " + promotion.PromotionCode;
+            return promotion.PromotionCode;
+        }
+
+        protected override IEnumerable<KeyValuePair<string, string>> ListRecords()
+        {
+            return new DLPromotionSubInfo().GetPromotionList().Where(p => p.AutoSection == m_AutoSection).Select(p => new KeyValuePair<string, string>(p.PromotionCode, p.PromotionName));
+        }
+
+        protected override bool HasRecord { get { return m_Promotion != null; } }
+
+        protected override void NewRecord() { NewPromotion(); }
+
+        protected override void OpenRecord(string code) { OpenPromotion(code); }
+
+        protected override void SaveRecord() { SavePromotion(); }
     }
 
     /// <summary>User-specified discounts (menu 190111): name, type, dates, targets and the discount (ucUserSpecifyDiscount).</summary>

@@ -333,7 +333,7 @@ namespace Retail.Tests
             {
                 ((Control)Field(form.Editor, "txtPromotionName")).Text = "F4U " + stamp;
                 form.SavePromotion();
-                List<string> listed = ((ListBox)Field(form, "lstPromotions")).Items.Cast<object>().Select(i => i.ToString()).ToList();
+                List<string> listed = ((ListBox)Field(form, "lstRecords")).Items.Cast<object>().Select(i => i.ToString()).ToList();
                 Assert.Contains(listed, i => i.EndsWith("F4U " + stamp));
                 Assert.DoesNotContain(listed, i => i.EndsWith("F4D " + stamp));
                 form.Close();
