@@ -537,6 +537,38 @@ namespace Retail.Tests
             Assert.Equal("I2002", unit);
         }
 
+        /// <summary>Issue 77.3: Tab out of the box grid with a pack row with no unit asks once; Yes gives the keys back to the grid.</summary>
+        [Fact]
+        public void BoxRowRefusedByTabAsksOnce()
+        {
+            SalesHistoryTests.Login();
+            int asked = 0, boxes = 0;
+            bool focused;
+            UMessageBox.Answer = (text, caption, buttons, icon) => { asked++; return DialogResult.OK; };
+            System.Windows.Forms.Timer yes = new System.Windows.Forms.Timer { Interval = 200 };
+            yes.Tick += (s, e) => { Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible); if (box != null) { boxes++; box.DialogResult = DialogResult.Yes; } };
+            try
+            {
+                using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+                {
+                    JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0105");
+                    Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemBox>().Single(), "gvSetItem");
+                    TypeInNewRow(view, "MemberItemObject.ItemName", "E3T pack");
+                    view.CloseEditor();
+                    Control host = view.GridControl.Controls[0];
+                    yes.Start();
+                    Press(host, Keys.Tab);
+                    yes.Stop();
+                    focused = host.Focused;
+                    view.CancelUpdateCurrentRow();
+                    form.Close();
+                }
+            }
+            finally { UMessageBox.Answer = null; yes.Dispose(); }
+            Assert.Equal(new[] { 1, 1 }, new[] { asked, boxes });
+            Assert.True(focused, "no control has the keys after Invalid row");
+        }
+
         /// <summary>Issue 60.1: a member picked through the help that a click on the kit's new row opens keeps its item when text is typed next.</summary>
         [Fact]
         public void KitMemberPickedByAClickKeepsItsItemWhenTextIsTyped()

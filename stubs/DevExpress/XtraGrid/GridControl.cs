@@ -202,8 +202,16 @@ namespace DevExpress.XtraGrid
         {
             base.OnValidating(e);
             ColumnView v = mainView as ColumnView;
-            if (!e.Cancel && v != null && (!Host.PostEditor(true) || !v.UpdateCurrentRow())) e.Cancel = true;
+            // Mono's ContainerControl.Select, refused, still selects the children of the container the focus was to go to, each step
+            // validating the grid again: the row refused, not edited since, is refused again unasked till the messages of this move are done
+            if (!e.Cancel && refused && v != null && v.rowModified && !Host.IsEditing) e.Cancel = true;
+            else if (!e.Cancel && v != null && (!Host.PostEditor(true) || !v.UpdateCurrentRow()))
+            {
+                e.Cancel = refused = true;
+                BeginInvoke((MethodInvoker)delegate { refused = false; });
+            }
         }
+        private bool refused;
     }
 
     /// <summary>The footer under the rows: the total summaries of the columns, under their columns.</summary>
