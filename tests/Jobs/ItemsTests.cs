@@ -1267,6 +1267,28 @@ namespace Retail.Tests
             Assert.Equal(2m, decimal.Parse(Convert.ToString(Retail.DataLayer.VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]), System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        /// <summary>Issue 77.4: after a key the commission box refused, the box given another value and tabbed into again has its value selected, so a digit replaces it.</summary>
+        [Fact]
+        public void BoxThatRefusedAKeyIsSelectedWhenTabbedIntoAgain()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                DevExpress.XtraEditors.TextEdit amount = JobScreens.Field<DevExpress.XtraEditors.TextEdit>(form.Editors.OfType<ucItemCommission>().Single(), "numFixAmount");
+                Action<int, char> send = (msg, c) => typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(amount.MaskBox, new object[] { Message.Create(amount.MaskBox.Handle, msg, (IntPtr)c, IntPtr.Zero) });
+                amount.EditValue = 1.5m;
+                amount.MaskBox.SelectAll();
+                send(0x102, 'x'); // WM_CHAR, refused
+                send(0x8, '\0'); // WM_KILLFOCUS
+                amount.EditValue = 85m; // another record
+                send(0x7, '\0'); // WM_SETFOCUS, as Tab gives it
+                send(0x102, '8');
+                Assert.Equal(8m, Convert.ToDecimal(amount.EditValue));
+                form.Close();
+            }
+        }
+
         /// <summary>E12: an item workbook exported and imported unchanged leaves the item as it was.</summary>
         [Fact]
         public void UnchangedItemWorkbookLeavesItemsAsTheyWere()

@@ -134,7 +134,9 @@ namespace DevExpress.XtraEditors
             if (MaskBox.Text != t)
             {
                 syncing = true;
-                try { MaskBox.Text = t; lastValidText = t; } finally { syncing = false; }
+                // a new text forgets a selection put back by code (a refused key's): Mono's text box keeps its
+                // length and then no longer selects all when it gets the focus
+                try { MaskBox.Text = t; MaskBox.SelectionLength = 0; lastValidText = t; } finally { syncing = false; }
             }
             Invalidate();
         }
