@@ -131,6 +131,36 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 77.2: after the grid's own "Only one character is allowed." box the editor still open takes the keys again.</summary>
+        [Fact]
+        public void RefusedCharKeepsTheKeysInTheEditorAfterTheBox()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.BackOffice);
+            bool focused;
+            string kept;
+            using (frmBioStar form = OpenHub(ServerAddress()))
+            {
+                ClickNavigation(form, "tabSyncOptions");
+                POSPopupTests.Pump(500);
+                ucBioStarSyncOptions options = (ucBioStarSyncOptions)POSPopupTests.Find(form, "ucBioStarSyncOptions1");
+                ((UToggleSwitch)POSPopupTests.Find(options, "togSync")).IsOn = true;
+                ((DevExpress.XtraEditors.RadioGroup)POSPopupTests.Find(options, "radoCustomerOptions")).SelectedIndex = 1;
+                ((UCheckBox)POSPopupTests.Find(options, "chkName")).Checked = true;
+                UGridView view = (UGridView)((UGridControl)POSPopupTests.Find(options, "gridNameReplacingCs")).MainView;
+                DevExpress.XtraEditors.TextEdit editor = ItemsTests.TypeInNewRow(view, "Char", "xy");
+                using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.OK))
+                    ItemsTests.Press(editor.MaskBox, Keys.Tab);
+                focused = editor.MaskBox.Focused;
+                // the user corrects the text to one character: it is kept
+                editor.MaskBox.Text = "x";
+                ItemsTests.Press(editor.MaskBox, Keys.Tab);
+                kept = Convert.ToString(view.GetFocusedRowCellValue("Char"));
+                form.Close();
+            }
+            Assert.True(focused, "no control has the keys after the box");
+            Assert.Equal("x", kept);
+        }
+
         /// <summary>M4: an item found on the hub's link page and added to an access group with "<<" shows at once in the group's linked items.</summary>
         [Fact]
         public void ItemLinkedToAnAccessGroupShowsAtOnce()
