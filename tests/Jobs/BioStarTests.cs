@@ -93,6 +93,18 @@ namespace Retail.Tests
             Assert.Equal(days.ToString(), Convert.ToString(row["Field5"]));
         }
 
+        /// <summary>The hub's Options with sync on and the customer name ticked: its name replacing grid.</summary>
+        static UGridView ReplacingGrid(frmBioStar form)
+        {
+            ClickNavigation(form, "tabSyncOptions");
+            POSPopupTests.Pump(500);
+            ucBioStarSyncOptions options = (ucBioStarSyncOptions)POSPopupTests.Find(form, "ucBioStarSyncOptions1");
+            ((UToggleSwitch)POSPopupTests.Find(options, "togSync")).IsOn = true;
+            ((DevExpress.XtraEditors.RadioGroup)POSPopupTests.Find(options, "radoCustomerOptions")).SelectedIndex = 1;
+            ((UCheckBox)POSPopupTests.Find(options, "chkName")).Checked = true;
+            return (UGridView)((UGridControl)POSPopupTests.Find(options, "gridNameReplacingCs")).MainView;
+        }
+
         /// <summary>Issue 67.5: Delete pressed in the open editor of a row of the name replacing grid removes that row.</summary>
         [Fact]
         public void DeleteInTheReplacingGridsEditorRemovesTheRow()
@@ -100,13 +112,7 @@ namespace Retail.Tests
             POSPopupTests.Login(LoginSystem.E_ProgramType.BackOffice);
             using (frmBioStar form = OpenHub(ServerAddress()))
             {
-                ClickNavigation(form, "tabSyncOptions");
-                POSPopupTests.Pump(500);
-                ucBioStarSyncOptions options = (ucBioStarSyncOptions)POSPopupTests.Find(form, "ucBioStarSyncOptions1");
-                ((UToggleSwitch)POSPopupTests.Find(options, "togSync")).IsOn = true;
-                ((DevExpress.XtraEditors.RadioGroup)POSPopupTests.Find(options, "radoCustomerOptions")).SelectedIndex = 1;
-                ((UCheckBox)POSPopupTests.Find(options, "chkName")).Checked = true;
-                UGridView view = (UGridView)((UGridControl)POSPopupTests.Find(options, "gridNameReplacingCs")).MainView;
+                UGridView view = ReplacingGrid(form);
                 foreach (string c in new[] { "x", "y" })
                 {
                     ItemsTests.Press(ItemsTests.TypeInNewRow(view, "Char", c).MaskBox, Keys.Tab);
@@ -140,13 +146,7 @@ namespace Retail.Tests
             string kept;
             using (frmBioStar form = OpenHub(ServerAddress()))
             {
-                ClickNavigation(form, "tabSyncOptions");
-                POSPopupTests.Pump(500);
-                ucBioStarSyncOptions options = (ucBioStarSyncOptions)POSPopupTests.Find(form, "ucBioStarSyncOptions1");
-                ((UToggleSwitch)POSPopupTests.Find(options, "togSync")).IsOn = true;
-                ((DevExpress.XtraEditors.RadioGroup)POSPopupTests.Find(options, "radoCustomerOptions")).SelectedIndex = 1;
-                ((UCheckBox)POSPopupTests.Find(options, "chkName")).Checked = true;
-                UGridView view = (UGridView)((UGridControl)POSPopupTests.Find(options, "gridNameReplacingCs")).MainView;
+                UGridView view = ReplacingGrid(form);
                 DevExpress.XtraEditors.TextEdit editor = ItemsTests.TypeInNewRow(view, "Char", "xy");
                 using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.OK))
                     ItemsTests.Press(editor.MaskBox, Keys.Tab);
