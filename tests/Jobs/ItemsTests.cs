@@ -209,6 +209,14 @@ namespace Retail.Tests
             return editor;
         }
 
+        /// <summary>A new item named and barcoded in the item window: the alias grid of its Extra tab.</summary>
+        static Retail.Component.Base.UGridView NewItemAliases(frmEditorHost form, string name, string barcode)
+        {
+            JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = name;
+            JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = barcode;
+            return JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+        }
+
         /// <summary>A key pressed in a focused control, through the key handling of it and its parents.</summary>
         internal static void Press(Control box, Keys key)
         {
@@ -272,10 +280,7 @@ namespace Retail.Tests
             string stamp = Stamp();
             using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
             {
-                ucItemBase editor = (ucItemBase)form.Editors[0];
-                JobScreens.Field<Control>(editor, "txtItemName").Text = "E2 item " + stamp;
-                JobScreens.Field<Control>(editor, "txtBarcode").Text = "E2I" + stamp;
-                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                Retail.Component.Base.UGridView view = NewItemAliases(form, "E2 item " + stamp, "E2I" + stamp);
                 foreach (string alias in new[] { "E2A", "E2B" })
                     Press(TypeInNewRow(view, "AliasCode", alias + stamp).MaskBox, Keys.Enter);
                 form.SaveRecord();
@@ -292,9 +297,7 @@ namespace Retail.Tests
             string stamp = Stamp();
             using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
             {
-                JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "I77 item " + stamp;
-                JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = "I77I" + stamp;
-                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                Retail.Component.Base.UGridView view = NewItemAliases(form, "I77 item " + stamp, "I77I" + stamp);
                 TypeInNewRow(view, "AliasCode", "");
                 foreach (string alias in new[] { "I77A", "I77B", "I77C", "I77D", "I77E" })
                 {
@@ -318,9 +321,7 @@ namespace Retail.Tests
             UMessageBox.Answer = (text, caption, buttons, icon) => buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
             using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
             {
-                JobScreens.Field<Control>((ucItemBase)form.Editors[0], "txtItemName").Text = "E2D item " + stamp;
-                JobScreens.Field<Control>((ucItemBase)form.Editors[0], "txtBarcode").Text = "E2DI" + stamp;
-                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                Retail.Component.Base.UGridView view = NewItemAliases(form, "E2D item " + stamp, "E2DI" + stamp);
                 foreach (string alias in new[] { "E2DA", "E2DB" })
                     Press(TypeInNewRow(view, "AliasCode", alias + stamp).MaskBox, Keys.Enter);
                 form.SaveRecord();
@@ -816,9 +817,7 @@ namespace Retail.Tests
             string stamp = Stamp();
             using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
             {
-                JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "I74 item " + stamp;
-                JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = "I74I" + stamp;
-                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemExtend>().Single(), "gvItemAlias");
+                Retail.Component.Base.UGridView view = NewItemAliases(form, "I74 item " + stamp, "I74I" + stamp);
                 foreach (string alias in new[] { "I74A", "I74B" })
                     Press(TypeInNewRow(view, "AliasCode", alias + stamp).MaskBox, Keys.Enter);
                 try

@@ -601,9 +601,7 @@ namespace DevExpress.XtraGrid.Views.Base
             // as DevExpress's: the box asks whether to correct the row (Yes) or drop its changes (No)
             // Mono gives the focus back to no control when the box closes: the grid that had the keys takes them again
             // (not when the focus is on its way out of the grid: Mono names the control it goes to active first)
-            Control active = GridControl == null ? null : GridControl.FindForm();
-            while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null) active = ((ContainerControl)active).ActiveControl;
-            bool keys = GridControl != null && GridControl.ContainsFocus && GridControl.Contains(active);
+            bool keys = GridControl != null && GridHostGrid.HasKeys(GridControl);
             DialogResult answer = ie.ExceptionMode != DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError ? DialogResult.None
                 : MessageBox.Show((string.IsNullOrEmpty(ie.ErrorText) ? "Invalid row" : ie.ErrorText) + Environment.NewLine + Environment.NewLine + "Do you want to correct the row? (No drops its changes.)",
                     ie.WindowCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
