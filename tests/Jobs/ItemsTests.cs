@@ -1331,8 +1331,7 @@ namespace Retail.Tests
             using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
             {
                 DevExpress.XtraEditors.TextEdit amount = JobScreens.Field<DevExpress.XtraEditors.TextEdit>(form.Editors.OfType<ucItemCommission>().Single(), "numFixAmount");
-                Action<int, char> send = (msg, c) => typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(amount.MaskBox, new object[] { Message.Create(amount.MaskBox.Handle, msg, (IntPtr)c, IntPtr.Zero) });
+                Action<int, char> send = (msg, c) => Send(amount, msg, c);
                 amount.EditValue = 1.5m;
                 amount.MaskBox.SelectAll();
                 send(0x102, 'x'); // WM_CHAR, refused
@@ -1341,6 +1340,31 @@ namespace Retail.Tests
                 send(0x7, '\0'); // WM_SETFOCUS, as Tab gives it
                 send(0x102, '8');
                 Assert.Equal(8m, Convert.ToDecimal(amount.EditValue));
+                form.Close();
+            }
+        }
+
+        /// <summary>Sends a window message (WM_CHAR 0x102, WM_SETFOCUS 0x7, WM_KILLFOCUS 0x8) to the box's text box, as the keyboard and Tab do.</summary>
+        static void Send(DevExpress.XtraEditors.TextEdit box, int msg, char c)
+        {
+            typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(box.MaskBox, new object[] { Message.Create(box.MaskBox.Handle, msg, (IntPtr)c, IntPtr.Zero) });
+        }
+
+        /// <summary>Issue 80: an Out Price typed in the form the box shows ("2.50"), left and tabbed into again, has its value selected, so a digit replaces it.</summary>
+        [Fact]
+        public void PriceTypedAsShownIsSelectedWhenTabbedIntoAgain()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                DevExpress.XtraEditors.TextEdit price = JobScreens.Field<DevExpress.XtraEditors.TextEdit>(form.Editors[0], "numOutPrice");
+                Send(price, 0x7, '\0');
+                foreach (char c in "2.50") Send(price, 0x102, c);
+                Send(price, 0x8, '\0');
+                Send(price, 0x7, '\0');
+                Send(price, 0x102, '3');
+                Assert.Equal(3m, Convert.ToDecimal(price.EditValue));
                 form.Close();
             }
         }

@@ -131,11 +131,12 @@ namespace DevExpress.XtraEditors
             var v = EditValue;
             bool nullShown = (v == null || v is DBNull) && !MaskBox.Focused && !string.IsNullOrEmpty(Properties.NullText) && t == Properties.NullText;
             if (nullShown != showingNullText) { showingNullText = nullShown; ApplyAppearance(); }
-            if (MaskBox.Text != t)
+            if (MaskBox.Text != t || !MaskBox.Focused)
             {
                 syncing = true;
-                // a new text forgets a selection put back by code (a refused key's): Mono's text box keeps its
-                // length and then no longer selects all when it gets the focus
+                // a new text, or the box left, forgets a selection put back by code (a refused key's) and the focus
+                // the box had: Mono's text box selects all when it gets the focus only once after its text was set
+                // and while it keeps no selection length
                 try { MaskBox.Text = t; MaskBox.SelectionLength = 0; lastValidText = t; } finally { syncing = false; }
             }
             Invalidate();
