@@ -1369,6 +1369,31 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 83: lines typed in the Note's drop-down are kept when a press on its drop-down button closes it, and it does not open again.</summary>
+        [Fact]
+        public void NoteLinesTypedInDropDownAreKeptWhenItsButtonClosesIt()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                DevExpress.XtraEditors.MemoExEdit note = JobScreens.Field<DevExpress.XtraEditors.MemoExEdit>(form.EditorControls.OfType<ucItemExtend>().Single(), "txtMemo");
+                note.EditValue = "MB note line one";
+                note.ShowPopup();
+                note.PopupForm.Text += "\r\nline two\r\nline three";
+                // the press on the button as Mono handles it: the drop-down is dismissed as by a click outside, then the editor gets the press and release
+                System.Drawing.Point button = new System.Drawing.Point(note.Width - 4, note.Height / 2);
+                Cursor.Position = note.PointToScreen(button);
+                typeof(ToolStripDropDown).GetMethod("Dismiss", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(ToolStripDropDownCloseReason) }, null)
+                    .Invoke(JobScreens.Field<ToolStripDropDown>(note, "dropDown"), new object[] { ToolStripDropDownCloseReason.AppClicked });
+                foreach (int msg in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(note, new object[] { Message.Create(note.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)(button.Y << 16 | button.X)) });
+                Assert.Equal("MB note line one\r\nline two\r\nline three", Convert.ToString(note.EditValue));
+                Assert.False(note.IsPopupOpen, "the drop-down opened again");
+                form.Close();
+            }
+        }
+
         /// <summary>E12: an item workbook exported and imported unchanged leaves the item as it was.</summary>
         [Fact]
         public void UnchangedItemWorkbookLeavesItemsAsTheyWere()

@@ -57,6 +57,8 @@ namespace DevExpress.XtraEditors
             set { EditValue = string.Join(Environment.NewLine, value ?? new string[0]); }
         }
         protected override bool OpensPopupFromAnyFirstButton { get { return true; } }
+        /// <summary>What was typed in the drop-down is kept when a click outside (or on its button) closes it; Escape drops it.</summary>
+        protected override bool AcceptsImmediateClose { get { return true; } }
         protected override Control CreatePopupControl()
         {
             var box = new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = Properties.ScrollBars, WordWrap = Properties.WordWrap, Text = Convert.ToString(EditValue), Font = Font, ReadOnly = Properties.ReadOnly };

@@ -16,6 +16,7 @@ namespace DevExpress.XtraEditors
         ToolStripDropDown dropDown;
         Control popupContent;
         PopupCloseMode closeMode;
+        bool closedOnButton;
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupBase(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -57,6 +58,8 @@ namespace DevExpress.XtraEditors
             {
                 if (e.CloseReason == ToolStripDropDownCloseReason.Keyboard) closeMode = PopupCloseMode.Cancel;
                 else if (e.CloseReason != ToolStripDropDownCloseReason.CloseCalled) closeMode = e.CloseReason == ToolStripDropDownCloseReason.ItemClicked ? PopupCloseMode.Normal : PopupCloseMode.Immediate;
+                // Mono closes it on the press on the editor's own button too, before the editor sees the press: that click must not open it again
+                closedOnButton = e.CloseReason == ToolStripDropDownCloseReason.AppClicked && GetButtonAt(PointToClient(MousePosition)) != null;
             };
             dropDown.Closed += (s, e) => OnDropDownClosed();
             dropDown.Show(this, new Point(0, Height));
@@ -100,10 +103,11 @@ namespace DevExpress.XtraEditors
         {
             if (IsPopupButton(button) && Properties.ShowDropDown != ShowDropDown.Never || button.Index == 0 && OpensPopupFromAnyFirstButton)
             {
-                if (IsPopupOpen) ClosePopup(PopupCloseMode.ButtonClick); else ShowPopup();
+                if (IsPopupOpen) ClosePopup(PopupCloseMode.ButtonClick); else if (!closedOnButton) ShowPopup();
             }
             base.OnClickButton(button);
         }
+        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); closedOnButton = false; }
         protected virtual bool OpensPopupFromAnyFirstButton { get { return false; } }
         protected override void OnTextAreaClick() { if (Properties.ShowDropDown != ShowDropDown.Never) ShowPopup(); }
         protected override void OnKeyDown(KeyEventArgs e)
