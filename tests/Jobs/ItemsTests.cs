@@ -563,6 +563,41 @@ namespace Retail.Tests
             Assert.Equal("I2002", unit);
         }
 
+        /// <summary>
+        /// Issue 83.2: Shift+Tab out of the box grid (UseTabKey off) with a row refused, answered Yes, then, the row corrected, Shift+Tab
+        /// again: the row is added and the focus goes to the box before the grid (Weight) without "Cannot activate invisible or disabled control.".
+        /// </summary>
+        [Fact]
+        public void BoxRowCorrectedAfterARefusedShiftTabIsAddedByShiftTab()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<ucComboBasInfo>(form.Editors[0], "cboItemTypeInfo").MoveByValue("I0105");
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemBox>().Single(), "gvSetItem");
+                // Shift+Tab as the form takes it from a grid that leaves Tab to it (Mono reads the Shift key from the keyboard)
+                Action shiftTab = () => typeof(Form).GetMethod("ProcessTabKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { false });
+                UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.OK;
+                try
+                {
+                    TypeInNewRow(view, "MemberQty", "6");
+                    ((SetItem)view.GetRow(DevExpress.XtraGrid.GridControl.NewItemRowHandle)).MemberItemObject.UnitCode = "I2002";
+                    view.FocusedColumn = view.Columns["MemberItemObject.InPrice"];
+                    using (POSPopupTests.OnDialog("MessageBoxForm", dialog => dialog.DialogResult = DialogResult.Yes))
+                        shiftTab(); // no name: refused
+                    Application.DoEvents();
+                    Press(TypeInNewRow(view, "MemberItemObject.ItemName", "E83 pack of 6").MaskBox, Keys.Enter);
+                    view.FocusedColumn = view.Columns["MemberItemObject.InPrice"];
+                    view.HideEditor();
+                    shiftTab();
+                }
+                finally { UMessageBox.Answer = null; }
+                Assert.Equal("E83 pack of 6", Assert.Single(((Item)form.Record).BoxItemList).MemberItemObject.ItemName);
+                Assert.Same(form.EditorControls.OfType<ucItemWeight>().Single(), form.ActiveControl);
+                form.Close();
+            }
+        }
+
         /// <summary>Issue 77.3: Tab out of the box grid with a pack row with no unit asks once; Yes gives the keys back to the grid.</summary>
         [Fact]
         public void BoxRowRefusedByTabAsksOnce()

@@ -208,10 +208,18 @@ namespace DevExpress.XtraGrid
             else if (!e.Cancel && v != null && (!Host.PostEditor(true) || !v.UpdateCurrentRow()))
             {
                 e.Cancel = refused = true;
-                BeginInvoke((MethodInvoker)delegate { refused = false; });
+                BeginInvoke((MethodInvoker)delegate { refused = false; ForgetActiveIn(FindForm()); });
             }
         }
         private bool refused;
+
+        /// <summary>Mono's ContainerControl whose child was refused by this grid's Validating names the grid its active control though it does not hold it: focused later, it selects it and throws "Cannot activate invisible or disabled control.".</summary>
+        private void ForgetActiveIn(Control c)
+        {
+            if (c is ContainerControl && activeControl.GetValue(c) == this && !c.Contains(this)) activeControl.SetValue(c, null);
+            if (c != null) foreach (Control ch in c.Controls) ForgetActiveIn(ch);
+        }
+        private static readonly System.Reflection.FieldInfo activeControl = typeof(ContainerControl).GetField("active_control", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
     }
 
     /// <summary>The footer under the rows: the total summaries of the columns, under their columns.</summary>
