@@ -1316,6 +1316,44 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>
+        /// Issue 86: at closing the 100 row's Count clicked and 5 Enter 3 Enter 2 Enter 1 Enter typed count the notes of 100, 50, 10 and 5:
+        /// Enter skips the Total and Unit columns (AllowFocus off) to the next row's Count; the closing stores 675.
+        /// </summary>
+        [Fact]
+        public void CountsTypedWithEnterGoDownTheCountColumnAtClosing()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            using (frmPOSClosing closing = new frmPOSClosing())
+            {
+                closing.Show();
+                POSPopupTests.Pump(300);
+                DevExpress.XtraGrid.Views.Grid.GridView notes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(ucPOSCashCalculator)
+                    .GetField("gvCash", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(POSPopupTests.Find(closing, "ucPOSCashCalculator"));
+                DataGridView host = (DataGridView)notes.GridControl.Controls[0];
+                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                int row = Enumerable.Range(0, notes.RowCount).First(i => ((CasherCash)notes.GetRow(i)).SetAmount == "100");
+                System.Drawing.Rectangle cell = host.GetCellDisplayRectangle(host.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == notes.Columns["InputQuantity"]).Index, row, false);
+                IntPtr at = (IntPtr)(((cell.Y + 5) << 16) | (cell.X + 5));
+                wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x201, (IntPtr)1, at) });
+                wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x202, IntPtr.Zero, at) });
+                foreach (char digit in "5321")
+                {
+                    wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x102, (IntPtr)digit, IntPtr.Zero) });
+                    // Enter as the message loop gives it to the control with the keys: its key handling first, then the control itself
+                    Control keys = notes.ActiveEditor != null ? ((DevExpress.XtraEditors.TextEdit)notes.ActiveEditor).MaskBox : (Control)host;
+                    Message enter = Message.Create(keys.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+                    if (!keys.PreProcessMessage(ref enter)) wndProc.Invoke(keys, new object[] { enter });
+                }
+
+                Assert.Equal(new[] { "5", "3", "2", "1" }, new[] { "100", "50", "10", "5" }.Select(face => Enumerable.Range(0, notes.RowCount)
+                    .Select(i => (CasherCash)notes.GetRow(i)).First(c => c.SetAmount == face).InputQuantity));
+                Assert.Equal(675m, closing.CountedCash);
+                POSPopupTests.Click(closing, "btnClosing");
+                Assert.Equal(675m, closing.Batch.CountedCashAmount);
+            }
+        }
+
         static void DeleteCode(string bascode)
         {
             CommandParameter p = new CommandParameter("DELETE FROM PB_BASD WHERE BAS_CODE = @v", CommandType.Text);
