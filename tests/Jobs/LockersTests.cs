@@ -294,5 +294,35 @@ namespace Retail.Tests
             Assert.Equal(sold.BillNumber, sold.BillNumberoo); // the Receipt No. column
             Assert.Equal(1m, sold.POSD_SUB.Member.VisitCount); // the Visited column: the member's one bill
         }
+
+        /// <summary>
+        /// Issue 86.2: in a new subscription type (menu 190212) a click on the employees' new item row in its Store
+        /// column, which takes no focus, opens the employee picker, and the picked employee is listed.
+        /// </summary>
+        [Fact]
+        public void ClickOnTheNewRowsStoreCellOpensTheEmployeePicker()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190212"))
+            {
+                ucSubscriptionEmployees employees = form.EditorControls.OfType<ucSubscriptionEmployees>().Single();
+                UGridView view = JobScreens.Field<UGridView>(employees, "gvEmployeeRolePolicyList");
+                DataGridView host = (DataGridView)view.GridControl.Controls[0];
+                Timer picker = POSPopupTests.OnDialog("frmHelpCustomer", dialog =>
+                {
+                    ((frmHelpCustomer)dialog).SelectedList.Add(new Customer { Customer_CODE = "0001" });
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                // the new item row is at the top
+                System.Drawing.Rectangle cell = host.GetCellDisplayRectangle(host.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == view.Columns["Store_CODEName"]).Index, 0, false);
+                IntPtr at = (IntPtr)(((cell.Y + 5) << 16) | (cell.X + 5));
+                System.Reflection.MethodInfo wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x201, (IntPtr)1, at) });
+                wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x202, IntPtr.Zero, at) });
+                picker.Stop();
+                Assert.Equal(new[] { "0001" }, JobScreens.Field<Subscription>(employees, "m_Subscription").AutharizedEmployees_List.Select(e => e.Employee_CODE));
+                form.Close();
+            }
+        }
     }
 }
