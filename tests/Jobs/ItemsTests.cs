@@ -272,6 +272,38 @@ namespace Retail.Tests
             Assert.Equal(members.Select(m => m.Item_CODE), Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c ORDER BY SNO", code).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
         }
 
+        /// <summary>Issue 86.3: from the new item row's name (focusable there only), a click on a member's Barcode moves to that row's price, so a digit typed next is its price.</summary>
+        [Fact]
+        public void DigitTypedAfterAClickOnASetMembersBarcodeIsItsPrice()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item member = SaveItem("E86 member " + stamp, "E86M" + stamp, "I0100", "I2001");
+            string code;
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                JobScreens.Field<Control>(form.Editors[0], "txtItemName").Text = "E86 set " + stamp;
+                JobScreens.Field<Control>(form.Editors[0], "txtBarcode").Text = "E86S" + stamp;
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.Editors.OfType<ucItemSet>().Single(), "gvSetItem");
+                Press(TypeInNewRow(view, "MemberItemObject.ItemName", member.ItemName).MaskBox, Keys.Enter);
+                JobScreens.Field<Control>(form, "btnSave").Focus();
+                view.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                view.FocusedColumn = view.Columns["MemberItemObject.ItemName"];
+                DataGridView host = (DataGridView)view.GridControl.Controls[0];
+                System.Reflection.MethodInfo wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                System.Drawing.Rectangle cell = host.GetCellDisplayRectangle(host.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == view.Columns["MemberItemObject.Barcode"]).Index, 1, false);
+                IntPtr at = (IntPtr)(((cell.Y + 5) << 16) | (cell.X + 5));
+                wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x201, (IntPtr)1, at) });
+                wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x202, IntPtr.Zero, at) });
+                wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x102, (IntPtr)'7', IntPtr.Zero) });
+                view.CloseEditor();
+                form.SaveRecord();
+                code = ((Item)form.Record).Item_CODE;
+                form.Close();
+            }
+            Assert.Equal(7m, Convert.ToDecimal(Assert.Single(Rows("SELECT MemberPrice FROM PB_SetItem WHERE Item_CODE = @c", code).Rows.Cast<DataRow>())[0]));
+        }
+
         /// <summary>E2: two aliases typed one after the other in the extra tab's new row, each ended by Enter, are both saved.</summary>
         [Fact]
         public void TwoAliasesTypedWithEnterAreBothSaved()
