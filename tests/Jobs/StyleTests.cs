@@ -152,24 +152,8 @@ namespace Retail.Tests
         {
             SalesHistoryTests.Login();
             UForm.SubMenuOpener = MenuOpener.OpenMenu;   // as the main window sets it
-            string stamp = DateTime.Now.ToString("HHmmssfff");
             BLItem bl = new BLItem();
-            Item parent = new Item { ItemName = "E6S " + stamp, Barcode = "E6S" + stamp, ItemType = "I0107", HIDE = "0" };
-            bl.SaveData(parent);
-            foreach (string colour in new[] { "Blue", "Red" })
-                foreach (string size in new[] { "S", "M" })
-                    bl.SaveData(new Item { ItemName = "E6S " + colour + size, Barcode = "E6S" + stamp + colour + size, ItemType = "I0100", ParentsItemCode = parent.Item_CODE,
-                        StyleCode = colour.ToUpper(), StyleCodeName = colour, StyleCode2 = size, StyleCodeName2 = size, HIDE = "0" });
-            // the members tied to the style item as the style tab ties them (PB_SetItem)
-            Retail.DataAccess.CommandParameter link = new Retail.DataAccess.CommandParameter(
-                "INSERT INTO PB_SetItem (Item_CODE, MemberItem, DimensionCode1, DimensionCode2, MemberPrice, HIDE) SELECT ParentsItemCode, Item_CODE, StyleCode, StyleCode2, OutPrice, '0' FROM PB_Item WHERE ParentsItemCode = @p AND Item_CODE <> @p", System.Data.CommandType.Text);
-            link.AddParameter("@p", parent.Item_CODE);
-            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref link);
-            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter(
-                "INSERT INTO PB_Inventory (Item_CODE, Warehouse_CODE, Store_CODE, Quantity) SELECT Item_CODE, '01', @s, 3 FROM PB_Item WHERE Barcode = @b", System.Data.CommandType.Text);
-            p.AddParameter("@s", LoginStore.Instance.Store_CODE);
-            p.AddParameter("@b", "E6S" + stamp + "RedM");
-            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref p);
+            Item parent = SaveStyleItemWithStock(bl);
 
             using (frmItem form = (frmItem)SalesHistoryTests.OpenMenu("100035"))
             {
@@ -193,6 +177,45 @@ namespace Retail.Tests
             }
         }
     
+
+        /// <summary>A style item of two colours (Blue, Red) by two lengths (S, M), its Red M with 3 in stock in the login store.</summary>
+        static Item SaveStyleItemWithStock(BLItem bl)
+        {
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            Item parent = new Item { ItemName = "E6S " + stamp, Barcode = "E6S" + stamp, ItemType = "I0107", HIDE = "0" };
+            bl.SaveData(parent);
+            foreach (string colour in new[] { "Blue", "Red" })
+                foreach (string size in new[] { "S", "M" })
+                    bl.SaveData(new Item { ItemName = "E6S " + colour + size, Barcode = "E6S" + stamp + colour + size, ItemType = "I0100", ParentsItemCode = parent.Item_CODE,
+                        StyleCode = colour.ToUpper(), StyleCodeName = colour, StyleCode2 = size, StyleCodeName2 = size, HIDE = "0" });
+            // the members tied to the style item as the style tab ties them (PB_SetItem)
+            Retail.DataAccess.CommandParameter link = new Retail.DataAccess.CommandParameter(
+                "INSERT INTO PB_SetItem (Item_CODE, MemberItem, DimensionCode1, DimensionCode2, MemberPrice, HIDE) SELECT ParentsItemCode, Item_CODE, StyleCode, StyleCode2, OutPrice, '0' FROM PB_Item WHERE ParentsItemCode = @p AND Item_CODE <> @p", System.Data.CommandType.Text);
+            link.AddParameter("@p", parent.Item_CODE);
+            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref link);
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter(
+                "INSERT INTO PB_Inventory (Item_CODE, Warehouse_CODE, Store_CODE, Quantity) SELECT Item_CODE, '01', @s, 3 FROM PB_Item WHERE Barcode = @b", System.Data.CommandType.Text);
+            p.AddParameter("@s", LoginStore.Instance.Store_CODE);
+            p.AddParameter("@b", "E6S" + stamp + "RedM");
+            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref p);
+            return parent;
+        }
+
+        /// <summary>E6: the style item's stock searched three times shows each column of the matrix once, its total under it.</summary>
+        [Fact]
+        public void StyleItemStockSearchedAgainShowsEachColumnOnce()
+        {
+            SalesHistoryTests.Login();
+            Item parent = SaveStyleItemWithStock(new BLItem());
+            using (frmStyleItemInventory stock = (frmStyleItemInventory)SalesHistoryTests.OpenMenu("190104"))
+            {
+                for (int i = 0; i < 3; i++) stock.ShowItem(parent.Item_CODE);
+                UGridView grid = Field<UGridView>(stock.InventoryList, "gvList");
+                Assert.Equal(new[] { "Style2", "Blue", "Red", "Sum" }, grid.VisibleColumns.Select(c => c.FieldName));
+                Assert.Equal(3m, grid.Columns["Sum"].SummaryItem.SummaryValue);
+                stock.Close();
+            }
+        }
 
         /// <summary>E6: a box item's stock (menu 190104) lists its packs, and the window closes.</summary>
         [Fact]

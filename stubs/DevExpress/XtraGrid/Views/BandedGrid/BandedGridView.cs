@@ -161,6 +161,10 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public new BandedGridColumn AddVisible(string fieldName, string caption) { return (BandedGridColumn)base.AddVisible(fieldName, caption); }
         public new BandedGridColumn ColumnByFieldName(string fieldName) { return base.ColumnByFieldName(fieldName) as BandedGridColumn; }
         public new BandedGridColumn ColumnByName(string name) { return base.ColumnByName(name) as BandedGridColumn; }
+
+        // a column taken out of the view leaves its band too
+        protected override void OnRemoveComplete(int index, object value) { ((BandedGridColumn)value).OwnerBand = null; base.OnRemoveComplete(index, value); }
+        protected override void OnClear() { base.OnClear(); foreach (BandedGridColumn c in List) c.OwnerBand = null; }
     }
 
     /// <summary>A band: a caption over a group of columns (or over child bands).</summary>
