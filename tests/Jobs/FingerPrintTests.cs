@@ -108,6 +108,38 @@ namespace Retail.Tests
             Assert.Equal(new[] { "1", "0" }, saved.Select(f => f.HIDE));
         }
 
+        /// <summary>
+        /// Issue 89.3: in the fingerprint dialog a click on finger 1's row indicator (the row header) focuses finger 1,
+        /// so Delete (Yes) and the member saved hide finger 1, not finger 0 that was focused before.
+        /// </summary>
+        [Fact]
+        public void ClickOnARowIndicatorFocusesThatFingerForDelete()
+        {
+            JobScreens.Login();
+            string code = "L3" + JobScreens.Stamp();
+            JobScreens.SaveMember(code, "L3 " + code, m => m.FingerPrintList.AddRange(new[] { "0", "1" }.Select(i => new FingerPrint { F_Index = i, template0 = "T" + i, HIDE = "0", RowState = E_RowState.Insert })));
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                form.SetRecord(((List<Member>)new BLMember().GetData()).Single(m => m.Member_CODE == code));
+                POSPopupTests.OnDialog("frmInputFingerPrint", dialog =>
+                {
+                    DataGridView host = (DataGridView)JobScreens.Field<DevExpress.XtraGrid.GridControl>(dialog, "uGridControl1").Controls[0];
+                    System.Reflection.MethodInfo wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    IntPtr at = (IntPtr)((host.GetRowDisplayRectangle(1, false).Y + 5) << 16 | host.RowHeadersWidth / 2);
+                    wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x201, (IntPtr)1, at) });
+                    wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x202, IntPtr.Zero, at) });
+                    POSPopupTests.Click(dialog, "btnDelete");
+                    POSPopupTests.Click(dialog, "btnOK");
+                });
+                POSPopupTests.Click((Control)form.Editors[0], "btnFingerPrint");
+                form.SaveRecord();
+                form.Close();
+            }
+
+            List<FingerPrint> saved = new TableStore(VarDataLayer.Default, "PB_FingerPrint", "Customer_CODE", "F_Index").SelectList<FingerPrint>("Customer_CODE = @c", "F_Index", "@c", code);
+            Assert.Equal(new[] { "0", "1" }, saved.Select(f => f.HIDE));
+        }
+
         /// <summary>L3: the reader chosen in the fingerprint dialog's Device Setting (saved there) is chosen when it opens again.</summary>
         [Fact]
         public void ReaderChosenInDeviceSettingIsThereAgain()
