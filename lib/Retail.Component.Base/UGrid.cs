@@ -181,6 +181,7 @@ namespace Retail.Component.Base
         }
 
         private readonly List<ToolStripMenuItem> m_UserDefineMenus = new List<ToolStripMenuItem>();
+        private ContextMenuStrip m_ContextMenu;
         private Predicate<object> m_RowFilter;
 
         public UGridView()
@@ -396,10 +397,14 @@ namespace Retail.Component.Base
             return item;
         }
 
-        /// <summary>The context menu the view's switches ask for.</summary>
+        /// <summary>
+        /// The context menu the view's switches ask for, built anew in the view's one strip (under
+        /// Mono an entry of the caller's added to a second strip shows blank and raises nothing).
+        /// </summary>
         public ContextMenuStrip BuildContextMenu()
         {
-            ContextMenuStrip menu = new ContextMenuStrip();
+            ContextMenuStrip menu = m_ContextMenu ?? (m_ContextMenu = new ContextMenuStrip());
+            menu.Items.Clear();
             if (EnableMnuNew)
                 menu.Items.Add(MenuText("New"), null, delegate { Raise(OnNewClick); });
             if (OnModifyClick != null)

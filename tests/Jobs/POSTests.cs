@@ -463,6 +463,69 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C7: in one ZZ report window the right-click "Z Report" on each of two closings opens that closing's Z report.</summary>
+        [Fact]
+        public void ZZReportMenuOpensTheZReportOfEachClosingRightClicked()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                Control system = POSPopupTests.Find(pos, "ucPOSFunctionMode3");
+                List<WorkChange> batches = new List<WorkChange>();
+                // two closings, the second of a sale of 4.50 (bills and confirmations are told apart by their time in seconds)
+                Action close = () =>
+                {
+                    POSPopupTests.OnDialog("frmPOSClosing", dialog => { POSPopupTests.Click(dialog, "btnClosing"); batches.Add(((frmPOSClosing)dialog).Batch); });
+                    POSPopupTests.OnDialog("frmZReport", dialog => dialog.Close());
+                    POSPopupTests.Click(system, "btnPOS_2_0");
+                    System.Threading.Thread.Sleep(1100);
+                };
+                close();
+                Scan(POSPopupTests.Find(pos, "txtBarcode"), NewItem("ZZ honey", "4.5", "T01").Item_CODE);
+                PayCash(() => POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode4"), "btnPOS_0_0"));
+                close();
+                List<List<string>> z = new List<List<string>>();
+                POSPopupTests.OnDialog("frmZZReport", dialog =>
+                {
+                    UGridView view = JobScreens.Field<UGridView>(dialog, "gvTotal");
+                    ToolStripItem entry = JobScreens.Field<List<ToolStripMenuItem>>(view, "m_UserDefineMenus").Single();
+                    DataGridView host = (DataGridView)view.GridControl.Controls[0];
+                    MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                    // the mouse moved onto the left of a rectangle of a control, pressed and released there (0x201/0x202 left, 0x204/0x205 right)
+                    Action<Control, int, System.Drawing.Rectangle> click = (control, down, at) =>
+                    {
+                        IntPtr xy = (IntPtr)(((at.Y + at.Height / 2) << 16) | (at.X + 5));
+                        foreach (int msg in new[] { 0x200, down, down + 1 })
+                            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == down ? (down == 0x204 ? 2 : 1) : 0), xy) });
+                    };
+                    // each closing's confirmation searched, its row right-clicked, "Z Report" clicked
+                    foreach (WorkChange batch in batches)
+                    {
+                        ((UComboBox)POSPopupTests.Find(dialog, "cboConfirm")).MovebyValue(batch.Confirm_Date + LoginSystem.Instance.SpliterChar + batch.Confirm_Employee);
+                        POSPopupTests.Click(dialog, "btnSearch");
+                        int row = Enumerable.Range(0, view.RowCount).First(r => ((EmployeeChangeTotal)view.GetRow(r)).BatchNumber == batch.BatchNumber);
+                        click(host, 0x204, host.GetCellDisplayRectangle(host.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row, false));
+                        POSPopupTests.Pump(300);
+                        System.Windows.Forms.Timer opened = POSPopupTests.OnDialog("frmZReport", report =>
+                        {
+                            z.Add(((ReceiptLabelLayout)((ucReceiptLabelLayoutPreview)POSPopupTests.Find(report, "ucReceipt")).ReceiptLayout).ReceiptLabelList.Select(l => l.Text).ToList());
+                            report.Close();
+                        });
+                        click(entry.Owner, 0x201, entry.Bounds);
+                        POSPopupTests.Pump(500);
+                        opened.Stop();
+                    }
+                    dialog.Close();
+                });
+                POSPopupTests.Click(system, "btnPOS_3_0");
+                Assert.Equal(2, z.Count);
+                Assert.Contains(batches[0].BatchNumber, z[0]);
+                Assert.Contains(batches[1].BatchNumber, z[1]);
+                Assert.DoesNotContain("4.50", z[0]);
+                Assert.Contains("4.50", z[1]);
+                pos.Close();
+            }
+        }
+
         /// <summary>B1: the layout's control list swaps a part by its type name and hands it the business object.</summary>
         [Fact]
         public void ReplaceControlSwapsAPartByTypeName()
