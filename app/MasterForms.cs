@@ -153,8 +153,9 @@ namespace Retail.Main.POS
         /// <summary>
         /// A stored member comes with its point and store-credit totals and shows its use-points tab; once
         /// every tab has the member, the point, store-credit and shipping tabs list the member's rows (the
-        /// shipping tab starts a new address); the commission tab shows the member's setting. A new member is
-        /// shown in the base tab too, so it does not take the Customer No of the member shown before as its own.
+        /// shipping tab fills its form from the focused first address, or starts a new one when there is none);
+        /// the commission tab shows the member's setting. A new member is shown in the base tab too, so it does
+        /// not take the Customer No of the member shown before as its own.
         /// </summary>
         protected override void OnRecordShowing(object record)
         {
@@ -178,7 +179,6 @@ namespace Retail.Main.POS
                     this.ShippingEditor.SetParamRefresh();
                     points.SetParamRefresh();
                     credits.SetParamRefresh();
-                    this.ShippingEditor.NewItem();
                 }
                 catch (Exception ex)
                 {

@@ -144,6 +144,32 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// G4: a stored member's one shipping address, its row focused as the tab lists it, is in the form
+        /// when the member is shown; its phone changed there and saved is stored on that address.
+        /// </summary>
+        [Fact]
+        public void ShippingAddressTabShowsTheFocusedAddress()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            JobScreens.SaveMember("G4E" + stamp, "G4E " + stamp, m => m.ShippingAddressList.Add(new ShippingAddress { Name = "Home " + stamp, Phone = "555-0100", RowState = E_RowState.New }));
+
+            using (frmMember form = (frmMember)JobScreens.OpenMenu("100197"))
+            {
+                form.SetRecord(((List<Member>)new BLMember().GetData()).Single(m => m.Member_CODE == "G4E" + stamp));
+                JobScreens.Pump(200);
+                Assert.Equal("Home " + stamp, JobScreens.Field<Control>(form.ShippingEditor, "txtName").Text);
+                JobScreens.Field<Control>(form.ShippingEditor, "txtPhone").Text = "555-0199";
+                form.ShippingEditor.SaveData();
+                form.Close();
+            }
+
+            List<ShippingAddress> rows = new Retail.DataLayer.TableStore(Retail.DataLayer.VarDataLayer.Default, "PB_ShippingAddress", "Customer_CODE")
+                .SelectList<ShippingAddress>("Customer_CODE = @c", null, "@c", "G4E" + stamp);
+            Assert.Equal("555-0199", Assert.Single(rows).Phone);
+        }
+
+        /// <summary>
         /// G1: a member saved in the member window with a birthday and a wedding day, opened again after
         /// another member, shows both; a shipping address saved then is stored under it.
         /// </summary>
