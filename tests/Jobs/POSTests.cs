@@ -776,6 +776,37 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Issue 89.2: in the customer search, a click on the first row's last column and Enter put that row's customer on the bill (Enter with no editor open moved on to the next row, whose customer went on the bill).</summary>
+        [Fact]
+        public void EnterOnALastColumnOfTheCustomerSearchPicksTheClickedRow()
+        {
+            using (frmPOS pos = OpenSaleScreen())
+            {
+                string code = "Z9" + DateTime.Now.ToString("HHmmssfff");
+                JobScreens.SaveMember(code + "A", "Enter " + code + " A");
+                JobScreens.SaveMember(code + "B", "Enter " + code + " B");
+                string clicked = null;
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog =>
+                {
+                    UGridView view = JobScreens.Field<UGridView>(dialog, "gvSearch");
+                    DataGridView host = (DataGridView)view.GridControl.Controls[0];
+                    MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                    clicked = ((Customer)view.GetRow(0)).Customer_CODE;
+                    System.Drawing.Rectangle cell = host.GetCellDisplayRectangle(host.Columns.Cast<DataGridViewColumn>().Last(c => c.Visible).Index, 0, false);
+                    IntPtr at = (IntPtr)(((cell.Y + 5) << 16) | (cell.X + 5));
+                    wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x201, (IntPtr)1, at) });
+                    wndProc.Invoke(host, new object[] { Message.Create(host.Handle, 0x202, IntPtr.Zero, at) });
+                    Message enter = Message.Create(host.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+                    if (!host.PreProcessMessage(ref enter)) wndProc.Invoke(host, new object[] { enter });
+                });
+                POSPopupTests.Find(pos, "txtBarcode").Text = "Enter " + code;
+                pos.Biz.Action("100383");
+                timer.Stop();
+                Assert.Equal(clicked, pos.Biz.POSH.Customer_CODE);
+                pos.Close();
+            }
+        }
+
         /// <summary>B10: 100601 shows the receipt of the bill saved last, with its print button, also on a sale screen started again; the printer's page holds its line (the item's name) and total.</summary>
         [Fact]
         public void PrintReceiptShowsTheLastBill()
