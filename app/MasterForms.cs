@@ -169,6 +169,8 @@ namespace Retail.Main.POS
             ucMemberStoreCredit credits = this.EditorControls.OfType<ucMemberStoreCredit>().First();
             this.BeginInvoke(new Action(() =>
             {
+                // the window closed before this ran: Mono still runs a call posted to a destroyed window (.NET drops it)
+                if (!this.IsHandleCreated) return;
                 try
                 {
                     List<Retail.DataAccess.CommandParameter> list = this.ShippingEditor.GetParamRefresh(member.Customer_CODE);
@@ -261,6 +263,8 @@ namespace Retail.Main.POS
             if (item == null || !this.IsHandleCreated) return;
             this.BeginInvoke(new Action(() =>
             {
+                // the window closed before this ran: Mono still runs a call posted to a destroyed window (.NET drops it)
+                if (!this.IsHandleCreated) return;
                 try
                 {
                     List<Retail.DataAccess.CommandParameter> list = this.InventoryEditor.GetParamRefresh(item.Item_CODE);

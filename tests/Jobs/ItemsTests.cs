@@ -1072,6 +1072,29 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>
+        /// Issue 89: an item or member window closed as soon as its record shows leaves nothing behind: the refresh
+        /// of its tabs it had put off reports no error afterwards (into whatever window is open next).
+        /// </summary>
+        [Fact]
+        public void WindowsClosedAsTheirRecordShowsLeaveNoErrorBehind()
+        {
+            SalesHistoryTests.Login();
+            System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+            UMessageBox.Answer = (text, caption, buttons, icon) => { messages.Add(text); return DialogResult.OK; };
+            Member member = JobScreens.SaveMember("I89" + Stamp(), "Issue 89");
+            foreach (string menu in new[] { "100035", "100197" })
+            {
+                using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu(menu))
+                {
+                    form.SetRecord(menu == "100035" ? (object)Assert.Single(new BLItem().GetData("%", "SALE003")) : member);
+                    form.Close();
+                }
+                SalesHistoryTests.Pump(300);
+            }
+            Assert.Empty(messages);
+        }
+
         /// <summary>E3: the reorder point and level set on the item window's inventory tab come back when the item is opened again.</summary>
         [Fact]
         public void ReorderSettingsComeBack()
