@@ -8,7 +8,9 @@ namespace Retail.Object
     {
         public string Address { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
+        public string IDNO { get; set; } = string.Empty;
         public string Mail { get; set; } = string.Empty;
+        public string Mobile { get; set; } = string.Empty;
         public string Name { get; set; } = string.Empty;
         public string Note { get; set; } = string.Empty;
         public string Phone { get; set; } = string.Empty;

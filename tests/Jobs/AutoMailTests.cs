@@ -213,6 +213,30 @@ namespace Retail.Tests
             Assert.Equal(new[] { "190301", "190211" }, saved.MenuManagers.Select(m => m.MenuID).ToArray());
         }
 
+        /// <summary>Issue 92.2: a name left in the definition's Customer box opens the simple people help, which shows each member's Mobile Phone and Card No. as saved.</summary>
+        [Fact]
+        public void CustomerHelpShowsTheMembersMobileAndCardNo()
+        {
+            JobScreens.Login();
+            string stamp = "Q7" + JobScreens.Stamp();
+            foreach (string suffix in new[] { "A", "B" }) JobScreens.SaveMember(stamp + suffix, "Q7 " + stamp + " " + suffix, m => { m.Mobile = "010" + suffix + stamp; m.IDNO = "ID" + suffix + stamp; });
+            List<string> shown = new List<string>();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190505"))
+            {
+                ucCustomerSearch_Simple customer = JobScreens.Field<ucCustomerSearch_Simple>(form.Editors.OfType<ucAutoMailManageBase>().Single(), "ucCustomerSearch_Cuustomer");
+                POSPopupTests.OnDialog("frmHelpCustomerSearch_Simple", dialog =>
+                {
+                    DataGridView host = (DataGridView)JobScreens.Field<UGridView>(dialog, "gvSearch").GridControl.Controls[0];
+                    foreach (DataGridViewRow row in host.Rows) shown.Add(row.Cells["colMobile"].FormattedValue + " " + row.Cells["colIDNO"].FormattedValue);
+                    dialog.Close();
+                });
+                customer.txtSearch.Text = "Q7 " + stamp;
+                typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(customer.txtSearch, new object[] { EventArgs.Empty });
+                form.Close();
+            }
+            Assert.Equal(new[] { "010A" + stamp + " IDA" + stamp, "010B" + stamp + " IDB" + stamp }, shown);
+        }
+
         /// <summary>
         /// Q1 (issue 36.4): a store saved in this session, picked in the definition's store box, gives
         /// the POS box that store's units.
