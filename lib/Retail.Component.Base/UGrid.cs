@@ -310,8 +310,8 @@ namespace Retail.Component.Base
         public bool IsUsePreview { get; set; }
 
         /// <summary>The context menu offers "new" (raises OnNewClick).</summary>
-        [Category("JalvaNiaProperty"), DefaultValue(false)]
-        public bool EnableMnuNew { get; set; }
+        [Category("JalvaNiaProperty"), DefaultValue(true)]
+        public bool EnableMnuNew { get; set; } = true;
 
         private bool m_IsRestoreHide;
         /// <summary>Hidden rows (HIDE = '1') are shown so they can be restored.</summary>
@@ -405,7 +405,7 @@ namespace Retail.Component.Base
         {
             ContextMenuStrip menu = m_ContextMenu ?? (m_ContextMenu = new ContextMenuStrip());
             menu.Items.Clear();
-            if (EnableMnuNew)
+            if (EnableMnuNew && OnNewClick != null)
                 menu.Items.Add(MenuText("New"), null, delegate { Raise(OnNewClick); });
             if (OnModifyClick != null)
                 menu.Items.Add(MenuText("Modify"), null, delegate { Raise(OnModifyClick); });

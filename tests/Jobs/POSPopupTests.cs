@@ -450,6 +450,38 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>C8: the grid's right-click "New", used twice, clears the entry boxes for a new serial each time; the serials typed are kept.</summary>
+        [Fact]
+        public void RightClickNewStartsANewSerialEachTime()
+        {
+            using (frmPOSSerailItemRegister form = OpenSerialRegister())
+            {
+                DataGridView host = (DataGridView)Find(form, "gridSerial").Controls[0];
+                System.Reflection.MethodInfo wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                // the mouse moved onto a point of a control, pressed and released there (0x201/0x202 left, 0x204/0x205 right)
+                Action<Control, int, System.Drawing.Point> click = (control, down, at) =>
+                {
+                    foreach (int msg in new[] { 0x200, down, down + 1 })
+                        wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == down ? (down == 0x204 ? 2 : 1) : 0), (IntPtr)((at.Y << 16) | at.X)) });
+                };
+                foreach (string serial in new[] { "SN-0001", "SN-0002" })
+                {
+                    Find(form, "txtSN1").Text = "half typed";
+                    click(host, 0x204, new System.Drawing.Point(host.Width / 2, host.Height / 2));
+                    Pump(300);
+                    ToolStripItem entry = Assert.Single(JobScreens.Field<ContextMenuStrip>(JobScreens.Field<UGridView>(form, "gvSerial"), "m_ContextMenu").Items.Cast<ToolStripItem>(), i => i.Text == "New");
+                    click(entry.Owner, 0x201, new System.Drawing.Point(entry.Bounds.X + 5, entry.Bounds.Y + entry.Bounds.Height / 2));
+                    Pump(300);
+                    Assert.Equal("", Find(form, "txtSN1").Text);
+                    Find(form, "txtSN1").Text = serial;
+                    Click(form, "btnInsert");
+                }
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "SN-0001", "SN-0002" }, form.GetSerialItem().Select(p => p.SerialNo1).ToArray());
+                form.Close();
+            }
+        }
+
         /// <summary>C5: refund from the receipt options turns the saved bill into a return bill on the sale screen.</summary>
         [Fact]
         public void RefundFromTheReceiptOptionsStartsAReturnOfTheBill()
