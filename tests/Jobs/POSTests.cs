@@ -797,6 +797,55 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>
+        /// B8: the function help's first row, current as it opens, takes Right and Enter (its group opens and
+        /// closes); Down and Enter pick the group's first function, which the button takes (issue 92).
+        /// </summary>
+        [Fact]
+        public void FunctionHelpFirstRowTakesRightAndEnter()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            using (Form host = new Form())
+            using (ucPOSButtonProperty property = new ucPOSButtonProperty())
+            {
+                host.Controls.Add(property);
+                host.Show();
+                POSPopupTests.Pump(200);
+                property.POSButtonType = E_ControlType.funcKey;
+                property.SetLayout(new POSButton { ButtonText = "old", ButtonValue = string.Empty, ButtonValueExtend = string.Empty });
+                List<bool> opened = new List<bool>();
+                string picked = null;
+                int errors = 0;
+                UMessageBox.Answer = (text, caption, buttons, icon) => { errors++; return DialogResult.OK; };
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmHelpFunction", dialog =>
+                {
+                    UTreelist tree = (UTreelist)POSPopupTests.Find(dialog, "TreeListF");
+                    DataGridView grid = tree.Controls.OfType<DataGridView>().Single();
+                    foreach (Keys key in new[] { Keys.Right, Keys.Return, Keys.Return })
+                    {
+                        Invoke(grid, "OnKeyDown", new KeyEventArgs(key));
+                        opened.Add(tree.Nodes[0].Expanded);
+                    }
+                    Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                    picked = tree.FocusedNode == null ? null : tree.FocusedNode.GetDisplayText(0);
+                    Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                    if (dialog.Visible) dialog.Close();
+                });
+                try
+                {
+                    Invoke(property, "txtCommand_ButtonClick", POSPopupTests.Find(property, "txtCommand"),
+                        new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton()));
+                }
+                finally { timer.Stop(); UMessageBox.Answer = null; }
+
+                Assert.Equal(0, errors);
+                Assert.Equal(new[] { true, false, true }, opened);
+                Assert.False(string.IsNullOrEmpty(picked));
+                Assert.Equal(picked, property.GetLayout().ButtonValue);
+                host.Close();
+            }
+        }
+
         /// <summary>B5: a customer found from the keyed text shows on the customer panel; 100406 takes it off, leaving the general member (issue 27).</summary>
         [Fact]
         public void CustomerPanelShowsTheBillsCustomer()

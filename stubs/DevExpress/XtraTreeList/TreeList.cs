@@ -143,6 +143,8 @@ namespace DevExpress.XtraTreeList
                 FilterNode(this, e);
                 if (e.Handled) shownCache = null;
             }
+            // As on a load from the data source, the first node shown takes the focus when none has it.
+            if (focusedNode == null) MoveFirst();
             return n;
         }
 
