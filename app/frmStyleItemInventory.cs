@@ -21,6 +21,7 @@ namespace Retail.Main.POS
         private UButton btnClose;
         private ucStyleItemInventoryList ucStyleItemInventoryList1;
         private string m_ItemCode;
+        private string m_ItemName;
 
         public frmStyleItemInventory()
         {
@@ -33,7 +34,7 @@ namespace Retail.Main.POS
             : this()
         {
             m_ItemCode = itemcode;
-            this.ucItemSearch1.SetObjectValue(itemcode, itemname);
+            m_ItemName = itemname;
         }
 
         public ucStyleItemInventoryList InventoryList { get { return ucStyleItemInventoryList1; } }
@@ -56,7 +57,13 @@ namespace Retail.Main.POS
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            if (!string.IsNullOrEmpty(m_ItemCode)) ShowItem(m_ItemCode);
+            if (!string.IsNullOrEmpty(m_ItemCode))
+            {
+                // the box is set here, as the search control's load empties it; setting it clears
+                // m_ItemCode (its change event shows no item), the box keeps the code
+                this.ucItemSearch1.SetObjectValue(m_ItemCode, m_ItemName);
+                ShowItem(this.ucItemSearch1.Text);
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -178,6 +178,35 @@ namespace Retail.Tests
         }
     
 
+        /// <summary>E6: the stock window opened from the item window names the item in its box; another item searched from the box replaces it.</summary>
+        [Fact]
+        public void StyleItemStockFromTheItemWindowNamesTheItem()
+        {
+            SalesHistoryTests.Login();
+            UForm.SubMenuOpener = MenuOpener.OpenMenu;
+            BLItem bl = new BLItem();
+            Item first = SaveStyleItemWithStock(bl), second = SaveStyleItemWithStock(bl);
+            using (frmItem form = (frmItem)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", first.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Call(form.EditorControls.OfType<ucItemInventory>().Single(), "lblTotalInventory_Click", null, EventArgs.Empty);
+                SalesHistoryTests.Pump(300);
+                using (frmStyleItemInventory stock = Application.OpenForms.OfType<frmStyleItemInventory>().Single())
+                {
+                    ucItemSearch box = Field<ucItemSearch>(stock, "ucItemSearch1");
+                    Assert.Equal(new[] { first.ItemName, first.Item_CODE }, new[] { box.Caption, box.Text });
+                    Assert.Equal(3m, Field<UGridView>(stock.InventoryList, "gvList").Columns["Sum"].SummaryItem.SummaryValue);
+                    box.Caption = second.ItemName;
+                    Call(box, "txtSearch_Leave", null, EventArgs.Empty);
+                    Assert.Equal(new[] { second.ItemName, second.Item_CODE }, new[] { box.Caption, box.Text });
+                    Assert.Equal(second.Item_CODE, Field<string>(stock, "m_ItemCode"));
+                    stock.Close();
+                }
+                form.Close();
+            }
+        }
+
         /// <summary>A style item of two colours (Blue, Red) by two lengths (S, M), its Red M with 3 in stock in the login store.</summary>
         static Item SaveStyleItemWithStock(BLItem bl)
         {
