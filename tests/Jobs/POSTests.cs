@@ -752,18 +752,8 @@ namespace Retail.Tests
         [Fact]
         public void ButtonPropertyTakesTheFunctionPickedInTheHelp()
         {
-            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
-            using (Form host = new Form())
-            using (ucPOSButtonProperty property = new ucPOSButtonProperty())
-            {
-                host.Controls.Add(property);
-                host.Show();
-                POSPopupTests.Pump(200);
-                property.POSButtonType = E_ControlType.funcKey;
-                property.SetLayout(new POSButton { ButtonText = "old", ButtonValue = string.Empty, ButtonValueExtend = string.Empty });
-
-                int listed = -1;
-                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmHelpFunction", dialog =>
+            int listed = -1;
+            OpenFunctionHelp(dialog =>
                 {
                     UTreelist tree = (UTreelist)POSPopupTests.Find(dialog, "TreeListF");
                     List<DevExpress.XtraTreeList.Nodes.TreeListNode> nodes = new List<DevExpress.XtraTreeList.Nodes.TreeListNode>();
@@ -774,27 +764,23 @@ namespace Retail.Tests
                     if (cash == null) { dialog.Close(); return; }
                     tree.FocusedNode = cash;
                     Invoke(tree, "OnKeyDown", new KeyEventArgs(Keys.Return));
-                });
-                Invoke(property, "txtCommand_ButtonClick", POSPopupTests.Find(property, "txtCommand"),
-                    new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton()));
-                timer.Stop();
-
-                Assert.True(listed > 20, "functions listed: " + listed);
-                // a caption typed after the pick wins over the function's name on the key
-                POSPopupTests.Find(property, "txtButtonName").Text = "Pay now";
-                POSButton button = property.GetLayout();
-                Assert.Equal("100420", button.ButtonValue);
-                Assert.Equal("Cash", button.ButtonValueName);
-                POSButtonLayout page = new BLPOSWorkDisplay().NewPOSButtonLayout(E_ControlType.BasicButton, 1, 1);
-                page.POSButtonList[0] = button;
-                using (ucPOSButtonLayout buttons = new ucPOSButtonLayout())
+                }, (host, property) =>
                 {
-                    host.Controls.Add(buttons);
-                    buttons.SetLayout(page);
-                    Assert.Equal("Pay now", POSPopupTests.Find(buttons, "btnPOS_0_0").Text);
-                }
-                host.Close();
-            }
+                    Assert.True(listed > 20, "functions listed: " + listed);
+                    // a caption typed after the pick wins over the function's name on the key
+                    POSPopupTests.Find(property, "txtButtonName").Text = "Pay now";
+                    POSButton button = property.GetLayout();
+                    Assert.Equal("100420", button.ButtonValue);
+                    Assert.Equal("Cash", button.ButtonValueName);
+                    POSButtonLayout page = new BLPOSWorkDisplay().NewPOSButtonLayout(E_ControlType.BasicButton, 1, 1);
+                    page.POSButtonList[0] = button;
+                    using (ucPOSButtonLayout buttons = new ucPOSButtonLayout())
+                    {
+                        host.Controls.Add(buttons);
+                        buttons.SetLayout(page);
+                        Assert.Equal("Pay now", POSPopupTests.Find(buttons, "btnPOS_0_0").Text);
+                    }
+                });
         }
 
         /// <summary>
@@ -804,20 +790,13 @@ namespace Retail.Tests
         [Fact]
         public void FunctionHelpFirstRowTakesRightAndEnter()
         {
-            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
-            using (Form host = new Form())
-            using (ucPOSButtonProperty property = new ucPOSButtonProperty())
+            List<bool> opened = new List<bool>();
+            string picked = null, stored = null;
+            int errors = 0;
+            UMessageBox.Answer = (text, caption, buttons, icon) => { errors++; return DialogResult.OK; };
+            try
             {
-                host.Controls.Add(property);
-                host.Show();
-                POSPopupTests.Pump(200);
-                property.POSButtonType = E_ControlType.funcKey;
-                property.SetLayout(new POSButton { ButtonText = "old", ButtonValue = string.Empty, ButtonValueExtend = string.Empty });
-                List<bool> opened = new List<bool>();
-                string picked = null;
-                int errors = 0;
-                UMessageBox.Answer = (text, caption, buttons, icon) => { errors++; return DialogResult.OK; };
-                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmHelpFunction", dialog =>
+                OpenFunctionHelp(dialog =>
                 {
                     UTreelist tree = (UTreelist)POSPopupTests.Find(dialog, "TreeListF");
                     DataGridView grid = tree.Controls.OfType<DataGridView>().Single();
@@ -830,18 +809,35 @@ namespace Retail.Tests
                     picked = tree.FocusedNode == null ? null : tree.FocusedNode.GetDisplayText(0);
                     Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Return));
                     if (dialog.Visible) dialog.Close();
-                });
+                }, (host, property) => stored = property.GetLayout().ButtonValue);
+            }
+            finally { UMessageBox.Answer = null; }
+            Assert.Equal(0, errors);
+            Assert.Equal(new[] { true, false, true }, opened);
+            Assert.False(string.IsNullOrEmpty(picked));
+            Assert.Equal(picked, stored);
+        }
+
+        /// <summary>B8: opens the function help from a function key's button editor, runs inHelp in it, then after on the editor.</summary>
+        static void OpenFunctionHelp(Action<Form> inHelp, Action<Form, ucPOSButtonProperty> after)
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            using (Form host = new Form())
+            using (ucPOSButtonProperty property = new ucPOSButtonProperty())
+            {
+                host.Controls.Add(property);
+                host.Show();
+                POSPopupTests.Pump(200);
+                property.POSButtonType = E_ControlType.funcKey;
+                property.SetLayout(new POSButton { ButtonText = "old", ButtonValue = string.Empty, ButtonValueExtend = string.Empty });
+                System.Windows.Forms.Timer timer = POSPopupTests.OnDialog("frmHelpFunction", inHelp);
                 try
                 {
                     Invoke(property, "txtCommand_ButtonClick", POSPopupTests.Find(property, "txtCommand"),
                         new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton()));
                 }
-                finally { timer.Stop(); UMessageBox.Answer = null; }
-
-                Assert.Equal(0, errors);
-                Assert.Equal(new[] { true, false, true }, opened);
-                Assert.False(string.IsNullOrEmpty(picked));
-                Assert.Equal(picked, property.GetLayout().ButtonValue);
+                finally { timer.Stop(); }
+                after(host, property);
                 host.Close();
             }
         }

@@ -155,13 +155,7 @@ namespace Retail.Tests
             BLItem bl = new BLItem();
             Item parent = SaveStyleItemWithStock(bl);
 
-            using (frmItem form = (frmItem)SalesHistoryTests.OpenMenu("100035"))
-            {
-                form.SetRecord(Assert.Single(bl.GetData("%", parent.Item_CODE)));
-                SalesHistoryTests.Pump(300);
-                Call(form.EditorControls.OfType<ucItemInventory>().Single(), "lblTotalInventory_Click", null, EventArgs.Empty);
-                SalesHistoryTests.Pump(300);
-                using (frmStyleItemInventory stock = Application.OpenForms.OfType<frmStyleItemInventory>().Single())
+            OpenStockFromItemWindow(bl, parent, stock =>
                 {
                     UGridView grid = Field<UGridView>(stock.InventoryList, "gvList");
                     Assert.Equal(new[] { "Style2", "Blue", "Red", "Sum" }, grid.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.FieldName));
@@ -171,10 +165,7 @@ namespace Retail.Tests
                     // the Total column adds up the colours of its row ([Blue] + [Red]), and its footer the rows
                     Assert.Equal(3, grid.GetRowCellValue(m, "Sum"));
                     Assert.Equal(3m, grid.Columns["Sum"].SummaryItem.SummaryValue);
-                    stock.Close();
-                }
-                form.Close();
-            }
+                });
         }
     
 
@@ -186,13 +177,7 @@ namespace Retail.Tests
             UForm.SubMenuOpener = MenuOpener.OpenMenu;
             BLItem bl = new BLItem();
             Item first = SaveStyleItemWithStock(bl), second = SaveStyleItemWithStock(bl);
-            using (frmItem form = (frmItem)SalesHistoryTests.OpenMenu("100035"))
-            {
-                form.SetRecord(Assert.Single(bl.GetData("%", first.Item_CODE)));
-                SalesHistoryTests.Pump(300);
-                Call(form.EditorControls.OfType<ucItemInventory>().Single(), "lblTotalInventory_Click", null, EventArgs.Empty);
-                SalesHistoryTests.Pump(300);
-                using (frmStyleItemInventory stock = Application.OpenForms.OfType<frmStyleItemInventory>().Single())
+            OpenStockFromItemWindow(bl, first, stock =>
                 {
                     ucItemSearch box = Field<ucItemSearch>(stock, "ucItemSearch1");
                     Assert.Equal(new[] { first.ItemName, first.Item_CODE }, new[] { box.Caption, box.Text });
@@ -201,6 +186,21 @@ namespace Retail.Tests
                     Call(box, "txtSearch_Leave", null, EventArgs.Empty);
                     Assert.Equal(new[] { second.ItemName, second.Item_CODE }, new[] { box.Caption, box.Text });
                     Assert.Equal(second.Item_CODE, Field<string>(stock, "m_ItemCode"));
+                });
+        }
+
+        /// <summary>Opens the item in the item window and its stock window by a click on On Hand, checks the stock window, closes both.</summary>
+        static void OpenStockFromItemWindow(BLItem bl, Item item, Action<frmStyleItemInventory> check)
+        {
+            using (frmItem form = (frmItem)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(bl.GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Call(form.EditorControls.OfType<ucItemInventory>().Single(), "lblTotalInventory_Click", null, EventArgs.Empty);
+                SalesHistoryTests.Pump(300);
+                using (frmStyleItemInventory stock = Application.OpenForms.OfType<frmStyleItemInventory>().Single())
+                {
+                    check(stock);
                     stock.Close();
                 }
                 form.Close();
