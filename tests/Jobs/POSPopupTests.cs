@@ -58,6 +58,15 @@ namespace Retail.Tests
             return found;
         }
 
+        /// <summary>The mouse moved onto the left of a rectangle of a control, pressed and released there (0x201/0x202 left, 0x204/0x205 right).</summary>
+        internal static void MouseClick(Control control, int down, System.Drawing.Rectangle at)
+        {
+            System.Reflection.MethodInfo wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            IntPtr xy = (IntPtr)(((at.Y + at.Height / 2) << 16) | (at.X + 5));
+            foreach (int msg in new[] { 0x200, down, down + 1 })
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == down ? (down == 0x204 ? 2 : 1) : 0), xy) });
+        }
+
         /// <summary>A click as the user gives it (the control's OnClick).</summary>
         internal static void Click(Control root, string name)
         {
@@ -457,20 +466,13 @@ namespace Retail.Tests
             using (frmPOSSerailItemRegister form = OpenSerialRegister())
             {
                 DataGridView host = (DataGridView)Find(form, "gridSerial").Controls[0];
-                System.Reflection.MethodInfo wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                // the mouse moved onto a point of a control, pressed and released there (0x201/0x202 left, 0x204/0x205 right)
-                Action<Control, int, System.Drawing.Point> click = (control, down, at) =>
-                {
-                    foreach (int msg in new[] { 0x200, down, down + 1 })
-                        wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == down ? (down == 0x204 ? 2 : 1) : 0), (IntPtr)((at.Y << 16) | at.X)) });
-                };
                 foreach (string serial in new[] { "SN-0001", "SN-0002" })
                 {
                     Find(form, "txtSN1").Text = "half typed";
-                    click(host, 0x204, new System.Drawing.Point(host.Width / 2, host.Height / 2));
+                    MouseClick(host, 0x204, new System.Drawing.Rectangle(host.Width / 2, 0, 0, host.Height));
                     Pump(300);
                     ToolStripItem entry = Assert.Single(JobScreens.Field<ContextMenuStrip>(JobScreens.Field<UGridView>(form, "gvSerial"), "m_ContextMenu").Items.Cast<ToolStripItem>(), i => i.Text == "New");
-                    click(entry.Owner, 0x201, new System.Drawing.Point(entry.Bounds.X + 5, entry.Bounds.Y + entry.Bounds.Height / 2));
+                    MouseClick(entry.Owner, 0x201, entry.Bounds);
                     Pump(300);
                     Assert.Equal("", Find(form, "txtSN1").Text);
                     Find(form, "txtSN1").Text = serial;

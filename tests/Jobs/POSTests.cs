@@ -489,28 +489,20 @@ namespace Retail.Tests
                     UGridView view = JobScreens.Field<UGridView>(dialog, "gvTotal");
                     ToolStripItem entry = JobScreens.Field<List<ToolStripMenuItem>>(view, "m_UserDefineMenus").Single();
                     DataGridView host = (DataGridView)view.GridControl.Controls[0];
-                    MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
-                    // the mouse moved onto the left of a rectangle of a control, pressed and released there (0x201/0x202 left, 0x204/0x205 right)
-                    Action<Control, int, System.Drawing.Rectangle> click = (control, down, at) =>
-                    {
-                        IntPtr xy = (IntPtr)(((at.Y + at.Height / 2) << 16) | (at.X + 5));
-                        foreach (int msg in new[] { 0x200, down, down + 1 })
-                            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == down ? (down == 0x204 ? 2 : 1) : 0), xy) });
-                    };
                     // each closing's confirmation searched, its row right-clicked, "Z Report" clicked
                     foreach (WorkChange batch in batches)
                     {
                         ((UComboBox)POSPopupTests.Find(dialog, "cboConfirm")).MovebyValue(batch.Confirm_Date + LoginSystem.Instance.SpliterChar + batch.Confirm_Employee);
                         POSPopupTests.Click(dialog, "btnSearch");
                         int row = Enumerable.Range(0, view.RowCount).First(r => ((EmployeeChangeTotal)view.GetRow(r)).BatchNumber == batch.BatchNumber);
-                        click(host, 0x204, host.GetCellDisplayRectangle(host.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row, false));
+                        POSPopupTests.MouseClick(host, 0x204, host.GetCellDisplayRectangle(host.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row, false));
                         POSPopupTests.Pump(300);
                         System.Windows.Forms.Timer opened = POSPopupTests.OnDialog("frmZReport", report =>
                         {
                             z.Add(((ReceiptLabelLayout)((ucReceiptLabelLayoutPreview)POSPopupTests.Find(report, "ucReceipt")).ReceiptLayout).ReceiptLabelList.Select(l => l.Text).ToList());
                             report.Close();
                         });
-                        click(entry.Owner, 0x201, entry.Bounds);
+                        POSPopupTests.MouseClick(entry.Owner, 0x201, entry.Bounds);
                         POSPopupTests.Pump(500);
                         opened.Stop();
                     }
