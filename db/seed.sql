@@ -239,7 +239,6 @@ INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, T
 ('190100', '190100', 'M', 'Items', 'Items', '', 0, '0', '1', ''),
 ('100035', '190100', 'M', 'Item', 'Item', 'Retail.Main.POS.frmItem', 1, '0', '0', ''),
 ('190101', '190100', 'M', 'Quick item', 'Quick item', 'Retail.Component.Extend.ucItemCreateBasicInfo', 2, '0', '0', ''),
-('190102', '190100', 'M', 'Item inventory', 'Item inventory', 'Retail.Component.Extend.ucItemInventory', 3, '0', '0', ''),
 ('190103', '190100', 'M', 'Serial items', 'Serial items', 'Retail.Main.POS.frmSerialItems', 4, '0', '0', ''),
 ('190104', '190100', 'M', 'Style item inventory', 'Style item inventory', 'Retail.Main.POS.frmStyleItemInventory', 5, '0', '0', ''),
 ('190105', '190100', 'M', 'Item import / export', 'Item import / export', 'Retail.Main.POS.frmMasterItem', 6, '0', '0', ''),
