@@ -354,6 +354,12 @@ namespace Retail.Main.POS
             this.Name = "frmRolePolicy";
         }
 
+        /// <summary>The employees tab lists copies of the session's employee list and its Delete writes only the copy: the list is read again before a role is shown.</summary>
+        protected override void OnRecordShowing(object record)
+        {
+            VarObject.g_EmployeeInfo.m_EmployeeList = (List<Employee>)new BLEmployee().GetData();
+        }
+
         /// <summary>The employees tab writes the employees given the role (their rows, not the role's), after the role.</summary>
         protected override void OnRecordSaved(object record)
         {

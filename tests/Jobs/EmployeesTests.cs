@@ -228,6 +228,19 @@ namespace Retail.Tests
             Assert.Equal("0", saved.RoleMenuControlList.Single(c => c.MenuID == "100197").UseLevel);
         }
 
+        /// <summary>Picks the employees on the role's employees tab: a click on its new item row opens the employee picker.</summary>
+        static void PickEmployees(ucEmployeeRolePolicy employees, string[] codes)
+        {
+            POSPopupTests.OnDialog("frmHelpCustomer", dialog =>
+            {
+                ((frmHelpCustomer)dialog).SelectedList.AddRange(codes.Select(c => new Customer { Customer_CODE = c }));
+                dialog.DialogResult = DialogResult.OK;
+            });
+            Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(employees, "gvEmployeeRolePolicyList");
+            view.FocusedRowHandle = view.NewItemRow;
+            typeof(ucEmployeeRolePolicy).GetMethod("gvEmployeeRolePolicyList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(employees, new object[] { view, EventArgs.Empty });
+        }
+
         /// <summary>
         /// I3: two employees picked on a role's employees tab (menu 190402), one of them saved in the employee
         /// window (190401) just before, are stored with the role and listed when the role is opened again.
@@ -257,14 +270,7 @@ namespace Retail.Tests
             {
                 form.SetRecord(((List<RolePolicy>)new BLRolePolicy().GetData()).Single(r => r.RoleName == role.RoleName));
                 ucEmployeeRolePolicy employees = form.Editors.OfType<ucEmployeeRolePolicy>().Single();
-                POSPopupTests.OnDialog("frmHelpCustomer", dialog =>
-                {
-                    ((frmHelpCustomer)dialog).SelectedList.AddRange(codes.Select(c => new Customer { Customer_CODE = c }));
-                    dialog.DialogResult = DialogResult.OK;
-                });
-                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(employees, "gvEmployeeRolePolicyList");
-                view.FocusedRowHandle = view.NewItemRow;
-                typeof(ucEmployeeRolePolicy).GetMethod("gvEmployeeRolePolicyList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(employees, new object[] { view, EventArgs.Empty });
+                PickEmployees(employees, codes);
                 form.SaveRecord();
 
                 JobScreens.Login();
@@ -272,6 +278,48 @@ namespace Retail.Tests
                 Assert.Equal(codes, JobScreens.Field<List<Employee>>(employees, "m_EmployeeList").Select(e => e.Employee_CODE).OrderBy(c => c));
                 form.Close();
             }
+        }
+
+        /// <summary>
+        /// Issue 95.4: of two employees picked on a role's employees tab (menu 190402) and saved, one taken out by the
+        /// grid's right-click Delete is no longer listed when the role is opened again, and the next Save leaves him out.
+        /// </summary>
+        [Fact]
+        public void EmployeeDeletedFromARoleStaysOut()
+        {
+            string stamp = JobScreens.Stamp();
+            RolePolicy role = (RolePolicy)new BLRolePolicy().NewItem();
+            role.RoleName = "I95 " + stamp;
+            new BLRolePolicy().SaveData(role);
+            string[] codes = new[] { "A", "B" }.Select(n =>
+            {
+                Employee employee = (Employee)new BLEmployee().NewItem();
+                employee.Name = "I95" + n + " " + stamp;
+                employee.Store_CODE = "0001";
+                new BLEmployee().SaveData(employee);
+                return employee.Employee_CODE;
+            }).ToArray();
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190402"))
+            {
+                Func<RolePolicy> stored = () => ((List<RolePolicy>)new BLRolePolicy().GetData()).Single(r => r.RoleName == role.RoleName);
+                form.SetRecord(stored());
+                ucEmployeeRolePolicy employees = form.Editors.OfType<ucEmployeeRolePolicy>().Single();
+                PickEmployees(employees, codes);
+                form.SaveRecord();
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(employees, "gvEmployeeRolePolicyList");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((Employee)view.GetRow(i)).Employee_CODE == codes[0]);
+                UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.Yes;
+                try { view.BuildContextMenu().Items.Cast<ToolStripItem>().Single(i => i.Text == "Delete").PerformClick(); }
+                finally { UMessageBox.Answer = null; }
+
+                form.SetRecord(stored());
+                Assert.Equal(new[] { codes[1] }, JobScreens.Field<List<Employee>>(employees, "m_EmployeeList").Select(e => e.Employee_CODE));
+                form.SaveRecord();
+                form.Close();
+            }
+            Assert.Equal("", new BLEmployee().GetEmployee(codes[0]).RoleID ?? "");
+            Assert.Equal(role.RoleID, new BLEmployee().GetEmployee(codes[1]).RoleID);
         }
 
         /// <summary>Issue 50.8: the role's employee list (menu 190402) shows each employee's store by name.</summary>
