@@ -103,7 +103,7 @@ T.append(table('PB_RolePolicy','RolePolicy',['RoleID'],[('RoleName',V),('Memo','
 T.append(table('PB_RoleMenuControl','RoleMenuControl',['RoleID','MenuID']))
 T.append(table('PB_POSWorkDisplay','POSWorkDisplay',['DisplayCode'],[('DisplayName',V),('DisplayClass','LONGTEXT NULL'),('MainAssembly',V),('MainLayout','LONGTEXT NULL'),('IsScrollableMenu',H),('HIDE',H)]))
 T.append(table('PB_Company','Company',['CompanyID'],[('CompanyID',"VARCHAR(50) NOT NULL DEFAULT '1'"),('BusinessName',V),('HIDE',H)],drop=('Customer',)))
-T.append(table('PB_ZipCode','ZipCode',['ZIP','SNO'],[('SNO','INT NOT NULL DEFAULT 0'),('SIDO',V),('GUGUN',V),('DONG',V),('RI',V),('BUNJI',V),('HIDE',H)]))
+T.append(table('PB_ZipCode','ZipCode',['SNO'],[('SNO','INT NOT NULL DEFAULT 0'),('SIDO',V),('GUGUN',V),('DONG',V),('RI',V),('BUNJI',V),('HIDE',H)],over={'ZIP':"VARCHAR(50) NOT NULL DEFAULT ''"}))
 T.append(table('PB_Account','Account',['ACCOUNT_CODE'],[('Name',V),('HIDE',H)]))
 T.append(table('PB_TaxSalesH','TaxSalesH',['TaxSalesH_CODE'],[('TaxSalesHName',V),('TaxRate',DEC),('VatInclude',H),('HIDE',H)],drop=('TaxList',)))
 T.append(table('PB_WareHouse','WareHouse',['Store_CODE','Warehouse_CODE'],[('WareHouseName',V),('BasicWareHouse',H),('HIDE',H)]))

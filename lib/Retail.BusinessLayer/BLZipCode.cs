@@ -26,7 +26,7 @@ namespace Retail.BusinessLayer
 
         protected override string[] KeyColumns
         {
-            get { return new[] { "ZIP", "SNO" }; }
+            get { return new[] { "SNO" }; }
         }
 
         /// <summary>
@@ -46,10 +46,10 @@ namespace Retail.BusinessLayer
                 "ZIP", "@t", searchtext ?? string.Empty);
         }
 
-        /// <summary>A new row gets the next number (SNO) among the rows of its ZIP; a stored row keeps its own.</summary>
+        /// <summary>A new row gets the next number (SNO) of the table; a stored row keeps its own, so a changed ZIP updates it.</summary>
         protected override void BeforeSave(ZipCode item)
         {
-            if (string.IsNullOrEmpty(item.SNO)) item.SNO = this.Store.NextCode("SNO", 1, "ZIP = @z", "@z", item.ZIP);
+            if (string.IsNullOrEmpty(item.SNO)) item.SNO = this.Store.NextCode("SNO", 1, null);
         }
     }
 }

@@ -808,6 +808,48 @@ namespace Retail.Tests
             Assert.Single((List<ZipCode>)new BLZipCode().GetData("Z" + stamp), z => z.SIDO == "G1 state");
         }
 
+        /// <summary>Issue 95.2: the member window's zip help changes a stored zip's code by right-click Modify, twice in a row; only the new code is stored and listed.</summary>
+        [Fact]
+        public void MemberZipHelpModifyChangesTheZipCode()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            new BLZipCode().SaveData(new ZipCode { ZIP = "Z" + stamp, SIDO = "G1 state", HIDE = "0" });
+            int listed = 0;
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                ucZipSearch zip = (ucZipSearch)form.EditorControls.OfType<ucMemberBase>().Single().Controls.Find("txtZip", true).Single();
+                POSPopupTests.OnDialog("frmHelpZip", help =>
+                {
+                    POSPopupTests.Find(help, "txtSearch").Text = stamp;
+                    POSPopupTests.Click(help, "btnSearch");
+                    DataGridView host = POSTests.AllControls(help).OfType<DataGridView>().Single();
+                    foreach (string code in new[] { "Y" + stamp, "X" + stamp })
+                    {
+                        POSPopupTests.OnDialog("frmUserControl", dialog =>
+                        {
+                            POSPopupTests.Find(dialog, "TxtZIP").Text = code;
+                            POSPopupTests.Click(dialog, "BtnSaveClose");
+                            dialog.Close();
+                        });
+                        POSPopupTests.MouseClick(host, 0x204, host.GetRowDisplayRectangle(0, false));
+                        POSPopupTests.Pump(300);
+                        ToolStripItem modify = JobScreens.Field<ContextMenuStrip>(JobScreens.Field<Retail.Component.Base.UGridView>(help, "gvSearch"), "m_ContextMenu").Items.Cast<ToolStripItem>().Single(i => i.Text == "Modify");
+                        POSPopupTests.MouseClick(modify.Owner, 0x201, modify.Bounds);
+                        POSPopupTests.Pump(300);
+                    }
+                    listed = host.Rows.Count;
+                    help.Close();
+                });
+                Retail.Component.Base.UButtonEdit box = JobScreens.Field<Retail.Component.Base.UButtonEdit>(zip, "txtSearch");
+                box.PerformClick(box.Properties.Buttons[0]);
+                form.Close();
+            }
+
+            Assert.Equal(new[] { "X" + stamp }, ((List<ZipCode>)new BLZipCode().GetData(stamp)).Select(z => z.ZIP).ToArray());
+            Assert.Equal(1, listed);
+        }
+
         /// <summary>G5: the people lookup box keeps its text box in the cell beside the label, so without the label it still has the width to be typed in.</summary>
         [Fact]
         public void LookupBoxTextSitsBesideItsLabel()
