@@ -1162,6 +1162,35 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E3 (issue 95.3): a stored vendor price hidden by the inventory tab's right-click Delete, then Restore, is saved shown.</summary>
+        [Fact]
+        public void RestoredVendorPriceIsSavedShown()
+        {
+            SalesHistoryTests.Login();
+            Item item = SaveItem("E3D " + Stamp(), "E3D" + Stamp(), "I0100", "I2001");
+            Rows("INSERT INTO PB_CustomerPrice (Store_CODE, Customer_CODE, Item_CODE, Price, HIDE) VALUES ('" + LoginEmployee.Instance.Store_CODE + "', 'V00001', @c, 2, '0'); SELECT 1", item.Item_CODE);
+
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                form.SetRecord(Assert.Single(new BLItem().GetData("%", item.Item_CODE)));
+                SalesHistoryTests.Pump(300);
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.EditorControls.OfType<ucItemInventory>().Single(), "gvCustomerPrice");
+                DataGridView host = (DataGridView)view.GridControl.Controls[0];
+                foreach (string text in new[] { "Delete", "Restore" })
+                {
+                    // the price row (under the new item row) right-clicked, the entry clicked
+                    POSPopupTests.MouseClick(host, 0x204, host.GetCellDisplayRectangle(host.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, host.RowCount - 1, false));
+                    SalesHistoryTests.Pump(300);
+                    ToolStripItem entry = Assert.Single(JobScreens.Field<ContextMenuStrip>(view, "m_ContextMenu").Items.Cast<ToolStripItem>(), i => i.Text == text);
+                    POSPopupTests.MouseClick(entry.Owner, 0x201, entry.Bounds);
+                    SalesHistoryTests.Pump(300);
+                }
+                form.SaveRecord();
+                form.Close();
+            }
+            Assert.Equal("0", Convert.ToString(Rows("SELECT HIDE FROM PB_CustomerPrice WHERE Item_CODE = @c", item.Item_CODE).Rows[0][0]));
+        }
+
         /// <summary>E3: the inventory tab's history shows who last changed, ordered, received and sold the item.</summary>
         [Fact]
         public void InventoryHistoryShowsTheChangeOrderReceivingAndSale()
