@@ -1168,7 +1168,11 @@ namespace Retail.Tests
         {
             SalesHistoryTests.Login();
             Item item = SaveItem("E3D " + Stamp(), "E3D" + Stamp(), "I0100", "I2001");
-            Rows("INSERT INTO PB_CustomerPrice (Store_CODE, Customer_CODE, Item_CODE, Price, HIDE) VALUES ('" + LoginEmployee.Instance.Store_CODE + "', 'V00001', @c, 2, '0'); SELECT 1", item.Item_CODE);
+            Retail.DataAccess.CommandParameter insert = new Retail.DataAccess.CommandParameter(
+                "INSERT INTO PB_CustomerPrice (Store_CODE, Customer_CODE, Item_CODE, Price, HIDE) VALUES (@s, 'V00001', @c, 2, '0')", CommandType.Text);
+            insert.AddParameter("@s", LoginEmployee.Instance.Store_CODE);
+            insert.AddParameter("@c", item.Item_CODE);
+            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref insert);
 
             using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
             {
