@@ -48,11 +48,11 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// A1: typing in the main window's menu search filters the tree to the matching entry under its
-        /// branch; Down and Enter pick it and MenuSelected hands the host the menu row with its screen.
+        /// The main window's menu search on a form of its own: each word is typed in the box in turn,
+        /// the shown rows are checked, and the keys are pressed in the box; returns the entry
+        /// MenuSelected handed on, null when none was.
         /// </summary>
-        [Fact]
-        public void MenuSearchPicksTheMatchingEntry()
+        static MenuManager SearchMenu(string[] words, Action<TreeList> shown, params Keys[] keys)
         {
             JobScreens.Login();
             using (Form form = new Form())
@@ -66,15 +66,42 @@ namespace Retail.Tests
                 TreeList tree = JobScreens.Field<TreeList>(menu, "TreeListM");
                 Assert.True(tree.Nodes.Count > 0);
                 search.Focus();
-                menu.SearchObject("Options");
-                JobScreens.Pump(400);
-                // the branch and its matching entry are all that is shown
-                Assert.Equal(new[] { "190500", "190501" }, Enumerable.Range(0, tree.VisibleNodesCount).Select(i => Convert.ToString(tree.GetNodeByVisibleIndex(i)["MenuID"])).ToArray());
-                search.SendKey(Keys.Down);
-                search.SendKey(Keys.Return);
-                Assert.NotNull(selected);
-                Assert.Equal("Retail.Component.Extend.ucOptions", selected.UIClass);
+                foreach (string word in words)
+                {
+                    menu.SearchObject(word);
+                    JobScreens.Pump(400);
+                }
+                shown(tree);
+                foreach (Keys key in keys) search.SendKey(key);
+                return selected;
             }
+        }
+
+        /// <summary>
+        /// A1: typing in the main window's menu search filters the tree to the matching entry under its
+        /// branch; Down and Enter pick it and MenuSelected hands the host the menu row with its screen.
+        /// </summary>
+        [Fact]
+        public void MenuSearchPicksTheMatchingEntry()
+        {
+            MenuManager selected = SearchMenu(new[] { "Options" },
+                // the branch and its matching entry are all that is shown
+                tree => Assert.Equal(new[] { "190500", "190501" }, Enumerable.Range(0, tree.VisibleNodesCount).Select(i => Convert.ToString(tree.GetNodeByVisibleIndex(i)["MenuID"])).ToArray()),
+                Keys.Down, Keys.Return);
+            Assert.NotNull(selected);
+            Assert.Equal("Retail.Component.Extend.ucOptions", selected.UIClass);
+        }
+
+        /// <summary>
+        /// A1: after a word with no hits has emptied the tree, a word with hits shows its branch current
+        /// as before: the first Enter steps into the branch and the second opens its first hit.
+        /// </summary>
+        [Fact]
+        public void MenuSearchAfterAWordWithNoHitsOpensTheFirstHit()
+        {
+            MenuManager selected = SearchMenu(new[] { "Zzqx", "Coupon" }, tree => Assert.Equal("190100", Convert.ToString(tree.FocusedNode?["MenuID"])), Keys.Return, Keys.Return);
+            Assert.NotNull(selected);
+            Assert.Equal("Retail.Main.POS.frmCoupon", selected.UIClass);
         }
 
         /// <summary>

@@ -398,8 +398,8 @@ namespace DevExpress.XtraTreeList
                 if (FilterNode != null && OptionsBehavior.EnableFiltering) FilterNode(this, e);
             }));
             EndUpdate();
-            // A focused node the filter hid gives the focus to the first node still shown.
-            if (focusedNode != null && GetVisibleIndexByNode(focusedNode) < 0) SetFocusedNode(GetNodeByVisibleIndex(0));
+            // As on AppendNode, the first node still shown takes the focus when none has it or the filter hid the focused one.
+            if (focusedNode == null || GetVisibleIndexByNode(focusedNode) < 0) MoveFirst();
         }
 
         public void ClearFindFilter() { ApplyFindFilter(""); }
