@@ -241,6 +241,26 @@ namespace Retail.Tests
             typeof(ucEmployeeRolePolicy).GetMethod("gvEmployeeRolePolicyList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(employees, new object[] { view, EventArgs.Empty });
         }
 
+        /// <summary>A role stored under the name.</summary>
+        static RolePolicy SaveRole(string name)
+        {
+            RolePolicy role = (RolePolicy)new BLRolePolicy().NewItem();
+            role.RoleName = name;
+            new BLRolePolicy().SaveData(role);
+            return role;
+        }
+
+        /// <summary>An employee of store 0001 stored under the name, with the role given ("" for none).</summary>
+        static Employee SaveEmployee(string name, string roleid)
+        {
+            Employee employee = (Employee)new BLEmployee().NewItem();
+            employee.Name = name;
+            employee.Store_CODE = "0001";
+            employee.RoleID = roleid;
+            new BLEmployee().SaveData(employee);
+            return employee;
+        }
+
         /// <summary>
         /// I3: two employees picked on a role's employees tab (menu 190402), one of them saved in the employee
         /// window (190401) just before, are stored with the role and listed when the role is opened again.
@@ -249,13 +269,8 @@ namespace Retail.Tests
         public void RoleEmployeesTabStoresThePickedEmployees()
         {
             string stamp = JobScreens.Stamp();
-            Employee before = (Employee)new BLEmployee().NewItem();
-            before.Name = "I3A " + stamp;
-            before.Store_CODE = "0001";
-            new BLEmployee().SaveData(before);
-            RolePolicy role = (RolePolicy)new BLRolePolicy().NewItem();
-            role.RoleName = "I3 " + stamp;
-            new BLRolePolicy().SaveData(role);
+            Employee before = SaveEmployee("I3A " + stamp, "");
+            RolePolicy role = SaveRole("I3 " + stamp);
             JobScreens.Login();
             string[] codes;
             using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190401"))
@@ -288,17 +303,8 @@ namespace Retail.Tests
         public void EmployeeDeletedFromARoleStaysOut()
         {
             string stamp = JobScreens.Stamp();
-            RolePolicy role = (RolePolicy)new BLRolePolicy().NewItem();
-            role.RoleName = "I95 " + stamp;
-            new BLRolePolicy().SaveData(role);
-            string[] codes = new[] { "A", "B" }.Select(n =>
-            {
-                Employee employee = (Employee)new BLEmployee().NewItem();
-                employee.Name = "I95" + n + " " + stamp;
-                employee.Store_CODE = "0001";
-                new BLEmployee().SaveData(employee);
-                return employee.Employee_CODE;
-            }).ToArray();
+            RolePolicy role = SaveRole("I95 " + stamp);
+            string[] codes = new[] { "A", "B" }.Select(n => SaveEmployee("I95" + n + " " + stamp, "").Employee_CODE).ToArray();
             JobScreens.Login();
             using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190402"))
             {
@@ -327,14 +333,8 @@ namespace Retail.Tests
         public void RoleEmployeesListShowsTheStore()
         {
             string stamp = JobScreens.Stamp();
-            RolePolicy role = (RolePolicy)new BLRolePolicy().NewItem();
-            role.RoleName = "I50 " + stamp;
-            new BLRolePolicy().SaveData(role);
-            Employee employee = (Employee)new BLEmployee().NewItem();
-            employee.Name = "I50 " + stamp;
-            employee.Store_CODE = "0001";
-            employee.RoleID = role.RoleID;
-            new BLEmployee().SaveData(employee);
+            RolePolicy role = SaveRole("I50 " + stamp);
+            SaveEmployee("I50 " + stamp, role.RoleID);
             JobScreens.Login();
             using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190402"))
             {
@@ -353,9 +353,7 @@ namespace Retail.Tests
         [Fact]
         public void OneClickOnTheCurrentNewRowCellOpensThePicker()
         {
-            RolePolicy role = (RolePolicy)new BLRolePolicy().NewItem();
-            role.RoleName = "I36 " + JobScreens.Stamp();
-            new BLRolePolicy().SaveData(role);
+            RolePolicy role = SaveRole("I36 " + JobScreens.Stamp());
             JobScreens.Login();
             using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190402"))
             {
