@@ -779,31 +779,37 @@ namespace Retail.Tests
             Assert.Single(((List<Member>)new BLMember().GetData()).Where(m => m.Name == "G5N " + stamp));
         }
 
+        /// <summary>Opens the member window's zip help (the zip box's "...", with no search) and takes the steps in it.</summary>
+        static void InMemberZipHelp(Action<Form> steps)
+        {
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            {
+                ucZipSearch zip = (ucZipSearch)form.EditorControls.OfType<ucMemberBase>().Single().Controls.Find("txtZip", true).Single();
+                POSPopupTests.OnDialog("frmHelpZip", steps);
+                Retail.Component.Base.UButtonEdit box = JobScreens.Field<Retail.Component.Base.UButtonEdit>(zip, "txtSearch");
+                box.PerformClick(box.Properties.Buttons[0]);
+                form.Close();
+            }
+        }
+
         /// <summary>G1: the member window's zip help (the zip box's "...", opened with no search) saves a new zip code through its New(N).</summary>
         [Fact]
         public void MemberZipHelpNewSavesAZipCode()
         {
             JobScreens.Login();
             string stamp = JobScreens.Stamp();
-            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            InMemberZipHelp(help =>
             {
-                ucZipSearch zip = (ucZipSearch)form.EditorControls.OfType<ucMemberBase>().Single().Controls.Find("txtZip", true).Single();
-                POSPopupTests.OnDialog("frmHelpZip", help =>
+                POSPopupTests.OnDialog("frmUserControl", dialog =>
                 {
-                    POSPopupTests.OnDialog("frmUserControl", dialog =>
-                    {
-                        POSPopupTests.Find(dialog, "TxtZIP").Text = "Z" + stamp;
-                        POSPopupTests.Find(dialog, "TxtSIDO").Text = "G1 state";
-                        POSPopupTests.Click(dialog, "BtnSaveClose");
-                        dialog.Close();
-                    });
-                    POSPopupTests.Click(help, "btnNew");
-                    help.Close();
+                    POSPopupTests.Find(dialog, "TxtZIP").Text = "Z" + stamp;
+                    POSPopupTests.Find(dialog, "TxtSIDO").Text = "G1 state";
+                    POSPopupTests.Click(dialog, "BtnSaveClose");
+                    dialog.Close();
                 });
-                Retail.Component.Base.UButtonEdit box = JobScreens.Field<Retail.Component.Base.UButtonEdit>(zip, "txtSearch");
-                box.PerformClick(box.Properties.Buttons[0]);
-                form.Close();
-            }
+                POSPopupTests.Click(help, "btnNew");
+                help.Close();
+            });
 
             Assert.Single((List<ZipCode>)new BLZipCode().GetData("Z" + stamp), z => z.SIDO == "G1 state");
         }
@@ -816,35 +822,28 @@ namespace Retail.Tests
             string stamp = JobScreens.Stamp();
             new BLZipCode().SaveData(new ZipCode { ZIP = "Z" + stamp, SIDO = "G1 state", HIDE = "0" });
             int listed = 0;
-            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("100197"))
+            InMemberZipHelp(help =>
             {
-                ucZipSearch zip = (ucZipSearch)form.EditorControls.OfType<ucMemberBase>().Single().Controls.Find("txtZip", true).Single();
-                POSPopupTests.OnDialog("frmHelpZip", help =>
+                POSPopupTests.Find(help, "txtSearch").Text = stamp;
+                POSPopupTests.Click(help, "btnSearch");
+                DataGridView host = POSTests.AllControls(help).OfType<DataGridView>().Single();
+                foreach (string code in new[] { "Y" + stamp, "X" + stamp })
                 {
-                    POSPopupTests.Find(help, "txtSearch").Text = stamp;
-                    POSPopupTests.Click(help, "btnSearch");
-                    DataGridView host = POSTests.AllControls(help).OfType<DataGridView>().Single();
-                    foreach (string code in new[] { "Y" + stamp, "X" + stamp })
+                    POSPopupTests.OnDialog("frmUserControl", dialog =>
                     {
-                        POSPopupTests.OnDialog("frmUserControl", dialog =>
-                        {
-                            POSPopupTests.Find(dialog, "TxtZIP").Text = code;
-                            POSPopupTests.Click(dialog, "BtnSaveClose");
-                            dialog.Close();
-                        });
-                        POSPopupTests.MouseClick(host, 0x204, host.GetRowDisplayRectangle(0, false));
-                        POSPopupTests.Pump(300);
-                        ToolStripItem modify = JobScreens.Field<ContextMenuStrip>(JobScreens.Field<Retail.Component.Base.UGridView>(help, "gvSearch"), "m_ContextMenu").Items.Cast<ToolStripItem>().Single(i => i.Text == "Modify");
-                        POSPopupTests.MouseClick(modify.Owner, 0x201, modify.Bounds);
-                        POSPopupTests.Pump(300);
-                    }
-                    listed = host.Rows.Count;
-                    help.Close();
-                });
-                Retail.Component.Base.UButtonEdit box = JobScreens.Field<Retail.Component.Base.UButtonEdit>(zip, "txtSearch");
-                box.PerformClick(box.Properties.Buttons[0]);
-                form.Close();
-            }
+                        POSPopupTests.Find(dialog, "TxtZIP").Text = code;
+                        POSPopupTests.Click(dialog, "BtnSaveClose");
+                        dialog.Close();
+                    });
+                    POSPopupTests.MouseClick(host, 0x204, host.GetRowDisplayRectangle(0, false));
+                    POSPopupTests.Pump(300);
+                    ToolStripItem modify = JobScreens.Field<ContextMenuStrip>(JobScreens.Field<Retail.Component.Base.UGridView>(help, "gvSearch"), "m_ContextMenu").Items.Cast<ToolStripItem>().Single(i => i.Text == "Modify");
+                    POSPopupTests.MouseClick(modify.Owner, 0x201, modify.Bounds);
+                    POSPopupTests.Pump(300);
+                }
+                listed = host.Rows.Count;
+                help.Close();
+            });
 
             Assert.Equal(new[] { "X" + stamp }, ((List<ZipCode>)new BLZipCode().GetData(stamp)).Select(z => z.ZIP).ToArray());
             Assert.Equal(1, listed);
