@@ -374,13 +374,25 @@ namespace Retail.Main.POS
             : base("Store", typeof(ucStoreBase), typeof(ucStoreExtends), typeof(ucStoreInformationBase), typeof(ucStoreMRA), typeof(ucStoreCloseFileInfo))
         {
             this.Name = "frmStore";
-            // the base and information tabs each hold the store's name (each requires it): it is typed once
-            Control basename = (Control)typeof(ucStoreBase).GetField("txtStoreName", BindingFlags.Instance | BindingFlags.NonPublic)
-                .GetValue(this.EditorControls.OfType<ucStoreBase>().First());
-            Control infoname = (Control)typeof(ucStoreInformationBase).GetField("txtStoreName", BindingFlags.Instance | BindingFlags.NonPublic)
-                .GetValue(this.EditorControls.OfType<ucStoreInformationBase>().First());
-            basename.TextChanged += (s, e) => { if (infoname.Text != basename.Text) infoname.Text = basename.Text; };
-            infoname.TextChanged += (s, e) => { if (basename.Text != infoname.Text) basename.Text = infoname.Text; };
+            // the base and information tabs each hold the store's name, account no., business, owner, address, phone and fax, and
+            // each writes them on Save (the base tab last): what is typed or picked in one is shown in the other
+            Control basetab = this.EditorControls.OfType<ucStoreBase>().First(), infotab = this.EditorControls.OfType<ucStoreInformationBase>().First();
+            foreach (string name in new[] { "txtStoreName", "txtAccountNo", "txtBusinessStatus", "txtBusinessItem", "txtName", "txtFirstName", "txtMiddleName",
+                "txtLastName", "txtZip", "txtAddress1", "txtAddress2", "txtCity", "txtState", "txtPhone", "txtFax" })
+            {
+                Control basebox = basetab.Controls.Find(name, true).FirstOrDefault(), infobox = infotab.Controls.Find(name, true).FirstOrDefault();
+                if (basebox == null || infobox == null) continue;
+                KeepInStep(basebox, infobox);
+                KeepInStep(infobox, basebox);
+            }
+        }
+
+        /// <summary>The box takes the other's text when it changes (the zip box tells of its text by OnTextValueChanged).</summary>
+        private static void KeepInStep(Control from, Control to)
+        {
+            EventHandler copy = (s, e) => { if (to.Text != from.Text) to.Text = from.Text; };
+            if (from is ucZipSearch) ((ucZipSearch)from).OnTextValueChanged += copy;
+            else from.TextChanged += copy;
         }
 
         private ucStoreMRA MRAEditor

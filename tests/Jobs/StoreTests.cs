@@ -329,6 +329,47 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// Issue 98.2: in the store window (menu 190404) the owner, phone, e-mail and a zip picked through the zip help on the
+        /// information tab, and a fax on the base tab, are stored for two stores and both tabs show them on reopening.
+        /// </summary>
+        [Fact]
+        public void StoreInformationTabValuesAreStored()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            new BLZipCode().SaveData(new ZipCode { ZIP = "Z" + stamp, SIDO = "J98 city", GUGUN = "J98 state", HIDE = "0" });
+            foreach (string code in new[] { "0001", "1000" })
+            {
+                using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190404"))
+                {
+                    form.SetRecord(((List<Store>)new BLStore().GetData()).Single(s => s.Store_CODE == code));
+                    Control storebase = form.EditorControls.OfType<ucStoreBase>().Single(), info = form.EditorControls.OfType<ucStoreInformationBase>().Single();
+                    EmployeesTests.SetName(info, "J98 " + code);
+                    JobScreens.Field<Control>(info, "txtPhone").Text = "555" + code;
+                    JobScreens.Field<Control>(info, "txtEmail").Text = code + "@j98.example";
+                    JobScreens.Field<Control>(storebase, "txtFax").Text = "777" + code;
+                    POSPopupTests.OnDialog("frmHelpZip", help =>
+                    {
+                        POSPopupTests.Find(help, "txtSearch").Text = "Z" + stamp;
+                        POSPopupTests.Click(help, "btnSearch");
+                        typeof(frmHelpZip).GetMethod("SelectItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(help, null);
+                    });
+                    UButtonEdit zip = JobScreens.Field<UButtonEdit>(info.Controls.Find("txtZip", true).Single(), "txtSearch");
+                    zip.PerformClick(zip.Properties.Buttons[0]);
+                    form.SaveRecord();
+
+                    Store saved = ((List<Store>)new BLStore().GetData()).Single(s => s.Store_CODE == code);
+                    Assert.Equal(new[] { "J98 " + code, "555" + code, code + "@j98.example", "777" + code, "Z" + stamp, "J98 city", "J98 state" },
+                        new[] { saved.CEOName, saved.Phone, saved.Mail, saved.Fax, saved.ZIP, saved.City, saved.State });
+                    form.SetRecord(saved);
+                    foreach (Control tab in new[] { storebase, info })
+                        Assert.Equal(new[] { "555" + code, "777" + code, "Z" + stamp }, new[] { JobScreens.Field<Control>(tab, "txtPhone").Text, JobScreens.Field<Control>(tab, "txtFax").Text, JobScreens.Field<ucAddressBase>(tab, "ucAddressBase1").Zip });
+                    form.Close();
+                }
+            }
+        }
+
+        /// <summary>
         /// Issue 68.1: a new store (menu 190404) and a new role (190402), each saved, renamed and saved again,
         /// are one record each, holding the new name.
         /// </summary>
