@@ -340,6 +340,8 @@ namespace Retail.Component.Base
         /// <summary>Selects the item keeping <paramref name="value"/>; none when no item keeps it (an empty value keeps the choice).</summary>
         public void MovebyValue(object value)
         {
+            // A record without a value yet (a new one) keeps the screen's default choice.
+            if ((value == null || value is DBNull || (value is string && ((string)value).Length == 0)) && FindIndexByValue(value) < 0 && this.SelectedIndex >= 0) return;
             MovebyValue(value, false);
         }
 
@@ -351,8 +353,6 @@ namespace Retail.Component.Base
         {
             int index = FindIndexByValue(value);
             if (index < 0 && isfirstwhennomatch && this.Properties.Items.Count > 0) index = 0;
-            // A record without a value yet (a new one) keeps the screen's default choice.
-            if (index < 0 && (value == null || value is DBNull || (value is string && ((string)value).Length == 0)) && this.SelectedIndex >= 0) return;
             this.SelectedIndex = index;
         }
 

@@ -328,6 +328,25 @@ namespace Retail.Tests
             Assert.Equal(role.RoleID, new BLEmployee().GetEmployee(codes[1]).RoleID);
         }
 
+        /// <summary>
+        /// Issue 98.4: an employee with no role (RoleID '') opens in the employee window (menu 190401) with an empty
+        /// Security Level, and Save asks for a role (1923) instead of storing the first one.
+        /// </summary>
+        [Fact]
+        public void EmployeeWithoutARoleShowsNoneAndSaveAsksForOne()
+        {
+            JobScreens.Login();
+            string code = SaveEmployee("I98 " + JobScreens.Stamp(), "").Employee_CODE;
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190401"))
+            {
+                form.SetRecord(((List<Employee>)new BLEmployee().GetData()).Single(e => e.Employee_CODE == code));
+                Assert.Null(JobScreens.Field<Retail.Component.Base.UComboBox>((Control)form.Editors[1], "cboRoleID").EditValue);
+                Assert.Equal(LoginLanguage.Instance.GetValue("1923"), Assert.Throws<JalvaNiaException>(() => form.SaveRecord()).Message);
+                form.Close();
+            }
+            Assert.Equal("", new BLEmployee().GetEmployee(code).RoleID ?? "");
+        }
+
         /// <summary>Issue 50.8: the role's employee list (menu 190402) shows each employee's store by name.</summary>
         [Fact]
         public void RoleEmployeesListShowsTheStore()
