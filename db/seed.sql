@@ -36,9 +36,9 @@ INSERT INTO PB_POSWorkDisplay (DisplayCode, DisplayName, DisplayClass, MainAssem
 -- LoginPassword is stored as Encrypt.cEncrypt.Encoding encodes it (SHA-256 of the UTF-8 text, 64
 -- lower-case hex digits), the way the employee screen saves it; SHA2(..., 256) gives the same text.
 INSERT INTO PB_Employee (Employee_CODE, Name, Store_CODE, RoleID, RoleName, DisplayCode, EmployeeLevel, Status, UseLanguage, UseLanguageField,
-                         LoginID, LoginPassword, LoginUseSection, PasswordChanageDate, DiscountLimit, DiscountType, HIDE)
+                         LoginID, LoginPassword, LoginUseSection, PasswordChanageDate, DiscountLimit, DiscountType, PayType, HolidayPayType, HIDE)
 VALUES ('0001', 'Manager', '0001', '001', 'Administrator', '01', 'A7001', '0', 'LG001', 'English',
-        '0001', SHA2('1234', 256), '1', '', '100', 'E', '0');
+        '0001', SHA2('1234', 256), '1', '', '100', 'E', 'AD001', 'AE001', '0');
 
 INSERT INTO PB_Customer (Customer_CODE, CustomerType, Name, AdminStore, HIDE) VALUES
 ('0001', 'S', 'Main Store', '0001', '0');
