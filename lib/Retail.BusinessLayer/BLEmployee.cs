@@ -94,6 +94,15 @@ namespace Retail.BusinessLayer
             posworkdisplaylist = this.Table("PB_POSWorkDisplay", "DisplayCode").SelectList<POSWorkDisplay>("IFNULL(HIDE, '0') <> '1' AND IFNULL(MainAssembly, '') <> ''", "DisplayCode");
         }
 
+        /// <summary>
+        /// One employee (the employee windows') is written as it is; of a list (the role window's, read when a role is
+        /// shown) only the rows marked changed, so employees changed elsewhere meanwhile keep those changes.
+        /// </summary>
+        public override void SaveData(object obj)
+        {
+            base.SaveData(obj is Employee ? obj : Items<Employee>(obj).Where(e => e.RowState != E_RowState.Select).ToList());
+        }
+
         protected override void BeforeSave(Employee item)
         {
             this.EnsureCode(item, this.TableName, "Employee_CODE", 4);

@@ -328,6 +328,33 @@ namespace Retail.Tests
             Assert.Equal(role.RoleID, new BLEmployee().GetEmployee(codes[1]).RoleID);
         }
 
+        /// <summary>
+        /// Issue 98.5: while a role with two employees is shown (menu 190402), one is moved to another role and the
+        /// other's mobile changed elsewhere; the role window's Save, with a third employee picked, keeps both changes.
+        /// </summary>
+        [Fact]
+        public void RoleSaveKeepsEmployeesChangedElsewhere()
+        {
+            string stamp = JobScreens.Stamp();
+            RolePolicy role = SaveRole("I98 " + stamp), other = SaveRole("I98O " + stamp);
+            Employee moved = SaveEmployee("I98A " + stamp, role.RoleID), phoned = SaveEmployee("I98B " + stamp, role.RoleID), picked = SaveEmployee("I98C " + stamp, "");
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190402"))
+            {
+                form.SetRecord(((List<RolePolicy>)new BLRolePolicy().GetData()).Single(r => r.RoleName == role.RoleName));
+                moved.RoleID = other.RoleID;
+                phoned.Mobile = "5550198";
+                new BLEmployee().SaveData(moved);
+                new BLEmployee().SaveData(phoned);
+                PickEmployees(form.Editors.OfType<ucEmployeeRolePolicy>().Single(), new[] { picked.Employee_CODE });
+                form.SaveRecord();
+                form.Close();
+            }
+            Assert.Equal(other.RoleID, new BLEmployee().GetEmployee(moved.Employee_CODE).RoleID);
+            Assert.Equal("5550198", new BLEmployee().GetEmployee(phoned.Employee_CODE).Mobile);
+            Assert.Equal(role.RoleID, new BLEmployee().GetEmployee(picked.Employee_CODE).RoleID);
+        }
+
         /// <summary>Issue 50.8: the role's employee list (menu 190402) shows each employee's store by name.</summary>
         [Fact]
         public void RoleEmployeesListShowsTheStore()
