@@ -132,8 +132,9 @@ namespace Retail.DataLayer
             List<Item> items = DataMapper.ToList<Item>(FirstTable(parameter));
             if (parameter.CommandText != "sp_PB_Item_Get") return items;
             Retail.BusinessLayer.BLItem bl = new Retail.BusinessLayer.BLItem(this.AccessLayer);
-            bl.LoadStyles(items);
-            bl.LoadChildren(items, System.Convert.ToString(parameter.GetParameter("@Store_CODE")));
+            string storecode = System.Convert.ToString(parameter.GetParameter("@Store_CODE"));
+            bl.LoadStyles(items, storecode);
+            bl.LoadChildren(items, storecode);
             return items;
         }
 

@@ -81,7 +81,7 @@ namespace Retail.Tests
             Assert.Equal(parent.PointRate, blueM.PointRate);
 
             // read back as the style tab shows it
-            bl.LoadStyles(new List<Item> { parent });
+            bl.LoadStyles(new List<Item> { parent }, "%");
             Assert.Equal(4, parent.StyleItemList.Count);
             Assert.Equal(3, parent.StyleItem.StyleCategoryBracketList.Count);
         }
@@ -187,6 +187,36 @@ namespace Retail.Tests
                     Assert.Equal(new[] { second.ItemName, second.Item_CODE }, new[] { box.Caption, box.Text });
                     Assert.Equal(second.Item_CODE, Field<string>(stock, "m_ItemCode"));
                 });
+        }
+
+        /// <summary>Issue 98.7: the members of two style items show their own stock (On Hand) on the item window's style tab and on POS Item info's Matrix tab.</summary>
+        [Fact]
+        public void StyleMembersShowTheirStock()
+        {
+            SalesHistoryTests.Login();
+            Func<Control, string[]> onhand = owner =>
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)((UGridControl)owner.Controls.Find("gridMatrixItem", true).Single()).MainView;
+                return Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "MemberItemObject.ItemName") + " " + view.GetRowCellValue(r, "MemberItemObject.InventoryQty")).OrderBy(s => s).ToArray();
+            };
+            string[] expected = { "E6S BlueM 0", "E6S BlueS 0", "E6S RedM 3", "E6S RedS 0" };
+            foreach (Item parent in new[] { SaveStyleItemWithStock(new BLItem()), SaveStyleItemWithStock(new BLItem()) })
+            {
+                using (frmItem form = (frmItem)SalesHistoryTests.OpenMenu("100035"))
+                {
+                    form.SetRecord(((List<Item>)new BLItem().GetData()).Single(i => i.Item_CODE == parent.Item_CODE));
+                    SalesHistoryTests.Pump(300);
+                    Assert.Equal(expected, onhand(form.StyleEditor));
+                    form.Close();
+                }
+                using (frmItemInfo form = new frmItemInfo(parent.Item_CODE))
+                {
+                    form.Show();
+                    SalesHistoryTests.Pump(500);
+                    Assert.Equal(expected, onhand(form));
+                    form.Close();
+                }
+            }
         }
 
         /// <summary>Opens the item in the item window and its stock window by a click on On Hand, checks the stock window, closes both.</summary>
