@@ -105,6 +105,28 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// A1: after a hit deep in the tree was stepped into and the search box emptied, the five groups show
+        /// collapsed from the top with one of them focused, so Enter does not open the hidden hit.
+        /// </summary>
+        [Fact]
+        public void MenuSearchEmptiedAfterADeepHitShowsTheGroups()
+        {
+            MenuManager selected = SearchMenu(new[] { "Zip" }, tree =>
+            {
+                UTextBox search = tree.Parent.Controls.OfType<UTextBox>().Single();
+                search.SendKey(Keys.Return);
+                Assert.Equal("190509", Convert.ToString(tree.FocusedNode["MenuID"]));
+                search.Text = "";
+                JobScreens.Pump(400);
+                // the five groups, collapsed, all drawn from the top
+                Assert.Equal(5, tree.VisibleNodesCount);
+                Assert.Equal(5, tree.Controls.OfType<DataGridView>().Single().DisplayedRowCount(false));
+                Assert.True(tree.FocusedNode.IsVisible);
+            }, Keys.Return);
+            Assert.Null(selected);
+        }
+
+        /// <summary>
         /// A1: the main window's menu tree draws the halfwidth Hangul filler (U+FFA0) it pads the names with as
         /// the blank it is: a branch's row looks as it does with the bare name.
         /// </summary>

@@ -68,6 +68,8 @@ namespace DevExpress.XtraTreeList
                     }
                 }
                 if (RowCount != rows.Count) { if (IsCurrentCellInEditMode) CancelEdit(); RowCount = rows.Count; }
+                // Mono's grid keeps its scroll offset when rows are cut: rows that all fit again are shown from the top (a move to row 0 scrolls there)
+                if (VerticalScrollingOffset > 0 && RowCount > 0 && Rows.GetRowsHeight(DataGridViewElementStates.Visible) <= ClientSize.Height - ColumnHeadersHeight) CurrentCell = Rows[0].Cells[0];
                 ColumnHeadersVisible = tree.OptionsView.ShowColumns;
                 RowHeadersVisible = tree.OptionsView.ShowIndicator;
                 if (tree.RowHeight > 0) RowTemplate.Height = tree.RowHeight;

@@ -348,6 +348,8 @@ namespace DevExpress.XtraTreeList
         internal void OnNodeExpandChanged(TreeListNode node)
         {
             shownCache = null;
+            // as in DevExpress, a node collapsed over the focused node takes the focus
+            if (!node.Expanded && focusedNode != null && IsAncestor(node, focusedNode)) SetFocusedNode(node);
             if (IsUpdating) return;
             if (node.Expanded) { if (AfterExpand != null) AfterExpand(this, new NodeEventArgs(node)); }
             else if (AfterCollapse != null) AfterCollapse(this, new NodeEventArgs(node));
