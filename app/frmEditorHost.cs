@@ -17,8 +17,8 @@ namespace Retail.Main.POS
     /// A master-data window: the record's editors (IUserControl), one under the other, all on one business
     /// object and one record. New starts a record (the first editor's NewItem; the others take the same
     /// record), Save writes what every editor holds (each editor's GetData fills its part of the shared
-    /// record, the first one's SaveData writes it), the list on the left (where the business object can
-    /// list its records) opens a stored one.
+    /// record, the first one's SaveData writes it), Delete hides the stored one shown (the first one's HideData),
+    /// the list on the left (where the business object can list its records) opens a stored one.
     /// </summary>
     public class frmEditorHost : UForm
     {
@@ -34,6 +34,7 @@ namespace Retail.Main.POS
         private UPanel pnlCommand;
         private UButton btnNew;
         private UButton btnSave;
+        private UButton btnDelete;
         private UButton btnClose;
         private UPanel pnlEditors;
         private ListBox lstRecords;
@@ -50,6 +51,7 @@ namespace Retail.Main.POS
             foreach (Type type in editortypes) AddEditor(type);
             this.btnNew.Click += (s, e) => Run(NewRecord);
             this.btnSave.Click += (s, e) => Run(SaveRecord);
+            this.btnDelete.Click += (s, e) => Run(DeleteRecord);
             this.btnClose.Click += (s, e) => this.Close();
             this.lstRecords.DoubleClick += (s, e) => Run(() => OpenRecord(this.lstRecords.SelectedItem as RecordItem));
         }
@@ -150,6 +152,18 @@ namespace Retail.Main.POS
             SetRecord(m_Record);
             this.lblMessage.Text = LoginLanguage.Instance.GetValue("1851", "Saved.");
             RefreshList();
+        }
+
+        /// <summary>
+        /// Deletes the stored record shown: the first editor's HideData asks, then stores it hidden (HIDE "1"); it
+        /// leaves the list and a new record starts. A new record (RowState Insert, New or Added) has nothing to delete.
+        /// </summary>
+        public void DeleteRecord()
+        {
+            if (m_Record == null || Retail.DataLayer.DataMapper.IsInsertState(m_Record) || Retail.DataLayer.DataMapper.GetRowState(m_Record) == "Added") return;
+            if (!m_Editors[0].HideData()) return;
+            RefreshList();
+            NewRecord();
         }
 
         /// <summary>
@@ -309,6 +323,7 @@ namespace Retail.Main.POS
             this.pnlCommand = new UPanel(this.components);
             this.btnNew = new UButton(this.components);
             this.btnSave = new UButton(this.components);
+            this.btnDelete = new UButton(this.components);
             this.btnClose = new UButton(this.components);
             this.pnlEditors = new UPanel(this.components);
             this.lstRecords = new ListBox();
@@ -321,16 +336,20 @@ namespace Retail.Main.POS
             this.btnSave.Text = "Save";
             this.btnSave.Name = "btnSave";
             this.btnSave.Bounds = new Rectangle(102, 6, 90, 30);
+            this.btnDelete.Text = "Delete";
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Bounds = new Rectangle(198, 6, 90, 30);
             this.btnClose.Text = "Close";
             this.btnClose.Name = "btnClose";
-            this.btnClose.Bounds = new Rectangle(198, 6, 90, 30);
+            this.btnClose.Bounds = new Rectangle(294, 6, 90, 30);
             this.lblMessage.Name = "lblMessage";
-            this.lblMessage.Bounds = new Rectangle(300, 12, 400, 20);
+            this.lblMessage.Bounds = new Rectangle(396, 12, 400, 20);
             this.pnlCommand.Name = "pnlCommand";
             this.pnlCommand.Dock = DockStyle.Top;
             this.pnlCommand.Height = 42;
             this.pnlCommand.Controls.Add(this.btnNew);
             this.pnlCommand.Controls.Add(this.btnSave);
+            this.pnlCommand.Controls.Add(this.btnDelete);
             this.pnlCommand.Controls.Add(this.btnClose);
             this.pnlCommand.Controls.Add(this.lblMessage);
 

@@ -1162,6 +1162,45 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>
+        /// Issue 98.3: Delete in the item window does nothing on a new item; on an item saved in the window No keeps it
+        /// and Yes stores it hidden, as on one opened from the list; each leaves the list and a new item starts.
+        /// </summary>
+        [Fact]
+        public void DeleteHidesTheItemShownAndStartsANewOne()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item opened = SaveItem("E1D " + stamp, "E1D" + stamp, "I0100", "I2001");
+            int asked = 0;
+            DialogResult answer = DialogResult.No;
+            UMessageBox.Answer = (text, caption, buttons, icon) => { asked++; return answer; };
+            try
+            {
+                using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+                {
+                    ListBox list = JobScreens.Field<ListBox>(form, "lstRecords");
+                    NewItemAliases(form, "E1S " + stamp, "E1S" + stamp);
+                    POSPopupTests.Click(form, "btnDelete");
+                    Assert.Equal(0, asked);
+                    form.SaveRecord();
+                    Item saved = (Item)form.Record;
+                    POSPopupTests.Click(form, "btnDelete");
+                    Assert.Same(saved, form.Record);
+                    answer = DialogResult.Yes;
+                    POSPopupTests.Click(form, "btnDelete");
+                    form.SetRecord(list.Items.Cast<object>().Select(o => o.GetType().GetProperty("Record").GetValue(o, null)).Single(r => ((Item)r).Item_CODE == opened.Item_CODE));
+                    POSPopupTests.Click(form, "btnDelete");
+                    Assert.Equal(3, asked);
+                    Assert.Equal(E_RowState.Insert, ((Item)form.Record).RowState);
+                    Assert.DoesNotContain(list.Items.Cast<object>(), o => o.ToString().Contains(stamp));
+                    Assert.Equal(new[] { "1", "1" }, new[] { saved, opened }.Select(i => Convert.ToString(Rows("SELECT HIDE FROM PB_Item WHERE Item_CODE = @c", i.Item_CODE).Rows[0][0])));
+                    form.Close();
+                }
+            }
+            finally { UMessageBox.Answer = null; }
+        }
+
         /// <summary>E3 (issue 95.3): a stored vendor price hidden by the inventory tab's right-click Delete, then Restore, is saved shown.</summary>
         [Fact]
         public void RestoredVendorPriceIsSavedShown()
