@@ -69,15 +69,16 @@ namespace Retail.Object
         }
 
         /// <summary>
-        /// Where revert is set, HIDE goes back to "0" on a row whose hiding is not stored: a new row
-        /// (Insert), never stored hidden, or a stored row SetHide marked Update (Restore). A loaded
-        /// record its own Delete hid (HIDE "1" set, then the save) stays hidden.
+        /// Where revert is set, HIDE goes back to "0" on a row a screen marked: a new row (Insert), never
+        /// stored hidden; a stored row SetHide marked Update, or a hidden one read for Restore; a row its
+        /// tab wrote (Modified), also once saved hidden. A read record its own Delete hid (HIDE "1" set,
+        /// then the save) stays hidden.
         /// </summary>
         public void HideRevertCheck(object obj, bool revert)
         {
             if (obj == null || !revert) return;
             object state = GetProperty(obj, "RowState");
-            if (state is E_RowState && ((E_RowState)state == E_RowState.Insert || (E_RowState)state == E_RowState.Update) && Equals(GetProperty(obj, "HIDE"), "1"))
+            if (state is E_RowState && ((E_RowState)state == E_RowState.Insert || (E_RowState)state == E_RowState.Update || (E_RowState)state == E_RowState.Modified) && Equals(GetProperty(obj, "HIDE"), "1"))
                 SetProperty(obj, "HIDE", "0");
         }
 

@@ -745,7 +745,7 @@ namespace Retail.Tests
             }
         }
 
-        static DataTable Rows(string sql, string code)
+        internal static DataTable Rows(string sql, string code)
         {
             Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter(sql, CommandType.Text);
             p.AddParameter("@c", code);

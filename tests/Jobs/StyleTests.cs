@@ -189,6 +189,39 @@ namespace Retail.Tests
                 });
         }
 
+        /// <summary>
+        /// E6 (issue 98.6): two members deleted in the style tab and saved stay hidden; Restore and Save store them
+        /// shown in PB_SetItem and PB_Item, one in the same window, the other after the item is opened again.
+        /// </summary>
+        [Fact]
+        public void StyleMembersDeletedAndSavedAreRestored()
+        {
+            SalesHistoryTests.Login();
+            BLItem bl = new BLItem();
+            Item parent = SaveStyleItemWithStock(bl);
+            Func<string> hides = () => string.Join(",", ItemsTests.Rows("SELECT CONCAT(s.HIDE, i.HIDE) FROM PB_SetItem s JOIN PB_Item i ON i.Item_CODE = s.MemberItem WHERE s.Item_CODE = @c ORDER BY s.DimensionCode1, s.DimensionCode2",
+                parent.Item_CODE).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r[0])));
+            foreach (string[] clicks in new[] { new[] { "0 Delete", "1 Delete", "Save", "0 Restore" }, new[] { "1 Restore" } })
+            {
+                using (frmItem form = (frmItem)SalesHistoryTests.OpenMenu("100035"))
+                {
+                    form.SetRecord(Assert.Single(bl.GetData("%", parent.Item_CODE)));
+                    SalesHistoryTests.Pump(300);
+                    UGridView view = Field<UGridView>(form.StyleEditor, "gvMatrixItem");
+                    foreach (string click in clicks)
+                    {
+                        if (click == "Save") { form.SaveRecord(); Assert.Equal("11,11,00,00", hides()); continue; }
+                        // the member's row (in the order of its style values) focused, the grid menu's entry chosen
+                        view.FocusedRowHandle = int.Parse(click.Split(' ')[0]);
+                        view.BuildContextMenu().Items.Cast<ToolStripItem>().Single(i => i.Text == click.Split(' ')[1]).PerformClick();
+                    }
+                    form.SaveRecord();
+                    form.Close();
+                }
+            }
+            Assert.Equal("00,00,00,00", hides());
+        }
+
         /// <summary>Opens the item in the item window and its stock window by a click on On Hand, checks the stock window, closes both.</summary>
         static void OpenStockFromItemWindow(BLItem bl, Item item, Action<frmStyleItemInventory> check)
         {
@@ -211,7 +244,7 @@ namespace Retail.Tests
         static Item SaveStyleItemWithStock(BLItem bl)
         {
             string stamp = DateTime.Now.ToString("HHmmssfff");
-            Item parent = new Item { ItemName = "E6S " + stamp, Barcode = "E6S" + stamp, ItemType = "I0107", HIDE = "0" };
+            Item parent = new Item { ItemName = "E6S " + stamp, Barcode = "E6S" + stamp, ItemType = "I0107", StyleCode = "COLOR", StyleCode2 = "SIZE", HIDE = "0" };
             bl.SaveData(parent);
             foreach (string colour in new[] { "Blue", "Red" })
                 foreach (string size in new[] { "S", "M" })
