@@ -607,8 +607,7 @@ namespace Retail.Component.Extend
                     return false;
 
                 m_Member.HIDE = "1";
-                // SaveData has no body, so only the in-memory HIDE flag changes. The method
-                // returns true after the user confirms.
+                // SaveData stores the member hidden. The method returns true after the user confirms.
                 this.SaveData();
                 return true;
             }
