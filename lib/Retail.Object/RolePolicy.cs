@@ -11,5 +11,6 @@ namespace Retail.Object
         public string RoleID { get; set; } = string.Empty;
         public List<RoleMenuControl> RoleMenuControlList { get; set; } = new List<RoleMenuControl>();
         public string RoleName { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
     }
 }

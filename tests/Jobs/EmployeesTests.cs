@@ -393,6 +393,33 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// Issue 101.3: Delete on a new role (menu 190402), with no name and then named, asks nothing and stores nothing;
+        /// the role then saved is stored shown and listed.
+        /// </summary>
+        [Fact]
+        public void DeleteOnANewRoleDoesNothing()
+        {
+            string name = "I101 " + JobScreens.Stamp();
+            JobScreens.Login();
+            int asked = 0;
+            UMessageBox.Answer = (text, caption, buttons, icon) => { asked++; return DialogResult.Yes; };
+            try
+            {
+                using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190402"))
+                {
+                    POSPopupTests.Click(form, "btnDelete");
+                    JobScreens.Field<Control>((Control)form.Editors[0], "txtRoleName").Text = name;
+                    POSPopupTests.Click(form, "btnDelete");
+                    Assert.Equal(0, asked);
+                    form.SaveRecord();
+                    form.Close();
+                }
+            }
+            finally { UMessageBox.Answer = null; }
+            Assert.Single(((List<RolePolicy>)new BLRolePolicy().GetData()).Where(r => r.RoleName == name));
+        }
+
+        /// <summary>
         /// Issue 36.3: a role just opened (no employees yet) has the new item row's cell current; one click on
         /// that very cell opens the employee picker, and the picked employee is listed.
         /// </summary>
