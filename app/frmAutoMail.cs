@@ -27,7 +27,7 @@ namespace Retail.Main.POS
             this.btnExportOptions = new UButton();
             this.btnExportOptions.Name = "btnExportOptions";
             this.btnExportOptions.Text = LoginLanguage.Instance.GetValue("Export options", "Export options");
-            this.btnExportOptions.Bounds = new Rectangle(294, 6, 120, 30);
+            this.btnExportOptions.Bounds = new Rectangle(390, 6, 120, 30);
             this.btnExportOptions.Click += (s, e) =>
             {
                 try

@@ -237,6 +237,24 @@ namespace Retail.Tests
             Assert.Equal(new[] { "010A" + stamp + " IDA" + stamp, "010B" + stamp + " IDB" + stamp }, shown);
         }
 
+        /// <summary>Issue 101.1: New, Save, Delete, Close, Export options and the message lie side by side in the command panel, each taking the click at its middle.</summary>
+        [Fact]
+        public void CommandButtonsLieSideBySide()
+        {
+            JobScreens.Login();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190505"))
+            {
+                Control panel = POSPopupTests.Find(form, "pnlCommand");
+                foreach (string name in new[] { "btnNew", "btnSave", "btnDelete", "btnClose", "btnExportOptions", "lblMessage" })
+                {
+                    Control control = POSPopupTests.Find(panel, name);
+                    Assert.True(control.Right <= panel.ClientSize.Width, name);
+                    Assert.Equal(name, panel.GetChildAtPoint(new System.Drawing.Point(control.Left + control.Width / 2, control.Top + control.Height / 2)).Name);
+                }
+                form.Close();
+            }
+        }
+
         /// <summary>
         /// Q1 (issue 36.4): a store saved in this session, picked in the definition's store box, gives
         /// the POS box that store's units.
