@@ -66,7 +66,7 @@ namespace Retail.Main.POS
         {
             IAccessLayer layer = VarDataLayer.Default;
             BLEmployee blemployee = new BLEmployee();
-            List<Employee> employees = (blemployee.GetData() as List<Employee>) ?? new List<Employee>();
+            List<Employee> employees = blemployee.GetData(true);
             List<RolePolicy> rolepolicylist = new List<RolePolicy>();
             List<POSWorkDisplay> posworkdisplaylist = new List<POSWorkDisplay>();
             blemployee.GetComboData(ref rolepolicylist, ref posworkdisplaylist);

@@ -341,7 +341,7 @@ namespace Retail.Main.POS
         /// <summary>The session's employee list (read at login; the role window picks from it) takes the employee saved.</summary>
         protected override void OnRecordSaved(object record)
         {
-            VarObject.g_EmployeeInfo.m_EmployeeList = (List<Employee>)new BLEmployee().GetData();
+            VarObject.g_EmployeeInfo.m_EmployeeList = new BLEmployee().GetData(true);
         }
     }
 
@@ -357,7 +357,7 @@ namespace Retail.Main.POS
         /// <summary>The employees tab lists copies of the session's employee list and its Delete writes only the copy: the list is read again before a role is shown.</summary>
         protected override void OnRecordShowing(object record)
         {
-            VarObject.g_EmployeeInfo.m_EmployeeList = (List<Employee>)new BLEmployee().GetData();
+            VarObject.g_EmployeeInfo.m_EmployeeList = new BLEmployee().GetData(true);
         }
 
         /// <summary>The employees tab writes the employees given the role (their rows, not the role's), after the role.</summary>

@@ -55,10 +55,19 @@ namespace Retail.BusinessLayer
             return e;
         }
 
-        /// <summary>Every employee (hidden ones too), with its login part and its store's name (the role window lists it).</summary>
+        /// <summary>The employees not hidden (the employee window lists them), each with its login part and its store's name.</summary>
         public override object GetData()
         {
-            List<Employee> list = this.GetEmployees(null);
+            return this.GetData(false);
+        }
+
+        /// <summary>
+        /// The employees, hidden ones too when showhide (the session's list, which the role window picks from and the
+        /// id and login id checks and store's admin name read), each with its login part and its store's name.
+        /// </summary>
+        public List<Employee> GetData(bool showhide)
+        {
+            List<Employee> list = this.GetEmployees(showhide ? null : "IFNULL(HIDE, '0') <> '1'");
             new DLCustomer(this.AccessLayer).FillPolicy(list, "E", e => e.Employee_CODE);
             this.m_EmployeeList = list;
             return list;

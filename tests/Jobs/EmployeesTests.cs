@@ -166,6 +166,43 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// Issue 101.2: two employees saved in the employee window (menu 190401), each deleted (Delete, Yes), leave its
+        /// list, also when the window is opened again; the one with a login can't log in.
+        /// </summary>
+        [Fact]
+        public void DeletedEmployeesLeaveTheList()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            Func<Form, string[]> listed = f => JobScreens.Field<ListBox>(f, "lstRecords").Items.Cast<object>().Select(o => o.ToString()).Where(s => s.Contains(stamp)).ToArray();
+            UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.Yes;
+            try
+            {
+                using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190401"))
+                {
+                    foreach (string name in new[] { "I101A ", "I101B " })
+                    {
+                        SetName((Control)form.Editors[0], name + stamp);
+                        JobScreens.Field<Control>((Control)form.Editors[1], "txtLoginID").Text = name.Trim() + stamp;
+                        JobScreens.Field<Control>((Control)form.Editors[1], "txtLoginPassword").Text = "pw" + stamp;
+                        form.SaveRecord();
+                        Assert.Single(listed(form));
+                        POSPopupTests.Click(form, "btnDelete");
+                        Assert.Empty(listed(form));
+                    }
+                    form.Close();
+                }
+                using (Form form = JobScreens.OpenMenu("190401"))
+                {
+                    Assert.Empty(listed(form));
+                    form.Close();
+                }
+            }
+            finally { UMessageBox.Answer = null; }
+            Assert.Throws<JalvaNiaException>(() => LoginManager.CheckLogin("I101A" + stamp, "pw" + stamp));
+        }
+
+        /// <summary>
         /// Issue 50.6: the employee window's POS Screen Type offers the sale screens (work displays
         /// with a MainAssembly) only, not their function-key and menu pages (F01-F04, M01).
         /// </summary>
