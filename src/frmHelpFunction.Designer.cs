@@ -93,6 +93,7 @@ namespace Retail.Component.Extend
             this.TreeListF.Location = new System.Drawing.Point(0, 0);
             this.TreeListF.Margin = new System.Windows.Forms.Padding(0);
             this.TreeListF.Name = "TreeListF";
+            this.TreeListF.OptionsBehavior.AllowExpandOnDblClick = false;
             this.TreeListF.OptionsSelection.EnableAppearanceFocusedRow = false;
             this.TreeListF.OptionsView.EnableAppearanceOddRow = true;
             this.TreeListF.OptionsView.ShowFocusedFrame = false;

@@ -159,6 +159,30 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>
+        /// A1: a double click on a group of the main window's menu tree opens it and a second one closes it
+        /// (Customers, then Items, with one on its entry Coupons between, which hands on its screen) (issue 101).
+        /// </summary>
+        [Fact]
+        public void MenuTreeDoubleClickOpensAndClosesAGroup()
+        {
+            MenuManager selected = SearchMenu(new string[0], tree =>
+            {
+                DataGridView grid = tree.Controls.OfType<DataGridView>().Single();
+                List<bool> opened = new List<bool>();
+                foreach (string id in new[] { "190200", "190200", "190100", "190110", "190100" })
+                {
+                    TreeListNode node = tree.FindNodeByFieldValue("MenuID", id);
+                    tree.FocusedNode = node;
+                    Invoke(grid, "OnDoubleClick", EventArgs.Empty);
+                    if (node.HasChildren) opened.Add(node.Expanded);
+                }
+                Assert.Equal(new[] { true, false, true, false }, opened);
+            });
+            Assert.NotNull(selected);
+            Assert.Equal("Retail.Main.POS.frmCoupon", selected.UIClass);
+        }
+
         /// <summary>A2: the picker offers only reports not chosen yet and returns the chosen ones with those picked.</summary>
         [Fact]
         public void MenuPickerAddsTheTickedReports()

@@ -36,7 +36,7 @@ namespace DevExpress.XtraTreeList
 
     public class TreeListOptionsBehavior
     {
-        public TreeListOptionsBehavior() { Editable = true; EnableFiltering = false; ExpandNodesOnIncrementalSearch = false; }
+        public TreeListOptionsBehavior() { Editable = true; AllowExpandOnDblClick = true; EnableFiltering = false; ExpandNodesOnIncrementalSearch = false; }
         public bool Editable { get; set; }
         public bool ReadOnly { get; set; }
         public bool EnableFiltering { get; set; }
