@@ -139,9 +139,9 @@ namespace Retail.Component.Extend
                 // The list is rebuilt on every call, so only the packs from the latest write reach
                 // GetParamSave and SetParamSave.
                 m_LanguagePackList = new List<LanguagePack>();
-                // i runs from 0 to 5, so packs are built for ids 5008 to 5013: three vendor
-                // labels, then three staff labels.
-                for (int i = 0; i < 6; i++)
+                // i runs from 0 to 8, so packs are built for ids 5008 to 5013: three vendor
+                // labels, then three staff labels, and for ids 6995 to 6997: three store labels.
+                for (int i = 0; i < 9; i++)
                 {
                     string id = string.Empty;
                     // Every pack built here has type "B".
