@@ -183,12 +183,14 @@ namespace Retail.Component.Extend.Backoffice_Control.Customer
 
         public void Refresh_Data()
         {
-            // Clearing and refilling the same instance keeps the DataSource binding pointed at the
+            // The same instance is cleared and refilled, then rebound so the lookup shows the
             // current data.
             CustomerList.Clear();
             DLSqlExcute dl = new DLSqlExcute();
             System.Data.DataTable dt = dl.GetSqlData("SELECT Name,Mobile,Mail,Phone,Customer_CODE,TaxID,AdminStore FROM PB_Customer").Tables[0];
             CustomerList.AddRange((List<Retail.Object.Customer_Simple>)new DLCustomer_Simple().FillDataTempFix(dt));
+            searchLookUpEdit1.Properties.DataSource = null;
+            searchLookUpEdit1.Properties.DataSource = CustomerList;
         }
 
         /// <summary>
