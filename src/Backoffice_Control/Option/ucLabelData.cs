@@ -168,8 +168,8 @@ namespace Retail.Component.Extend.Backoffice_Control.Option
             {
                 enabled = this.uCboItemBarcode.Checked,
                 Width = ConvertUtil.Instance.ToInt32(this.uItemBarcodeWidth.Text),
-                xPosition = ConvertUtil.Instance.ToInt32(this.uItemDescX.Text),
-                yPosition = ConvertUtil.Instance.ToInt32(this.uItemDescY.Text),
+                xPosition = ConvertUtil.Instance.ToInt32(this.uItemBarcodeX.Text),
+                yPosition = ConvertUtil.Instance.ToInt32(this.uItemBarcodeY.Text),
             };
 
             LabelSlip.ItemPrice = new Label()
