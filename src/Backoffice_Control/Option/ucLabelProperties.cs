@@ -164,9 +164,10 @@ namespace Retail.Component.Extend.Backoffice_Control.Option
             if (string.IsNullOrWhiteSpace(utxtLabelHeight.Text) || string.IsNullOrWhiteSpace(utxtLabelWidth.Text))
                 return;
 
-            // Both boxes are read as whole numbers, so fractional In or mm values are converted by
-            // ConvertUtil before they reach the layout size.
-            var s = new Size(ConvertUtil.Instance.ToInt32(utxtLabelHeight.Text), ConvertUtil.Instance.ToInt32(utxtLabelWidth.Text));
+            // Both boxes hold values in the selected unit, so they are converted back to whole
+            // pixels before they reach the layout size.
+            double unitFactor = getValue(uCboUnit.SelectedItem.ToString());
+            var s = new Size((int)Math.Round(ConvertUtil.Instance.ToDouble(utxtLabelWidth.Text) / unitFactor), (int)Math.Round(ConvertUtil.Instance.ToDouble(utxtLabelHeight.Text) / unitFactor));
             setLayoutSize(s);
         }
 
@@ -174,14 +175,13 @@ namespace Retail.Component.Extend.Backoffice_Control.Option
         private ucReceiptLabelLayout m_LabelLayout;
 
         /// <summary>
-        /// Resizes the label layout to the boxes' size: s holds the height and the width (in that order,
-        /// as LabelSizeChange builds it) in the selected unit, turned back into pixels here.
+        /// Resizes the label layout to the boxes' size: s holds the width and the height in pixels,
+        /// as LabelSizeChange builds it.
         /// </summary>
         public void setLayoutSize(Size s)
         {
             if (m_LabelLayout == null || s.Width <= 0 || s.Height <= 0) return;
-            double factor = getValue(uCboUnit.SelectedItem.ToString());
-            m_LabelLayout.Size = new Size(Convert.ToInt32(s.Height / factor), Convert.ToInt32(s.Width / factor));
+            m_LabelLayout.Size = s;
         }
 
         private void UCboPrintQuality_SelectedValueChanged(object sender, EventArgs e)
