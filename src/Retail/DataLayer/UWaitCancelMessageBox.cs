@@ -168,7 +168,7 @@ namespace Retail.DataLayer
                         // await always resumes with the job's result, fault or cancel.
                         if (task.IsFaulted)
                         {
-                            tcs.SetException(task.Exception);
+                            tcs.SetException(task.Exception.InnerExceptions);
                             frm.Close();
                         }
                         else if (task.IsCanceled)
@@ -181,19 +181,20 @@ namespace Retail.DataLayer
                             tcs.SetResult(task.Result);
                             frm.Close();
                         }
-                    }
+                    }, TaskScheduler.FromCurrentSynchronizationContext()
                    );
                 };
 
                 var parenFormClosed = false;
                 // Closing the parent cancels the job, and the flag makes the cancel surface as an
                 // exception even when a default value was requested.
-                parentFrm.FormClosed += (s, e) =>
+                FormClosedEventHandler parentClosed = (s, e) =>
                 {
                     //폼을 닫으면 , 타스크도 종료.
                     parenFormClosed = true;
                     frm.m_CancellationTokenSource?.Cancel();
                 };
+                parentFrm.FormClosed += parentClosed;
 
                 frm.Show();
 
@@ -219,6 +220,10 @@ namespace Retail.DataLayer
                 catch
                 {
                     throw;
+                }
+                finally
+                {
+                    parentFrm.FormClosed -= parentClosed;
                 }
             }
         }
