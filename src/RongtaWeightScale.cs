@@ -91,13 +91,16 @@ namespace Retail.Component.Extend
                 itemsList = new List<Item>();//存放从称中所有商品
                 // The scale calls GetPluDataCallback once per stored record, and each call appends
                 // to itemsList.
-                IntPtr ip = System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(new ScaleCallBack(GetPluDataCallback));
+                ScaleCallBack callback = new ScaleCallBack(GetPluDataCallback);
+                IntPtr ip = System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(callback);
                 int ret = rtsdrv.rtscaleUploadPluData(ip);
+                GC.KeepAlive(callback);
                 // On failure this returns null rather than an empty list, so callers must check
                 // for null.
                 if (ret < 0)
                 {
                     UMessageBox.Shows(LoginLanguage.Instance.GetValue("7435"), LoginLanguage.Instance.GetValue("7368"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, false);
+                    Disconnect();
                     return null;
                 }
                 Disconnect();
