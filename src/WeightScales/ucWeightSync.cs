@@ -113,9 +113,13 @@ namespace Retail.Component.Extend.WeightScales
                 // The allowed departments are Field2, Field3 and Field4 of the single BASD row
                 // with code "A0142". That gives at most three entries, and a blank or repeated
                 // field is added as it stands.
-                departments .Add( list.Find(p => p.BAS_CODE == "A0142").Field2);
-                departments.Add(list.Find(p => p.BAS_CODE == "A0142").Field3);
-                departments.Add(list.Find(p => p.BAS_CODE == "A0142").Field4);
+                BASD deptRow = list.Find(p => p.BAS_CODE == "A0142");
+                if (deptRow != null)
+                {
+                    departments.Add(deptRow.Field2);
+                    departments.Add(deptRow.Field3);
+                    departments.Add(deptRow.Field4);
+                }
             } catch { throw; }
         }
 
