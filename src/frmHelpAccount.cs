@@ -58,7 +58,9 @@ namespace Retail.Component.Extend
         {
             try
             {
-                gridSearch.DataBinding(m_BLAccount.SearchData(txtSearch.Text.Trim()));
+                List<Account> accounts = m_BLAccount.SearchData(txtSearch.Text.Trim());
+                accounts.RemoveAll(p => !p.HIDE.Equals("0"));
+                gridSearch.DataBinding(accounts);
 
                 gvSearch.SetFocusedRow = 0;
 
@@ -125,9 +127,8 @@ namespace Retail.Component.Extend
                     else
                     {
                         txtSearch.Text = searchtext.Trim();
-                        // Binds the already filtered list, whereas RefreshData binds the
-                        // unfiltered SearchData result, so a later search can show rows with HIDE
-                        // other than "0".
+                        // Binds the already filtered list, as RefreshData also filters out rows
+                        // with HIDE other than "0" on a later search.
                         gridSearch.DataBinding(accounts);
                     }
                 }
