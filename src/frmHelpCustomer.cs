@@ -435,6 +435,10 @@ namespace Retail.Component.Extend
                     if (this.SearchList.FindAll((Customer p) => p.HIDE.Equals("0")).Count == 1)
                     {
                         this.Customer = this.SearchList.Find((Customer p) => p.HIDE.Equals("0"));
+                        if (this.IsMultiSelect)
+                        {
+                            this.SelectedList.Add(this.Customer);
+                        }
                         this.DialogResult = DialogResult.OK;
                         return;
                     }
