@@ -58,7 +58,7 @@ namespace Retail.Component.Extend
                 throw;
             }
         }
-        public frmHelpCustomerSearch_Simple(string sType) : this()
+        public frmHelpCustomerSearch_Simple(string sType)
         {
             try
             {
@@ -246,8 +246,8 @@ namespace Retail.Component.Extend
                         break;
                     case "V":
                         chkStore.Checked = false;
-                        chkVender.Checked = false;
-                        chkMember.Checked = true;
+                        chkVender.Checked = true;
+                        chkMember.Checked = false;
                         chkEmployee.Checked = false;
                         chkStore.Enabled = false;
                         chkVender.Enabled = false;
