@@ -152,9 +152,9 @@ namespace Retail.Component.Extend
                 }
                 else
                 {
-                    // FunctionCode is null only if no focus change has run yet; an empty code from
-                    // a root leaf still returns OK.
-                    if (this.FunctionCode == null)
+                    // FunctionCode is null or empty until a non-root node has focus, so a root
+                    // leaf does not return OK.
+                    if (string.IsNullOrEmpty(this.FunctionCode))
                     {
                         return;
                     }
