@@ -67,10 +67,12 @@ namespace Retail.Component.Extend
         {
             try
             {
-                // This binding does not drop hidden entries, unlike SearchObject. When
+                // This binding drops hidden entries, like SearchObject. When
                 // SearchObject prefilled the grid, OnLoad rebinds it here from the same trimmed
                 // text.
-                this.gridSearch.DataBinding(VarObject.g_CategoryInfo.GetLargeCategoryGroup(this.txtSearch.Text.Trim()));
+                List<BindingItem> lst = VarObject.g_CategoryInfo.GetLargeCategoryGroup(this.txtSearch.Text.Trim());
+                lst.RemoveAll(p => !p.HIDE.Equals("0"));
+                this.gridSearch.DataBinding(lst);
 
                 this.gvSearch.SetFocusedRow = 0;
 
@@ -117,7 +119,7 @@ namespace Retail.Component.Extend
             try
             {
                 // Blank or whitespace-only text skips the lookup and opens the dialog. OnLoad then
-                // calls RefreshData, which binds the unfiltered result for the text box contents.
+                // calls RefreshData, which binds the visible result for the text box contents.
                 if (searchtext.Trim().Length > 0)
                 {
                     List<BindingItem> C_lst = VarObject.g_CategoryInfo.GetLargeCategoryGroup(searchtext.Trim());
