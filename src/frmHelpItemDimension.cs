@@ -203,7 +203,7 @@ namespace Retail.Component.Extend
                 if (hitInfo is DevExpress.XtraGrid.Views.BandedGrid.ViewInfo.BandedGridHitInfo == false)  return;
 
                 DevExpress.XtraGrid.Columns.GridColumn col = ((DevExpress.XtraGrid.Views.BandedGrid.ViewInfo.BandedGridHitInfo)hitInfo).Column;
-                if (col == null || col != this.colCheckSelect) return;
+                if (col == null || col != this.colCheckSelect || ((DevExpress.XtraGrid.Views.BandedGrid.ViewInfo.BandedGridHitInfo)hitInfo).InRowCell == false) return;
 
                 StyleCategoryBracket row = this.gvDimension.GetFocusedRow() as StyleCategoryBracket;
                 if (row != null)
