@@ -211,6 +211,11 @@ namespace Retail.Component.Extend
                     using (frmUserControl frm = new frmUserControl(control))
                     {
                         frm.ShowDialog(this);
+
+                        if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
+                        {
+                            RefreshData();
+                        }
                     }
                 }
             }
