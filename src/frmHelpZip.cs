@@ -197,6 +197,7 @@ namespace Retail.Component.Extend
                 Retail.Component.Extend.ucZip uc = new Retail.Component.Extend.ucZip(zipcode);
                 // IsInitiate is turned off before the control is handed to the host form.
                 uc.IsInitiate = false;
+                if (this.m_BLZipCode == null) this.m_BLZipCode = (AccessLayer != null) ? new Retail.BusinessLayer.BLZipCode(AccessLayer) : new Retail.BusinessLayer.BLZipCode();
                 uc.SetBizLayer(this.m_BLZipCode);
 
                 // Form 생성 ===========
