@@ -106,6 +106,7 @@ namespace Retail.Component.Extend
             try
             {
                 base.OnFormClosed(e);
+                DoConfirm -= new EventHandler(F_DoConfirm);
                 // Assigned after base.OnFormClosed, so the result reflects m_DialogResult: OK only
                 // when Confirm passed validation, otherwise the Cancel set at init, including when
                 // closed by Escape or the title bar.
@@ -149,9 +150,13 @@ namespace Retail.Component.Extend
 
         public static void RaiseDoconfirmEvent()
         {
-            // Raises the handler of the last constructed dialog, even after it has closed; before
-            // any dialog is created the event is null and this throws.
-            DoConfirm(null, null);
+            // Raises the handler of the last constructed dialog while it is open; when no dialog
+            // is registered this does nothing.
+            EventHandler handler = DoConfirm;
+            if (handler != null)
+            {
+                handler(null, null);
+            }
         }
 
         private void F_DoConfirm(object sender, EventArgs e)
