@@ -78,8 +78,11 @@ namespace Retail.Component.Extend
                     // click handler reports the error.
                     if(m_POSDevice.String1 == "0")
                         m_FingerPrintBaset = new BLBioStarServerFingerPrint(m_POSDevice);
-                    else
+                    else {
+                        m_FingerPrintBaset = null;
+                        zoomTrackBarControl1.Enabled = btnScan.Enabled = btnDuplicateCheckDevice.Enabled = btnDuplicateCheckRetailDB.Enabled = false;
                         throw new NotSupportedException();
+                    }
                     lblDeviceName.Text = pOSDevice.String4;
                     zoomTrackBarControl1.Enabled = btnScan.Enabled = btnDuplicateCheckDevice.Enabled = btnDuplicateCheckRetailDB.Enabled = true;
                 } else {
@@ -296,7 +299,7 @@ namespace Retail.Component.Extend
                                 f.WriteLine(LoginLanguage.Instance.GetValue("3643") + ": "+ dataTable.Rows[i]["Customer_CODE"]);
                                 f.WriteLine("\n");
                             }
-                        } catch (System.Threading.Tasks.TaskCanceledException) {
+                        } catch (OperationCanceledException) {
                             throw new JalvaNiaException("");
                         } catch (Exception EX) {
                             // An error on one row is reported, and the loop goes on with the
@@ -336,9 +339,10 @@ namespace Retail.Component.Extend
                 // reach the bound list when Add or Delete calls RelodeFingerPrint.
                 m_FingerPrint = (FingerPrint)ObjectUtil.Instance.CopyObject((FingerPrint)gridView1.GetFocusedRow());
                 if (m_FingerPrint == null) return;
-                // Every row picked from the grid is treated as an update, so Add replaces it in
-                // place instead of appending it.
-                m_FingerPrint.RowState = E_RowState.Update;
+                // Saved rows picked from the grid are treated as updates, so Add replaces them in
+                // place instead of appending them. Unsaved rows keep their insert state.
+                if (m_FingerPrint.RowState != E_RowState.Insert)
+                    m_FingerPrint.RowState = E_RowState.Update;
                 btnAddFinger.Enabled = uCheckBox1.Enabled = !(m_FingerPrint.RowState == E_RowState.Insert);
                 ShowFingerPrintInfo();
             } catch (Exception EX) {
