@@ -187,30 +187,33 @@ namespace Retail.Component.Extend
             // Any result other than OK aborts with an empty-message exception.
             UForm form = (UForm)Activator.CreateInstance(Assembly.GetEntryAssembly().GetType("Retail.Main.POS.frmLoginPopup") , menuId);
             if (form == null) throw new JalvaNiaException("Not Registered Form!");
-            form.ShowDialog(this);
+            using (form)
+            {
+                form.ShowDialog(this);
 
-            if (form.DialogResult != DialogResult.OK)
-            {
-                throw new JalvaNiaException("");
-            }
-            else
-            {
-                // Approval counts only when the approver has function level "1" or function code
-                // "999999". Otherwise the field is reset to the member's stored value before the
-                // exception, so a rejected edit cannot be saved.
-                if (form.FunctionLevel != "1" && form.FunctionCode != "999999")
+                if (form.DialogResult != DialogResult.OK)
                 {
-                    if (menuId == "100734")
+                    throw new JalvaNiaException("");
+                }
+                else
+                {
+                    // Approval counts only when the approver has function level "1" or function code
+                    // "999999". Otherwise the field is reset to the member's stored value before the
+                    // exception, so a rejected edit cannot be saved.
+                    if (form.FunctionLevel != "1" && form.FunctionCode != "999999")
                     {
-                        decimal basicStoreCredit = ConvertUtil.Instance.ToDecimal(this.m_Member.CustomerPolicy.CreditLimit);
-                        this.HousingCredit.Text = ConvertUtil.Instance.ToString(basicStoreCredit);
+                        if (menuId == "100734")
+                        {
+                            decimal basicStoreCredit = ConvertUtil.Instance.ToDecimal(this.m_Member.CustomerPolicy.CreditLimit);
+                            this.HousingCredit.Text = ConvertUtil.Instance.ToString(basicStoreCredit);
+                        }
+                        else
+                        {
+                            decimal basicStoreCredit = ConvertUtil.Instance.ToDecimal(this.m_Member.CustomerSaleTotal.BasicStoreCredit);
+                            this.StoreCredit.Text = ConvertUtil.Instance.ToString(basicStoreCredit);
+                        }
+                        throw new JalvaNiaException(LoginLanguage.Instance.GetValue("4012"));
                     }
-                    else
-                    {
-                        decimal basicStoreCredit = ConvertUtil.Instance.ToDecimal(this.m_Member.CustomerSaleTotal.BasicStoreCredit);
-                        this.StoreCredit.Text = ConvertUtil.Instance.ToString(basicStoreCredit);
-                    }
-                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("4012"));
                 }
             }
         }
