@@ -123,6 +123,7 @@ namespace Retail.Component.Extend
             this.colZIP.AppearanceHeader.Options.UseTextOptions = true;
             this.colZIP.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colZIP.Caption = "Zip Code";
+            this.colZIP.FieldName = "ZIP";
             this.colZIP.ImageIndex = 2004;
             this.colZIP.Name = "colZIP";
             this.colZIP.OptionsColumn.AllowEdit = false;
