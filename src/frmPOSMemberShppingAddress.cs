@@ -271,7 +271,7 @@ namespace Retail.Component.Extend
 
                 // A new address joins m_ShippingAddressList only here, at save time. Until then an
                 // Inserted object lives only in the editor and is not in the grid.
-                if (m_ShippingAddress.RowState.Equals(E_RowState.Inserted))
+                if (m_ShippingAddress.RowState.Equals(E_RowState.Inserted) && !m_ShippingAddressList.Contains(m_ShippingAddress))
                 {
                     m_ShippingAddressList.Add(m_ShippingAddress);
                 }
