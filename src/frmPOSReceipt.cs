@@ -210,17 +210,20 @@ namespace Retail.Component.Extend
                 {
                     E_directoryInfo.Create();
                 }
-                Image _image = ucReceiptLabelLayout.MakeReceiptIamge(this.ucReceipt.ReceiptLayout);
-                // This early return still reaches finally, so the wait box is closed even though
-                // no mail is sent.
-                if (_image == null) return;
+                string newpath;
+                using (Image _image = ucReceiptLabelLayout.MakeReceiptIamge(this.ucReceipt.ReceiptLayout))
+                {
+                    // This early return still reaches finally, so the wait box is closed even though
+                    // no mail is sent.
+                    if (_image == null) return;
 
-                // The folder setting is joined with no separator, so it must already end in one;
-                // for bill 1001 in "C:\\Mail\\" the file is "C:\\Mail\\1001.jpg", and sending the
-                // same bill again replaces it.
-                string newpath = string.Format("{0}{1}.jpg", LoginSystem.Instance.SendMailImage, this.m_POSH.BillNumber);
-                if (File.Exists(newpath)) File.Delete(newpath);
-                _image.Save(newpath, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    // The folder setting is joined with no separator, so it must already end in one;
+                    // for bill 1001 in "C:\\Mail\\" the file is "C:\\Mail\\1001.jpg", and sending the
+                    // same bill again replaces it.
+                    newpath = string.Format("{0}{1}.jpg", LoginSystem.Instance.SendMailImage, this.m_POSH.BillNumber);
+                    if (File.Exists(newpath)) File.Delete(newpath);
+                    _image.Save(newpath, System.Drawing.Imaging.ImageFormat.Jpeg);
+                }
                 SystemMenu.Instance.MailService_Send(email, title, body, newpath);
                 UMessageBox.OKInfomationMessage("1074", "1851");
             }
