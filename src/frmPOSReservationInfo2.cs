@@ -423,6 +423,7 @@ namespace Retail.Component.Extend
             }
             catch (Exception ex)
             {
+                gvHistory.IsRefreshRowStop = false;
                 UMessageBox.NotifyErrorStatus(ex);
             }
         }
