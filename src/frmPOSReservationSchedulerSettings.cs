@@ -134,8 +134,8 @@ namespace Retail.Component.Extend
                 this.workTimeStart.Time = outerWorkTime != null ? dt.Add(outerWorkTime.Start) : dt.Add(this.uSchedulerControl.DayView.WorkTime.Start);
                 // The end is shown 1 ms early so an end of 24:00 stays on the same date. For
                 // example, 2023-07-25 plus a 1-day TimeSpan would roll to 07-26 00:00, but minus 1
-                // ms it shows 23:59:59.999. ApplyOnViews writes back only TimeOfDay, so the date
-                // part is dropped.
+                // ms it shows 23:59:59.999. ApplyOnViews adds that millisecond back and writes
+                // only the time of day, so the date part is dropped.
                 this.workTimeEnd.Time = outerWorkTime != null ? dt.Add(outerWorkTime.End).AddMilliseconds(-1) : dt.Add(this.uSchedulerControl.DayView.WorkTime.End).AddMilliseconds(-1);
                 // visible Time
                 var outerVisibileTime = ObjectUtil.Instance.GetPropertyByName(uSchedulerControl.ActiveView, "VisibleTime") as TimeOfDayInterval;
@@ -245,12 +245,12 @@ namespace Retail.Component.Extend
                 {
                     // Only the time of day is kept. The fixed date in the editors never reaches
                     // the scheduler.
-                    oWorkTime.SetValue(view, new TimeOfDayInterval(this.workTimeStart.Time.TimeOfDay, this.workTimeEnd.Time.TimeOfDay));
+                    oWorkTime.SetValue(view, new TimeOfDayInterval(this.workTimeStart.Time.TimeOfDay, EndTimeOfDay(this.workTimeEnd.Time)));
                 }
                 var oVisibleTime =  view.GetType().GetProperty("VisibleTime"); 
                 if (oVisibleTime != null && oVisibleTime.CanWrite)
                 {
-                    oVisibleTime.SetValue(view, new TimeOfDayInterval(this.visibleTimeStart.Time.TimeOfDay, this.visibileTimeEnd.Time.TimeOfDay));
+                    oVisibleTime.SetValue(view, new TimeOfDayInterval(this.visibleTimeStart.Time.TimeOfDay, EndTimeOfDay(this.visibileTimeEnd.Time)));
                 }
                 var oDateTimeScrollbarVisible = view.GetType().GetProperty("DateTimeScrollbarVisible"); 
                 if (oDateTimeScrollbarVisible != null && oDateTimeScrollbarVisible.CanWrite)
@@ -272,6 +272,14 @@ namespace Retail.Component.Extend
             {
                 throw;
             }
+        }
+
+        /// <summary>
+        /// Restores the millisecond taken off an end time when it was shown in the editor.
+        /// </summary>
+        private static TimeSpan EndTimeOfDay(DateTime value)
+        {
+            return value.Millisecond == 999 ? value.TimeOfDay.Add(TimeSpan.FromMilliseconds(1)) : value.TimeOfDay;
         }
 
         #region override events
