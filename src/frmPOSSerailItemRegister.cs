@@ -557,7 +557,7 @@ namespace Retail.Component.Extend
 
         
         /// <summary>
-        /// Checks that every part required by m_SerialMultiSection is filled, then that no entry in
+        /// Checks that every part required by m_SerialMultiSection is filled, then that no other entry in
         /// the list already has the same three parts. This includes rows flagged Delete, because
         /// the list still holds them. When isnew is true, an empty part also clears and focuses its
         /// box. The duplicate warning is always shown.
@@ -612,7 +612,7 @@ namespace Retail.Component.Extend
 
                 // All three parts are compared, including empty ones, so for a one-part item only
                 // SerialNo1 decides a match.
-                if (m_SerialItemTransactionList.Exists(s => s.SerialNo1 == valueobject.SerialNo1 && s.SerialNo2 == valueobject.SerialNo2 && s.SerialNo3 == valueobject.SerialNo3))
+                if (m_SerialItemTransactionList.Exists(s => !ReferenceEquals(s, valueobject) && s.SerialNo1 == valueobject.SerialNo1 && s.SerialNo2 == valueobject.SerialNo2 && s.SerialNo3 == valueobject.SerialNo3))
                 {
                     POSMessageBox.Shows(LoginLanguage.Instance.GetValue("5173"), LoginLanguage.Instance.GetValue(""), POSMessageBox.E_MessageType.Warning);
                     return false;
