@@ -113,6 +113,9 @@ namespace Retail.Component.Extend
             {
                 // Each field is stored as the combo's value string, which can differ from its
                 // caption. For example, "Xon / Xoff" is saved as "Xon/Xoff".
+                if (null == PortProperty)
+                    PortProperty = new PortProperty();
+
                 PortProperty.PORT = ConvertUtil.Instance.ToString(cboPort.EditValue);
                 PortProperty.BaudRate = ConvertUtil.Instance.ToString(cboBaudRate.EditValue);
                 PortProperty.DataBits = ConvertUtil.Instance.ToString(cboDataBits.EditValue);
