@@ -39,10 +39,11 @@ namespace Retail.Component.Extend
                 }
                 catch (Exception ex)
                 {
-                    // If the access layer cannot be created, Close is requested but setup below
-                    // still runs with whatever IAccessLayer holds.
+                    // If the access layer cannot be created, Close is requested and setup below
+                    // is skipped.
                     UMessageBox.NotifyErrorStatus(ex);
                     this.Close();
+                    return;
                 }
 
                 Create_Events();
