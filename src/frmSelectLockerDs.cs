@@ -422,7 +422,7 @@ namespace Retail.Component.Extend
                 }
 
                 DLLockerD d = new DLLockerD();
-                CommandParameter param = d.Param_Select("%", "%", searchtext);
+                CommandParameter param = d.Param_Select("%", StoreCode, searchtext);
                 new CDataLayerBase(IAccessLayer).GetDataSetProc(ref param);
                 // SearchList is replaced by a new list here, so every caller rebinds gridSearch
                 // afterwards. Without that, the grid would keep showing the old list.
