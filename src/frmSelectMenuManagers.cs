@@ -252,6 +252,7 @@ namespace Retail.Component.Extend {
             try {
                 base.OnLoad(e);
                 if(DesignMode == false) Control_Init();
+                if(DesignMode == false && txtSearch.Text.Trim().Length > 0) TxtSearch_EditValueChanged(txtSearch, EventArgs.Empty);
             } catch(Exception ex) {
                 UMessageBox.NotifyErrorStatus(ex);
             }
