@@ -187,12 +187,12 @@ namespace Retail.Component.Extend
 
                 int width = 700;
 
-                if (!this.grpStyle3.Visible)
+                if (this.m_Item.StyleCode3 == string.Empty)
                 {
                     width -= 231;
                 }
 
-                if (!this.grpStyle2.Visible)
+                if (this.m_Item.StyleCode2 == string.Empty)
                 {
                     width -= 231;
                 }
@@ -302,7 +302,7 @@ namespace Retail.Component.Extend
                     return;
                 }
 
-                this.flpStyle3.Controls.Clear();
+                this.ClearPanel(this.flpStyle3);
                 this.grpStyle3.Tag = string.Empty;
 
 
@@ -311,7 +311,7 @@ namespace Retail.Component.Extend
                     return;
                 }
 
-                this.flpStyle2.Controls.Clear();
+                this.ClearPanel(this.flpStyle2);
                 this.grpStyle2.Tag = string.Empty;
 
                 if (index == 2)
@@ -319,12 +319,30 @@ namespace Retail.Component.Extend
                     return;
                 }
 
-                this.flpStyle1.Controls.Clear();
+                this.ClearPanel(this.flpStyle1);
                 this.grpStyle1.Tag = string.Empty;
             }
             catch
             {
                 throw;
+            }
+        }
+
+        private void ClearPanel(FlowLayoutPanel panel)
+        {
+            Control[] controls = panel.Controls.Cast<Control>().ToArray();
+            panel.Controls.Clear();
+
+            foreach (Control control in controls)
+            {
+                UPOSImageButton btn = control as UPOSImageButton;
+                Font font = btn != null ? btn.Appearance.Font : null;
+                control.Dispose();
+
+                if (font != null)
+                {
+                    font.Dispose();
+                }
             }
         }
 
