@@ -18,6 +18,7 @@ namespace Retail.Component.Extend
         IUserControl m_UserControl;
         DialogResult m_DialogResult;
         public static EventHandler<DialogResult> CloseAfterSaveAndContinue;
+        EventHandler<DialogResult> m_PrevCloseAfterSaveAndContinue;
         #endregion
 
         #region 생성자 및 소멸자
@@ -105,7 +106,9 @@ namespace Retail.Component.Extend
                 this.BtnClose.Click += new EventHandler(BtnClose_Click);
 
                 // This field is static, so each new dialog replaces the handler and only the most
-                // recently initialized dialog is closed through it.
+                // recently initialized dialog is closed through it; the previous handler is put
+                // back when this dialog closes.
+                m_PrevCloseAfterSaveAndContinue = CloseAfterSaveAndContinue;
                 CloseAfterSaveAndContinue = new EventHandler<DialogResult>(_CloseAfterSaveAndContinue);
             }
             catch { throw; }
@@ -181,6 +184,12 @@ namespace Retail.Component.Extend
             try
             {
                 base.OnFormClosed(e);
+
+                if (ReferenceEquals(CloseAfterSaveAndContinue?.Target, this))
+                {
+                    CloseAfterSaveAndContinue = m_PrevCloseAfterSaveAndContinue;
+                }
+                m_PrevCloseAfterSaveAndContinue = null;
 
                 // Copies the stored result so the caller sees OK once any save or save-and-new has
                 // succeeded, and Cancel (set in Control_Init) when nothing was saved.
