@@ -35,8 +35,8 @@ namespace Retail.Component.Extend
                 if(ActiviationHelper.IsInternetConnected("www.google.com", 15000))
                 {
                     // Quote characters are stripped first because new Uri throws
-                    // UriFormatException on a quoted string; that exception lands in the empty
-                    // catch and the browser stays blank.
+                    // UriFormatException on a quoted string; that exception lands in the catch
+                    // below, which loads the offline page instead.
                     Uri loadUrl = new Uri(REST_Helper.GetNewsUrl().Replace("\"",""));
                     webBrowser1.Url = loadUrl;
                     // The page download runs on a pool thread so saving pages never blocks the UI
@@ -54,7 +54,17 @@ namespace Retail.Component.Extend
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                try
+                {
+                    webBrowser1.Url = new Uri(Application.StartupPath + "\\Page.html");
+                }
+                catch
+                {
+                    UMessageBox.NotifyErrorStatus(ex);
+                }
+            }
         }
 
         /// <summary>
