@@ -276,10 +276,10 @@ namespace Retail.Component.Extend
                 string employeeChangeTotalListXmlData = Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(List<EmployeeChangeTotal>), employeeChangeTotalList);
 
                 DLWORKChange pWorkChangeData = new DLWORKChange();
-                // The store code here comes from LoginEmployee, while the lists are loaded with
-                // LoginPOS.StoreCode.
+                // The store code here is LoginPOS.StoreCode, the same one the lists are loaded
+                // with.
                 CommandParameter cProc = pWorkChangeData.spView_WorkChange_GetZZ(
-                    LoginEmployee.Instance.Store_CODE,
+                    LoginPOS.Instance.StoreCode,
                     component[1],
                     component[0],
                     employeeChangeTotalListXmlData);
