@@ -188,7 +188,9 @@ namespace Retail.Component.Extend
             try
             {
                 // Clears first so the panel only ever hosts one layout child.
+                Control previous = m_IAddress as Control;
                 Controls.Clear();
+                if (previous != null) previous.Dispose();
                 // Only USA selects the USA layouts; every other National value falls through to
                 // the Korea layouts.
                 if (LoginSystem.Instance.National == Retail.Object.E_Language.USA)
