@@ -212,17 +212,23 @@ namespace Retail.Component.Extend
         {
             try
             {
-                // Fields are cleared before the dialog, so they stay empty if the dialog or the
-                // reads after it fail.
+                ZipCode zipcode = null;
+                using (frmNewHelpZip ff = new frmNewHelpZip())
+                {
+                    // Read only when an entry was chosen; a cancelled dialog still holds an empty
+                    // entry, not null.
+                    if (ff.ShowDialog() == DialogResult.OK)
+                        zipcode = ff.zipCode;
+                }
+
+                if (zipcode == null)
+                    return;
+
+                // Fields are cleared only once an entry is chosen, so closing the dialog keeps the
+                // entered address.
                 this.txtZip.Text = string.Empty;
                 this.txtAddress1.Text = string.Empty;
                 this.txtAddress2.Text = string.Empty;
-
-                frmNewHelpZip ff = new frmNewHelpZip();
-                ff.ShowDialog();
-
-                // Read after the dialog closes, whatever the dialog result is.
-                ZipCode zipcode = ff.zipCode;
 
                 //우편번호
                 this.txtZip.Text = zipcode.BUNJI; //주소 컨트롤 구조변경으로 인해 수정
