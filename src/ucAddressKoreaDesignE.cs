@@ -150,13 +150,14 @@ namespace Retail.Component.Extend
                 this.txtAddress1.Text = string.Empty;
                 this.txtAddress2.Text = string.Empty;
                 
-                frmNewHelpZip form = new frmNewHelpZip();
+                using (frmNewHelpZip form = new frmNewHelpZip())
+                {
+                    form.ShowDialog();
 
-                form.ShowDialog();
-
-                ZipCode zipCode = form.zipCode;
-                this.txtZip.Text = zipCode.BUNJI;
-                this.txtAddress1.Text = zipCode.ZIP;
+                    ZipCode zipCode = form.zipCode;
+                    this.txtZip.Text = zipCode.BUNJI;
+                    this.txtAddress1.Text = zipCode.ZIP;
+                }
             }
             catch (System.Exception ex)
             {
