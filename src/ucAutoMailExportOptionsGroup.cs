@@ -324,9 +324,10 @@ namespace Retail.Component.Extend
                 // Builds a printing document from a grid that is hidden and holds only a "GName"
                 // column; it exists only so the export options editor below has a document to
                 // preview the options against.
-                PrintingSystem ps = new PrintingSystem();
+                using (PrintingSystem ps = new PrintingSystem())
 
-                PrintableComponentLink link = new  PrintableComponentLink(ps);
+                using (PrintableComponentLink link = new  PrintableComponentLink(ps))
+                {
                 link.Component = (IPrintable)gridLockerHgroup;
 
 
@@ -338,6 +339,7 @@ namespace Retail.Component.Extend
                // The editor works on the combo's ExportOptionsBase object itself, so any changes
                // reach the group only when WriteValueObject copies that object across on save.
                ExportOptionsTool.EditExportOptions(cboAttachmentsType.ExportOptionsBase,ps);
+                }
               
             }
             catch (Exception ex)
