@@ -135,6 +135,8 @@ namespace Retail.Component.Extend
                 txtName.Text = m_AutoMailLayoutOptionsGroup.GName;
                 numDaysBefore.Text = m_AutoMailLayoutOptionsGroup.DaysBefore;
                 numDayseAfter.Text = m_AutoMailLayoutOptionsGroup.DaysAfter;
+                // Before is assigned again now that after holds the record's value.
+                numDaysBefore.Text = m_AutoMailLayoutOptionsGroup.DaysBefore;
                 // Each search control is reset with Initiate before the record's code and name are
                 // assigned, so no value from the previous record is left behind.
                 ucStoreSearch.Initiate();
