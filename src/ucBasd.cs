@@ -85,6 +85,9 @@ namespace Retail.Component.Extend
 
                 // 컨트롤 초기화
                 this.ControlCreate(this.m_BASH);
+
+                // 값 표시
+                this.ReadValueObject();
             }
             catch
             {
@@ -167,8 +170,13 @@ namespace Retail.Component.Extend
                 if (this.m_Control == null) return;
                 this.txtName.Text = this.m_BASD.Name_basd;
                 // Every editor is filled from the BASD value under its Name. A null slot in
-                // m_Control throws here because ctrl.Name is read.
-                Array.ForEach(this.m_Control, ctrl => ctrl.Text = this.m_BASD[ctrl.Name]);
+                // m_Control is skipped, and checkboxes are checked when the value is "1".
+                Array.ForEach(this.m_Control, ctrl =>
+                {
+                    if (ctrl == null) return;
+                    if (ctrl is UCheckBox) ((UCheckBox)ctrl).Checked = "1".Equals(this.m_BASD[ctrl.Name]);
+                    else ctrl.Text = this.m_BASD[ctrl.Name];
+                });
             }
             catch
             {
@@ -272,10 +280,10 @@ namespace Retail.Component.Extend
                 this.uLayout1.Controls.Clear();
                 this.uLayout1.RowCount = 0;
                 // Both arrays are sized to every BASF, including null entries. Null entries are
-                // skipped without advancing nRow, so the trailing slots stay null. listBasF.Count
-                // is read here, before the null check further down.
-                this.m_ListLabel = new Label[listBasF.Count];
-                this.m_Control = new Control[listBasF.Count];
+                // skipped without advancing nRow, so the trailing slots stay null. A missing list
+                // gives empty arrays.
+                this.m_ListLabel = new Label[listBasF?.Count ?? 0];
+                this.m_Control = new Control[listBasF?.Count ?? 0];
 
                 lbName.Text = m_BASH.Title_Name;
                 if (listBasF != null && listBasF.Count > 0)
