@@ -324,7 +324,10 @@ namespace Retail.Component.Extend
             try
             {
                 this.DisableEnableSubControls(grbxCustomerOptions, togSync.IsOn && radoCustomerOptions.SelectedIndex != 0);
-                this.DisableEnableControlBetween(grbxCustomerOptions, radoCustomerOptions, true);
+                if (togSync.IsOn)
+                {
+                    this.DisableEnableControlBetween(grbxCustomerOptions, radoCustomerOptions, true);
+                }
             }
             catch
             {
@@ -337,7 +340,10 @@ namespace Retail.Component.Extend
             try
             {
                 this.DisableEnableSubControls(grbxItemSalesOptions, togSync.IsOn && togSales.IsOn);
-                this.DisableEnableControlBetween(grbxItemSalesOptions, togSales, true);
+                if (togSync.IsOn)
+                {
+                    this.DisableEnableControlBetween(grbxItemSalesOptions, togSales, true);
+                }
             }
             catch (Exception ex)
             {
