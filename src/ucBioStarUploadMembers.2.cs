@@ -74,9 +74,9 @@ namespace Retail.Component.Extend
                             dynamic userDynamic = new System.Dynamic.ExpandoObject();
                             userDynamic.user_id = this.m_MemberList[i].Customer_CODE;
                             userDynamic.user_group_id = new { id = biostar_usergroup_id };
-                            // This uses the toggle's live state rather than the isActive value
-                            // captured above.
-                            userDynamic.disabled = !uToggleSwitch1.IsOn;
+                            // This uses the isActive value captured above rather than the toggle's
+                            // live state.
+                            userDynamic.disabled = !isActive;
                             userDynamic.start_datetime = activeStartDate;
                             userDynamic.expiry_datetime = activeEndDate;
                             if ( this.chkUploadName.Checked )
@@ -144,9 +144,8 @@ namespace Retail.Component.Extend
                         catch (OperationCanceledException ex)
                         {
                             // A cancel inside a member's work leaves the loop with an
-                            // empty-message JalvaNiaException. This exception is not an
-                            // OperationCanceledException, so the outer handler reports it as an
-                            // error rather than exiting silently.
+                            // empty-message JalvaNiaException, which the outer handler's
+                            // NotifyErrorStatus passes over silently.
                             throw new JalvaNiaException("");
                         }
                         catch (Exception ex)
