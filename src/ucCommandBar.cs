@@ -1367,20 +1367,21 @@ namespace Retail.Component.Extend
 
                 int lytHeight = this.m_MinHeightValue + 4;
                 int row;
+                Control child = this;
 
-                // Each pass sets the row holding this bar to an absolute 36 (32 + 4), then climbs
-                // to the enclosing TableLayoutPanel. The loop continues only while the enclosing
-                // panel's row at the same index is shorter than 36. The index used is the row of
-                // the inner panel, not the outer panel's own cell, so the two need not match. It
-                // stops when a parent is not a TableLayoutPanel.
+                // Each pass sets the row holding this bar, or the panel that holds it, to an
+                // absolute 36 (32 + 4), then climbs to the enclosing TableLayoutPanel. The loop
+                // continues only while the enclosing panel's row holding the inner panel is
+                // shorter than 36. It stops when a parent is not a TableLayoutPanel.
                 do
                 {
-                    cellPosition = tlpParent.GetCellPosition(this);
+                    cellPosition = tlpParent.GetCellPosition(child);
                     row = cellPosition.Row;
 
                     tlpParent.RowStyles[row].SizeType = SizeType.Absolute;
                     tlpParent.RowStyles[row].Height = lytHeight;
 
+                    child = tlpParent;
                     tlpParent = tlpParent.Parent as TableLayoutPanel;
 
                     if (tlpParent == null)
@@ -1388,7 +1389,7 @@ namespace Retail.Component.Extend
                         return;
                     }
 
-                } while (tlpParent.RowStyles[row].Height < lytHeight );
+                } while (tlpParent.RowStyles[tlpParent.GetCellPosition(child).Row].Height < lytHeight );
             }
             catch
             {
