@@ -67,7 +67,7 @@ namespace Retail.Component.Extend
             get
             {
                 // The title is kept only in the label, so a later write by Control_Init replaces
-                // any value set before load.
+                // any value set before load unless inheritance is turned off.
                 return this.lblTitle.Text;
             }
             set
@@ -1177,10 +1177,11 @@ namespace Retail.Component.Extend
                     this.IsStoreHide = false;
                 }
 
-                // Without a parent form, or when inheritance is turned off, the title is set to an
-                // empty string and any value set before load is lost. The parent form must be a
-                // UForm, or the cast throws an InvalidCastException.
-                this.ProgramTitle = this.ParentForm != null && !this.DoNotInheritProgramTitle ? LoginLanguage.Instance.GetValue(((UForm)this.ParentForm).LanguageCode) : "";
+                // Without a parent form the title is set to an empty string and any value set
+                // before load is lost. When inheritance is turned off the title is left as it is.
+                // The parent form must be a UForm, or the cast throws an InvalidCastException.
+                if (!this.DoNotInheritProgramTitle)
+                    this.ProgramTitle = this.ParentForm != null ? LoginLanguage.Instance.GetValue(((UForm)this.ParentForm).LanguageCode) : "";
 
                 // Runs after the picker value is set, so the language change applies to a picker
                 // that already holds the login store.
