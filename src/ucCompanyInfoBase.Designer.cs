@@ -551,7 +551,7 @@ namespace Retail.Component.Extend
             this.txtState.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.txtState.Properties.Mask.EditMask = "\\d{1,18}?-?\\d{1,18}?-?\\d{1,18}?-?\\d{1,18} ?";
             this.txtState.Properties.Mask.IgnoreMaskBlank = false;
-            this.txtState.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.txtState.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             this.txtState.Properties.Mask.ShowPlaceHolders = false;
             this.txtState.Properties.MaxLength = 18;
             this.txtState.ReadOnly = false;
@@ -909,7 +909,7 @@ namespace Retail.Component.Extend
             this.txtCity.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.txtCity.Properties.Mask.EditMask = "\\d{1,18}?-?\\d{1,18}?-?\\d{1,18}?-?\\d{1,18} ?";
             this.txtCity.Properties.Mask.IgnoreMaskBlank = false;
-            this.txtCity.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.txtCity.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             this.txtCity.Properties.Mask.ShowPlaceHolders = false;
             this.txtCity.Properties.MaxLength = 18;
             this.txtCity.ReadOnly = false;
