@@ -27,8 +27,8 @@ namespace Retail.Component.Extend
             {
                 InitializeComponent();
                 // Controls must exist before Control_Init fills the combo. OnLoad calls
-                // Control_Init again at run time, so Create_Events subscribes the change handler a
-                // second time.
+                // Control_Init again at run time; Create_Events keeps the change handler subscribed
+                // only once.
                 Control_Init();
             }
             catch { throw; }
@@ -134,6 +134,7 @@ namespace Retail.Component.Extend
         {
             try
             {
+                cboCurrency.SelectedIndexChanged -= cboCurrency_SelectedIndexChanged;
                 cboCurrency.SelectedIndexChanged += cboCurrency_SelectedIndexChanged;
             }
             catch { throw; }
@@ -181,7 +182,7 @@ namespace Retail.Component.Extend
             try
             {
                 // String equality with the stored base code is exact and case-sensitive.
-                return cboCurrency.EditValue.Equals(m_DefaultCurreny);
+                return cboCurrency.EditValue != null && cboCurrency.EditValue.Equals(m_DefaultCurreny);
             }
             catch { throw; }
         }
@@ -222,9 +223,10 @@ namespace Retail.Component.Extend
                 }
 
                 // An empty selection falls back to the base currency, so the lookup below uses a
-                // real code.
+                // real code. Without a base currency there is no rate to look up.
                 if (CurrencyCode == "")
                 {
+                    if (string.IsNullOrEmpty(m_DefaultCurreny)) return;
                     CurrencyCode = m_DefaultCurreny;
                 }
 
