@@ -35,6 +35,7 @@ namespace Retail.Component.Extend
         private E_ObjectType m_ObjectType = E_ObjectType.CustomerName;
         private bool m_IsNoMargin;
         private bool m_IsAutoHeight;
+        private float m_LabelWidth;
 
         #endregion
 
@@ -355,10 +356,11 @@ namespace Retail.Component.Extend
             get { return this.lblLabel.Visible; }
             set
             {
+                if (!value && this.uLayoutTable1.ColumnStyles[0].Width > 0) this.m_LabelWidth = this.uLayoutTable1.ColumnStyles[0].Width;
                 this.lblLabel.Visible = value;
-                // Hiding the label collapses column 0. Showing it sets the width from LabelWidth,
-                // which reads the current column width.
-                this.uLayoutTable1.ColumnStyles[0].Width = value ? this.LabelWidth : 0;
+                // Hiding the label collapses column 0. Showing it keeps the current column width,
+                // or restores the width held before hiding when the column is collapsed.
+                this.uLayoutTable1.ColumnStyles[0].Width = value ? (this.LabelWidth > 0 ? this.LabelWidth : this.m_LabelWidth) : 0;
             }
         }
 
