@@ -541,6 +541,8 @@ namespace Retail.Component.Extend
 
                 if (m_CustomerPriceList == null)
                 {
+                    m_CustomerPriceList = new BindingList<CustomerPrice>();
+                    gridCustomerPriceList.DataBinding(m_CustomerPriceList);
                     foreach (Item obj in itemlist)
                     {
                         m_CustomerPriceList.Add(this.CustomerPrice_Insert(obj));
