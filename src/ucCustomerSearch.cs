@@ -20,6 +20,8 @@ namespace Retail.Component.Extend
 
         private E_ConnectType m_ConnectType = E_ConnectType.None;
 
+        private float m_LabelWidth = 0;
+
         #endregion
 
         #region Enum
@@ -94,7 +96,8 @@ namespace Retail.Component.Extend
             set
             {
                 // ULabel을 옵션에 따라 보이거나 안보이게 한다.
-                uLayoutTable1.ColumnStyles[0].Width = value ? this.LabelWidth : 0;
+                if (!value && this.LabelWidth != 0) m_LabelWidth = this.LabelWidth;
+                uLayoutTable1.ColumnStyles[0].Width = value ? (this.LabelWidth != 0 ? this.LabelWidth : m_LabelWidth) : 0;
             }
         }
 
