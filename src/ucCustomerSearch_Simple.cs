@@ -602,6 +602,8 @@ namespace Retail.Component.Extend
                                         if (dlg.DialogResult == DialogResult.OK)
                                         {
                                             txtSearch.Text = dr.txtVendorName.Text;
+                                            searchtext = dr.txtVendorName.Text;
+                                            iscode = false;
                                             v_IsVertor = true;
                                         }
                                     }
