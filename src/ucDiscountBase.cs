@@ -106,10 +106,10 @@ namespace Retail.Component.Extend
 
                 string[] strArray = strMSRLogin.Split(LoginSystem.Instance.SpliterChar);
 
-                // More than three fields are required, although only the first three are read. The
+                // At least three fields are required, and only the first three are read. The
                 // first field must be "1" and the start and end markers must not be blank, or
                 // card-reader stripping stays off.
-                if (strArray.Length > 3
+                if (strArray.Length >= 3
                  && strArray[0].Trim() == "1" // Type 1(직원코드)
                  && strArray[1].Trim().Length > 0 // , StartString 
                  && strArray[2].Trim().Length > 0)// , EndString
