@@ -468,7 +468,7 @@ namespace Retail.Component.Extend
 			try
 			{
 				//A0116-전체일련번호Disable 추가
-				if (VarObject.g_BasInfo.GetBASD("A0116").Equals("1"))
+				if (VarObject.g_BasInfo.GetBASD("A0116").Field1.Equals("1"))
 				{
 					e.Cancel = false;
 					return;
@@ -719,9 +719,18 @@ namespace Retail.Component.Extend
 				if (UMessageBox.DeleteMessage() == true)
 				{
 					// The record is kept and marked hidden through the normal save path. If the
-					// save throws, the object still carries HIDE "1".
+					// save throws, the object gets its previous HIDE value back.
+					var sOldHide = m_Employee.HIDE;
 					m_Employee.HIDE = "1";
-					SaveData();
+					try
+					{
+						SaveData();
+					}
+					catch
+					{
+						m_Employee.HIDE = sOldHide;
+						throw;
+					}
 
 					return true;
 				}
