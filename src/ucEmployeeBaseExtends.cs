@@ -306,6 +306,7 @@ namespace Retail.Component.Extend
                 this.cboRoleID.MovebyValue(this.m_Employee.RoleID, false);
                 this.mcPasswordChanageDate.SetDate = m_Employee.Login.PasswordChanageDate;
                 this.mcLoginDate.SetDate = m_Employee.Login.LoginDate;
+                loginId = this.m_Employee.Login.LoginID;
                 this.cboLoginUseSection.MovebyValue(this.m_Employee.Login.LoginUseSection);
                 this.txtInfomationMessage.Text = this.m_Employee.Login.InfomationMessage;
                 // Any value other than "0" counts as confirmed. WriteValueObject writes back only
@@ -402,6 +403,7 @@ namespace Retail.Component.Extend
             catch (Exception ex)
             {
                 MessageBox.Show(ex.StackTrace);
+                throw;
             }
             
         }
@@ -651,11 +653,12 @@ namespace Retail.Component.Extend
                         }
                     }
 
-                    // Turning login off is refused unless more than one employee in the
-                    // business-layer list has LoginUseSection "1". When refused, the selection
+                    // Turning login off is refused, for a record not already stored as off, unless
+                    // more than one employee in the business-layer list has LoginUseSection "1".
+                    // When refused, the selection
                     // goes back to index 0. That change re-enters this handler and enables the
                     // login fields again.
-                    if (i <= 1)
+                    if ((i <= 1) && (this.m_Employee == null || this.m_Employee.Login.LoginUseSection.Equals("0") == false))
                     {
                         UMessageBox.Shows(new JalvaNiaException(LoginLanguage.Instance.GetValue("7669")));
                         this.cboLoginUseSection.SelectedIndex = 0;
@@ -690,9 +693,14 @@ namespace Retail.Component.Extend
                 LoginEmployee.Instance.EmployeeIris = new Iris();
                 LoginEmployee.Instance.EmployeeIris.Open();
 
-                this.RegiIris();
-
-                LoginEmployee.Instance.CloseIris("", false);
+                try
+                {
+                    this.RegiIris();
+                }
+                finally
+                {
+                    LoginEmployee.Instance.CloseIris("", false);
+                }
             }
             catch (Exception ex)
             {
