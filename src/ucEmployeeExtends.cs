@@ -333,9 +333,18 @@ namespace Retail.Component.Extend
 
                 // Hiding goes through the normal save path, so the record must still pass
                 // SaveValidate.
+                var oldHide = m_Employee.HIDE;
                 m_Employee.HIDE = "1";
 
-                SaveData();
+                try
+                {
+                    SaveData();
+                }
+                catch
+                {
+                    m_Employee.HIDE = oldHide;
+                    throw;
+                }
 
                 return true;
             }
