@@ -232,7 +232,7 @@ namespace Retail.Component.Extend
         /// </summary>
         public void NewItem()
         {
-            // ReadValueObject reads m_RolePolicy.RoleID, which ClearData has just set to null.
+            // ClearData has just set m_RolePolicy to null, so ReadValueObject lists no employees.
             try
             {
                 //ㄴ 화면 Clear
@@ -443,19 +443,19 @@ namespace Retail.Component.Extend
             try
             {
                 // When the login store code equals "1000", every employee holding this role is
-                // listed. Any other store sees only its own employees in the role. Both branches
-                // need m_RolePolicy to be set first.
+                // listed. Any other store sees only its own employees in the role. When
+                // m_RolePolicy is null, both branches list no employees.
                 if (VarObject.g_StoreInfo.m_LoginStore.Store_CODE.Equals("1000"))
                 {
                     //ㄴ 법인일 경우 보안설정에 속한 사원 리스트 검색
-                    List<Employee> emplist = VarObject.g_EmployeeInfo.m_EmployeeList.FindAll(p => p.RoleID.Equals(m_RolePolicy.RoleID));
+                    List<Employee> emplist = VarObject.g_EmployeeInfo.m_EmployeeList.FindAll(p => m_RolePolicy != null && p.RoleID.Equals(m_RolePolicy.RoleID));
                     // The grid binds to what CopyObject returns, not to the filtered list itself.
                     m_EmployeeList = (List<Employee>)ObjectUtil.Instance.CopyObject(emplist);
                 }
                 else
                 {
                     //ㄴ 테넌트일 경우 해당 테넌트의 보안설정에 속한 사원 리스트 검색
-                    List<Employee> emplist = VarObject.g_EmployeeInfo.m_EmployeeList.FindAll(p => p.RoleID.Equals(m_RolePolicy.RoleID) && p.Store_CODE.Equals(VarObject.g_StoreInfo.m_LoginStore.Store_CODE));
+                    List<Employee> emplist = VarObject.g_EmployeeInfo.m_EmployeeList.FindAll(p => m_RolePolicy != null && p.RoleID.Equals(m_RolePolicy.RoleID) && p.Store_CODE.Equals(VarObject.g_StoreInfo.m_LoginStore.Store_CODE));
                     m_EmployeeList = (List<Employee>)ObjectUtil.Instance.CopyObject(emplist);
                 }
 
@@ -541,9 +541,9 @@ namespace Retail.Component.Extend
                 //ㄴ All Employee에서 보안설정 사원을 찾아서 화면의 BindingList에 설정한다.
                 foreach (Customer customer in customerlist)
                 {
-                    // The rows added here are the instances from
-                    // VarObject.g_EmployeeInfo.m_EmployeeList itself, so the RoleID and RoleName
-                    // set below land on that shared list as well as on the grid.
+                    // The rows added here are copies of the instances from
+                    // VarObject.g_EmployeeInfo.m_EmployeeList, so the RoleID and RoleName
+                    // set below land only on the grid list.
                     foreach (Employee emp in VarObject.g_EmployeeInfo.m_EmployeeList)
                     {
                         // A picked Customer matches an employee when Customer_CODE equals
@@ -556,14 +556,15 @@ namespace Retail.Component.Extend
                             {
                                 // This only runs for employees not already in m_EmployeeList, so
                                 // picking the same person twice adds one row.
-                                emp.RoleID = m_RolePolicy.RoleID;
-                                emp.RoleName = m_RolePolicy.RoleName;
+                                Employee newemp = (Employee)ObjectUtil.Instance.CopyObject(emp);
+                                newemp.RoleID = m_RolePolicy.RoleID;
+                                newemp.RoleName = m_RolePolicy.RoleName;
                                 //ㄴ Row의 Data Sate를 Before Modify상태로 변경한다.
-                                emp.RowState = E_RowState.BeforeModify;
+                                newemp.RowState = E_RowState.BeforeModify;
                                 //ㄴ Row의 Data Sate를 Modify상태로 변경한다.
-                                emp.RowState = E_RowState.Modify;
+                                newemp.RowState = E_RowState.Modify;
 
-                                ((List<Employee>)m_EmployeeList).Add(emp); 
+                                ((List<Employee>)m_EmployeeList).Add(newemp); 
                             }
                         }
                     }
