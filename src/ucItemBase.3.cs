@@ -1446,7 +1446,7 @@ namespace Retail.Component.Extend
             this.uLayoutTable6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
             this.uLayoutTable6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
             this.uLayoutTable6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.uLayoutTable6.Controls.Add(this.expiryAddSall, 0, 4);
+            this.uLayoutTable6.Controls.Add(this.expiryAddSall, 1, 4);
             this.uLayoutTable6.Controls.Add(this.uLabel5, 0, 4);
             this.uLayoutTable6.Controls.Add(this.txtPeriodCircle, 1, 3);
             this.uLayoutTable6.Controls.Add(this.txtMadein, 3, 2);
@@ -1460,7 +1460,7 @@ namespace Retail.Component.Extend
             this.uLayoutTable6.Controls.Add(this.cboUnitInfo, 0, 0);
             this.uLayoutTable6.Controls.Add(this.cboInventoryInfo, 2, 0);
             this.uLayoutTable6.Controls.Add(this.ucCustomerSearch1, 1, 2);
-            this.uLayoutTable6.Controls.Add(this.expiryAddReceiving, 1, 4);
+            this.uLayoutTable6.Controls.Add(this.expiryAddReceiving, 2, 4);
             this.uLayoutTable6.Controls.Add(this.uLabel10, 2, 3);
             this.uLayoutTable6.Controls.Add(this.uTextBegin, 3, 3);
             this.uLayoutTable6.Dock = System.Windows.Forms.DockStyle.Fill;
