@@ -434,9 +434,12 @@ namespace Retail.Component.Extend
                 this.m_Item.expiryAddReceiving= this.expiryAddReceiving.Checked;
                 this.m_Item.expiryAddSall= this.expiryAddSall.Checked;
 
-                // The item is always marked as Update after being written back, including one that
-                // was loaded as Insert.
-                this.m_Item.RowState = E_RowState.Update;
+                // The item is marked as Update after being written back, unless it was loaded as
+                // Insert.
+                if (this.m_Item.RowState != E_RowState.Insert)
+                {
+                    this.m_Item.RowState = E_RowState.Update;
+                }
             }
             catch
             {
@@ -451,8 +454,8 @@ namespace Retail.Component.Extend
         {
             try
             {
-                Regex regex = new Regex("[a-zA-Z0-9]+$");
-                if (!regex.IsMatch(this.txtBarcode.Text))
+                Regex regex = new Regex("^[a-zA-Z0-9]+$");
+                if (!regex.IsMatch(this.txtBarcode.Text.Trim()))
                 {
                     throw new JalvaNiaException("The item has unsupported barcode form");
                 }
@@ -514,7 +517,7 @@ namespace Retail.Component.Extend
                 {
                     string barcode = this.m_BLItem.GetDuplicatedBarcode(this.m_Item.Item_CODE
                                                                         , this.m_Item.ItemType
-                                                                        , this.txtBarcode.Text
+                                                                        , this.txtBarcode.Text.Trim()
                                                                         , string.Empty);
                     if (!string.IsNullOrWhiteSpace(barcode))
                     {
@@ -556,7 +559,7 @@ namespace Retail.Component.Extend
                     ConvertUtil.Instance.ToString(this.cboOutRateBracket.EditValue),
                     string.Empty,
                     out outpureprice, out outprtax,
-                    ConvertUtil.Instance.ToBoolString(!Object.StoreTax.Instance.IsVatInclude(ConvertUtil.Instance.ToString(this.cboOutRateBracket.EditValue))));
+                    ConvertUtil.Instance.ToBoolString(Object.StoreTax.Instance.IsVatInclude(ConvertUtil.Instance.ToString(this.cboOutRateBracket.EditValue))));
 
                     // The rate comes back as a fraction and is shown as a percentage; for example,
                     // 0.25 is displayed as 25. The last argument is "1" in every language except
