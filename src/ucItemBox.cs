@@ -448,23 +448,15 @@ namespace Retail.Component.Extend
                     return;
                 }
 
-                // If the row's minimum price is already above its out price, the method returns
-                // here. No column check runs and the row is not marked Modified. ValidateRow and
-                // SaveValidate report that price conflict instead.
-                if (_SetItem.MemberItemObject.MinimumOutPrice > Convert.ToDecimal(_SetItem.MemberItemObject.OutPrice)) {
+                // If the row's minimum price is already above its out price and the parent does not
+                // allow open pricing, the method returns here. No column check runs and the row is
+                // not marked Modified. ValidateRow and SaveValidate report that price conflict instead.
+                if (_SetItem.MemberItemObject.MinimumOutPrice > Convert.ToDecimal(_SetItem.MemberItemObject.OutPrice) && !this.m_Item.OpenPrice) {
                     return;
                 }
 
                 switch (GridView.FocusedColumn.Name) {
-                    case "MemberQty":
-                        if (ConvertUtil.Instance.ToDecimal(e.Value) <= 0) {
-                            UMessageBox.Shows(new JalvaNiaException(LoginLanguage.Instance.GetValue("3484")));//"개수는 총구성 품목수 보다 적어야 합니다. 
-                            e.Valid = false;
-                            return;
-                        }
-
-                        break;
-                    case "MemberItemObject.ItemName":
+                    case "colItemName":
                         if (string.IsNullOrEmpty(ConvertUtil.Instance.ToString(e.Value)) == true) {
                             UMessageBox.Shows(new JalvaNiaException(LoginLanguage.Instance.GetValue("3533")));//"품목명은 입력되어야 합니다. 
                             e.Valid = false;
@@ -472,7 +464,7 @@ namespace Retail.Component.Extend
                         }
 
                         break;
-                        case "MemberItemObject.UnitCode":
+                        case "colUnitCode":
                         if (string.IsNullOrEmpty(ConvertUtil.Instance.ToString(e.Value)) == true) {
                             UMessageBox.Shows(new JalvaNiaException(LoginLanguage.Instance.GetValue("1923")));//"품목 기본 단위가 선택되어야 합니다. 
                             e.Valid = false;
@@ -483,6 +475,12 @@ namespace Retail.Component.Extend
                     // This matches the quantity column by its control name. Quantity changes are
                     // checked against existing transactions.
                     case "colMemberQty":
+                        if (ConvertUtil.Instance.ToDecimal(e.Value) <= 0) {
+                            UMessageBox.Shows(new JalvaNiaException(LoginLanguage.Instance.GetValue("3484")));//"개수는 총구성 품목수 보다 적어야 합니다. 
+                            e.Valid = false;
+                            return;
+                        }
+
                         // The lookup runs only when the quantity really changes and the row
                         // already has a member item code. A new row with a blank code never hits
                         // the database.
@@ -536,10 +534,13 @@ namespace Retail.Component.Extend
                     return;
                 }
 
-                // This throws instead of setting e.Valid to false. The catch below only shows the
-                // error, so the row is still accepted.
+                // A minimum price above the out price rejects the row unless the parent allows
+                // open pricing.
                 if (_SetItem.MemberItemObject.MinimumOutPrice > Convert.ToDecimal(_SetItem.MemberItemObject.OutPrice) && !this.m_Item.OpenPrice) {
-                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("7483")); //할인가는 판매가격보다 높을수 없습니다.
+                    UMessageBox.Shows(new JalvaNiaException(LoginLanguage.Instance.GetValue("7483"))); //할인가는 판매가격보다 높을수 없습니다.
+                    GridView.FocusedColumn = this.colOutPrice;
+                    e.Valid = false;
+                    return;
                 }
 
                 if (string.IsNullOrEmpty(ConvertUtil.Instance.ToString(_SetItem.MemberItemObject.UnitCode)) == true) {
