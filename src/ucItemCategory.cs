@@ -117,7 +117,14 @@ namespace Retail.Component.Extend
                     // Resetting the large combo first refills the middle and small lists. So an
                     // empty or unknown code leaves every combo on its first entry, which is "all"
                     // when IsUseAll is true.
-                    cboLargeCategory.SelectedIndex = 0;
+                    if (cboLargeCategory.SelectedIndex == 0)
+                    {
+                        SelectedValueChanged(cboLargeCategory, EventArgs.Empty);
+                    }
+                    else
+                    {
+                        cboLargeCategory.SelectedIndex = 0;
+                    }
 
                     if (string.IsNullOrEmpty(value) == false)
                     {
@@ -788,6 +795,10 @@ namespace Retail.Component.Extend
             {
                 // Errors raised during the cascade are reported instead of being thrown out of the
                 // event.
+                if (m_CheckSelectCombo == sender)
+                {
+                    m_CheckSelectCombo = null;
+                }
                 UMessageBox.NotifyErrorStatus(ex);
             }
         }
