@@ -361,9 +361,9 @@ namespace Retail.Component.Extend
             {
                 try
                 {
-                    // Index 1 is assumed to be the Category entry. That holds only when both item
-                    // search and category search are enabled.
-                    this.cboSearchType.SelectedIndex = 1;
+                    // The Category entry's position is taken from m_DicSearchType; index 1 is used
+                    // only when that lookup is not available.
+                    this.cboSearchType.SelectedIndex = (m_DicSearchType != null && m_DicSearchType.ContainsKey((int)E_ItemSearchType.Category)) ? m_DicSearchType[(int)E_ItemSearchType.Category] : 1;
                     this.cboLargeCategory.SelectedIndex = 0;
 
                     ItemCategory ic = Retail.Object.VarObject.g_CategoryInfo.GetItemCategrory(value);
@@ -1190,11 +1190,11 @@ namespace Retail.Component.Extend
                 string val2 = ConvertUtil.Instance.ToString(cboMiddleCategory.EditValue);
                 // With no middle category selected, the small combo is left with only its "all"
                 // and "except" entries. RemoveAt(0) drops the first one, which is the "all" entry
-                // when IsUseAll is set; if neither flag is set, the list is empty and RemoveAt
-                // throws.
+                // when IsUseAll is set; if neither flag is set, the list is empty and nothing is
+                // removed.
                 if (string.IsNullOrEmpty(val2))
                 {
-                    this.cboSmallCategory.Properties.Items.RemoveAt(0);
+                    if (this.cboSmallCategory.Properties.Items.Count > 0) this.cboSmallCategory.Properties.Items.RemoveAt(0);
                     this.cboSmallCategory.MovebyValue("");
                     this.cboSmallCategory.SelectedIndex = 0;
                     return;
@@ -1563,9 +1563,8 @@ namespace Retail.Component.Extend
                 {
                     Clear();
                 }
-                // OnItemSearch is raised for every key press, not only Enter; Escape clears the
-                // text first.
-                if (OnItemSearch != null) OnItemSearch(null, EventArgs.Empty);
+                // OnItemSearch is raised only for Enter; Escape clears the text.
+                if (e.KeyCode == Keys.Enter && OnItemSearch != null) OnItemSearch(null, EventArgs.Empty);
             }
             catch (Exception ex)
             {
@@ -1587,17 +1586,6 @@ namespace Retail.Component.Extend
                 SearchTypeChange();
                 UComboBox combo = (UComboBox)sender;
 
-                // The same re-entrancy guard as for the category combos. OnSearchTypeChanged fires
-                // once, and it fires before m_SearchType is updated below, so handlers that read
-                // SearchType during that event still see the previous type.
-                if (m_CheckSearchCombo == null) m_CheckSearchCombo = combo;
-
-                if (m_CheckSearchCombo == (object)combo)
-                {
-                    if (OnSearchTypeChanged != null) OnSearchTypeChanged(sender, e);
-
-                    m_CheckSearchCombo = null;
-                }
                 if (ConvertUtil.Instance.ToInt32(this.cboSearchType.EditValue) == (int)E_ItemSearchType.ItemName)
                 {
                     m_SearchType = E_ItemSearchType.ItemName;
@@ -1634,6 +1622,18 @@ namespace Retail.Component.Extend
                 {
                     // Any unrecognised combo value, including 6446, is stored as QuickSearch.
                     m_SearchType = E_ItemSearchType.QuickSearch;
+                }
+
+                // The same re-entrancy guard as for the category combos. OnSearchTypeChanged fires
+                // once, after m_SearchType is updated above, so handlers that read SearchType
+                // during that event see the new type.
+                if (m_CheckSearchCombo == null) m_CheckSearchCombo = combo;
+
+                if (m_CheckSearchCombo == (object)combo)
+                {
+                    if (OnSearchTypeChanged != null) OnSearchTypeChanged(sender, e);
+
+                    m_CheckSearchCombo = null;
                 }
             }
             catch (Exception ex)
