@@ -184,9 +184,9 @@ namespace Retail.Component.Extend
                 this.m_Item.LargeCategoryName = this.ucItemCategory1.LargeCategoryName; //대분류명
                 this.m_Item.MiddleCategoryName = this.ucItemCategory1.MiddleCategoryName; //중분류명
                 this.m_Item.SmallCategoryName = this.ucItemCategory1.SmallCategoryName; //소분류명
-                // RowState is forced to Insert on every write, whatever state the item was loaded
-                // with.
-                this.m_Item.RowState = E_RowState.Insert;
+                // Only a new item is marked as Insert; a loaded existing item keeps its state.
+                if (this.m_Item.RowState == E_RowState.New)
+                    this.m_Item.RowState = E_RowState.Insert;
             }
             catch
             {
@@ -371,7 +371,7 @@ namespace Retail.Component.Extend
                 // Data검증
                 this.SaveValidate();
                 // Validation runs first, so a rejected entry leaves m_Item untouched.
-                // WriteValueObject always marks the item as Insert.
+                // WriteValueObject marks a new item as Insert.
                 this.WriteValueObject();
                 return this.m_Item;
             }
@@ -491,6 +491,8 @@ namespace Retail.Component.Extend
                 // The type is resolved by name from the entry assembly. An unknown name yields
                 // null before CreateInstance is called.
                 var instance = Assembly.GetEntryAssembly().GetType(menu.UIClass) as System.Type;
+                if (instance == null)
+                    throw new UTongException("Not Registered Form!");
 
                 using (UForm Frm = Activator.CreateInstance(instance, param) as UForm)
                 {
