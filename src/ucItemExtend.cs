@@ -424,6 +424,7 @@ namespace Retail.Component.Extend
                 base.OnLoad(e);
                 // IsLoaded is set before Control_Init. If SetData has already initialised the
                 // control, it sets the same flag and this path is skipped.
+                if (IsLoaded) return;
                 IsLoaded = true;
                 if (!DesignMode)
                 {
@@ -626,9 +627,10 @@ namespace Retail.Component.Extend
                         return;
                     }
                 }
-                // Any accepted alias edit marks the row Modified, even on a row created as
+                // Any accepted alias edit marks the row Modified, except on a row created as
                 // Inserted in InitNewRow.
-                itemAlias.RowState = E_RowState.Modified;
+                if (itemAlias.RowState != E_RowState.Inserted)
+                    itemAlias.RowState = E_RowState.Modified;
             }
             catch (Exception ex)
             {
