@@ -489,6 +489,10 @@ namespace Retail.Component.Extend
                 {
                     lblForecastQuantity.Text = "0";
                 }
+                else
+                {
+                    numReorderLevel_EditValueChanged(null, null);
+                }
 
                 // Raising the minimum stops the level being set below the point from now on. The
                 // maximum is reset so the range stays open-ended.
