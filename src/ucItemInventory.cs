@@ -206,8 +206,8 @@ namespace Retail.Component.Extend
             try
             {
                 this.repositoryItemImageComboBox2.Items.Clear();
-                // Both entries share the value "1", so picking either one stores the same value.
-                this.repositoryItemImageComboBox2.Items.Add(new ImageComboBoxItem(string.Empty, "1"));
+                // The blank entry stores "0" and the named entry stores "1".
+                this.repositoryItemImageComboBox2.Items.Add(new ImageComboBoxItem(string.Empty, "0"));
                 this.repositoryItemImageComboBox2.Items.Add(new ImageComboBoxItem(LoginLanguage.Instance.GetValue("4913"), "1"));
                 this.CreateTaxSaleHGridCombo(StoreTax.Instance.TaxSalesHList);
 
@@ -385,7 +385,6 @@ namespace Retail.Component.Extend
                 // Month "00" carries the item-wide settings: the reorder level as InventoryQty and
                 // the reorder point as ReorderQty. For example, level 5 and point 2 give the row
                 // ("00", "5", "2").
-                setItemMonthStock("00", ConvertUtil.Instance.ToString(this.numReorderLevel.EditValue), ConvertUtil.Instance.ToString(this.numReorderPoint.EditValue));
                 setItemMonthStock("00", ConvertUtil.Instance.ToString(this.numReorderLevel.EditValue), ConvertUtil.Instance.ToString(this.numReorderPoint.EditValue));
                 // Months "01" to "12" carry the monthly optimal stock, and their reorder quantity
                 // is always "0". The keys are zero-padded two-digit strings, so they must keep
