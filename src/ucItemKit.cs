@@ -19,6 +19,7 @@ namespace Retail.Component.Extend
         #region - Field -
         private BLItem m_BLItem;
         private Item m_Item;
+        private bool m_IsReadOnly;
 
         #endregion - Field -
 
@@ -53,8 +54,18 @@ namespace Retail.Component.Extend
         public bool IsReadOnly
         {
             #region - Getter/Setter -
-            get;
-            set;
+            get { return m_IsReadOnly; }
+            set
+            {
+                m_IsReadOnly = value;
+                if (value == true)
+                {
+                    //수정불가능
+                    gvSetItem.OptionsBehavior.Editable = false;
+                    //신규입력
+                    gvSetItem.OptionsView.NewItemRowPosition = NewItemRowPosition.None;
+                }
+            }
             #endregion - Getter/Setter -
         }   
         #endregion - Property -
@@ -422,7 +433,7 @@ namespace Retail.Component.Extend
                 SetItem setitem = (SetItem)uGridView.GetFocusedRow();
 
                 // Only the quantity column is range checked here; any other edit that reaches the
-                // end marks the row Modified.
+                // end marks a stored row Modified, while a row still Inserted stays Inserted.
                 if (uGridView.FocusedColumn.FieldName == "MemberQty")
                 {
                     // A quantity of zero or less is refused before it reaches the row, so rows
@@ -436,7 +447,10 @@ namespace Retail.Component.Extend
                 }
 
 
-                setitem.RowState = E_RowState.Modified;
+                if (setitem.RowState != E_RowState.Inserted)
+                {
+                    setitem.RowState = E_RowState.Modified;
+                }
             }
             catch (Exception ex)
             {
