@@ -280,7 +280,7 @@ namespace Retail.Component.Extend
         /// <summary>
         /// Keys on the item's EditValue, not its position; the list order (1, 4, 2, 5, 3) differs
         /// from the values. Days use 365 per year: 1=365, 2=730, 3=1095, 4=182 (half of 365,
-        /// rounded down), 5=912 (1.5 x 365 = 547.5 is not used; 2.5 x 365 = 912.5, rounded down).
+        /// rounded down), 5=547 (1.5 x 365 = 547.5, rounded down).
         /// Any other value leaves the text unchanged.
         /// </summary>
         private void uComboBox1_SelectedIndexChanged(object sender, EventArgs e)
@@ -296,7 +296,7 @@ namespace Retail.Component.Extend
                 else if (ConvertUtil.Instance.ToInt32(this.uComboBox1.EditValue) == 4) // 6개월
                     this.uTextBox1.Text = "182";
                 else if (ConvertUtil.Instance.ToInt32(this.uComboBox1.EditValue) == 5) // 18개월
-                    this.uTextBox1.Text = "912";
+                    this.uTextBox1.Text = "547";
             }
             catch
             {
