@@ -172,6 +172,7 @@ namespace Retail.Component.Extend
                             Han = true;
                         }
                         keybd_event(VK_HANGUL, 0, 0, 0);
+                        keybd_event(VK_HANGUL, 0, 2, 0);
                         break;
                     // Caps swaps every label between Text and Tag, so the default branch then
                     // reads the shifted character from Text.
@@ -197,23 +198,32 @@ namespace Retail.Component.Extend
                     case "btnLeftCtrl":
                     case "btnRightCtrl":
                         keypress = string.Empty;
+                        if (CtrlLock)
+                        {
+                            btnLeftCtrl.ForeColor = CtrlColor;
+                            btnRightCtrl.ForeColor = CtrlColor;
+                        }
                         CtrlLock = false;
-                        btnLeftCtrl.ForeColor = CtrlColor;
-                        btnRightCtrl.ForeColor = CtrlColor;
                         break;
                     case "btnLeftAlt":
                     case "btnRightAlt":
                         keypress = string.Empty;
+                        if (AltLock)
+                        {
+                            btnLeftAlt.ForeColor = AltColor;
+                            btnRightAlt.ForeColor = AltColor;
+                        }
                         AltLock = false;
-                        btnLeftAlt.ForeColor = AltColor;
-                        btnRightAlt.ForeColor = AltColor;
                         break;
                     case "btnLeftShift":
                     case "btnRightShift":
                         keypress = string.Empty;
+                        if (ShiftLock)
+                        {
+                            btnLeftShift.ForeColor = ShiftColor;
+                            btnRightShift.ForeColor = ShiftColor;
+                        }
                         ShiftLock = false;
-                        btnLeftShift.ForeColor = ShiftColor;
-                        btnRightShift.ForeColor = ShiftColor;
                         break;
 
                     case "btnFn1":
