@@ -369,9 +369,18 @@ namespace Retail.Component.Extend
 
                 // Hiding is a save with HIDE set to "1", not a delete; it goes through SaveData,
                 // so the current form values are validated and written back with it.
+                string oldHide = m_LockerH.HIDE;
                 m_LockerH.HIDE = "1";
 
-                this.SaveData();
+                try
+                {
+                    this.SaveData();
+                }
+                catch
+                {
+                    m_LockerH.HIDE = oldHide;
+                    throw;
+                }
                 return true;
             }
             catch
