@@ -141,6 +141,12 @@ namespace Retail.Component.Extend
                     lytSearch.Controls.Remove(cboSaleSearchSelect);
                     lytSearch.Controls.Add(ucDateBetweenSale, 2, 1);
                 }
+                else
+                {
+                    lytSearch.Controls.Remove(ucDateBetweenSale);
+                    lytSearch.Controls.Remove(cboSaleSearchSelect);
+                    lytSearch.Controls.Add(txtSaleSearch, 2, 1);
+                }
             }
             catch (Exception ex)
             {
