@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using Retail.Component.Base;
@@ -503,16 +504,16 @@ namespace Retail.Component.Extend
                                 whereSql += " AND  D.ReturnCHK = 1 ";
                                 break;
                             case E_LockerCurrentPOSDStatus.Using:
-                                whereSql += string.Format(" AND  DLOCK.LockerH_StartDate <= '{0}' AND DLOCK.LockerH_EndDate >= '{1}' AND D.ReturnCHK <> 1 AND D.Quantity <> D.ReturnQuantity ", DateTime.Now, DateTime.Now);
+                                whereSql += string.Format(" AND  DLOCK.LockerH_StartDate <= '{0}' AND DLOCK.LockerH_EndDate >= '{1}' AND D.ReturnCHK <> 1 AND D.Quantity <> D.ReturnQuantity ", DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture), DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
                                 break;
                             case E_LockerCurrentPOSDStatus.ExpiredButInUseContinuously:
-                                whereSql +=string.Format(" AND DLOCK.LockerH_EndDate < '{0}' AND  D.ReturnCHK <> 1 AND D.Quantity <> D.ReturnQuantity ", DateTime.Now);
+                                whereSql +=string.Format(" AND DLOCK.LockerH_EndDate < '{0}' AND  D.ReturnCHK <> 1 AND D.Quantity <> D.ReturnQuantity ", DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
                                 break;
                             case E_LockerCurrentPOSDStatus.AlreadyReturned:
                                 whereSql += " AND D.Quantity = D.ReturnQuantity ";
                                 break;
                             case E_LockerCurrentPOSDStatus.BeforeRentalPeriod:
-                                whereSql += string.Format(" AND DLOCK.LockerH_StartDate > '{0}' AND D.ReturnCHK <> 1 AND D.Quantity <> D.ReturnQuantity  ", DateTime.Now);
+                                whereSql += string.Format(" AND DLOCK.LockerH_StartDate > '{0}' AND D.ReturnCHK <> 1 AND D.Quantity <> D.ReturnQuantity  ", DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
                                 break;
                         }
                         break;
