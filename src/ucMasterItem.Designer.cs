@@ -220,6 +220,7 @@ namespace Retail.Component.Extend
             this.gridBand1.Columns.Add(this.colReg_Date);
             this.gridBand1.Columns.Add(this.colHIDE);
             this.gridBand1.Columns.Add(this.colRowState);
+            this.gridBand1.Columns.Add(this.colConvertedQty);
             this.gridBand1.MinWidth = 20;
             this.gridBand1.Name = "gridBand1";
             this.gridBand1.VisibleIndex = 0;
