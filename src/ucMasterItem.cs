@@ -83,6 +83,7 @@ namespace Retail.Component.Extend
                 List<Item> ReturnitemList = new List<Item>();
                 DLItem dLItem = new DLItem();
                 int count = 0;
+                Dictionary<string, int> memberCounts = new Dictionary<string, int>();
                 List<Item> orderedItems = realist.OrderBy(m => m.Item_CODE).ToList();
                 frmProgress = new frmProgress("Saving Data", orderedItems.Count);
                 frmProgress.Show();
@@ -105,15 +106,16 @@ namespace Retail.Component.Extend
                     foreach (Item childItem in childItems)
                     {
                         // A child's parent counts as found if it is in this batch or already among
-                        // the stored items fetched above.
-                        if(!(parentItems.Any(i => i.Item_CODE == childItem.ParentsItemCode) || existingItems.Any(i => i.Item_CODE == childItem.ParentsItemCode)))
+                        // the stored items fetched above. A row with no parent code (a stored
+                        // reservation or subscription item) links to nothing and is not checked.
+                        if(!string.IsNullOrWhiteSpace(childItem.ParentsItemCode) && !(parentItems.Any(i => i.Item_CODE == childItem.ParentsItemCode) || existingItems.Any(i => i.Item_CODE == childItem.ParentsItemCode)))
                         {
                             report += childItem.Item_CODE + "\n";
                             notFoundFlag = true;
                         }
                         // A barcode counts as a duplicate only when a different Item_CODE carries
-                        // it. A row never collides with itself.
-                        if( orderedItems.Any(i => i.Barcode == childItem.Barcode && i.Item_CODE!=childItem.Item_CODE) || existingItems.Any(i => i.Barcode == childItem.Barcode && i.Item_CODE != childItem.Item_CODE))
+                        // it. A row never collides with itself, and a blank barcode is none.
+                        if(!string.IsNullOrWhiteSpace(childItem.Barcode) && (orderedItems.Any(i => i.Barcode == childItem.Barcode && i.Item_CODE!=childItem.Item_CODE) || existingItems.Any(i => i.Barcode == childItem.Barcode && i.Item_CODE != childItem.Item_CODE)))
                         {
                             report1 = report1 + childItem.Barcode + "\n";
                             foundItemFlag = true;
@@ -130,6 +132,7 @@ namespace Retail.Component.Extend
                         {
                             reportmsg = reportmsg + LoginLanguage.Instance.GetValue("7598") + "\n"+ report1;
                         }
+                        throw new Exception(reportmsg);
                     }
                     // This is checked once before any write, so a cancel here leaves the database
                     // untouched.
@@ -165,9 +168,8 @@ namespace Retail.Component.Extend
                             cmdObj = dLItem.sp_MasterItem_Insert(item);
                         }
                         new DataLayer.CDataLayerBase().GetDataSetProc(ref cmdObj);
-                        // SNO numbering restarts at 0 whenever a parent row is saved. Because all
-                        // parents come first, the children then take 0, 1, 2 and so on in list
-                        // order.
+                        // SNO numbering is kept per parent, so the children of each parent take
+                        // 0, 1, 2 and so on in list order.
                         if (item.Item_CODE == item.ParentsItemCode)
                         {
                             count = 0;
@@ -206,8 +208,9 @@ namespace Retail.Component.Extend
                                 setItem.MemberItem = itemCode;
                                 setItem.MemberQty = item.MemberQty;
                                 setItem.MemberPrice = item.OutPrice;
-                                // The link's sequence number comes from the running count. It is
-                                // incremented only after a link is written.
+                                // The link's sequence number comes from the running count of its
+                                // parent. It is incremented only after a link is written.
+                                memberCounts.TryGetValue(item.ParentsItemCode, out count);
                                 setItem.SNO = count.ToString();
                                 if (existingsetItem != null)
                                 {
@@ -221,6 +224,7 @@ namespace Retail.Component.Extend
                                 }
                                 new DataLayer.CDataLayerBase().GetDataSetProc(ref cmdObj);
                                 ++count;
+                                memberCounts[item.ParentsItemCode] = count;
                             }
                         }
                     }
@@ -839,11 +843,11 @@ namespace Retail.Component.Extend
         /// </summary>
         public void MakeExcelFile(String filename, bool isdata)
         {
+            Microsoft.Office.Interop.Excel.Application excelApp = null;
             try
             {
                 if (isdata)
                     gridItemList.DataBinding(m_ItemList);
-                Microsoft.Office.Interop.Excel.Application excelApp;
                 Microsoft.Office.Interop.Excel.Workbook excelWorkbook;
                 Microsoft.Office.Interop.Excel.Worksheet excelWorksheet;
                 object oMissiog = System.Reflection.Missing.Value;
@@ -1000,6 +1004,11 @@ namespace Retail.Component.Extend
             catch (Exception e)
             {
                 String message = e.Message;
+                if (excelApp != null)
+                {
+                    excelApp.DisplayAlerts = false;
+                    excelApp.Quit();
+                }
                 throw;
             }
         }
