@@ -178,13 +178,13 @@ namespace Retail.Component.Extend
                         member.CustomerPolicy.ContractType = basdClass.BAS_CODE;
                         member.CustomerPolicy.ContractTypeName = basdClass.Name_basd;
                     }
-                    // An unmatched contract level takes its code from A0128 Field4, but its name
-                    // is read from A0127.
+                    // An unmatched contract level takes its code from A0128 Field4 and its name
+                    // from the level row of that code.
                     basdClass = VarObject.g_BasInfo.GetBASDList("A6").Find(p => p.Name_basd == member.CustomerPolicy.ContractLevelName);
                     if (basdClass == null)
                     {
                         member.CustomerPolicy.ContractLevel = ConvertUtil.Instance.ToString(VarObject.g_BasInfo.GetBASD("A0128").Field4);
-                        member.CustomerPolicy.ContractLevelName = ConvertUtil.Instance.ToString(VarObject.g_BasInfo.GetBASD("A0127").Name_basd);
+                        member.CustomerPolicy.ContractLevelName = VarObject.g_BasInfo[VarObject.g_BasInfo.GetBASD("A0128").Field4];
 
                     }
                     else
