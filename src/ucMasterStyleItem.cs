@@ -128,25 +128,24 @@ namespace Retail.Component.Extend
                     foreach (var childItem in notParentItems)
                     {
                         // Check if parentItems contains any item with the same parent item 
-                        if (!parentItems.Any(i => i.Item_CODE == childItem.ParentsItemCode) && !savedItems.Any(i => i.Item_CODE == childItem.ParentsItemCode))
+                        if (!string.IsNullOrWhiteSpace(childItem.ParentsItemCode) && !parentItems.Any(i => i.Item_CODE == childItem.ParentsItemCode) && !savedItems.Any(i => i.Item_CODE == childItem.ParentsItemCode))
                         {
                             NotFoundITemsb = NotFoundITemsb + childItem.Item_CODE + "\n";
                             NotFoundErrorb = true;
                         }
 
                         // Barcode clash test: the same barcode on a different Item_CODE, either in
-                        // this batch or in the saved items. A child with an empty barcode clashes
-                        // with any other empty-barcode row.
-                        if (orderedItems.Any(i => i.Barcode == childItem.Barcode && i.Item_CODE != childItem.Item_CODE)
-                            || savedItems.Any(i => i.Barcode == childItem.Barcode && i.Item_CODE != childItem.Item_CODE))
+                        // this batch or in the saved items. An empty barcode is none and is not checked.
+                        if (!string.IsNullOrWhiteSpace(childItem.Barcode) && (orderedItems.Any(i => i.Barcode == childItem.Barcode && i.Item_CODE != childItem.Item_CODE)
+                            || savedItems.Any(i => i.Barcode == childItem.Barcode && i.Item_CODE != childItem.Item_CODE)))
                         {
                             NotAdded = NotAdded + childItem.Barcode + "\n";
                             validationError = true;
                         }
                     }
 
-                    // The message built here is assembled but not shown or thrown, so the loop
-                    // below still runs when these checks fail.
+                    // The message built here is thrown, so the loop below does not run when these
+                    // checks fail.
                     if (NotFoundErrorb || validationError)
                     {
                         string sb = "";
@@ -158,6 +157,7 @@ namespace Retail.Component.Extend
                         {
                             sb = sb + LoginLanguage.Instance.GetValue("7598") + "\n" + NotAdded;
                         }
+                        throw new Exception(sb);
                     }
 
                     cancellationToken.ThrowIfCancellationRequested();
@@ -428,9 +428,9 @@ namespace Retail.Component.Extend
                 List<int> index = new List<int>();
 
                 var count = 0;
-                // Anchored only at the end, so a barcode passes if it ends with letters or digits.
-                // "AB-12" passes; "12-" fails. A null barcode makes IsMatch throw.
-                Regex rgx = new Regex("[a-zA-Z0-9]+$");
+                // Anchored at both ends, so a barcode passes only if it is all letters or digits.
+                // "AB12" passes; "AB-12" fails. A null barcode makes IsMatch throw.
+                Regex rgx = new Regex("^[a-zA-Z0-9]+$");
 
                 itemList.ForEach(i =>
                 {
@@ -670,6 +670,7 @@ namespace Retail.Component.Extend
         public void MakeExcelFile(string filename, bool isdata)
         {
             int rows = 0;
+            Excel.Application oXL = null;
 
             try
             {
@@ -678,7 +679,6 @@ namespace Retail.Component.Extend
                     gridItemList.DataBinding(m_ItemList);
                 }
 
-                Excel.Application oXL;
                 Excel.Workbook oWB;
                 Excel.Worksheet oSheet;
 
@@ -784,8 +784,7 @@ namespace Retail.Component.Extend
                 if (styleItemList.Count > 0)
                 {
                     // 워크시트를 추가한다.
-                    oWB.Sheets.Add(After: oWB.Sheets[oWB.Sheets.Count]);
-                    Excel.Worksheet oSheet2 = (Excel.Worksheet)oWB.Worksheets[2];
+                    Excel.Worksheet oSheet2 = (Excel.Worksheet)oWB.Sheets.Add(After: oWB.Sheets[oWB.Sheets.Count]);
                     oSheet2.Name = "Style Items";
                     oSheet2.Columns.AutoFit();
                     oSheet2.Rows.AutoFit();
@@ -843,6 +842,11 @@ namespace Retail.Component.Extend
             catch (Exception ex)
             {
                 string error = ex.Message;
+                if (oXL != null)
+                {
+                    oXL.DisplayAlerts = false;
+                    oXL.Quit();
+                }
                 throw;
             }
         }
