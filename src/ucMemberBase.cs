@@ -425,7 +425,7 @@ namespace Retail.Component.Extend
             try
             {
                 // If this setting matches, SSN validation is skipped and focus may leave freely.
-                if (VarObject.g_BasInfo.GetBASD("A0116").Equals("1"))
+                if (VarObject.g_BasInfo.GetBASD("A0116").Field1.Equals("1"))
                 {
                     e.Cancel = false;
                     return;
