@@ -263,11 +263,12 @@ namespace Retail.Component.Extend
             try
             {
                 base.OnLoad(e);
+                bool wasLoaded = IsLoaded;
                 IsLoaded = true;
 
                 txtTaxID.Visible = false;
 
-                if (!DesignMode)
+                if (!DesignMode && !wasLoaded)
                 {
                     this.Control_Init();
                 }
