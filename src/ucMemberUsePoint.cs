@@ -38,8 +38,9 @@ namespace Retail.Component.Extend
             try
             {
                 Create_Events();
+                Retail.Object.Member member = m_Member;
                 ClearData();
-                m_Member = new Retail.Object.Member();
+                m_Member = member ?? new Retail.Object.Member();
                 // The size the host uses for this screen, separate from the 800x600 design size.
                 ControlSize = new Size(520, 320);
             }
