@@ -80,7 +80,7 @@ namespace Retail.Component.Extend
             this.uLayoutTable1.ColumnCount = 2;
             this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 64F));
             this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.uLayoutTable1.Controls.Add(this.lblTagInformation, 0, 0);
+            this.uLayoutTable1.Controls.Add(this.lblTagInformation, 1, 0);
             this.uLayoutTable1.Controls.Add(this.uPictureBox1, 0, 0);
             this.uLayoutTable1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.uLayoutTable1.IsDock = false;
