@@ -19,6 +19,7 @@ namespace Retail.Component.Extend
     {
         private BLOption m_BLOption;
         private List<BASD> m_BasDList;
+        private bool m_IsInitialized;
 
         /// <summary>
         /// 대상이되는 폼의 사이즈를 정해줍니다. 만약 대상폼이 Dock Stype 속성이 Fill, Left등이라면 상관이 없지만 Top 및 Bottom 등이라면 조정하여 그 사이즈를 조정이 되게 해줍니다.
@@ -57,14 +58,16 @@ namespace Retail.Component.Extend
             try
             {
                 // Control_Init is reached from the constructor, from OnLoad and from the Load
-                // handler. Each call subscribes these handlers again and rebuilds the combo lists.
-                // The handlers only set check and enable states, so running one several times
-                // gives the same result.
+                // handler. Only the first call subscribes these handlers and builds the combo lists;
+                // later calls return at once. The handlers only set check and enable states, so
+                // running one several times gives the same result.
+                if (m_IsInitialized) return;
                 Create_Events();                
                 m_BLOption = new BLOption();
                 Create_Combo();
                 // This size is 630 by 550, wider than the designer size of 453 by 550.
                 this.ControlSize = new Size(630, 550);
+                m_IsInitialized = true;
             }
             catch
             {
