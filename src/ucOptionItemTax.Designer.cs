@@ -49,6 +49,8 @@ namespace Retail.Component.Extend
 
 		private UGroupBox grFattorah;
 
+		private bool m_ShowFattorah = true;
+
 		private ULayoutTable uLayoutTable10;
 
 		private UCheckBox chkFattorahQR;
@@ -102,6 +104,7 @@ namespace Retail.Component.Extend
 				if (company != null && !(company.Country.Equals("KSA", System.StringComparison.OrdinalIgnoreCase) || company.Country.Equals("Saudi Arabia", System.StringComparison.OrdinalIgnoreCase)))
 				{
 					grFattorah.Visible = false;
+					m_ShowFattorah = false;
 				}
 			}
 			catch
@@ -151,7 +154,8 @@ namespace Retail.Component.Extend
                 m_BasDList.Find((BASD p) => p.BAS_CODE == "A0139").Field1 = ConvertUtil.Instance.ToString(cboInTax.EditValue);
                 m_BasDList.Find((BASD p) => p.BAS_CODE == "A0140").Field1 = ConvertUtil.Instance.ToString(cboOutTax.EditValue);
                 m_BasDList.Find((BASD p) => p.BAS_CODE == "A0141").Field1 = ConvertUtil.Instance.ToString(cboDeliveryTax.EditValue);
-                if (this.grFattorah.Visible)
+                // Not grFattorah.Visible: that is also false while the options tab holding it is not shown.
+                if (m_ShowFattorah)
                 {
                     m_BasDList.Find((BASD p) => string.Compare(p.BAS_CODE, "A0213", false) == 0).Field1 = ConvertUtil.Instance.ToBoolString(chkFattorahQR.Checked);
                     m_BasDList.Find((BASD p) => string.Compare(p.BAS_CODE, "A0213", false) == 0).Field2 = txtQRLabel.Text;
@@ -159,8 +163,8 @@ namespace Retail.Component.Extend
                 }
                 else
                 {
-                    m_BasDList.Find((BASD p) => string.Compare(p.BAS_CODE, "A0213", false) == 0).Field1 = ConvertUtil.Instance.ToBoolString(false);
                     m_BasDList.Find((BASD p) => string.Compare(p.BAS_CODE, "A0213", false) == 0).Field1 = ConvertUtil.Instance.ToBoolString(chkFattorahQR.Checked);
+                    m_BasDList.Find((BASD p) => string.Compare(p.BAS_CODE, "A0213", false) == 0).Field1 = ConvertUtil.Instance.ToBoolString(false);
 
                 }
 			}
@@ -237,6 +241,8 @@ namespace Retail.Component.Extend
 			{
 				this.m_BLTaxSalesH.GetData();
 				cboInTax.Properties.Items.Clear();
+				cboOutTax.Properties.Items.Clear();
+				cboDeliveryTax.Properties.Items.Clear();
 				if (this.m_BLTaxSalesH.TaxSalesHList.Count.Equals(0))
 				{
 					return;
