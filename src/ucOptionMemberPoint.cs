@@ -202,13 +202,13 @@ namespace Retail.Component.Extend
                 }
 
                 cboDiscountItemPointUseAdd.MovebyValue(m_BASDList.Find(p => p.BAS_CODE == "A0192").Field1);      // 상품할인
-                cboPointUseAdd.Text = m_BASDList.Find(p => p.BAS_CODE == "A0148").Field1;                        // 포인트사용
+                cboPointUseAdd.MovebyValue(m_BASDList.Find(p => p.BAS_CODE == "A0148").Field1);                  // 포인트사용
                 cboPointAddTaxInclusive.MovebyValue(m_BASDList.Find(p => p.BAS_CODE == "A0193").Field1);         // 포인트적립
 
                 //-- Point to Voucher쪽
+                numericIssuePrice.Text = m_BASDList.Find(p => p.BAS_CODE == "A0225").Field3;
                 numPointsPerVoucher.Text = m_BASDList.Find(p => p.BAS_CODE == "A0225").Field1;
                 chkEditablePointsPerVoucher.Checked = ConvertUtil.Instance.ToBoolean(m_BASDList.Find(p => p.BAS_CODE == "A0225").Field2);
-                numericIssuePrice.Text = m_BASDList.Find(p => p.BAS_CODE == "A0225").Field3;
                 chkEditableIssuedAmount.Checked = ConvertUtil.Instance.ToBoolean(m_BASDList.Find(p => p.BAS_CODE == "A0225").Field4);
                 chkExpiryDate.Checked = ConvertUtil.Instance.ToBoolean(m_BASDList.Find(p => p.BAS_CODE == "A0225").Field5);
                 numUsebyDay.Text = m_BASDList.Find(p => p.BAS_CODE == "A0225").Field6;
