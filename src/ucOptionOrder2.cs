@@ -161,8 +161,8 @@ namespace Retail.Component.Extend
                 //배치정보설정
                 this.m_BasDList.Find(p => p.BAS_CODE == "A0210").Field1 = this.uComboBox1.SelectedIndex.ToString().Trim();
                 // EditValue is the selected separator character. With no selection it is null, and
-                // ToString throws.
-                this.m_BasDList.Find(p => p.BAS_CODE == "A0218").Field1 = this.uComboBox2.EditValue.ToString().Trim();
+                // the stored separator is kept.
+                this.m_BasDList.Find(p => p.BAS_CODE == "A0218").Field1 = (this.uComboBox2.EditValue ?? this.m_BasDList.Find(p => p.BAS_CODE == "A0218").Field1 ?? string.Empty).ToString().Trim();
 
                 this.m_BasDList.Find(p => string.Compare(p.BAS_CODE, "A0119") == 0).Field2 = this.ExpiredSale.Checked ? "1" : "0";
 
@@ -317,13 +317,13 @@ namespace Retail.Component.Extend
         {
             try
             {
-                // Control values are copied into the list before the check and the return, so the
-                // caller receives the edited settings.
-                WriteValueObject();
-
-
                 // 값 체크
                 SaveValidate();
+
+
+                // Control values are copied into the list after the check and before the return, so the
+                // caller receives the edited settings.
+                WriteValueObject();
 
                 return m_BasDList;
 
