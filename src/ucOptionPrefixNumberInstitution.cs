@@ -279,8 +279,8 @@ namespace Retail.Component.Extend
                 m_BasDList.Find(p => p.BAS_CODE == "A0102").Field1 = ConvertUtil.Instance.ToString(numericPrice.EditValue);
                 m_BasDList.Find(p => p.BAS_CODE == "A0102").Field2 = ConvertUtil.Instance.ToString(numericMaxPrice.EditValue);
 
-                m_BasDList.Find(p => p.BAS_CODE == "A0103").Field1 = ConvertUtil.Instance.ToString(numericPrice.EditValue);
-                m_BasDList.Find(p => p.BAS_CODE == "A0103").Field2 = ConvertUtil.Instance.ToString(numericMaxPrice.EditValue);
+                m_BasDList.Find(p => p.BAS_CODE == "A0103").Field1 = ConvertUtil.Instance.ToString(numericVat.EditValue);
+                m_BasDList.Find(p => p.BAS_CODE == "A0103").Field2 = ConvertUtil.Instance.ToString(numericMaxVat.EditValue);
 
                 m_BasDList.Find(p => p.BAS_CODE == "A0104").Field1 = ConvertUtil.Instance.ToString(numericTaxRate.EditValue);
                 m_BasDList.Find(p => p.BAS_CODE == "A0104").Field2 = ConvertUtil.Instance.ToString(numericMaxTaxRate.EditValue);
