@@ -106,9 +106,9 @@ namespace Retail.Component.Extend
             try
             {
                 repositoryItemImageComboBox1.Items.Clear();
-                // The first item's caption is the raw key "5066", while the second is looked up
-                // through LoginLanguage; the stored values are "0" and "1".
-                repositoryItemImageComboBox1.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("5066", "0"));
+                // Both item captions are looked up through LoginLanguage; the stored values are
+                // "0" and "1".
+                repositoryItemImageComboBox1.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LoginLanguage.Instance.GetValue("5066"), "0"));
                 repositoryItemImageComboBox1.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LoginLanguage.Instance.GetValue("5067"), "1"));
             }
             catch
