@@ -291,10 +291,9 @@ namespace Retail.Component.Extend
                     // The Tag may be null after ClearData. The cast then passes null to the dialog
                     // rather than a font.
                     objFontDialog.Font = (Font)this.txtFont.Tag;
-                    objFontDialog.ShowDialog();
+                    if (objFontDialog.ShowDialog() != DialogResult.OK) return;
 
-                    // The font is taken from the dialog whatever button closed it, so Cancel still
-                    // writes the dialog's current font back into the field.
+                    // The font is taken from the dialog only when OK closed it.
                     if (objFontDialog.Font != null)
                     {
                         this.txtFont.Text = string.Format("{0}, {1}", objFontDialog.Font.Name, objFontDialog.Font.Size);
@@ -329,10 +328,12 @@ namespace Retail.Component.Extend
 
                     m_POSButtonLayout.ButtonImage = objOpenFileDialog.SafeFileName;
 
-                    // The Image loaded from file is not disposed here. Only its bytes are kept,
+                    // The Image loaded from file is disposed once read. Only its bytes are kept,
                     // and only the file name, not the full path, is stored as ButtonImage.
-                    Image objImage = Image.FromFile(objOpenFileDialog.FileName);
-                    m_POSButtonLayout.ButtonImageData = BitMapUtil.Instance.ImageToByteArray(objImage);
+                    using (Image objImage = Image.FromFile(objOpenFileDialog.FileName))
+                    {
+                        m_POSButtonLayout.ButtonImageData = BitMapUtil.Instance.ImageToByteArray(objImage);
+                    }
                     txtImage.Text = m_POSButtonLayout.ButtonImage;
                     txtImage.Tag = m_POSButtonLayout.ButtonImageData;
                 }
