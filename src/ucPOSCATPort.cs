@@ -55,8 +55,8 @@ namespace Retail.Component.Extend
                 SetSignCapture();
                 SetCommType();
 
-                // Created last, so the port dialog and GetPOSDevice work on this one object from
-                // load onward.
+                // Created last; SetPOSDevice then replaces it with the record's stored settings,
+                // and the port dialog and GetPOSDevice work on that object.
                 this.ChangingPortProperty = new PortProperty();
             }
             catch (Exception)
@@ -407,6 +407,9 @@ namespace Retail.Component.Extend
 
                 m_POSDevice = posdevice;
 
+                PortProperty storedPortProperty = Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), m_POSDevice.PortProperty) as PortProperty;
+                this.ChangingPortProperty = storedPortProperty ?? new PortProperty();
+
                 // The provider list must be rebuilt for the current DeviceCode before the record's
                 // ModelCode can be selected in it, so this step has to come before MovebyValue.
                 SetModelList();
@@ -446,9 +449,9 @@ namespace Retail.Component.Extend
             {
                 posdevice.ModelCode = Retail.Util.ConvertUtil.Instance.ToString(cboVAN.EditValue);
                 posdevice.ModelName = Retail.Util.ConvertUtil.Instance.ToString(cboVAN.Text);
-                // The serial settings saved here come from ChangingPortProperty. That starts as a
-                // new PortProperty in Control_Init and changes only through the port dialog. The
-                // record's stored PortProperty is not read back into it.
+                // The serial settings saved here come from ChangingPortProperty. That is loaded
+                // from the record's stored PortProperty in SetPOSDevice and changes only through
+                // the port dialog.
                 posdevice.PortProperty = Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), ChangingPortProperty).ToString();
 
                 posdevice.Port = Retail.Util.ConvertUtil.Instance.ToString(cboPort.Text);
