@@ -487,6 +487,7 @@ namespace Retail.Component.Extend
                 if (currencyWorkClose == null) return;
                     
                 currencyWorkClose.InputCurrencyAmount = ConvertUtil.Instance.ToString(e.Value);
+                if (String.IsNullOrEmpty(currencyWorkClose.ApplyCurrencyRate)) currencyWorkClose.ApplyCurrencyRate = VarObject.g_BasInfo.GetBASD(currencyWorkClose.CurrencyBAS).Field3;
                 decimal result =  ConvertUtil.Instance.ToDecimal(e.Value) * ConvertUtil.Instance.ToDecimal(currencyWorkClose.ApplyCurrencyRate);
                 currencyWorkClose.InputBasicAmount = result.ToString();
 
