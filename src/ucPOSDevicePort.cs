@@ -109,7 +109,7 @@ namespace Retail.Component.Extend
             // printers are listed without it (Mono has no service controller).
             if (Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
-                ServiceController sc = new ServiceController("Spooler");
+                using (ServiceController sc = new ServiceController("Spooler"))
                 if (sc.Status != ServiceControllerStatus.Running)
                 {
                     // Start only requests the start and does not wait, so the printer list may still
@@ -312,7 +312,7 @@ namespace Retail.Component.Extend
                     // them.
                     this.cboPort.MovebyText(this.m_POSDevice.Port);
                     this.cboPort.Enabled = true;
-                    this.DisplayPortInfoDetail(false);
+                    this.DisplayPortInfoDetail(this.cboPort.Text.ToUpper().IndexOf("COM") < 0);
                 }
             }
             catch
@@ -408,9 +408,14 @@ namespace Retail.Component.Extend
                 }
                 posdevice.ModelCode = ConvertUtil.Instance.ToString(this.cboModel.EditValue);
                 posdevice.ModelName = ConvertUtil.Instance.ToString(this.cboModel.Text);
-                // The saved PortProperty comes from ChangingPortProperty, which only
-                // btnPortSetting_Click fills. If the dialog was never opened, this serialises the
-                // blank PortProperty created in Control_Init, not the values shown in txtPortInfo.
+                // The saved PortProperty is filled from the values shown in txtPortInfo, in the
+                // same comma order that btnPortSetting_Click parses.
+                string[] portInfo = string.Format("{0},,,,,,", this.txtPortInfo.Text).Split(',');
+                this.ChangingPortProperty.BaudRate = portInfo[0].Trim();
+                this.ChangingPortProperty.Parity = portInfo[1].Trim();
+                this.ChangingPortProperty.DataBits = portInfo[2].Trim();
+                this.ChangingPortProperty.StopBits = portInfo[3].Trim();
+                this.ChangingPortProperty.FlowControl = portInfo[4].Trim();
                 posdevice.PortProperty = ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), this.ChangingPortProperty).ToString();
                 if (CheckOPOS(this.cboModel.EditValue.ToString()))
                 {
