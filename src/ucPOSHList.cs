@@ -21,6 +21,7 @@ namespace Retail.Component.Extend
         /// Set only by SetData.
         /// </summary>
         private Member m_Member;
+        private bool m_IsControlInit;
         [Browsable(false)]
         public List<POSH> POSHList { get; private set; }
         [Browsable(false)]
@@ -106,8 +107,16 @@ namespace Retail.Component.Extend
         {
             try
             {
+                if (m_IsControlInit)
+                {
+                    return;
+                }
+                m_IsControlInit = true;
                 Create_Events();
                 SetColumnFormat();
+                // A search may have set up the summaries already (ChangeCostMethod), so they are
+                // cleared first and not added twice.
+                gvList.GroupSummary.Clear();
                 SetColumnTotal();
             }
             catch
@@ -353,9 +362,9 @@ namespace Retail.Component.Extend
         {
             try
             {
-                // Calls the base OnLoad directly, so Control_Init does not run on this path.
-                // Column formats and summaries only exist here if the control has already loaded.
-                base.OnLoad(null);
+                // Runs OnLoad so column formats and summaries exist even if the control was never
+                // shown. Control_Init only runs once per control.
+                OnLoad(null);
 
                 return gvList.BuildPreviewDialog(true, group.ExportOptionsGroup.ExportOptionsBase);
             }
