@@ -212,6 +212,9 @@ namespace Retail.Component.Extend
             }
         }
 
+        private float m_LeftCapWidth = -1;
+        private float m_RightCapWidth = -1;
+
         /// <summary>
         /// 왼쪽 이미지의 넓이를 지정한다.
         /// </summary>
@@ -228,8 +231,18 @@ namespace Retail.Component.Extend
 
                 if (width == 0)
                 {
+                    if (lytBase.ColumnStyles[2].Width != 0 || lytBase.ColumnStyles[4].Width != 0)
+                    {
+                        m_LeftCapWidth = lytBase.ColumnStyles[2].Width;
+                        m_RightCapWidth = lytBase.ColumnStyles[4].Width;
+                    }
                     lytBase.ColumnStyles[2].Width = 0;
                     lytBase.ColumnStyles[4].Width = 0;
+                }
+                else if (m_LeftCapWidth >= 0)
+                {
+                    lytBase.ColumnStyles[2].Width = m_LeftCapWidth;
+                    lytBase.ColumnStyles[4].Width = m_RightCapWidth;
                 }
             }
             catch
