@@ -43,7 +43,7 @@ namespace Retail.Component.Extend
                 this.splPanel2.Panel1.Controls.Remove(this.pnlMenu1);
                 this.splPanel2.Panel2.Controls.Add(this.pnlMenu1);
                 this.splPanel2.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Both;
-                this.splPanel1.SplitterPosition = nPanelWidth;
+                this.splPanel2.SplitterPosition = nPanelWidth;
             }
             catch
             {
