@@ -175,7 +175,10 @@ namespace Retail.Component.Extend
             {
                 // The picture is cleared before the checks so a row without an item image never
                 // keeps the previous item's picture.
+                System.Drawing.Image oldImage = this.picItemImage.Image;
                 this.picItemImage.Image = null;
+                if (oldImage != null)
+                    oldImage.Dispose();
                 if (this.IPOSMainBiz.IPOSItemBiz.SelectPOSD == null)
                     return;
                 if (this.IPOSMainBiz.IPOSItemBiz.SelectPOSD.Item.ItemImage == null)
