@@ -204,7 +204,9 @@ namespace Retail.Component.Extend
                 // The previous image is cleared before any early return, so a row without an item
                 // image never keeps showing the last one. The Tag is not cleared, but it is read
                 // only when an image is present.
+                System.Drawing.Image oldImage = picItemImage.Image;
                 picItemImage.Image = null;
+                if (oldImage != null) { oldImage.Dispose(); }
 
                 if (IPOSMainBiz.IPOSItemBiz.SelectPOSD == null) { return; }
                 if (IPOSMainBiz.IPOSItemBiz.SelectPOSD.Item.ItemImage == null) { return; }
