@@ -50,7 +50,7 @@ namespace Retail.Component.Extend
 
                 // Forces both halves visible so neither swapped panel is left hidden.
                 splPanel2.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Both;
-                splPanel1.SplitterPosition = nCtrlWidth;
+                splPanel2.SplitterPosition = nCtrlWidth;
 
             }
             catch
