@@ -230,7 +230,9 @@ namespace Retail.Component.Extend
             {
                 // The old picture is cleared first, so a row without an image shows a blank box
                 // and not the image of the previous item.
+                Image oldImage = picItemImage.Image;
                 picItemImage.Image = null;
+                if (oldImage != null) oldImage.Dispose();
 
                 if (IPOSMainBiz.IPOSItemBiz.SelectPOSD == null) return;
                 if (IPOSMainBiz.IPOSItemBiz.SelectPOSD.Item.ItemImage == null) return;
