@@ -306,8 +306,8 @@ namespace Retail.Component.Extend
         /// </summary>
         public void SetSpliterPositions(List<USplitPosition> uSplitPositions)
         {
-            // Splitters are matched by name. The first name not found, or not a ULayoutSplit, ends
-            // the whole loop through return, so the entries after it are not applied.
+            // Splitters are matched by name. An entry whose name is not found, or is not a
+            // ULayoutSplit, is skipped, and the entries after it are still applied.
             try
             {
                 foreach (USplitPosition usplitposition in uSplitPositions)
@@ -318,12 +318,12 @@ namespace Retail.Component.Extend
                         Control[] control = this.Controls.Find(usplitposition.SName, true);
                         if (control.Length.Equals(0))
                         {
-                            return;
+                            continue;
                         }
                         ULayoutSplit spliter = control[0] as ULayoutSplit;
                         if (spliter == null)
                         {
-                            return;
+                            continue;
                         }
 
                         SplitGroupPanel MaxPanel, MinPanel;
