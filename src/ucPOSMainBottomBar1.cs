@@ -214,6 +214,12 @@ namespace Retail.Component.Extend
                 components.Dispose();
             }
 
+            if (disposing && (m_Timer != null))
+            {
+                m_Timer.Dispose();
+                m_Timer = null;
+            }
+
             base.Dispose(disposing);
         }
 
