@@ -91,7 +91,7 @@ namespace Retail.Component.Extend
                 {
                     lblCustomerTotalPoint.Text = string.Empty;
                 }
-                if (ConvertUtil.Instance.ToInt32(lblCustomerCreditAmount.Text) == 0)
+                if (ConvertUtil.Instance.ToDecimal(lblCustomerCreditAmount.Text) == 0)
                 {
                     lblCustomerCreditAmount.Text = string.Empty;
                 }
