@@ -105,7 +105,6 @@ namespace Retail.Component.Extend
                                                 ? Retail.Util.ConvertUtil.Instance.ToString(this.IPOSMainBiz.IPOSMainHBiz.POSH.Customer.Name)
                                                 : Retail.Util.ConvertUtil.Instance.ToString(this.IPOSMainBiz.IPOSMainHBiz.POSH.MemberName);
 
-                this.lblCustomerName.Text = Retail.Util.ConvertUtil.Instance.ToString(this.IPOSMainBiz.IPOSMainHBiz.POSH.MemberName);
                 // Visit count is rounded to zero decimals. Points use the member point digit count
                 // and credit uses the amount digit count, so each label can show a different
                 // precision.
@@ -145,7 +144,7 @@ namespace Retail.Component.Extend
                     this.lblCustomerTotalPoint.Text = string.Empty;
                 }
 
-                if (Retail.Util.ConvertUtil.Instance.ToInt32(this.lblCustomerCreditAmount.Text) == 0)
+                if (Retail.Util.ConvertUtil.Instance.ToDecimal(this.lblCustomerCreditAmount.Text) == 0)
                 {
                     this.lblCustomerCreditAmount.Text = string.Empty;
                 }
