@@ -271,8 +271,8 @@ namespace Retail.Component.Extend
                 // 0.
                 if (this.txtBillMemo.Text.Trim() == string.Empty && string.IsNullOrEmpty(cCode))
                 {
-                    // grpMemo is hidden here but never made visible again in this method; only the
-                    // row height is restored.
+                    // grpMemo is hidden here; the else branch shows it again and restores the row
+                    // height.
                     this.grpMemo.Visible = false;
 
                     uLayoutTable1.RowStyles[0].Height = 0;
@@ -282,6 +282,7 @@ namespace Retail.Component.Extend
                     // When there is something to show, the strip becomes 30 high and the two
                     // columns split 70/30 between them. The side that has no content gets width 0.
                     this.uLayoutTable1.RowStyles[0].Height = 30;
+                    this.grpMemo.Visible = true;
 
                     if (this.txtBillMemo.Text.Trim() == string.Empty)
                     {
