@@ -97,7 +97,7 @@ namespace Retail.Component.Extend
             this.TableLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
             this.TableLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
             this.TableLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
-            this.TableLayout.Controls.Add(this.btnKeyX, 0, 5);
+            this.TableLayout.Controls.Add(this.btnKeyX, 1, 5);
             this.TableLayout.Controls.Add(this.btnKeyW, 0, 5);
             this.TableLayout.Controls.Add(this.btnKeyA, 0, 0);
             this.TableLayout.Controls.Add(this.btnKeyB, 1, 0);
