@@ -61,19 +61,31 @@ namespace Retail.Component.Extend
             }
         }
 
+        private void ClearData()
+        {
+            this.lblTotalAmount.Text = string.Empty;
+            this.lblDiscountAmout.Text = string.Empty;
+            this.lblTotal.Text = string.Empty;
+            this.lblReceiveAmout.Text = string.Empty;
+            this.lblChangeAmount.Text = string.Empty;
+            this.lblItemQty.Text = string.Empty;
+        }
+
         private void RefreshData()
         {
             try
             {
-                // With no sale, or a sale not yet started, the method returns early and every
-                // label keeps its last text, including after a clear-all.
+                // With no sale, or a sale not yet started, every label is cleared and the method
+                // returns early, including after a clear-all.
                 if (this.IPOSMainBiz.IPOSMainHBiz.POSH == null)
                 {
+                    ClearData();
                     return;
                 }
 
                 if (this.IPOSMainBiz.IPOSMainHBiz.POSH.IsStartMake == false)
                 {
+                    ClearData();
                     return;
                 }
 
