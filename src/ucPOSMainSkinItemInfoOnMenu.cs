@@ -154,7 +154,12 @@ namespace Retail.Component.Extend
             {
                 // Clear the picture first, so a row with no item or no image shows blank instead
                 // of the last item's picture.
+                Image previousImage = picItemImage.Image;
                 picItemImage.Image = null;
+                if (previousImage != null)
+                {
+                    previousImage.Dispose();
+                }
                 if (IPOSMainBiz.IPOSItemBiz.SelectPOSD == null)
                 {
                     return;
