@@ -28,7 +28,8 @@ namespace Retail.Component.Extend
 			this.btnTypeLayaway = new Retail.Component.Base.UButton();
 			this.btnTypePurchase = new Retail.Component.Base.UButton();
 			this.btnTypeOrder = new Retail.Component.Base.UButton();
-			this.barManager1 = new global::DevExpress.XtraBars.BarManager();
+			this.components = new global::System.ComponentModel.Container();
+			this.barManager1 = new global::DevExpress.XtraBars.BarManager(this.components);
 			this.barDockControlTop = new global::DevExpress.XtraBars.BarDockControl();
 			this.barDockControlBottom = new global::DevExpress.XtraBars.BarDockControl();
 			this.barDockControlLeft = new global::DevExpress.XtraBars.BarDockControl();
