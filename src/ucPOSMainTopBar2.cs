@@ -74,6 +74,8 @@ namespace Retail.Component.Extend
             {
                 this.Create_Events();
                 base.SetImage(this.uLayoutTable1, null);
+                this.CheckPrinter();
+                LoginDevice.Instance.OnPrintStateChange += this.Instance_OnPrintStateChange;
             }
             catch
             {
@@ -228,6 +230,10 @@ namespace Retail.Component.Extend
         {
             // components owns every child built in InitializeComponent, so disposing it releases
             // them all.
+            if (disposing && base.ControlMode == E_ControlMode.POSMain)
+            {
+                LoginDevice.Instance.OnPrintStateChange -= this.Instance_OnPrintStateChange;
+            }
             if (disposing && this.components != null)
             {
                 this.components.Dispose();
