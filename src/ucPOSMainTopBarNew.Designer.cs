@@ -276,6 +276,19 @@ namespace Retail.Component.Extend
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				if (m_Timer != null)
+				{
+					m_Timer.Dispose();
+					m_Timer = null;
+				}
+				if (this.ControlMode == Retail.Object.E_ControlMode.Run)
+				{
+					Retail.Object.LoginDevice.Instance.OnPrintStateChange -= new System.EventHandler(Instance_OnPrintStateChange);
+					Retail.Object.LoginPOS.Instance.SaleCount.OnPendingUploadChange -= new System.Action(Instance_OnPendingUploadChange);
+				}
+			}
 			if (disposing && (this.components != null))
 			{
 				this.components.Dispose();
