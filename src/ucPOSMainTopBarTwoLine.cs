@@ -365,6 +365,13 @@ namespace Retail.Component.Extend
         #region  Dispose
         protected override void Dispose(bool disposing)
         {
+            if (disposing && m_Timer != null)
+            {
+                m_Timer.Dispose();
+                m_Timer = null;
+                LoginDevice.Instance.OnPrintStateChange -= Instance_OnPrintStateChange;
+                IPOSMainBiz.OnSaveComplete -= new EventHandler(IPOSMainBiz_OnSaveComplete);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
