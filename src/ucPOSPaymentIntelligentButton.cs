@@ -23,6 +23,7 @@ namespace Retail.Component.Extend
         private UButton btnDown;
         private UButton btnUp;
         private UFlowLayoutPanel IntelligentButtonLayout;
+        private List<IDisposable> createdItems = new List<IDisposable>();
 
         #region DefaultConstructor
 
@@ -107,6 +108,8 @@ namespace Retail.Component.Extend
             {
                 // Cleared before the null check, so passing null empties the column.
                 this.IntelligentButtonLayout.Controls.Clear();
+                this.createdItems.ForEach(d => d.Dispose());
+                this.createdItems.Clear();
 
                 if (valuelist == null)
                 {
@@ -119,11 +122,14 @@ namespace Retail.Component.Extend
                 List<UButton> uButtonList = new List<UButton>();
                 codeValueList.ForEach(P =>
                 {
+                        System.Drawing.Font font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
                         UButton button = new UButton() {
                         Text = P.Name,
                         AllowFocus = false,
-                        Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold)
+                        Font = font
                         };
+                    this.createdItems.Add(button);
+                    this.createdItems.Add(font);
 
                     button.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 
@@ -185,11 +191,12 @@ namespace Retail.Component.Extend
             try
             {
                 int height = 0;
+                int available = IntelligentButtonLayout.Height + (int)this.uLayoutTableIntelligentCash.RowStyles[1].Height;
                 // Counts how many whole buttons fit; e.g. a 355-pixel area with 45+5 per button
                 // fits 7, using 350.
                 for (int i = 0; i < IntelligentButtonLayout.Controls.Count; i++)
                 {
-                    if (IntelligentButtonLayout.Height < height + (ButtonHeight + GapBetweenButtons))
+                    if (available < height + (ButtonHeight + GapBetweenButtons))
                     {
                         break;
                     }
@@ -198,7 +205,7 @@ namespace Retail.Component.Extend
 
                 // The leftover height, 5 in that example, goes to the empty middle row so the
                 // visible column holds only whole buttons.
-                this.uLayoutTableIntelligentCash.RowStyles[1].Height = IntelligentButtonLayout.Height - height;
+                this.uLayoutTableIntelligentCash.RowStyles[1].Height = available - height;
 
                 // Scrollable overflow; e.g. 10 buttons give 10*50-355 = 145, while 7 or fewer give
                 // zero or less and are raised to 1.
