@@ -705,7 +705,7 @@ namespace Retail.Component.Extend
             this.numColumn.Properties.Mask.BeepOnError = true;
             this.numColumn.Properties.Mask.SaveLiteral = false;
             this.numColumn.Properties.Mask.UseMaskAsDisplayFormat = true;
-            this.numColumn.Properties.MaxLength = 2;
+            this.numColumn.Properties.MaxLength = 3;
             this.numColumn.Properties.MaxValue = new decimal(new int[] {
             100,
             0,
