@@ -352,6 +352,7 @@ namespace Retail.Component.Extend
         private void FillItem()
         {
             string basicWareHouse = string.Empty;
+            this.m_BasicWarehouse = string.Empty;
             this.Count = 0;
             try
             {
@@ -415,9 +416,9 @@ namespace Retail.Component.Extend
                             this.Count = count2 + 1;
                         }
                         // If more than one warehouse is flagged "1", the last one wins.
-                        // m_BasicWarehouse is not cleared before the loop, so a store with no
-                        // flagged warehouse keeps the previous store's default for SetDefault,
-                        // while the local basicWareHouse stays empty.
+                        // m_BasicWarehouse is cleared before the loop, so a store with no
+                        // flagged warehouse leaves it empty for SetDefault, like the local
+                        // basicWareHouse.
                         if (wareHouse.BasicWareHouse.Equals("1"))
                         {
                             this.m_BasicWarehouse = (basicWareHouse = wareHouse.Warehouse_CODE);
