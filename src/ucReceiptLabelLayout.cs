@@ -277,7 +277,10 @@ namespace Retail.Component.Extend
 
                 if (IsDesign)
                 {
-                    this.CreateGraphics().Clear(this.BackColor);
+                    using (Graphics graphics = this.CreateGraphics())
+                    {
+                        graphics.Clear(this.BackColor);
+                    }
                     layout.HeightLayout = this.m_BLReceiptLabelLayout.GetPixelFromRow(layout.RowLayout + BLReceiptLabelLayout.RowMargin);
                     this.Height = layout.HeightLayout;
                     // In design mode the layout is centred in the parent and the row grid is
@@ -734,7 +737,14 @@ namespace Retail.Component.Extend
 
                 this.m_BLReceiptLabelLayout.ClearObjectList();
                 this.SelectedUReceiptLabel = null;
+                Control[] removedControls = new Control[this.pnlReceiptLabelLayout.Controls.Count];
+                this.pnlReceiptLabelLayout.Controls.CopyTo(removedControls, 0);
                 this.pnlReceiptLabelLayout.Controls.Clear();
+                foreach (Control removedControl in removedControls)
+                {
+                    if (removedControl != this.m_LabelShadow)
+                        removedControl.Dispose();
+                }
 
                 base.Initiate();
             }
@@ -988,9 +998,10 @@ namespace Retail.Component.Extend
                     return null;
                 }
 
-                // A new data object is created for every receipt. Later calls to
-                // PrintingMadeReceipt and AddReceiptValue use the one from the most recent call.
-                this.m_BLReceiptFormatData = new BLReceiptFormatData();
+                // The data object is created only when none exists, so values added through
+                // AddReceiptValue are kept. PrintingMadeReceipt uses the same object.
+                if (this.m_BLReceiptFormatData == null)
+                    this.m_BLReceiptFormatData = new BLReceiptFormatData();
                 // With no value object, a receipt is still made when the data object already holds
                 // values.
                 if (valueobject == null && !this.m_BLReceiptFormatData.IsSetValue)
@@ -1456,19 +1467,22 @@ namespace Retail.Component.Extend
             {
                 if (IsShowLine)
                 {
-                    for (int i = 0; i <= (this.m_BLReceiptLabelLayout.Layout.ColumnLayout + BLReceiptLabelLayout.ColumnMargin); i++)
+                    using (Pen linePen = new Pen(Color.LightGray, 1))
                     {
-                        // Vertical grid lines start below the first row and go down to the layout
-                        // height, one line per column including the margin.
-                        e.Graphics.DrawLine(new Pen(Color.LightGray, 1), i * BLReceiptLabelLayout.OneColumn, BLReceiptLabelLayout.OneRow, i * BLReceiptLabelLayout.OneColumn, this.m_BLReceiptLabelLayout.Layout.HeightLayout);
-                    }
+                        for (int i = 0; i <= (this.m_BLReceiptLabelLayout.Layout.ColumnLayout + BLReceiptLabelLayout.ColumnMargin); i++)
+                        {
+                            // Vertical grid lines start below the first row and go down to the layout
+                            // height, one line per column including the margin.
+                            e.Graphics.DrawLine(linePen, i * BLReceiptLabelLayout.OneColumn, BLReceiptLabelLayout.OneRow, i * BLReceiptLabelLayout.OneColumn, this.m_BLReceiptLabelLayout.Layout.HeightLayout);
+                        }
 
-                    foreach (ReceiptLayoutRowPoint item in this.m_BLReceiptLabelLayout.RowPointList)
-                    {
+                        foreach (ReceiptLayoutRowPoint item in this.m_BLReceiptLabelLayout.RowPointList)
+                        {
 
-                        // Each horizontal row line runs from the first column to one column before
-                        // the right edge.
-                        e.Graphics.DrawLine(new Pen(Color.LightGray, 1), BLReceiptLabelLayout.OneColumn, item.Y2, this.m_BLReceiptLabelLayout.GetPixelFromColumn(this.m_BLReceiptLabelLayout.Layout.ColumnLayout + BLReceiptLabelLayout.ColumnMargin) - BLReceiptLabelLayout.OneColumn, item.Y2);
+                            // Each horizontal row line runs from the first column to one column before
+                            // the right edge.
+                            e.Graphics.DrawLine(linePen, BLReceiptLabelLayout.OneColumn, item.Y2, this.m_BLReceiptLabelLayout.GetPixelFromColumn(this.m_BLReceiptLabelLayout.Layout.ColumnLayout + BLReceiptLabelLayout.ColumnMargin) - BLReceiptLabelLayout.OneColumn, item.Y2);
+                        }
                     }
                 }
                 else
