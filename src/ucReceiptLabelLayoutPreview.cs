@@ -71,6 +71,8 @@ namespace Retail.Component.Extend
             get { return this.btnPrint.Visible; }
         }
 
+        private bool showSendMailRequested = true;
+
         [Category("JalvaNiaProperty")]
         [Description("메일버튼")]
         public bool IsShowSendMail
@@ -78,6 +80,7 @@ namespace Retail.Component.Extend
 
             set
             {
+                this.showSendMailRequested = value;
                 this.btnSendMail.Visible = value;
                 this.uLayoutTable2.ColumnStyles[2].Width = value ? 115 : 0;
             }
@@ -150,9 +153,11 @@ namespace Retail.Component.Extend
                 // receipt has been laid out.
                 this.pnlMain.VerticalScroll.Minimum = 0;
                 this.pnlMain.VerticalScroll.Maximum = 100;
-				// This overrides any earlier IsShowSendMail setting at load, and it changes only
-				// visibility, so column 2 keeps its width when mail is off.
-				this.btnSendMail.Visible = SystemMenu.Instance.UseMailService;
+				// The mail button shows only when the host asked for it and mail is on; column 2
+				// collapses otherwise.
+				bool showSendMail = this.showSendMailRequested && SystemMenu.Instance.UseMailService;
+				this.btnSendMail.Visible = showSendMail;
+				this.uLayoutTable2.ColumnStyles[2].Width = showSendMail ? 115 : 0;
             }
             catch { throw; }
         } 
@@ -210,8 +215,11 @@ namespace Retail.Component.Extend
         {
             // The file name has second resolution, so two saves within one second write to the
             // same path and the second overwrites the first.
-            GetReceitpImage().Save(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory)
-                + "\\" + "Receipt" + System.DateTime.Now.ToString("yyMMddHHmmss") + ".gif", ImageFormat.Gif);
+            using (Bitmap image = GetReceitpImage())
+            {
+                image.Save(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory)
+                    + "\\" + "Receipt" + System.DateTime.Now.ToString("yyMMddHHmmss") + ".gif", ImageFormat.Gif);
+            }
         }
 
         public void ClearLayout()
