@@ -225,6 +225,10 @@ namespace Retail.Component.Extend
                 this.txtItemName.Text = m_Item.ItemName;
               
                 this.txtBarcode.Text = m_Item.Barcode;
+                if (m_Item.RowState != E_RowState.Insert)
+                {
+                    this.cboOutRateBracket.EditValue = m_Item.OutRateBracket;
+                }
                 // Only the login store with code "1000" may change the public-item scope; everyone
                 // else sees it read-only.
                 this.cboPublicItem.Enabled = (LoginEmployee.Instance.Store_CODE == "1000");
@@ -510,6 +514,7 @@ namespace Retail.Component.Extend
         {
             txtItemName.Text = itemName;
             this.txtBarcode.Text = barcode;
+            this.txtPrice.Text = ConvertUtil.Instance.ToString(numOutPriceValue);
             this.ucItemCategory1.Text = categoryTxt;
         }
         /// <summary>
