@@ -70,15 +70,15 @@ namespace Retail.Component.Extend
                 // The business layer must exist before NewItem runs, because NewItem asks it for
                 // the blank reservation.
                 m_BLReservation = new BLReservation();      
+                // ReadValueObject picks entries by position, so the order of these items matters:
+                // index 0 is "unlimited" and index 1 is "setMax".
+                uMaxOverLap.AddItem(LoginLanguage.Instance.GetValue("6477"), "unlimited");  //  Unlimitted
+                uMaxOverLap.AddItem(LoginLanguage.Instance.GetValue("7904"), "setMax");  //  Set Max
                 // NewItem calls ClearData itself, so this call only repeats the reset before a new
                 // object is created.
                 ClearData();
                 NewItem();
                 ControlSize = new Size(650, 500);
-                // ReadValueObject picks entries by position, so the order of these items matters:
-                // index 0 is "unlimited" and index 1 is "setMax".
-                uMaxOverLap.AddItem(LoginLanguage.Instance.GetValue("6477"), "unlimited");  //  Unlimitted
-                uMaxOverLap.AddItem(LoginLanguage.Instance.GetValue("7904"), "setMax");  //  Set Max
             }
             catch
             {
@@ -119,7 +119,7 @@ namespace Retail.Component.Extend
 
                 var overlapValue = m_Reservation.MaxOverLap;
                 // An empty string selects "unlimited". Any other value selects "setMax" only when
-                // it is above 0. For example, "0" or "-2" leaves the current selection unchanged.
+                // it is above 0. For example, "0" or "-2" selects "unlimited".
                 if (overlapValue == "")
                 {
                     uMaxOverLap.SelectedIndex = 0;
@@ -130,6 +130,10 @@ namespace Retail.Component.Extend
                     if (ConvertUtil.Instance.ToDecimal(overlapValue) > 0)
                     {
                         uMaxOverLap.SelectedIndex = 1;
+                    }
+                    else
+                    {
+                        uMaxOverLap.SelectedIndex = 0;
                     }
                 }        
 
@@ -233,10 +237,10 @@ namespace Retail.Component.Extend
             try
             {
                 base.OnLoad(e);
-                IsLoaded = true;
                 // In the designer there is no business layer or language data, so initialisation
                 // is skipped there.
-                if (!DesignMode)Control_Init();
+                if (!IsLoaded && !DesignMode)Control_Init();
+                IsLoaded = true;
             }
             catch
             {
@@ -531,8 +535,17 @@ namespace Retail.Component.Extend
                 }
                 // Hiding is a soft delete. The flag is set and then saved through the normal save
                 // path, which validates again.
+                var previousHide = m_Reservation.HIDE;
                 m_Reservation.HIDE = "1";
-                SaveData();
+                try
+                {
+                    SaveData();
+                }
+                catch
+                {
+                    m_Reservation.HIDE = previousHide;
+                    throw;
+                }
                 return true;
             }
             catch
