@@ -222,10 +222,10 @@ namespace Retail.Component.Extend
                 DevExpress.XtraTreeList.Nodes.TreeListNode parentsTreeListNode = treelistnode.ParentNode;
                 if (parentsTreeListNode == null) { return; }
 
-                // value starts at "0", not empty, so the IsNullOrEmpty branch never runs. In
-                // effect a parent gets "0" only when every child is "0"; otherwise it gets "9".
-                // Examples: children "0","0" give "0"; "0","2" give "9"; "2","2" also give "9".
-                string value = "0";
+                // value starts empty, so it takes the first child's level. A parent gets the
+                // shared level when every child has the same level; otherwise it gets "9".
+                // Examples: children "0","0" give "0"; "0","2" give "9"; "2","2" give "2".
+                string value = "";
                 foreach (DevExpress.XtraTreeList.Nodes.TreeListNode childrenTreeListNode in parentsTreeListNode.Nodes)
                 {
                     if (string.IsNullOrEmpty(value))
@@ -564,13 +564,13 @@ namespace Retail.Component.Extend
                 switch (ConvertUtil.Instance.ToString(e.Node["UseLevel"]))
                 {
                     case "0":
-                        b = new SolidBrush(this.optUseLevelM.ForeColor);
+                        ((SolidBrush)b).Color = this.optUseLevelM.ForeColor;
                         break;
                     case "1":
-                        b = new SolidBrush(this.optUseLevelM1.ForeColor);
+                        ((SolidBrush)b).Color = this.optUseLevelM1.ForeColor;
                         break;
                     case "2":
-                        b = new SolidBrush(this.optUseLevelM2.ForeColor);
+                        ((SolidBrush)b).Color = this.optUseLevelM2.ForeColor;
                         break;
                 }
                 e.Graphics.DrawString(e.CellText, e.Appearance.Font, b, e.Bounds, e.Appearance.GetStringFormat());
@@ -595,10 +595,10 @@ namespace Retail.Component.Extend
                 switch (ConvertUtil.Instance.ToString(e.Node["UseLevel"]))
                 {
                     case "0":
-                        b = new SolidBrush(this.optUseLevelF.ForeColor);
+                        ((SolidBrush)b).Color = this.optUseLevelF.ForeColor;
                         break;
                     case "1":
-                        b = new SolidBrush(this.optUseLevelF1.ForeColor);
+                        ((SolidBrush)b).Color = this.optUseLevelF1.ForeColor;
                         break;
                 }
                 e.Graphics.DrawString(e.CellText, e.Appearance.Font, b, e.Bounds, e.Appearance.GetStringFormat());
