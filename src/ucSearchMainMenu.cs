@@ -595,6 +595,13 @@ namespace Retail.Component.Extend
             {
                 components.Dispose();
             }
+            if (disposing && (this._typingTimer != null))
+            {
+                this._typingTimer.Stop();
+                this._typingTimer.Tick -= new EventHandler(handleTypingTimerTimeout);
+                this._typingTimer.Dispose();
+                this._typingTimer = null;
+            }
             base.Dispose(disposing);
         }
 
