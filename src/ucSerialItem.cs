@@ -188,7 +188,8 @@ namespace Retail.Component.Extend
                         serialItem.Item_CODE = this.ItemCode;
                         // The row is added to m_SerialItemList, the list GetData reads, and focus
                         // then moves to the last row.
-                        m_SerialItemList.Add(serialItem);
+                        if (!m_SerialItemList.Contains(serialItem))
+                            m_SerialItemList.Add(serialItem);
                         this.gvSerial.ReLoadData();
                         this.gvSerial.SetFocusedRow = this.gvSerial.RowCount - 1;
 
@@ -265,13 +266,14 @@ namespace Retail.Component.Extend
                 if (grid.GetFocusedRow() == null) return;
 
                 SerialItem serialItem = (SerialItem)grid.GetFocusedRow();
-                // The new check value is written to the row before the test below, so the rule
-                // sees the value being entered and not the old one.
+                // The new check value is taken before the test below, so the rule sees the value
+                // being entered and not the old one.
+                var isChecked = serialItem.Checked;
                 if(grid.FocusedColumn.FieldName.ToString() == "Checked")
                 {
                     if (e.Value != null && string.IsNullOrEmpty(e.Value.ToString()) == false)
                     {
-                        serialItem.Checked = (bool)e.Value;
+                        isChecked = (bool)e.Value;
                     }
                 }
 
@@ -283,7 +285,7 @@ namespace Retail.Component.Extend
 
                 // An existing serial cannot be left unticked by this edit; only rows created in
                 // this session may stay unchecked.
-                if (serialItem.Checked == false && serialItem.RowState != E_RowState.Create)
+                if (isChecked == false && serialItem.RowState != E_RowState.Create)
                 {
                     e.Valid = false;
                 }
