@@ -472,8 +472,17 @@ namespace Retail.Component.Extend
 
                 if (!UMessageBox.DeleteMessage()) { return false; }
 
+                var prevHide = m_Store.HIDE;
                 m_Store.HIDE = "1";
-                SaveData();
+                try
+                {
+                    SaveData();
+                }
+                catch
+                {
+                    m_Store.HIDE = prevHide;
+                    throw;
+                }
                 return true;
             }
             catch
