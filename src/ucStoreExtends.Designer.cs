@@ -495,7 +495,7 @@ namespace Retail.Component.Extend
             this.numDBTimeDiff.Properties.Mask.EditMask = "d";
             this.numDBTimeDiff.Properties.Mask.SaveLiteral = false;
             this.numDBTimeDiff.Properties.Mask.UseMaskAsDisplayFormat = true;
-            this.numDBTimeDiff.Properties.MaxLength = 2;
+            this.numDBTimeDiff.Properties.MaxLength = 3;
             this.numDBTimeDiff.Properties.MaxValue = new decimal(new int[] {
             23,
             0,
