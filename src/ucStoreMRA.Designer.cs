@@ -372,8 +372,8 @@ namespace Retail.Component.Extend
             this.uLayoutTable5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
             this.uLayoutTable5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.uLayoutTable5.Controls.Add(this.uLabel17, 4, 4);
-            this.uLayoutTable5.Controls.Add(this.txtMRA_AreaCode, 1, 3);
-            this.uLayoutTable5.Controls.Add(this.txtMRA_BRN, 1, 2);
+            this.uLayoutTable5.Controls.Add(this.txtMRA_AreaCode, 2, 3);
+            this.uLayoutTable5.Controls.Add(this.txtMRA_BRN, 2, 2);
             this.uLayoutTable5.Controls.Add(this.uLabel13, 0, 0);
             this.uLayoutTable5.Controls.Add(this.uLabel14, 0, 1);
             this.uLayoutTable5.Controls.Add(this.uLabel15, 0, 2);
