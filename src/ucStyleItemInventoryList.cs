@@ -297,6 +297,7 @@ namespace Retail.Component.Extend
             {
                 this.gvList.Clear();
                 this.gvList.Columns.Clear();
+                this.gvList.FormatConditions.Clear();
 
                 DataTable dt = m_DataSet.Tables[0];
 
@@ -462,8 +463,13 @@ namespace Retail.Component.Extend
                         // is then looked up in the Style column of table 2.
                         item_name = gv.FocusedColumn.FieldName;
                         // Quotes are doubled so a style or size containing an apostrophe does not
-                        // break the DataTable filter. This branch reads table 2, so a two-table
-                        // result reaches here without it.
+                        // break the DataTable filter. This branch reads table 2; a two-table
+                        // result has no item table, so empty code and name are reported.
+                        if (m_DataSet.Tables.Count < 3)
+                        {
+                            this.DoubleClickName?.Invoke("", "");
+                            break;
+                        }
                         DataRow[] rowarr = m_DataSet.Tables[2].Select(string.Format("Style2 = '{0}' AND Style = '{1}' ",
                             (item_code ?? "").Replace("'", "''"),
                             (item_name ?? "").Replace("'", "''")));
