@@ -267,9 +267,9 @@ namespace Retail.Component.Extend
                 if (this.m_Subscription == null)
                     throw new JalvaNiaException(LoginLanguage.Instance.GetValue("2356"));
 
-                // This pattern is anchored only at the end. It accepts any text whose last
-                // character is an ASCII letter or digit, and it rejects empty text.
-                System.Text.RegularExpressions.Regex reg_eng = new System.Text.RegularExpressions.Regex(@"[a-zA-Z0-9]+$");
+                // This pattern is anchored at both ends. It accepts only text made entirely of
+                // ASCII letters and digits, and it rejects empty text.
+                System.Text.RegularExpressions.Regex reg_eng = new System.Text.RegularExpressions.Regex(@"^[a-zA-Z0-9]+$");
 
                 if (!reg_eng.IsMatch(this.txtBarcode.Text))
                 {
@@ -564,10 +564,19 @@ namespace Retail.Component.Extend
                     return false;
 
                 // Hiding goes through the full save, including validation. If validation throws,
-                // the exception reaches the caller, and HIDE stays "1" on the entry that is still
-                // loaded.
+                // the exception reaches the caller, and HIDE is set back to its earlier value on
+                // the entry that is still loaded.
+                var oldHide = this.m_Subscription.HIDE;
                 this.m_Subscription.HIDE = "1";
-                this.SaveData();
+                try
+                {
+                    this.SaveData();
+                }
+                catch
+                {
+                    this.m_Subscription.HIDE = oldHide;
+                    throw;
+                }
                 return true;
             }
             catch (Exception)
