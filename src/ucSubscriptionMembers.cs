@@ -55,7 +55,9 @@ namespace Retail.Component.Extend
         {
             try
             {
+                Retail.Object.Subscription subscription = this.m_Subscription;
                 this.ClearData();
+                this.m_Subscription = subscription;
                 Create_Events();
                 this.ControlSize = new Size(520, 315);
 
@@ -575,9 +577,9 @@ namespace Retail.Component.Extend
         {
             try
             {
+                this.OnLoad(null);
                 this.ucDateBetweenSale.StartDate = DateUtil.Instance.GetNowDateString(ConvertUtil.Instance.ToInt32(group.DaysBefore));
                 this.ucDateBetweenSale.EndDate = DateUtil.Instance.GetNowDateString(ConvertUtil.Instance.ToInt32(group.DaysAfter));
-                this.OnLoad(null);
                 this.RefreshData();
                 return gvMemberList.BuildPreviewDialog(true, group.ExportOptionsGroup.ExportOptionsBase);
             }
