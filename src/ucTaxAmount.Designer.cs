@@ -554,7 +554,7 @@ namespace Retail.Component.Extend
             this.txtSpace.LanguageCode = null;
             this.txtSpace.Location = new System.Drawing.Point(2, 2);
             this.txtSpace.Margin = new System.Windows.Forms.Padding(2);
-            this.txtSpace.MaxLength = 1;
+            this.txtSpace.MaxLength = 2;
             this.txtSpace.Name = "txtSpace";
             this.txtSpace.NoUseFocusSet = false;
             this.txtSpace.PasswordChar = '\0';
@@ -569,7 +569,7 @@ namespace Retail.Component.Extend
             this.txtSpace.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.txtSpace.Properties.Mask.EditMask = @"\d{1,2}";
             this.txtSpace.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtSpace.Properties.MaxLength = 1;
+            this.txtSpace.Properties.MaxLength = 2;
             this.txtSpace.ReadOnly = false;
             this.txtSpace.Size = new System.Drawing.Size(35, 24);
             this.txtSpace.TabIndex = 11;
