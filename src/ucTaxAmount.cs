@@ -120,6 +120,8 @@ namespace Retail.Component.Extend
                     return;
  
                 amount = amount.Replace(",", "");
+                if (!istax && amount.Length > AmountArrayLen)
+                    throw new ArgumentOutOfRangeException("amount", "Amount has more digits than the boxes can hold.");
 
                 char[] chararray = amount.ToCharArray();
                 int charlen = chararray.Length;
