@@ -545,12 +545,21 @@ namespace Retail.Component.Extend
                 if (!UMessageBox.DeleteMessage()) return false;
 
                 // The flag is set on the in-memory record before saving. If SaveData throws, the
-                // record keeps HIDE = "1" anyway.
+                // record's previous HIDE value is restored.
+                var oldHide = m_Vendor.HIDE;
                 m_Vendor.HIDE = "1";
 
                 // Hiding goes through the same validation and save as a normal save. Empty
                 // required combos therefore also block a hide.
-                this.SaveData();
+                try
+                {
+                    this.SaveData();
+                }
+                catch
+                {
+                    m_Vendor.HIDE = oldHide;
+                    throw;
+                }
 
                 return true;
             }
