@@ -219,6 +219,7 @@ namespace Retail.Component.Extend
                     else
                     {                                               
                         this.WriteAddress(zipCode);
+                        this.TagChange(this.txtSearch.Text.Trim());
 
                         if (this.OnZipCodeSearched != null)
                             this.OnZipCodeSearched(zipCode, null);
