@@ -162,7 +162,7 @@ namespace Retail.Component.Extend
                 
                 // Only new rows are appended. Existing rows are already in the list because the
                 // grid is bound to this same list.
-                if (this.m_ShippingAddress.RowState.Equals(E_RowState.Insert))
+                if (this.m_ShippingAddress.RowState.Equals(E_RowState.Insert) && !this.m_ShippingAddressList.Contains(this.m_ShippingAddress))
                 {
                     this.m_ShippingAddressList.Add(this.m_ShippingAddress);
                 }
