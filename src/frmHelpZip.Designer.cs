@@ -364,7 +364,7 @@ namespace Retail.Component.Extend
             this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
             this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 201F));
-            this.uLayoutTable2.Controls.Add(this.txtSearch, 0, 0);
+            this.uLayoutTable2.Controls.Add(this.txtSearch, 1, 0);
             this.uLayoutTable2.Controls.Add(this.uLabel2, 0, 0);
             this.uLayoutTable2.Controls.Add(this.ucCommandBar1, 2, 0);
             this.uLayoutTable2.Dock = System.Windows.Forms.DockStyle.Fill;
