@@ -144,16 +144,12 @@ namespace Retail.Component.Extend
         {
             try
             {
-                // Fields are cleared before the dialog opens, so the old address is gone even if
-                // the lookup fails.
-                this.txtZip.Text = string.Empty;
-                this.txtAddress1.Text = string.Empty;
-                this.txtAddress2.Text = string.Empty;
-                
                 using (frmNewHelpZip form = new frmNewHelpZip())
                 {
-                    form.ShowDialog();
+                    // Fields change only when an entry is chosen, so cancelling keeps the address.
+                    if (form.ShowDialog() != DialogResult.OK) return;
 
+                    this.txtAddress2.Text = string.Empty;
                     ZipCode zipCode = form.zipCode;
                     this.txtZip.Text = zipCode.BUNJI;
                     this.txtAddress1.Text = zipCode.ZIP;
