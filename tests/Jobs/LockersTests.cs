@@ -324,5 +324,32 @@ namespace Retail.Tests
                 form.Close();
             }
         }
+
+        /// <summary>O2: a locker type's locker picker lists the lockers of the type's store only.</summary>
+        [Fact]
+        public void LockerPickerListsOnlyTheLockersOfTheTypesStore()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            BLItem blitem = new BLItem();
+            Item locker = (Item)blitem.NewItem();
+            locker.ItemName = "Locker " + stamp;
+            locker.ItemType = "I0112";
+            locker.OutPrice = "1";
+            blitem.SaveData(locker);
+
+            Func<string, int> listed = store =>
+            {
+                using (frmSelectLockerDs picker = new frmSelectLockerDs())
+                {
+                    picker.StoreCode = store;
+                    POSPopupTests.OnDialog("frmSelectLockerDs", d => d.Close());
+                    picker.SearchObject(locker.ItemName);
+                    return JobScreens.Field<List<LockerD>>(picker, "<SearchList>k__BackingField").Count;
+                }
+            };
+            Assert.Equal(1, listed(locker.AdminStore));
+            Assert.Equal(0, listed("ZZ" + stamp));
+        }
     }
 }
