@@ -176,6 +176,36 @@ namespace Retail.Tests
             Assert.False(string.IsNullOrEmpty(sent.LastSendedTime));
         }
 
+        /// <summary>Q1: a group whose day range lies ahead (before 3, after 7) shows its before-days when opened again.</summary>
+        [Fact]
+        public void GroupOpenedAgainShowsItsBeforeDays()
+        {
+            JobScreens.Login();
+            string stamp = "Q1B" + JobScreens.Stamp();
+            AutoMailExportOptionsGroup export = NewExportGroup(stamp);
+            AutoMailLayoutOptionsGroup record;
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190505"))
+            {
+                ucAutoMailManageBase definition = form.Editors.OfType<ucAutoMailManageBase>().Single();
+                JobScreens.Field<UComboBox>(definition, "cboExportOptinsGroup").MovebyValue(export.OptionsGroup_Code);
+                JobScreens.Field<Control>(definition, "txtName").Text = stamp;
+                JobScreens.Field<UNumericUpDown>(definition, "numDayseAfter").Value = 7;
+                JobScreens.Field<UNumericUpDown>(definition, "numDaysBefore").Value = 3;
+                form.SaveRecord();
+                record = (AutoMailLayoutOptionsGroup)form.Record;
+                form.Close();
+            }
+            Assert.Equal("3", Stored(record.Group_Code).DaysBefore);
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190505"))
+            {
+                form.SetRecord(Stored(record.Group_Code));
+                ucAutoMailManageBase definition = form.Editors.OfType<ucAutoMailManageBase>().Single();
+                Assert.Equal(3m, JobScreens.Field<UNumericUpDown>(definition, "numDaysBefore").Value);
+                Assert.Equal(7m, JobScreens.Field<UNumericUpDown>(definition, "numDayseAfter").Value);
+                form.Close();
+            }
+        }
+
         /// <summary>
         /// Q2 (issue 71.3): a group saved again in its window still open after the job mailed its
         /// reports (name edited, a report added, one removed) keeps the stored send time and counter
