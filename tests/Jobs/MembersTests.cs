@@ -54,6 +54,27 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>G1: the Korean address block keeps the typed address when its new-zip dialog is closed without a choice.</summary>
+        [Fact]
+        public void KoreanAddressKeepsTheAddressWhenTheZipDialogIsCancelled()
+        {
+            JobScreens.Login();
+            foreach (Control address in new Control[] { new ucAddressKorea(), new ucAddressKoreaDesignE() })
+                using (Form host = new Form())
+                {
+                    host.Controls.Add(address);
+                    host.Show();
+                    address.Controls.Find("txtZip", true).Single().Text = "04524";
+                    address.Controls.Find("txtAddress1", true).Single().Text = "Sejong-daero 110";
+                    address.Controls.Find("txtAddress2", true).Single().Text = "Floor 3";
+                    POSPopupTests.OnDialog("frmNewHelpZip", d => d.Close());
+                    address.GetType().GetMethod("btn_NewZip_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(address, new object[] { null, EventArgs.Empty });
+                    Assert.Equal("04524", address.Controls.Find("txtZip", true).Single().Text);
+                    Assert.Equal("Sejong-daero 110", address.Controls.Find("txtAddress1", true).Single().Text);
+                    Assert.Equal("Floor 3", address.Controls.Find("txtAddress2", true).Single().Text);
+                }
+        }
+
         /// <summary>
         /// G1: Member help's New (menu 190201) and the zip help's New open their dialogs with every row they
         /// show inside the window (the member block with its six-row USA address, the zip with its delivery fee).
