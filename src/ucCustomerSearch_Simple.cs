@@ -32,6 +32,8 @@ namespace Retail.Component.Extend
 
         public event EventHandler OnTextValueChanged;
 
+        private float m_LabelWidth = 0;
+
         public ucCustomerSearch_Simple()
         {
             try
@@ -120,10 +122,10 @@ namespace Retail.Component.Extend
             }
             set
             {
-                // Hiding sets column 0 to width 0, and LabelWidth reads that same column. After
-                // hiding, LabelWidth returns 0, so it must be set again before showing, or the
-                // label stays at width 0.
-                this.uLayoutTable1.ColumnStyles[0].Width = value == true ? this.LabelWidth : 0f;
+                // Hiding sets column 0 to width 0, and LabelWidth reads that same column. The
+                // width held before hiding is kept and restored when the label is shown again.
+                if (!value && this.LabelWidth != 0) m_LabelWidth = this.LabelWidth;
+                this.uLayoutTable1.ColumnStyles[0].Width = value == true ? (this.LabelWidth != 0 ? this.LabelWidth : m_LabelWidth) : 0f;
             }
         }
 
