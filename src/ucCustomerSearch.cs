@@ -530,6 +530,8 @@ namespace Retail.Component.Extend
                                     // created vendor leaves only its name in the field until the
                                     // retry below finds it.
                                     this.txtSearch.Text = ucCreate.txtVendorName.Text;
+                                    searchtext = ucCreate.txtVendorName.Text;
+                                    iscode = false;
                                     exctlyMatchFound = true;
                                 }
                             }
@@ -541,6 +543,7 @@ namespace Retail.Component.Extend
                     if (!ignorUnfound && !isSecondIteration && this.InsertIfNotExists)
                     {
                         //If dialog for OTC search exists and if user creates customer from OTC dialog, again search with what user has typed so any matching existing records and show in dialog again
+                        // A vendor created just above is searched by the name it was saved with.
                         this.SearchCustomer(searchtext, iscode, true, false, exctlyMatchFound, true);
                     }
                     else
