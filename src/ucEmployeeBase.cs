@@ -135,9 +135,9 @@ namespace Retail.Component.Extend
 				if (string.IsNullOrEmpty(strMSRLogin)) { return; }
 				string[] tmp = strMSRLogin.Split(LoginSystem.Instance.SpliterChar);
 
-				// Markers are taken only when the setting has more than three parts, the first
+				// Markers are taken only when the setting has at least three parts, the first
 				// part is "1" and the next two are non-blank. Otherwise both markers stay empty.
-				if (tmp.Length > 3 && tmp[0].Trim() == "1" && tmp[1].Trim().Length > 0 && tmp[2].Trim().Length > 0)
+				if (tmp.Length >= 3 && tmp[0].Trim() == "1" && tmp[1].Trim().Length > 0 && tmp[2].Trim().Length > 0)
 				{
 					m_StartMSRString = tmp[1].Trim();
 					m_EndMSRString = tmp[2].Trim();

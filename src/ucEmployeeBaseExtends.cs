@@ -118,10 +118,10 @@ namespace Retail.Component.Extend
 
                 string[] arrSplit = str.Split(LoginSystem.Instance.SpliterChar);
 
-                // The MSR login setting must have more than 3 fields. Field 0 must be "1", and
+                // The MSR login setting must have at least 3 fields. Field 0 must be "1", and
                 // fields 1 and 2 must be non-empty start and end sentinels. Otherwise swipe
                 // stripping stays off.
-                if (arrSplit.Length > 3 && arrSplit[0].Trim() == "1" && arrSplit[1].Trim().Length > 0 && arrSplit[2].Trim().Length > 0)
+                if (arrSplit.Length >= 3 && arrSplit[0].Trim() == "1" && arrSplit[1].Trim().Length > 0 && arrSplit[2].Trim().Length > 0)
                 {
                     this.m_StartMSRString = arrSplit[1].Trim();
                     this.m_EndMSRString = arrSplit[2].Trim();
