@@ -49,7 +49,7 @@ namespace Retail.Component.Extend
             {
                 // When store setting A0116 is "1", the account number is accepted without the ID
                 // check.
-                if (VarObject.g_BasInfo.GetBASD("A0116").Equals("1"))
+                if (VarObject.g_BasInfo.GetBASD("A0116").Field1.Equals("1"))
                 {
                     e.Cancel = false;
                     return;
