@@ -421,9 +421,18 @@ namespace Retail.Component.Extend
                 if (!UMessageBox.DeleteMessage()) return false;
 
                 // Hiding only sets the HIDE flag and saves the record again, so the record is
-                // kept. If the save throws, the flag stays "1" on the object in memory.
+                // kept. If the save throws, the object gets its previous HIDE value back.
+                var oldHide = m_AutoMailLayoutOptionsGroup.HIDE;
                 m_AutoMailLayoutOptionsGroup.HIDE = "1";
-                SaveData();
+                try
+                {
+                    SaveData();
+                }
+                catch
+                {
+                    m_AutoMailLayoutOptionsGroup.HIDE = oldHide;
+                    throw;
+                }
 
                 return true;
             }

@@ -807,8 +807,17 @@ namespace Retail.Component.Extend
                 }
                 // Deleting only hides the record. HIDE is set to "1" and the record is saved
                 // through the same validation as a normal save.
+                var oldHide = this.m_Employee.HIDE;
                 this.m_Employee.HIDE = "1";
-                this.SaveData();
+                try
+                {
+                    this.SaveData();
+                }
+                catch
+                {
+                    this.m_Employee.HIDE = oldHide;
+                    throw;
+                }
                 return true;
             }
             catch

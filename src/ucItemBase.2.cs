@@ -273,8 +273,17 @@ namespace Retail.Component.Extend
                 return false;
             }
             // Hiding is a save with HIDE set to "1"; the record itself is not deleted.
+            var oldHide = m_Item.HIDE;
             m_Item.HIDE = "1";
-            SaveData();
+            try
+            {
+                SaveData();
+            }
+            catch
+            {
+                m_Item.HIDE = oldHide;
+                throw;
+            }
             return true;
         }
 

@@ -815,8 +815,17 @@ namespace Retail.Component.Extend
                 {
                     return false;
                 }
+                var oldHide = m_Item.HIDE;
                 m_Item.HIDE = "1";
-                SaveData();
+                try
+                {
+                    SaveData();
+                }
+                catch
+                {
+                    m_Item.HIDE = oldHide;
+                    throw;
+                }
                 return true;
             }
             catch

@@ -716,8 +716,17 @@ namespace Retail.Component.Extend
                     // loaded or the user declines.
                     if (!UMessageBox.DeleteMessage()) { return false; }
 
+                    var oldHide = m_RolePolicy.HIDE;
                     m_RolePolicy.HIDE = "1";
-                    this.SaveData();
+                    try
+                    {
+                        this.SaveData();
+                    }
+                    catch
+                    {
+                        m_RolePolicy.HIDE = oldHide;
+                        throw;
+                    }
                     return true;
                 }
                 return false;

@@ -232,8 +232,17 @@ namespace Retail.Component.Extend
 
                 // Hiding is a normal save with HIDE set to "1", not a physical delete. Any pending
                 // edits in the editors are saved with it.
+                var oldHide = m_ZipCode.HIDE;
                 m_ZipCode.HIDE = "1";
-                SaveData();
+                try
+                {
+                    SaveData();
+                }
+                catch
+                {
+                    m_ZipCode.HIDE = oldHide;
+                    throw;
+                }
                 return true;
             }
             catch { throw; }

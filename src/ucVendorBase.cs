@@ -467,8 +467,17 @@ namespace Retail.Component.Extend
 
                 // Hiding is a save with the flag set. It goes through full validation, so a vendor
                 // with an empty name cannot be hidden.
+                var oldHide = m_Vendor.HIDE;
                 m_Vendor.HIDE = "1";
-                SaveData();
+                try
+                {
+                    SaveData();
+                }
+                catch
+                {
+                    m_Vendor.HIDE = oldHide;
+                    throw;
+                }
 
                 return true;
             }
