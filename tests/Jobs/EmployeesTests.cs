@@ -66,6 +66,30 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// I1: Delete on a stored employee (menu 190401) whose base tab fails its check (no level) stores nothing and
+        /// leaves the employee shown, so the next ordinary save does not hide him.
+        /// </summary>
+        [Fact]
+        public void DeleteThatFailsItsCheckLeavesTheEmployeeShown()
+        {
+            JobScreens.Login();
+            Employee employee = (Employee)new BLEmployee().NewItem();
+            employee.Name = "I1H " + JobScreens.Stamp();
+            employee.Store_CODE = "0001";
+            new BLEmployee().SaveData(employee);
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190401"))
+            {
+                form.SetRecord(((List<Employee>)new BLEmployee().GetData()).Single(e => e.Employee_CODE == employee.Employee_CODE));
+                JobScreens.Field<Retail.Component.Base.UComboBox>(form.Editors[0], "cboEmployeeLevel").SelectedIndex = -1;
+                UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.Yes;
+                try { Assert.ThrowsAny<Exception>(() => form.DeleteRecord()); }
+                finally { UMessageBox.Answer = null; }
+                Assert.Equal("0", JobScreens.Field<Employee>(form.Editors[0], "m_Employee").HIDE);
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// Issue 53.1: an employee saved with a credit limit, a contract type and an iris template,
         /// reopened and saved with a new login id, then again with login turned off (the password box
         /// still masked each time), reopens with all of them; the old password opens the new id while on.

@@ -72,6 +72,30 @@ namespace Retail.Tests
             Assert.Equal(new object[] { DateTime.Today, LoginEmployee.Instance.Employee_CODE, LoginStore.Instance.Store_CODE, "10001", "10002", "10004" }, row.ItemArray);
         }
 
+        /// <summary>E1: with a tax-inclusive bracket (T02 given a 10% tax) the margin is worked out from the sale price net of its tax.</summary>
+        [Fact]
+        public void MarginOfATaxInclusivePriceUsesTheNetPrice()
+        {
+            SalesHistoryTests.Login();
+            Tax tax = new Tax { Tax_Code = "E1T", Rate = "10", HIDE = "0" };
+            StoreTax.Instance.Find("T02").TaxList.Add(tax);
+            try
+            {
+                using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+                {
+                    ucItemBase editor = (ucItemBase)form.Editors[0];
+                    JobScreens.Field<Retail.Component.Base.UComboBox>(editor, "cboInRateBracket").MovebyValue("T02");
+                    JobScreens.Field<Control>(editor, "numInPrice").Text = "110";
+                    JobScreens.Field<Control>(editor, "numOutPrice").Text = "220";
+                    // cost 110 (100 + 10 tax) against the sale price's net 200
+                    string type = LoginLanguage.Instance.UseLanguageEnum != E_Language.English ? "1" : VarObject.g_BasInfo.GetBASD("A0122").Field10;
+                    Assert.Equal(Retail.Util.BizUtil.Instance.ProfitRate(110m, 200m, type) * 100, JobScreens.Field<Retail.Component.Base.UNumericUpDown>(editor, "numProfit").Value);
+                    form.Close();
+                }
+            }
+            finally { StoreTax.Instance.Find("T02").TaxList.Remove(tax); }
+        }
+
         /// <summary>E8 (issue 44.4): the quick create-item dialog's "Save and New" opens the item window, which saves the item under the category chosen (Milk).</summary>
         [Fact]
         public void QuickItemSaveAndNewKeepsTheCategory()
