@@ -1479,6 +1479,7 @@ namespace Retail.Component.Extend
             }
             catch (Exception ex)
             {
+                if (m_CheckSelectCombo == sender) m_CheckSelectCombo = null;
                 UMessageBox.NotifyErrorStatus(ex);
             }
         }
@@ -1638,6 +1639,7 @@ namespace Retail.Component.Extend
             }
             catch (Exception ex)
             {
+                if (m_CheckSearchCombo == sender) m_CheckSearchCombo = null;
                 UMessageBox.NotifyErrorStatus(ex);
             }
         }
