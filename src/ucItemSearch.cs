@@ -397,8 +397,8 @@ namespace Retail.Component.Extend
                     this.Clear();
 
 
-                // This fires for every key, not only Enter. The sender is null.
-                if (OnItemSearch != null)
+                // This fires only for Enter. The sender is null.
+                if (e.KeyCode == Keys.Enter && OnItemSearch != null)
                     OnItemSearch(null, EventArgs.Empty);
 
 
