@@ -760,9 +760,10 @@ namespace Retail.Component.Extend
                     e.Valid = false;
                     return;
                 }
-                // Any accepted edit marks the substitute row Modified, including edits to rows
-                // that are still Inserted.
-                substitutesItem.RowState = E_RowState.Modified;
+                // Any accepted edit marks the substitute row Modified, except on rows that are
+                // still Inserted.
+                if (substitutesItem.RowState != E_RowState.Inserted)
+                    substitutesItem.RowState = E_RowState.Modified;
             }
             catch (Exception ex)
             {
