@@ -287,8 +287,17 @@ namespace Retail.Component.Extend
 
                 // The flag is set before SaveData, and SaveData copies the editors into the
                 // record, so unsaved price edits are stored along with the hide.
+                string oldHide = this.m_LockerH.HIDE;
                 this.m_LockerH.HIDE = "1";
-                this.SaveData();
+                try
+                {
+                    this.SaveData();
+                }
+                catch
+                {
+                    this.m_LockerH.HIDE = oldHide;
+                    throw;
+                }
                 return true;
             }
             catch
