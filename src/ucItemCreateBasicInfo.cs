@@ -444,9 +444,19 @@ namespace Retail.Component.Extend
                     return false;
 
                 // HIDE is set before SaveData, and WriteValueObject never overwrites it, so the
-                // flag reaches the save. The save still runs the full validation and can throw.
+                // flag reaches the save. The save still runs the full validation and can throw; then
+                // HIDE is put back.
+                string oldHide = this.m_Item.HIDE;
                 this.m_Item.HIDE = "1";
-                this.SaveData();
+                try
+                {
+                    this.SaveData();
+                }
+                catch
+                {
+                    this.m_Item.HIDE = oldHide;
+                    throw;
+                }
                 return true;
             }
             catch
