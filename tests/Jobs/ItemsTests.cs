@@ -1436,6 +1436,37 @@ namespace Retail.Tests
             Assert.Equal(1m, Convert.ToDecimal(Rows("SELECT Quantity FROM PB_SerialItem WHERE Item_CODE = @c", item.Item_CODE).Rows[0][0]));
         }
 
+        /// <summary>E8: the quick item control given a stored item saves it again as that item (an update, not a second insert).</summary>
+        [Fact]
+        public void QuickItemControlSavesAStoredItemAsAnUpdate()
+        {
+            POSPopupTests.EnterProgram();
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = SaveItem("E8U " + stamp, "E8U" + stamp, "I0100", "I2001");
+            using (ucItemCreateBasicInfo create = new ucItemCreateBasicInfo())
+            {
+                create.SetData(new BLItem().GetByCode(item.Item_CODE));
+                create.txtItemName.Text = "E8U renamed " + stamp;
+                create.SaveData();
+            }
+            Assert.Equal("E8U renamed " + stamp, Assert.Single(new BLItem().GetList(true).Where(i => i.Barcode == "E8U" + stamp)).ItemName);
+        }
+
+        /// <summary>E7: the serial tab's 18 months warranty is 547 days.</summary>
+        [Fact]
+        public void EighteenMonthsWarrantyIs547Days()
+        {
+            SalesHistoryTests.Login();
+            using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu("100035"))
+            {
+                ucItemSerial serial = form.EditorControls.OfType<ucItemSerial>().Single();
+                JobScreens.Field<Retail.Component.Base.UComboBox>(serial, "uComboBox1").EditValue = "5";
+                Assert.Equal("547", JobScreens.Field<DevExpress.XtraEditors.TextEdit>(serial, "uTextBox1").Text);
+                form.Close();
+            }
+        }
+
         /// <summary>E11: an item's name typed in the serial screen's item search box and Enter looks the item up and lists it (no empty item rows).</summary>
         [Fact]
         public void ItemSearchBoxLooksUpOnEnter()
