@@ -245,6 +245,47 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>O2: a locker rented today is listed under the rental status "in use", not under "before the rental period".</summary>
+        [Fact]
+        public void LockerRentedTodayIsListedAsInUse()
+        {
+            string stamp = JobScreens.Stamp();
+            using (frmPOS pos = POSTests.OpenSaleScreen())
+            {
+                SellTo(pos, "O4" + stamp);
+                Item locker = (Item)new BLItem().NewItem();
+                locker.ItemName = "O4 " + stamp;
+                locker.ItemType = "I0112";
+                locker.OutPrice = "1";
+                new BLItem().SaveData(locker);
+                DLLockerD dllocker = new DLLockerD();
+                CommandParameter search = dllocker.Param_Select("%", "%", locker.ItemName);
+                new CDataLayerBase(VarDataLayer.Default).GetDataSetProc(ref search);
+                LockerH type = (LockerH)new BLLockerH().NewItem();
+                type.LockerH_Name = "O4 type " + stamp;
+                type.LockerH_Price = "5";
+                type.LockerH_Period_ByDay = "30";
+                type.LockerDs.Add(Assert.Single((List<LockerD>)dllocker.FillData(search.DataSet.Tables[0])));
+                new BLLockerH().SaveData(type);
+                POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), locker.Item_CODE);
+                POSTests.PayCash(() => pos.Biz.Action(POSFunctionCode.PayCash));
+                pos.Close();
+            }
+
+            using (Form form = JobScreens.OpenMenu("190211"))
+            {
+                ucLockersMembers rentals = form.Controls.Find("ucLockersMembers", true).OfType<ucLockersMembers>().Single();
+                JobScreens.Field<UComboBox>(rentals, "cboLockSearch").EditValue = E_LockerSearch.LockerStatus;
+                foreach (var (status, listed) in new[] { (E_LockerCurrentPOSDStatus.Using, true), (E_LockerCurrentPOSDStatus.BeforeRentalPeriod, false) })
+                {
+                    JobScreens.Field<UComboBox>(rentals, "cboLockSearchSelect").EditValue = status;
+                    rentals.RefreshData();
+                    Assert.True(listed == ((IEnumerable<POSD>)JobScreens.Field<UGridControl>(rentals, "GridMemberList").DataSource).Any(p => p.POSD_LOCK.LockerH_Name == "O4 type " + stamp), status.ToString());
+                }
+                form.Close();
+            }
+        }
+
         /// <summary>Issue 61.5: the locker rentals' date boxes (AutoWidth) show a whole date beside their button.</summary>
         [Fact]
         public void LockerRentalDateBoxesShowAWholeDate()
