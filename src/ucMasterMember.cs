@@ -166,12 +166,12 @@ namespace Retail.Component.Extend
                         member.UserGroupName = basdClass.Name_basd;
                     }
                     // An unmatched contract type takes its code from Field4 of setting A0127 and
-                    // its name from the same setting.
+                    // its name from the type row of that code.
                     basdClass = VarObject.g_BasInfo.GetBASDList("A5").Find(p => p.Name_basd == member.CustomerPolicy.ContractTypeName);
                     if (basdClass == null)
                     {
                         member.CustomerPolicy.ContractType = ConvertUtil.Instance.ToString(VarObject.g_BasInfo.GetBASD("A0127").Field4);
-                        member.CustomerPolicy.ContractTypeName = ConvertUtil.Instance.ToString(VarObject.g_BasInfo.GetBASD("A0127").Name_basd);
+                        member.CustomerPolicy.ContractTypeName = VarObject.g_BasInfo[VarObject.g_BasInfo.GetBASD("A0127").Field4];
                     }
                     else
                     {
