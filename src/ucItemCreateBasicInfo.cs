@@ -208,10 +208,9 @@ namespace Retail.Component.Extend
                     this.txtItemName.Focus();
                     throw new UTongException(LoginLanguage.Instance.GetValue("3533")); // @"Please input Info");
                 }
-                // The pattern is anchored only at the end, so a barcode passes when it ends with
-                // at least one ASCII letter or digit. Earlier characters are not checked, and an
-                // empty barcode fails.
-                Regex regex = new Regex("[a-zA-Z0-9]+$");
+                // The pattern is anchored at both ends, so a barcode passes only when it is all
+                // ASCII letters or digits, as in the item window; an empty barcode fails.
+                Regex regex = new Regex("^[a-zA-Z0-9]+$");
                 if (!regex.IsMatch(this.txtBarcode.Text))
                 {
                     throw new UTongException("The item has unsupported barcode form");

@@ -337,10 +337,9 @@ namespace Retail.Component.Extend
                 itemList = itemList.Where(i => i.ItemName != "Item Name").ToList();
                 List<int> index = new List<int>();
                 int count = 0;
-                // The pattern is anchored only at the end, so a barcode passes when it ends in at
-                // least one letter or digit. "AB-12" passes, "12-" fails, and an empty barcode
-                // fails.
-                Regex rgx = new Regex("[a-zA-Z0-9]+$");
+                // The pattern is anchored at both ends, so a barcode passes only when it is all
+                // letters or digits. "AB12" passes, "AB-12" fails, and an empty barcode fails.
+                Regex rgx = new Regex("^[a-zA-Z0-9]+$");
                 itemList.ForEach(i =>
                 {
                     bool isMatch = rgx.IsMatch(i.Barcode);
@@ -942,10 +941,8 @@ namespace Retail.Component.Extend
                 excelWorksheet.Columns.NumberFormat = "@";
                 if (styleItemList.Count > 0)
                 {
-                    // The new sheet is added after the last one and is addressed as Worksheets[2],
-                    // which assumes the new workbook had a single sheet.
-                    excelWorkbook.Sheets.Add(After: excelWorkbook.Sheets[excelWorkbook.Sheets.Count]);
-                    Microsoft.Office.Interop.Excel.Worksheet excelWorksheet2 = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.Worksheets[2];
+                    // The new sheet is added after the last one and is the one Add returns.
+                    Microsoft.Office.Interop.Excel.Worksheet excelWorksheet2 = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.Sheets.Add(After: excelWorkbook.Sheets[excelWorkbook.Sheets.Count]);
                     excelWorksheet2.Name = "Style Items";
                     excelWorksheet2.Columns.AutoFit();
                     excelWorksheet2.Rows.AutoFit();
