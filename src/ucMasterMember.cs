@@ -373,7 +373,7 @@ namespace Retail.Component.Extend
                     // For Korean logins, a resident number that fails the check is blanked, but
                     // only when setting A0116 equals "0".
                     if (!BizUtil.Instance.CheckJuminNo(member.AccountNo)
-                        && VarObject.g_BasInfo.GetBASD("A0116").Equals("0")
+                        && VarObject.g_BasInfo.GetBASD("A0116").Field1.Equals("0")
                         ) // 주민번호 체크 로직 거친 뒤 빈칸일 경우 Insert 오류 발생
                     {
                         member.AccountNo = "";
