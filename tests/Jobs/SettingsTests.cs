@@ -107,6 +107,24 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>K1: VAT digits saved in the options console go to the VAT row (A0103), the price row (A0102) keeps its own.</summary>
+        [Fact]
+        public void VatDigitsSavedInOptionsGoToTheVatRow()
+        {
+            JobScreens.Login();
+            string price = Setting("A0102").Field1;
+            try
+            {
+                SetDigits(3, "numericVat");
+                Assert.Equal("3", Setting("A0103").Field1);
+                Assert.Equal(price, Setting("A0102").Field1);
+            }
+            finally
+            {
+                SetDigits(2, "numericVat");
+            }
+        }
+
         /// <summary>
         /// K1: the options window is not smaller than the console's designer size, and its default-settings
         /// page, taller than its place, scrolls down to the last row of its Employee part.
