@@ -264,8 +264,10 @@ namespace Retail.Component.Extend
                 if (openFileDialog1.ShowDialog() != DialogResult.OK)
                     return;
 
-                // The chosen file is resized to the picture box, keeping its aspect ratio.
-                this.pbImage.Image = BitMapUtil.Instance.ResizeImagePreserveAspect(System.Drawing.Image.FromFile(openFileDialog1.FileName), this.pbImage.Size, true);
+                // The chosen file is resized to the picture box, keeping its aspect ratio; the
+                // image read from the file is disposed so the file is not kept locked.
+                using (System.Drawing.Image image = System.Drawing.Image.FromFile(openFileDialog1.FileName))
+                    this.pbImage.Image = BitMapUtil.Instance.ResizeImagePreserveAspect(image, this.pbImage.Size, true);
 
                 // Tag keeps the chosen file path. Being non-empty, it flags the logo for insert or
                 // update on the next write.
