@@ -95,6 +95,36 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>L2: a card terminal's stored serial settings stay when its unit is reopened and saved without the port dialog.</summary>
+        [Fact]
+        public void CardTerminalKeepsItsSerialSettingsWhenSavedAgain()
+        {
+            string code = "W" + DateTime.Now.ToString("mmss");
+            using (frmPOSUnit form = NewUnitOnPage(code, "navBarItemSignPad"))
+            {
+                JobScreens.Field<UComboBox>(form.Devices, "cboVanCompany").MovebyValue("PD103");
+                JobScreens.Pump(300);
+                JobScreens.Field<UComboBox>(JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSCATPort"), "cboVAN").MovebyValue("VN001");
+                form.SaveUnit();
+                form.Close();
+            }
+            POSDevice cat = SavedUnit(code).POSDeviceList.Single(d => d.ModelCode == "VN001");
+            Retail.DataAccess.CommandParameter update = new Retail.DataAccess.CommandParameter(
+                "UPDATE PB_POSDevice SET PortProperty = @p WHERE Store_CODE = @s AND POS_CODE = @c AND SettingType = @t", System.Data.CommandType.Text);
+            update.AddParameter("@p", Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), new PortProperty { BaudRate = "9600", Parity = "N", DataBits = "8", StopBits = "1", FlowControl = "None" }).ToString());
+            update.AddParameter("@s", LoginStore.Instance.Store_CODE);
+            update.AddParameter("@c", code);
+            update.AddParameter("@t", cat.SettingType);
+            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref update);
+            using (frmPOSUnit form = Reopen(code))
+            {
+                form.SaveUnit();
+                form.Close();
+            }
+            PortProperty stored = Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), SavedUnit(code).POSDeviceList.Single(d => d.SettingType == cat.SettingType).PortProperty);
+            Assert.Equal("9600 N 8 1 None", string.Join(" ", stored.BaudRate, stored.Parity, stored.DataBits, stored.StopBits, stored.FlowControl));
+        }
+
         /// <summary>L2: the Port Setting button follows the port just picked: a serial port has settings, USB none.</summary>
         [Fact]
         public void PortSettingFollowsThePortPicked()
