@@ -125,6 +125,36 @@ namespace Retail.Tests
             Assert.Equal("9600 N 8 1 None", string.Join(" ", stored.BaudRate, stored.Parity, stored.DataBits, stored.StopBits, stored.FlowControl));
         }
 
+        /// <summary>L1: a receipt printer on a serial port keeps its stored serial settings when its unit is reopened and saved without the port dialog.</summary>
+        [Fact]
+        public void SerialReceiptPrinterKeepsItsSettingsWhenSavedAgain()
+        {
+            string code = "X" + DateTime.Now.ToString("mmss");
+            using (frmPOSUnit form = NewUnitOnPage(code, "navBarItemReceipt"))
+            {
+                var receipt = JobScreens.Field<System.Windows.Forms.Control>(form.Devices, "ucPOSDevicePortReceipt");
+                JobScreens.Field<UComboBox>(receipt, "cboModel").MovebyValue("P1001");
+                JobScreens.Field<DevExpress.XtraEditors.ImageComboBoxEdit>(receipt, "cboPort").Text = "Com1";
+                form.SaveUnit();
+                form.Close();
+            }
+            Retail.DataAccess.CommandParameter update = new Retail.DataAccess.CommandParameter(
+                "UPDATE PB_POSDevice SET PortProperty = @p WHERE Store_CODE = @s AND POS_CODE = @c AND SettingType = 'B00'", System.Data.CommandType.Text);
+            update.AddParameter("@p", Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), new PortProperty { BaudRate = "19200", Parity = "E", DataBits = "7", StopBits = "2", FlowControl = "None" }).ToString());
+            update.AddParameter("@s", LoginStore.Instance.Store_CODE);
+            update.AddParameter("@c", code);
+            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref update);
+            using (frmPOSUnit form = Reopen(code))
+            {
+                form.SaveUnit();
+                form.Close();
+            }
+            POSDevice printer = SavedUnit(code).POSDeviceList.Single(d => d.SettingType == "B00");
+            Assert.Equal("Com1", printer.Port);
+            PortProperty stored = Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), printer.PortProperty);
+            Assert.Equal("19200 E 7 2 None", string.Join(" ", stored.BaudRate, stored.Parity, stored.DataBits, stored.StopBits, stored.FlowControl));
+        }
+
         /// <summary>L2: the Port Setting button follows the port just picked: a serial port has settings, USB none.</summary>
         [Fact]
         public void PortSettingFollowsThePortPicked()
