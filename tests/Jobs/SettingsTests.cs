@@ -125,6 +125,39 @@ namespace Retail.Tests
             }
         }
 
+        static void SetOption(string code, string field, string value)
+        {
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("UPDATE PB_BASD SET " + field + " = @v WHERE BAS_CODE = @c", System.Data.CommandType.Text);
+            p.AddParameter("@v", value);
+            p.AddParameter("@c", code);
+            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref p);
+        }
+
+        /// <summary>K1: the member point page shows and saves back its stored point use (A0148) and points per voucher apart from the issue price (A0225).</summary>
+        [Fact]
+        public void MemberPointOptionsSavedUnchangedKeepTheirValues()
+        {
+            JobScreens.Login();
+            try
+            {
+                SetOption("A0148", "Field1", "1");
+                SetOption("A0225", "Field1", "5");
+                SetOption("A0225", "Field3", "10");
+                using (Form form = JobScreens.OpenMenu("190501"))
+                {
+                    Click(form, "BtnSaveClose");
+                    Assert.False(form.Visible, UMessageBox.LastText);
+                }
+                Assert.Equal("1 5 10", Setting("A0148").Field1 + " " + Setting("A0225").Field1 + " " + Setting("A0225").Field3);
+            }
+            finally
+            {
+                SetOption("A0148", "Field1", "0");
+                SetOption("A0225", "Field1", "0");
+                SetOption("A0225", "Field3", "0");
+            }
+        }
+
         /// <summary>
         /// K1: the options window is not smaller than the console's designer size, and its default-settings
         /// page, taller than its place, scrolls down to the last row of its Employee part.
