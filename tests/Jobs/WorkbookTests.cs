@@ -130,6 +130,26 @@ namespace Retail.Tests
             // a row without a group gets the general group (A3100), which reads as a word (issue 36.8)
             Assert.Equal("General", ((System.Collections.Generic.List<Member>)new Retail.BusinessLayer.BLMember().GetData(code)).Single(m => m.Member_CODE == code).UserGroupName);
         }
+        /// <summary>A style workbook row naming a parent item that does not exist is refused on save, and nothing of it is stored.</summary>
+        [Fact]
+        public void StyleWorkbookMemberWithoutItsParentIsNotSaved()
+        {
+            SalesHistoryTests.Login();
+            string stamp = DateTime.Now.ToString("HHmmssfff");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "styles-orphan-" + stamp + ".xls");
+            using (frmMasterData form = (frmMasterData)OpenMenu("190106"))
+            {
+                form.Export(file);
+                WriteRow(file, frmMasterData.ReadWorkbook(file).Rows.Count + 2, LoginLanguage.Instance.GetValue("2642"), "0W" + stamp,
+                    LoginLanguage.Instance.GetValue("2645"), "W" + stamp, LoginLanguage.Instance.GetValue("2643"), "W " + stamp,
+                    LoginLanguage.Instance.GetValue("6486"), "0X" + stamp);
+                form.Import(file);
+                Assert.ThrowsAny<Exception>(() => Wait(form.Save()));
+                form.Close();
+            }
+            Assert.Equal(0, Convert.ToInt32(Query("SELECT COUNT(*) FROM PB_Item WHERE Barcode = @b", "@b", "W" + stamp).Rows[0][0]));
+        }
+
             /// <summary>A style item with its members, exported and imported unchanged by the style and the item workbook: no item (its unit, taxes, unit division) and no style member link (its quantity, place) changes.</summary>
         [Fact]
         public void StyleItemWorkbookReimportsUnchanged()
