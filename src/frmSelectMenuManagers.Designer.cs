@@ -14,6 +14,12 @@ namespace Retail.Component.Extend {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            if (disposing && (_typingTimer != null)) {
+                _typingTimer.Stop();
+                _typingTimer.Tick -= handleTypingTimerTimeout;
+                _typingTimer.Dispose();
+                _typingTimer = null;
+            }
             base.Dispose(disposing);
         }
 
