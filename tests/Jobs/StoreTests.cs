@@ -393,5 +393,30 @@ namespace Retail.Tests
             Assert.Equal(new[] { "J68B " + stamp }, ((List<Store>)new BLStore().GetData()).Select(s => s.Name).Where(n => n.EndsWith(stamp)));
             Assert.Equal(new[] { "J68B " + stamp }, ((List<RolePolicy>)new BLRolePolicy().GetData()).Select(r => r.RoleName).Where(n => n.EndsWith(stamp)));
         }
+
+        /// <summary>A store whose hide is refused (its name emptied) is not hidden by the next ordinary save.</summary>
+        [Fact]
+        public void StoreRefusedHideIsNotSavedLater()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.Yes;
+            try
+            {
+                using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190404"))
+                {
+                    Control name = JobScreens.Field<Control>(form.EditorControls.OfType<ucStoreBase>().Single(), "txtStoreName");
+                    name.Text = "J9A " + stamp;
+                    form.SaveRecord();
+                    name.Text = "";
+                    Assert.ThrowsAny<Exception>(() => form.DeleteRecord());
+                    name.Text = "J9B " + stamp;
+                    form.SaveRecord();
+                    form.Close();
+                }
+            }
+            finally { UMessageBox.Answer = null; }
+            Assert.Equal("0", ((List<Store>)new BLStore().GetData()).Single(s => s.Name == "J9B " + stamp).HIDE);
+        }
     }
 }
