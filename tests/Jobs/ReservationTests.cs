@@ -695,5 +695,31 @@ namespace Retail.Tests
             Assert.Equal(System.Windows.Forms.DialogResult.OK, result);
             Assert.Equal(0, questions);
         }
+
+        /// <summary>A reservation item saved with the second tax bracket keeps it when opened again and saved.</summary>
+        [Fact]
+        public void ReservationItemKeepsItsTaxBracket()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190112"))
+            {
+                System.Windows.Forms.Control editor = (System.Windows.Forms.Control)form.Editors[0];
+                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtItemName").Text = "N9 " + stamp;
+                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtBarcode").Text = "89" + stamp;
+                JobScreens.Field<System.Windows.Forms.Control>(editor, "txtPrice").Text = "18";
+                JobScreens.Field<UComboBox>(editor, "cboOutRateBracket").EditValue = "T02";
+                form.SaveRecord();
+                form.NewRecord();
+                object listed = JobScreens.Field<System.Windows.Forms.ListBox>(form, "lstRecords").Items.Cast<object>().Single(o => o.ToString().Contains("N9 " + stamp));
+                form.SetRecord(listed.GetType().GetProperty("Record").GetValue(listed, null));
+                form.SaveRecord();
+                form.Close();
+            }
+
+            CommandParameter p = new CommandParameter("SELECT OutRateBracket FROM PB_Item WHERE ItemName = @n", CommandType.Text);
+            p.AddParameter("@n", "N9 " + stamp);
+            Assert.Equal("T02", Convert.ToString(VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]));
+        }
     }
 }
