@@ -1375,6 +1375,28 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>E7: Enter on a serial row already listed on the serial items screen keeps it listed once, so one transaction is made.</summary>
+        [Fact]
+        public void EnterOnAListedSerialKeepsItOnce()
+        {
+            SalesHistoryTests.Login();
+            string stamp = Stamp();
+            Item item = SaveItem("E7K " + stamp, "E7K" + stamp, "I0101", string.Empty, i => i.SerialMultiSection = "1");
+            string store = LoginStore.Instance.Store_CODE;
+            Rows("INSERT INTO PB_SerialItem (Store_CODE, Item_CODE, SerialNo1, Warehouse_CODE, Quantity, HIDE) VALUES ('" + store + "', @c, 'OLD" + stamp + "', '01', 1, '0'); SELECT 1", item.Item_CODE);
+
+            using (frmSerialItems form = (frmSerialItems)SalesHistoryTests.OpenMenu("190103"))
+            {
+                form.ShowItem(item.Item_CODE);
+                Retail.Component.Base.UGridView view = JobScreens.Field<Retail.Component.Base.UGridView>(form.SerialList, "gvSerial");
+                view.FocusedRowHandle = 0;
+                typeof(ucSerialItem).GetMethod("gvSerial_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(form.SerialList, new object[] { view, new KeyEventArgs(Keys.Return) });
+                Assert.Single((System.Collections.Generic.List<SerialItemTransaction>)form.SerialList.GetData());
+                form.Close();
+            }
+        }
+
         /// <summary>E7: the serial items screen lists an item's serials in stock; a serial entered and one deleted are saved as a stock adjustment.</summary>
         [Fact]
         public void SerialItemsScreenSavesAnAdjustment()
