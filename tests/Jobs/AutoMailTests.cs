@@ -206,6 +206,23 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>The member subscriptions report (menu 190213) built for a group covers the group's sale period.</summary>
+        [Fact]
+        public void SubscriptionMembersReportTakesTheGroupsPeriod()
+        {
+            JobScreens.Login();
+            AutoMailLayoutOptionsGroup group = (AutoMailLayoutOptionsGroup)new BLAutoMailLayoutOptionsGroup().NewItem();
+            group.ExportOptionsGroup = NewExportGroup("Q9" + JobScreens.Stamp());
+            group.DaysBefore = "-7";
+            group.DaysAfter = "0";
+            using (ucSubscriptionMembers report = new ucSubscriptionMembers())
+            {
+                report.SetGetAutoMail(group);
+                ucDateBetween dates = JobScreens.Field<ucDateBetween>(report, "ucDateBetweenSale");
+                Assert.Equal(new[] { Retail.Util.DateUtil.Instance.GetNowDateString(-7), Retail.Util.DateUtil.Instance.GetNowDateString(0) }, new[] { dates.StartDate, dates.EndDate });
+            }
+        }
+
         /// <summary>
         /// Q2 (issue 71.3): a group saved again in its window still open after the job mailed its
         /// reports (name edited, a report added, one removed) keeps the stored send time and counter
