@@ -555,6 +555,7 @@ namespace Retail.Component.Extend
                         System.IO.File.Delete(filePath);
                     }
                     R_image.Save(filePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    R_image.Dispose();
                     SystemMenu.Instance.MailService_Send(Emails, EmailTitle, EmailBody, filePath);
 
                     UMessageBox.OKInfomationMessage("1074", "1851");
