@@ -123,7 +123,10 @@ namespace Retail.Component.Extend
             {
                 // Cleared first so that a line with no item or no image shows nothing instead of
                 // the previous item's picture.
+                System.Drawing.Image oldImage = picItemImage.Image;
                 picItemImage.Image = null;
+                if (oldImage != null)
+                    oldImage.Dispose();
 
 
                 if (IPOSMainBiz.IPOSItemBiz.SelectPOSD == null)

@@ -133,7 +133,10 @@ namespace Retail.Component.Extend
             {
                 // Clear first so that a row with no line or no picture shows an empty box, not the
                 // previous item's image.
+                System.Drawing.Image oldImage = picItemImage.Image;
                 picItemImage.Image = null;
+                if (oldImage != null)
+                    oldImage.Dispose();
 
                 if (IPOSMainBiz.IPOSItemBiz.SelectPOSD == null) return;
                 if (IPOSMainBiz.IPOSItemBiz.SelectPOSD.Item.ItemImage == null) return;

@@ -201,7 +201,9 @@ namespace Retail.Component.Extend
             {
                 // Clear first so a row with no item or no image never shows the previous item's
                 // picture.
+                System.Drawing.Image oldImage = this.picItemImage.Image;
                 this.picItemImage.Image = null;
+                if (oldImage != null) { oldImage.Dispose(); }
                 if (base.IPOSMainBiz.IPOSItemBiz.SelectPOSD == null) { return; }
                 if (base.IPOSMainBiz.IPOSItemBiz.SelectPOSD.Item.ItemImage == null) { return; }
                 this.picItemImage.Image = Retail.Util.BitMapUtil.Instance.ByteArrayToImage(base.IPOSMainBiz.IPOSItemBiz.SelectPOSD.Item.ItemImage.Image);
