@@ -70,13 +70,13 @@ namespace Retail.Component.Extend
             try
             {
                 // 판매시작하지 않았으면 리턴한다.
-                if (IPOSMainBiz.IPOSMainHBiz.POSH == null)
+                // Until a sale has started there is nothing to total, so the labels are cleared,
+                // also after a clear-all.
+                if (IPOSMainBiz.IPOSMainHBiz.POSH == null || IPOSMainBiz.IPOSMainHBiz.POSH.IsStartMake == false)
+                {
+                    lblTotalAmount.Text = lblDiscountAmout.Text = lblTotal.Text = lblReceiveAmout.Text = lblChangeAmount.Text = lblItemQty.Text = string.Empty;
                     return;
-
-                // Until a sale has started there is nothing to total, so the labels are left
-                // untouched.
-                if (IPOSMainBiz.IPOSMainHBiz.POSH.IsStartMake == false)
-                    return;
+                }
 
                 //상품 합계
                 decimal amount = ConvertUtil.Instance.ToDecimal(IPOSMainBiz.IPOSMainHBiz.POSH.Total);

@@ -62,7 +62,10 @@ namespace Retail.Component.Extend
         {
             POSH posh = IPOSMainBiz.IPOSMainHBiz.POSH;
             if (posh == null || posh.IsStartMake == false)
+            {
+                this.lbSubTotal.Text = this.lbTax.Text = this.lbDiscountAmount.Text = this.lblTotalPayment.Text = string.Empty;
                 return;
+            }
 
             decimal total = ConvertUtil.Instance.ToDecimal(posh.Total);
             decimal tax = ConvertUtil.Instance.ToDecimal(posh.Tax);

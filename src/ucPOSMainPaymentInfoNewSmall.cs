@@ -58,16 +58,13 @@ namespace Retail.Component.Extend
         {
             try
             {
-                // With no sale header there is nothing to show, so the panel is left unchanged.
-                if (IPOSMainBiz.IPOSMainHBiz.POSH == null)
+                // With no sale header, or until a sale has started, the labels are cleared, also
+                // after a clear-all.
+                if (IPOSMainBiz.IPOSMainHBiz.POSH == null || !IPOSMainBiz.IPOSMainHBiz.POSH.IsStartMake)
                 {
+                    lblTotalAmount.Text = lblDiscountAmout.Text = lblTotal.Text = lblReceiveAmout.Text = lblRemainAmount.Text = lblItemQty.Text = string.Empty;
                     return;
                 }
-
-                // Until a sale has started, the labels keep their earlier text rather than being
-                // zeroed.
-                if (!IPOSMainBiz.IPOSMainHBiz.POSH.IsStartMake)
-                    return;
 
                 // TotalAmount
                 Decimal decTotalAmount = ConvertUtil.Instance.ToDecimal(IPOSMainBiz.IPOSMainHBiz.POSH.Total);
