@@ -4,6 +4,10 @@ namespace Retail.Component.Extend
 	{
 		protected override void Dispose(global::System.Boolean disposing)
 		{
+			if (disposing)
+			{
+				global::Retail.Object.LoginDevice.Instance.OnPrintStateChange -= new global::System.EventHandler(Instance_OnPrintStateChange);
+			}
 			if (disposing && (components != null))
 			{
 				components.Dispose();
