@@ -224,6 +224,31 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// Q2: the bill list mailed for a group is built from a window never shown, yet its amount
+        /// columns are formatted and each group counts its rows once, as on screen.
+        /// </summary>
+        [Fact]
+        public void MailedBillListHasTheColumnSetupOfTheScreen()
+        {
+            JobScreens.Login();
+            string stamp = "Q8" + JobScreens.Stamp();
+            BLAutoMailLayoutOptionsGroup bl = new BLAutoMailLayoutOptionsGroup();
+            AutoMailLayoutOptionsGroup group = (AutoMailLayoutOptionsGroup)bl.NewItem();
+            group.GName = stamp;
+            group.OptionsGroup_Code = NewExportGroup(stamp).OptionsGroup_Code;
+            group.DaysBefore = "-7";
+            group.DaysAfter = "0";
+            bl.SaveData(group);
+            using (frmSalesHistory form = new frmSalesHistory())
+            {
+                form.GetAutoMail(Stored(group.Group_Code));
+                UGridView grid = form.POSHList.gvList;
+                Assert.NotNull(grid.Columns.ColumnByName("colItemAmount").ColumnEdit);
+                Assert.Single(grid.GroupSummary.Where(s => s.SummaryType == DevExpress.Data.SummaryItemType.Count && string.IsNullOrEmpty(s.FieldName)));
+            }
+        }
+
+        /// <summary>
         /// Q2 (issue 71.3): a group saved again in its window still open after the job mailed its
         /// reports (name edited, a report added, one removed) keeps the stored send time and counter
         /// of the report still listed, so the job then mails only the added one.
