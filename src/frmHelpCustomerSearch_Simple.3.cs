@@ -933,7 +933,7 @@ namespace Retail.Component.Extend
             this.uLayoutTable5.ColumnCount = 2;
             this.uLayoutTable5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.uLayoutTable5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.uLayoutTable5.Controls.Add(this.btnDown, 0, 1);
+            this.uLayoutTable5.Controls.Add(this.btnDown, 1, 1);
             this.uLayoutTable5.Controls.Add(this.gridSearch, 0, 0);
             this.uLayoutTable5.Controls.Add(this.btnUp, 1, 0);
             this.uLayoutTable5.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -882,7 +882,7 @@ namespace Retail.Component.Extend
             this.uLayoutTable1.ColumnCount = 2;
             this.uLayoutTable1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100.00f));
             this.uLayoutTable1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 30.00f));
-            this.uLayoutTable1.Controls.Add(this.btnDown, 0, 1);
+            this.uLayoutTable1.Controls.Add(this.btnDown, 1, 1);
             this.uLayoutTable1.Controls.Add(this.gridSearch, 0, 0);
             this.uLayoutTable1.Controls.Add(this.btnUp, 1, 0);
             this.uLayoutTable1.IsDock = false;
