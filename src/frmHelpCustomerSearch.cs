@@ -182,7 +182,6 @@ namespace Retail.Component.Extend
         /// 타입에 맞는 검색창을 조회합니다.
         /// </summary>
         public frmHelpCustomerSearch(string sType)
-            : this()
         {
             try
             {
@@ -193,10 +192,8 @@ namespace Retail.Component.Extend
                     Type = sType;
                 }
 
-                // The chained parameterless constructor has already run InitializeComponent and
-                // Control_Init. Running them again here builds the controls and hooks every
-                // handler a second time, and the saved options are read again. This second pass is
-                // where the new Type value becomes visible to them.
+                // Type is set before InitializeComponent and Control_Init, so the saved options
+                // are read with the new Type value.
                 InitializeComponent();
 
                 Control_Init();
