@@ -35,6 +35,29 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// G1: the people help in multi-select mode, given a text that matches one member only, returns
+        /// OK with that member selected.
+        /// </summary>
+        [Fact]
+        public void MultiSelectHelpWithOneMatchSelectsIt()
+        {
+            JobScreens.Login();
+            string stamp = "G1M" + JobScreens.Stamp();
+            JobScreens.SaveMember(stamp, "G1M " + stamp);
+            using (frmHelpCustomer help = new frmHelpCustomer())
+            {
+                help.IsMultiSelect = true;
+                help.IsUseStore = false;
+                help.IsUseVendor = false;
+                help.IsUseMember = true;
+                help.IsUseEmployee = false;
+                help.SearchObject(stamp);
+                Assert.Equal(DialogResult.OK, help.DialogResult);
+                Assert.Equal(stamp, Assert.Single(help.SelectedList).Customer_CODE);
+            }
+        }
+
+        /// <summary>
         /// G1: the member window's USA address block (menu 100197) takes the height of its six rows:
         /// the zip box is inside it, and the note below it still inside the member tab.
         /// </summary>

@@ -181,6 +181,26 @@ namespace Retail.Tests
         }
 
         /// <summary>
+        /// K1: the store's custom field named on the options console is saved as its user-defined text too.
+        /// </summary>
+        [Fact]
+        public void StoreFieldNameIsSavedAsItsText()
+        {
+            JobScreens.Login();
+            string stamp = "K1S" + JobScreens.Stamp();
+            using (Form form = JobScreens.OpenMenu("190501"))
+            {
+                Control page = JobScreens.Field<Control>(Editor<ucOptions>(form), "ucOptionBase1");
+                JobScreens.Field<UComboBox>(page, "cboStoreAddInfo").EditValue = "1";
+                JobScreens.Field<Control>(page, "txtStoreAddName").Text = stamp;
+                Click(form, "BtnSaveClose");
+            }
+            Retail.DataAccess.CommandParameter p = new Retail.DataAccess.CommandParameter("SELECT UserDefine FROM PB_LanguagePack WHERE ID = '6995' AND TYPE = 'B'", System.Data.CommandType.Text);
+            System.Data.DataTable table = Retail.DataLayer.VarDataLayer.Default.GetProc(ref p).Tables[0];
+            Assert.Equal(stamp, table.Rows.Count == 0 ? null : Convert.ToString(table.Rows[0][0]));
+        }
+
+        /// <summary>
         /// K2: in the base-codes window (menu 190508) the customer-group codes (A1) are listed by
         /// ucComboBasInfo, labelled in English; its edit button with no code chosen opens ucBasd in frmUserControl, where the
         /// new code's name is typed and saved: the code is stored and listed.
@@ -449,6 +469,28 @@ namespace Retail.Tests
                 form.Close();
                 Assert.Equal("Left Center Right Center", names);
                 Assert.True(shown.Right <= form.ClientSize.Width, "Unit at " + shown + " in " + form.ClientSize);
+            }
+        }
+
+        /// <summary>
+        /// K3: a label's size typed in inches, fractions included, sizes the label layout in pixels.
+        /// </summary>
+        [Fact]
+        public void LabelSizeInInchesSizesTheLayout()
+        {
+            JobScreens.Login();
+            using (frmReceiptFormat form = (frmReceiptFormat)JobScreens.OpenMenu("190502"))
+            {
+                form.NewFormat();
+                ((frmReceiptFormat.ReceiptFormatRow)form.Selected).ReceiptType = frmReceiptFormat.LabelFormatType;
+                form.ApplyProperties();
+                Retail.Component.Extend.Backoffice_Control.Option.ucLabelProperties size = JobScreens.Field<Retail.Component.Extend.Backoffice_Control.Option.ucLabelProperties>(form, "ucLabelProperties1");
+                JobScreens.Field<UComboBox>(size, "uCboUnit").SelectedIndex = 0;
+                JobScreens.Field<Control>(size, "utxtLabelWidth").Text = "3.5";
+                JobScreens.Field<Control>(size, "utxtLabelHeight").Text = "2.25";
+                System.Drawing.Size shown = form.Canvas.Size;
+                form.Close();
+                Assert.Equal(new System.Drawing.Size(336, 216), shown);
             }
         }
 

@@ -124,6 +124,18 @@ namespace Retail.Tests
     /// <summary>Jobs H: vendors, opened from the back-office menu as the main window opens them.</summary>
     public class VendorsTests
     {
+        /// <summary>H1: the simple people help opened for vendors searches vendors only, not members.</summary>
+        [Fact]
+        public void VendorHelpSearchesVendors()
+        {
+            JobScreens.Login();
+            using (frmHelpCustomerSearch_Simple help = new frmHelpCustomerSearch_Simple("V"))
+            {
+                Assert.True(JobScreens.Field<Retail.Component.Base.UCheckBox>(help, "chkVender").Checked);
+                Assert.False(JobScreens.Field<Retail.Component.Base.UCheckBox>(help, "chkMember").Checked);
+            }
+        }
+
         /// <summary>H1: the vendor window (menu 100045) saves a new vendor with what its base tab holds.</summary>
         [Fact]
         public void VendorWindowSavesANewVendor()
