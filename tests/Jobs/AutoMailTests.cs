@@ -249,7 +249,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Q2 (issue 71.3): a group saved again in its window still open after the job mailed its
+        /// Q2: a group saved again in its window still open after the job mailed its
         /// reports (name edited, a report added, one removed) keeps the stored send time and counter
         /// of the report still listed, so the job then mails only the added one.
         /// </summary>
@@ -285,7 +285,7 @@ namespace Retail.Tests
             Assert.Equal(new[] { "190301", "190211" }, saved.MenuManagers.Select(m => m.MenuID).ToArray());
         }
 
-        /// <summary>Issue 92.2: a name left in the definition's Customer box opens the simple people help, which shows each member's Mobile Phone and Card No. as saved.</summary>
+        /// <summary>A name left in the definition's Customer box opens the simple people help, which shows each member's Mobile Phone and Card No. as saved.</summary>
         [Fact]
         public void CustomerHelpShowsTheMembersMobileAndCardNo()
         {
@@ -309,7 +309,7 @@ namespace Retail.Tests
             Assert.Equal(new[] { "010A" + stamp + " IDA" + stamp, "010B" + stamp + " IDB" + stamp }, shown);
         }
 
-        /// <summary>Issue 101.1: New, Save, Delete, Close, Export options and the message lie side by side in the command panel, each taking the click at its middle.</summary>
+        /// <summary>New, Save, Delete, Close, Export options and the message lie side by side in the command panel, each taking the click at its middle.</summary>
         [Fact]
         public void CommandButtonsLieSideBySide()
         {
@@ -328,7 +328,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Q1 (issue 36.4): a store saved in this session, picked in the definition's store box, gives
+        /// Q1: a store saved in this session, picked in the definition's store box, gives
         /// the POS box that store's units.
         /// </summary>
         [Fact]

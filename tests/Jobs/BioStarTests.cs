@@ -105,7 +105,7 @@ namespace Retail.Tests
             return (UGridView)((UGridControl)POSPopupTests.Find(options, "gridNameReplacingCs")).MainView;
         }
 
-        /// <summary>Issue 67.5: Delete pressed in the open editor of a row of the name replacing grid removes that row.</summary>
+        /// <summary>Delete pressed in the open editor of a row of the name replacing grid removes that row.</summary>
         [Fact]
         public void DeleteInTheReplacingGridsEditorRemovesTheRow()
         {
@@ -137,7 +137,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 77.2: after the grid's own "Only one character is allowed." box the editor still open takes the keys again.</summary>
+        /// <summary>After the grid's own "Only one character is allowed." box the editor still open takes the keys again.</summary>
         [Fact]
         public void RefusedCharKeepsTheKeysInTheEditorAfterTheBox()
         {

@@ -25,7 +25,7 @@ namespace Retail.Tests
         /// I1: the employee window (menu 190401) saves a new employee with a login id and password;
         /// the program's login then lets that employee in with the password, also after the employee
         /// is saved again without touching the password, and refuses a wrong one. The discount-limit
-        /// tab's limit (issue 44.3) is stored and shown again when the employee is reopened.
+        /// tab's limit is stored and shown again when the employee is reopened.
         /// </summary>
         [Fact]
         public void EmployeeSavedWithAPasswordCanLogIn()
@@ -90,7 +90,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 53.1: an employee saved with a credit limit, a contract type and an iris template,
+        /// An employee saved with a credit limit, a contract type and an iris template,
         /// reopened and saved with a new login id, then again with login turned off (the password box
         /// still masked each time), reopens with all of them; the old password opens the new id while on.
         /// </summary>
@@ -134,7 +134,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 57.1: an employee saved with a login, then saved with login "Not used", is refused with
+        /// An employee saved with a login, then saved with login "Not used", is refused with
         /// its password, with the message of a wrong one; saved with login used again, it logs in.
         /// </summary>
         [Fact]
@@ -163,7 +163,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 61.4: a retired employee is saved with its leave date and reopens with both; retired without
+        /// A retired employee is saved with its leave date and reopens with both; retired without
         /// a date is refused (3185), working with a date too (3188).
         /// </summary>
         [Fact]
@@ -190,7 +190,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 101.2: two employees saved in the employee window (menu 190401), each deleted (Delete, Yes), leave its
+        /// Two employees saved in the employee window (menu 190401), each deleted (Delete, Yes), leave its
         /// list, also when the window is opened again; the one with a login can't log in.
         /// </summary>
         [Fact]
@@ -227,7 +227,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 50.6: the employee window's POS Screen Type offers the sale screens (work displays
+        /// The employee window's POS Screen Type offers the sale screens (work displays
         /// with a MainAssembly) only, not their function-key and menu pages (F01-F04, M01).
         /// </summary>
         [Fact]
@@ -357,7 +357,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 95.4: of two employees picked on a role's employees tab (menu 190402) and saved, one taken out by the
+        /// Of two employees picked on a role's employees tab (menu 190402) and saved, one taken out by the
         /// grid's right-click Delete is no longer listed when the role is opened again, and the next Save leaves him out.
         /// </summary>
         [Fact]
@@ -390,7 +390,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 98.4: an employee with no role (RoleID '') opens in the employee window (menu 190401) with an empty
+        /// An employee with no role (RoleID '') opens in the employee window (menu 190401) with an empty
         /// Security Level, and Save asks for a role (1923) instead of storing the first one.
         /// </summary>
         [Fact]
@@ -409,7 +409,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 98.5: while a role with two employees is shown (menu 190402), one is moved to another role and the
+        /// While a role with two employees is shown (menu 190402), one is moved to another role and the
         /// other's mobile changed elsewhere; the role window's Save, with a third employee picked, keeps both changes.
         /// </summary>
         [Fact]
@@ -435,7 +435,7 @@ namespace Retail.Tests
             Assert.Equal(role.RoleID, new BLEmployee().GetEmployee(picked.Employee_CODE).RoleID);
         }
 
-        /// <summary>Issue 50.8: the role's employee list (menu 190402) shows each employee's store by name.</summary>
+        /// <summary>The role's employee list (menu 190402) shows each employee's store by name.</summary>
         [Fact]
         public void RoleEmployeesListShowsTheStore()
         {
@@ -454,7 +454,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 101.3: Delete on a new role (menu 190402), with no name and then named, asks nothing and stores nothing;
+        /// Delete on a new role (menu 190402), with no name and then named, asks nothing and stores nothing;
         /// the role then saved is stored shown and listed.
         /// </summary>
         [Fact]
@@ -481,7 +481,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 36.3: a role just opened (no employees yet) has the new item row's cell current; one click on
+        /// A role just opened (no employees yet) has the new item row's cell current; one click on
         /// that very cell opens the employee picker, and the picked employee is listed.
         /// </summary>
         [Fact]

@@ -109,7 +109,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 89.3: in the fingerprint dialog a click on finger 1's row indicator (the row header) focuses finger 1,
+        /// In the fingerprint dialog a click on finger 1's row indicator (the row header) focuses finger 1,
         /// so Delete (Yes) and the member saved hide finger 1, not finger 0 that was focused before.
         /// </summary>
         [Fact]

@@ -96,7 +96,7 @@ namespace Retail.Tests
             finally { StoreTax.Instance.Find("T02").TaxList.Remove(tax); }
         }
 
-        /// <summary>E8 (issue 44.4): the quick create-item dialog's "Save and New" opens the item window, which saves the item under the category chosen (Milk).</summary>
+        /// <summary>E8: the quick create-item dialog's "Save and New" opens the item window, which saves the item under the category chosen (Milk).</summary>
         [Fact]
         public void QuickItemSaveAndNewKeepsTheCategory()
         {
@@ -117,7 +117,7 @@ namespace Retail.Tests
             Assert.Equal("4", Assert.Single(new BLItem().GetList(true).Where(i => i.Barcode == "E8" + stamp)).CategoryCode);
         }
 
-        /// <summary>E1 (issue 36.6): a new item on the item window takes the default unit of the item options (A0123).</summary>
+        /// <summary>E1: a new item on the item window takes the default unit of the item options (A0123).</summary>
         [Fact]
         public void NewItemTakesTheDefaultUnit()
         {
@@ -271,7 +271,7 @@ namespace Retail.Tests
             Assert.Equal(member.Item_CODE, Convert.ToString(Assert.Single(Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c", code).Rows.Cast<DataRow>())[0]));
         }
 
-        /// <summary>Issue 60.2: a set member picked in the new row is added as the grid is left, the new row is empty again, and a second pick adds a second member.</summary>
+        /// <summary>A set member picked in the new row is added as the grid is left, the new row is empty again, and a second pick adds a second member.</summary>
         [Fact]
         public void TwoSetMembersPickedOneAfterTheOtherAreBothSaved()
         {
@@ -296,7 +296,7 @@ namespace Retail.Tests
             Assert.Equal(members.Select(m => m.Item_CODE), Rows("SELECT MemberItem FROM PB_SetItem WHERE Item_CODE = @c ORDER BY SNO", code).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
         }
 
-        /// <summary>Issue 86.3: from the new item row's name (focusable there only), a click on a member's Barcode moves to that row's price, so a digit typed next is its price.</summary>
+        /// <summary>From the new item row's name (focusable there only), a click on a member's Barcode moves to that row's price, so a digit typed next is its price.</summary>
         [Fact]
         public void DigitTypedAfterAClickOnASetMembersBarcodeIsItsPrice()
         {
@@ -345,7 +345,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 77.1: aliases typed one after another into the cell the grid leaves current, three ended by Enter and two by Tab, are all saved.</summary>
+        /// <summary>Aliases typed one after another into the cell the grid leaves current, three ended by Enter and two by Tab, are all saved.</summary>
         [Fact]
         public void AliasesTypedOneAfterAnotherAreAllSaved()
         {
@@ -368,7 +368,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>E2 (issue 42.1): aliases typed in the new row are saved shown; one of them, deleted after its question and saved, is stored hidden.</summary>
+        /// <summary>E2: aliases typed in the new row are saved shown; one of them, deleted after its question and saved, is stored hidden.</summary>
         [Fact]
         public void SavedAliasIsDeletedAfterItsQuestion()
         {
@@ -415,7 +415,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 67.3: a duplicate alias left for another box is refused; after OK its open editor has the keys, so the alias corrected in it and Enter keep the row.</summary>
+        /// <summary>A duplicate alias left for another box is refused; after OK its open editor has the keys, so the alias corrected in it and Enter keep the row.</summary>
         [Fact]
         public void AliasRefusedAsTheGridIsLeftIsCorrectedInItsEditor()
         {
@@ -443,7 +443,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 67.4: an alias typed into the new row of the empty alias grid, then a second, each ended by Tab or by Down from its open editor, is added and the new item row is empty again.</summary>
+        /// <summary>An alias typed into the new row of the empty alias grid, then a second, each ended by Tab or by Down from its open editor, is added and the new item row is empty again.</summary>
         [Theory]
         [InlineData(Keys.Tab)]
         [InlineData(Keys.Down)]
@@ -489,7 +489,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 54.5: a kit row typed with no item is refused with the grid's "Invalid row" box; its No drops the row and the grid lets the focus go.</summary>
+        /// <summary>A kit row typed with no item is refused with the grid's "Invalid row" box; its No drops the row and the grid lets the focus go.</summary>
         [Fact]
         public void KitRowWithNoItemIsDroppedByNo()
         {
@@ -511,7 +511,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 57.5: a kit row typed with no item and kept by Yes is validated again when a click on it moves the focus off it for the item help; No drops it.</summary>
+        /// <summary>A kit row typed with no item and kept by Yes is validated again when a click on it moves the focus off it for the item help; No drops it.</summary>
         [Fact]
         public void KitRowWithNoItemIsRefusedWhenClicked()
         {
@@ -532,7 +532,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 64.4: a box row with no unit, its editor still open, refused as a press on the serial tab's Warranty leaves the grid
+        /// A box row with no unit, its editor still open, refused as a press on the serial tab's Warranty leaves the grid
         /// and kept by Yes (the press let go in the boxes): Warranty keeps no mouse, so the next click goes to the row; its unit
         /// corrected, it is saved.
         /// </summary>
@@ -574,7 +574,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 74.1: "Invalid row" answered Yes after a left press on another box row gives the keys back to the grid: a unit typed goes into the row.</summary>
+        /// <summary>"Invalid row" answered Yes after a left press on another box row gives the keys back to the grid: a unit typed goes into the row.</summary>
         [Fact]
         public void BoxRowRefusedByALeftPressGivesTheKeysBack()
         {
@@ -620,7 +620,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 83.2: Shift+Tab out of the box grid (UseTabKey off) with a row refused, answered Yes, then, the row corrected, Shift+Tab
+        /// Shift+Tab out of the box grid (UseTabKey off) with a row refused, answered Yes, then, the row corrected, Shift+Tab
         /// again: the row is added and the focus goes to the box before the grid (Weight) without "Cannot activate invisible or disabled control.".
         /// </summary>
         [Fact]
@@ -654,7 +654,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 77.3: Tab out of the box grid with a pack row with no unit asks once; Yes gives the keys back to the grid.</summary>
+        /// <summary>Tab out of the box grid with a pack row with no unit asks once; Yes gives the keys back to the grid.</summary>
         [Fact]
         public void BoxRowRefusedByTabAsksOnce()
         {
@@ -686,7 +686,7 @@ namespace Retail.Tests
             Assert.True(focused, "no control has the keys after Invalid row");
         }
 
-        /// <summary>Issue 60.1: a member picked through the help that a click on the kit's new row opens keeps its item when text is typed next.</summary>
+        /// <summary>A member picked through the help that a click on the kit's new row opens keeps its item when text is typed next.</summary>
         [Fact]
         public void KitMemberPickedByAClickKeepsItsItemWhenTextIsTyped()
         {
@@ -719,7 +719,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 68.2: text and Enter in the item help's and the zip help's search box list its matches (Select took the Enter); Enter on the listed row picks it.</summary>
+        /// <summary>Text and Enter in the item help's and the zip help's search box list its matches (Select took the Enter); Enter on the listed row picks it.</summary>
         [Fact]
         public void EnterInAHelpsSearchBoxListsItsMatches()
         {
@@ -819,7 +819,7 @@ namespace Retail.Tests
             Assert.Equal("2", Assert.Single(bl.GetList(true).Where(i => i.Item_CODE == saved.Item_CODE)).CommissionProcessType);
         }
 
-        /// <summary>Issue 68.4: a kit row picked and not yet saved is kept by No to "Do you want to delete it?" and dropped by Yes of Delete; Save stores the rest.</summary>
+        /// <summary>A kit row picked and not yet saved is kept by No to "Do you want to delete it?" and dropped by Yes of Delete; Save stores the rest.</summary>
         [Fact]
         public void KitRowNotYetSavedIsDeletedByDelete()
         {
@@ -852,7 +852,7 @@ namespace Retail.Tests
             Assert.Equal(coffee.Item_CODE, Convert.ToString(Assert.Single(Rows("SELECT S.MemberItem FROM PB_SetItem S JOIN PB_Item I ON I.Item_CODE = S.Item_CODE WHERE I.Barcode = @c", "I68K" + stamp).Rows.Cast<DataRow>())[0]));
         }
 
-        /// <summary>Issue 71.4: a substitute picked through the item help and not yet saved is kept by No and removed by Yes of Delete; the other, once saved, is hidden by Delete.</summary>
+        /// <summary>A substitute picked through the item help and not yet saved is kept by No and removed by Yes of Delete; the other, once saved, is hidden by Delete.</summary>
         [Fact]
         public void SubstituteNotYetSavedIsRemovedByDelete()
         {
@@ -900,7 +900,7 @@ namespace Retail.Tests
             Assert.Equal(cups.Item_CODE + " 1", Convert.ToString(Assert.Single(Rows("SELECT CONCAT(S.SubItem, ' ', S.HIDE) FROM PB_SubstitutesItem S JOIN PB_Item I ON I.Item_CODE = S.Item_CODE WHERE I.Barcode = @c", "I71I" + stamp).Rows.Cast<DataRow>())[0]));
         }
 
-        /// <summary>Issue 74.3: an alias typed and not yet saved is kept by No and removed by Yes of Delete; Save stores only the other.</summary>
+        /// <summary>An alias typed and not yet saved is kept by No and removed by Yes of Delete; Save stores only the other.</summary>
         [Fact]
         public void AliasNotYetSavedIsRemovedByDelete()
         {
@@ -928,7 +928,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 74.4: substitutes of the new item's type (the one the base tab shows first, and one chosen) picked before its first Save are listed and stored with that Save.</summary>
+        /// <summary>Substitutes of the new item's type (the one the base tab shows first, and one chosen) picked before its first Save are listed and stored with that Save.</summary>
         [Fact]
         public void SubstitutesPickedBeforeFirstSaveAreStored()
         {
@@ -959,7 +959,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>E1 (issue 47.9): the box tab shows for box items only; a pack put on it after Change Box Item is saved as an item of its own under the box item, and shows again on the box tab only.</summary>
+        /// <summary>E1: the box tab shows for box items only; a pack put on it after Change Box Item is saved as an item of its own under the box item, and shows again on the box tab only.</summary>
         [Fact]
         public void BoxItemSavesItsPack()
         {
@@ -997,7 +997,7 @@ namespace Retail.Tests
             Assert.Equal(80m, decimal.Parse(row.MemberItemObject.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        /// <summary>Issue 74.7: Enter with no editor open moves from Minimum Out-Price to MSRP on the box grid's new row and on a saved row; Enter at MSRP ends the new row.</summary>
+        /// <summary>Enter with no editor open moves from Minimum Out-Price to MSRP on the box grid's new row and on a saved row; Enter at MSRP ends the new row.</summary>
         [Fact]
         public void EnterInTheBoxGridMovesFromMinimumOutPriceToMsrp()
         {
@@ -1031,7 +1031,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>E1 (issue 50.5): a pack typed on a new item set to Box item and then back to Item is not saved: the item has no kit or set member.</summary>
+        /// <summary>E1: a pack typed on a new item set to Box item and then back to Item is not saved: the item has no kit or set member.</summary>
         [Fact]
         public void PackOfAnItemSetBackToItemIsNotSaved()
         {
@@ -1055,7 +1055,7 @@ namespace Retail.Tests
             Assert.Empty(item.SetItemList);
         }
 
-        /// <summary>E1 (issue 50.5): reopened, the item window's box grid keeps its Cost column and the kit and set grids their own columns.</summary>
+        /// <summary>E1: reopened, the item window's box grid keeps its Cost column and the kit and set grids their own columns.</summary>
         [Fact]
         public void ItemGridsKeepTheirOwnColumnsWhenReopened()
         {
@@ -1097,7 +1097,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 89: an item or member window closed as soon as its record shows leaves nothing behind: the refresh
+        /// An item or member window closed as soon as its record shows leaves nothing behind: the refresh
         /// of its tabs it had put off reports no error afterwards (into whatever window is open next).
         /// </summary>
         [Fact]
@@ -1106,7 +1106,7 @@ namespace Retail.Tests
             SalesHistoryTests.Login();
             System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
             UMessageBox.Answer = (text, caption, buttons, icon) => { messages.Add(text); return DialogResult.OK; };
-            Member member = JobScreens.SaveMember("I89" + Stamp(), "Issue 89");
+            Member member = JobScreens.SaveMember("WCL" + Stamp(), "Window closed");
             foreach (string menu in new[] { "100035", "100197" })
             {
                 using (frmEditorHost form = (frmEditorHost)SalesHistoryTests.OpenMenu(menu))
@@ -1151,7 +1151,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>E3 (issue 53.4): a vendor price's Rate(%) on the inventory tab comes back when the item is opened again.</summary>
+        /// <summary>E3: a vendor price's Rate(%) on the inventory tab comes back when the item is opened again.</summary>
         [Fact]
         public void VendorPriceRateComesBack()
         {
@@ -1187,7 +1187,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 98.3: Delete in the item window does nothing on a new item; on an item saved in the window No keeps it
+        /// Delete in the item window does nothing on a new item; on an item saved in the window No keeps it
         /// and Yes stores it hidden, as on one opened from the list; each leaves the list and a new item starts.
         /// </summary>
         [Fact]
@@ -1225,7 +1225,7 @@ namespace Retail.Tests
             finally { UMessageBox.Answer = null; }
         }
 
-        /// <summary>E3 (issue 95.3): a stored vendor price hidden by the inventory tab's right-click Delete, then Restore, is saved shown.</summary>
+        /// <summary>E3: a stored vendor price hidden by the inventory tab's right-click Delete, then Restore, is saved shown.</summary>
         [Fact]
         public void RestoredVendorPriceIsSavedShown()
         {
@@ -1291,7 +1291,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>E3 (issue 36.5): an item opened after a sold one shows no sale of its own.</summary>
+        /// <summary>E3: an item opened after a sold one shows no sale of its own.</summary>
         [Fact]
         public void NextItemShowsNoSaleOfThePreviousOne()
         {
@@ -1316,7 +1316,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>E7 (issue 36.7): the item window's serial list names the store and warehouse each serial is in.</summary>
+        /// <summary>E7: the item window's serial list names the store and warehouse each serial is in.</summary>
         [Fact]
         public void SerialListNamesStoreAndWarehouse()
         {
@@ -1427,8 +1427,8 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 42.8: a serial added on the serial items screen raises the item's On Hand by one; typed again, not twice.
-        /// Issue 47.4: once sold, typed again it is in stock again.
+        /// A serial added on the serial items screen raises the item's On Hand by one; typed again, not twice.
+        /// Once sold, typed again it is in stock again.
         /// </summary>
         [Fact]
         public void SerialAddedOnTheSerialItemsScreenRaisesOnHand()
@@ -1536,7 +1536,7 @@ namespace Retail.Tests
             Assert.Equal(1.5m, decimal.Parse(Convert.ToString(rows.Rows[0]["FixAmount"]), System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        /// <summary>Issue 74.2: a key refused by the commission box's mask leaves its value selected, so the digit after it replaces the value.</summary>
+        /// <summary>A key refused by the commission box's mask leaves its value selected, so the digit after it replaces the value.</summary>
         [Fact]
         public void RefusedKeyLeavesTheCommissionSelected()
         {
@@ -1562,7 +1562,7 @@ namespace Retail.Tests
             Assert.Equal(2m, decimal.Parse(Convert.ToString(Retail.DataLayer.VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]), System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        /// <summary>Issue 77.4: after a key the commission box refused, the box given another value and tabbed into again has its value selected, so a digit replaces it.</summary>
+        /// <summary>After a key the commission box refused, the box given another value and tabbed into again has its value selected, so a digit replaces it.</summary>
         [Fact]
         public void BoxThatRefusedAKeyIsSelectedWhenTabbedIntoAgain()
         {
@@ -1590,7 +1590,7 @@ namespace Retail.Tests
                 .Invoke(box.MaskBox, new object[] { Message.Create(box.MaskBox.Handle, msg, (IntPtr)c, IntPtr.Zero) });
         }
 
-        /// <summary>Issue 80: an Out Price typed in the form the box shows ("2.50"), left and tabbed into again, has its value selected, so a digit replaces it.</summary>
+        /// <summary>An Out Price typed in the form the box shows ("2.50"), left and tabbed into again, has its value selected, so a digit replaces it.</summary>
         [Fact]
         public void PriceTypedAsShownIsSelectedWhenTabbedIntoAgain()
         {
@@ -1608,7 +1608,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 83: lines typed in the Note's drop-down are kept when a press on its drop-down button closes it, and it does not open again.</summary>
+        /// <summary>Lines typed in the Note's drop-down are kept when a press on its drop-down button closes it, and it does not open again.</summary>
         [Fact]
         public void NoteLinesTypedInDropDownAreKeptWhenItsButtonClosesIt()
         {

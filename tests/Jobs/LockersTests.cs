@@ -83,7 +83,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 64.6: a reopened locker type and subscription type list each employee with its store.</summary>
+        /// <summary>A reopened locker type and subscription type list each employee with its store.</summary>
         [Fact]
         public void ReopenedTypesShowTheEmployeesStore()
         {
@@ -193,7 +193,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 68.3: two lockers of two types rented at the POS; Locker No. and Split No. show the text box,
+        /// Two lockers of two types rented at the POS; Locker No. and Split No. show the text box,
         /// which lists only the rentals of that locker's name and of that locker type's name, and none for text matching nothing.
         /// </summary>
         [Fact]
@@ -286,7 +286,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 61.5: the locker rentals' date boxes (AutoWidth) show a whole date beside their button.</summary>
+        /// <summary>The locker rentals' date boxes (AutoWidth) show a whole date beside their button.</summary>
         [Fact]
         public void LockerRentalDateBoxesShowAWholeDate()
         {
@@ -337,7 +337,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 86.2: in a new subscription type (menu 190212) a click on the employees' new item row in its Store
+        /// In a new subscription type (menu 190212) a click on the employees' new item row in its Store
         /// column, which takes no focus, opens the employee picker, and the picked employee is listed.
         /// </summary>
         [Fact]

@@ -316,7 +316,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 57.2: a new member saved with a Customer No is renamed and saved again in the same window,
+        /// A new member saved with a Customer No is renamed and saved again in the same window,
         /// keeping its number; a second member given that number is refused.
         /// </summary>
         [Fact]
@@ -343,7 +343,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 60.5: a press on Save whose focus change brings up the Customer No box's refusal (a number another member
+        /// A press on Save whose focus change brings up the Customer No box's refusal (a number another member
         /// holds), let go while the box is up, is dropped: the next click, beside it, stores nothing; a click on Save then saves.
         /// </summary>
         [Fact]
@@ -454,7 +454,7 @@ namespace Retail.Tests
             Assert.Equal(750m, Retail.Util.ConvertUtil.Instance.ToDecimal(saved.CustomerPolicy.CreditLimit));
         }
 
-        /// <summary>Issue 53.3, 61.3: a member saved with memorial days 1 and 2, categorized groups 1 and 3 and a recommender reopens with them.</summary>
+        /// <summary>A member saved with memorial days 1 and 2, categorized groups 1 and 3 and a recommender reopens with them.</summary>
         [Fact]
         public void MemberReopensWithItsMemorialDaysAndGroups()
         {
@@ -489,7 +489,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 64.1: a recommender changed in the member window from Bob to Dee is the one the member list (sp_PB_Member_GetList, here the member export's) shows.</summary>
+        /// <summary>A recommender changed in the member window from Bob to Dee is the one the member list (sp_PB_Member_GetList, here the member export's) shows.</summary>
         [Fact]
         public void MemberListShowsTheChangedRecommender()
         {
@@ -515,7 +515,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 53.3: POS Edit Member on a member born 1990-05-01 shows that date, and its Save keeps it (stored as yyyyMMdd).</summary>
+        /// <summary>POS Edit Member on a member born 1990-05-01 shows that date, and its Save keeps it (stored as yyyyMMdd).</summary>
         [Fact]
         public void POSEditMemberShowsAndKeepsTheBirthday()
         {
@@ -533,7 +533,7 @@ namespace Retail.Tests
             Assert.Equal("19900501", new BLMember().GetByCode(code).Birthday);
         }
 
-        /// <summary>Issue 57.3: a birthday typed into POS Edit Member's Date of Birth (1975-12-25 in the program's culture) and saved by the Save key, which takes no focus, is stored.</summary>
+        /// <summary>A birthday typed into POS Edit Member's Date of Birth (1975-12-25 in the program's culture) and saved by the Save key, which takes no focus, is stored.</summary>
         [Fact]
         public void POSEditMemberKeepsATypedBirthday()
         {
@@ -553,7 +553,7 @@ namespace Retail.Tests
             Assert.Equal("19751225", new BLMember().GetByCode(code).Birthday);
         }
 
-        /// <summary>Issue 60.4: a Date of Birth emptied in POS Edit Member and saved by the Save key, with the focus still in the box, is stored as no birthday.</summary>
+        /// <summary>A Date of Birth emptied in POS Edit Member and saved by the Save key, with the focus still in the box, is stored as no birthday.</summary>
         [Fact]
         public void POSEditMemberStoresAClearedBirthday()
         {
@@ -573,7 +573,7 @@ namespace Retail.Tests
             Assert.Equal("", new BLMember().GetByCode(code).Birthday);
         }
 
-        /// <summary>Issue 53.3: a new member is stored with the day it was registered, and a change saved keeps it.</summary>
+        /// <summary>A new member is stored with the day it was registered, and a change saved keeps it.</summary>
         [Fact]
         public void MemberKeepsItsRegistrationDate()
         {
@@ -657,7 +657,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 50.3: the points two sales earned a member (4 and 2, their rows carry the bill type) are listed in the point and use-points tabs and the point list window, not under store credit.</summary>
+        /// <summary>The points two sales earned a member (4 and 2, their rows carry the bill type) are listed in the point and use-points tabs and the point list window, not under store credit.</summary>
         [Fact]
         public void MemberListsThePointsItsSalesEarned()
         {
@@ -858,7 +858,7 @@ namespace Retail.Tests
             Assert.Single((List<ZipCode>)new BLZipCode().GetData("Z" + stamp), z => z.SIDO == "G1 state");
         }
 
-        /// <summary>Issue 95.2: the member window's zip help changes a stored zip's code by right-click Modify, twice in a row; only the new code is stored and listed.</summary>
+        /// <summary>The member window's zip help changes a stored zip's code by right-click Modify, twice in a row; only the new code is stored and listed.</summary>
         [Fact]
         public void MemberZipHelpModifyChangesTheZipCode()
         {
@@ -912,7 +912,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 54.4: the member window's three point lists (Points, Use points, Store credit) each keep their own hidden columns when it is opened again.</summary>
+        /// <summary>The member window's three point lists (Points, Use points, Store credit) each keep their own hidden columns when it is opened again.</summary>
         [Fact]
         public void PointListsKeepTheirOwnColumnsWhenReopened()
         {

@@ -16,7 +16,7 @@ using Xunit;
 namespace Retail.Tests
 {
     /// <summary>
-    /// Section C, the POS pop-ups: the sale screen and the simple customer search show (issue 7), and
+    /// Section C, the POS pop-ups: the sale screen and the simple customer search show, and
     /// a receipt e-mailed from the receipt preview arrives at the mail server (C4).
     /// </summary>
     public class POSPopupTests
@@ -141,7 +141,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>C1: a member found in the POS customer search shows as a member, with its note (issue 35.8), and opens for editing.</summary>
+        /// <summary>C1: a member found in the POS customer search shows as a member, with its note, and opens for editing.</summary>
         [Fact]
         public void MemberFoundInTheCustomerSearchOpensForEditing()
         {
@@ -285,7 +285,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 64.2: a click into the housing credit whose focus change asks for a manager's approval, let go
+        /// A click into the housing credit whose focus change asks for a manager's approval, let go
         /// while the dialogs are up, keeps no mouse: the next click, into Mobile, puts the caret there.
         /// </summary>
         [Fact]
@@ -365,7 +365,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 43: Item info shows the last rows of its Information tab, a box item's packs and the commission type saved.</summary>
+        /// <summary>Item info shows the last rows of its Information tab, a box item's packs and the commission type saved.</summary>
         [Fact]
         public void ItemInfoShowsEveryRowTheBoxItemsAndCommissionType()
         {
@@ -545,7 +545,7 @@ namespace Retail.Tests
             Assert.Equal("555-0103", Convert.ToString(row["Phone"]));
         }
 
-        /// <summary>Issue 50.8: the POS shipping address list shows each address (Address1 and Address2) in its Address column.</summary>
+        /// <summary>The POS shipping address list shows each address (Address1 and Address2) in its Address column.</summary>
         [Fact]
         public void ShippingAddressListShowsTheAddress()
         {

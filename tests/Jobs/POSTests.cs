@@ -95,7 +95,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 8 and B2: two items rung up through the barcode box (by barcode and by item code),
+        /// B2: two items rung up through the barcode box (by barcode and by item code),
         /// paid with the Cash key of the function-key page, and the bill is in PB_POSH/POSD/POSAC.
         /// </summary>
         [Fact]
@@ -132,7 +132,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>C5: the receipt options key opens the last bill; its refund is paid back and saved as a return bill, its tax with it (issue 43.4).</summary>
+        /// <summary>C5: the receipt options key opens the last bill; its refund is paid back and saved as a return bill, its tax with it.</summary>
         [Fact]
         public void ReceiptOptionsKeyRefundsTheLastBill()
         {
@@ -144,7 +144,7 @@ namespace Retail.Tests
                 POSH sold = pos.Biz.LastSavedBill;
 
                 // page F03 in the Transaction tab: Receipt options (100602) in its fifth row
-                bool member = false; // a walk-in bill can still be given a member (issue 27)
+                bool member = false; // a walk-in bill can still be given a member
                 POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => { member = POSPopupTests.Find(dialog, "btnMember").Visible; POSPopupTests.Click(dialog, "btnRefund"); });
                 POSPopupTests.Click(POSPopupTests.Find(pos, "ucPOSFunctionMode1"), "btnPOS_4_0");
                 Assert.True(member);
@@ -156,7 +156,7 @@ namespace Retail.Tests
                 Assert.Equal(-0.55m, Convert.ToDecimal(h.Rows[0]["Tax"]));
                 Assert.Equal("1", Convert.ToString(h.Rows[0]["ReturnCHK"]));
 
-                // a second refund of the bill finds nothing left to return (issue 27)
+                // a second refund of the bill finds nothing left to return
                 POSPopupTests.OnDialog("frmPOSReceiptOption", dialog => POSPopupTests.Click(dialog, "btnRefund"));
                 pos.Biz.Action("100602", string.Empty, sold.BillNumber);
                 Assert.Empty(pos.Biz.POSH.POSDList);
@@ -165,7 +165,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 27: a layaway is saved open once its deposit is paid; Recall with its number brings it back, and paying the rest makes it a sale.</summary>
+        /// <summary>A layaway is saved open once its deposit is paid; Recall with its number brings it back, and paying the rest makes it a sale.</summary>
         [Fact]
         public void LayawayIsSavedOpenWithItsDepositAndPaidOffLater()
         {
@@ -184,7 +184,7 @@ namespace Retail.Tests
 
                 pos.Biz.InputString = bill;
                 pos.Biz.Action("100381");
-                // issue 35: the recalled bill's member shows with its visits
+                // the recalled bill's member shows with its visits
                 Assert.Equal(Query("SELECT COUNT(*) FROM PB_POSH WHERE Customer_CODE = @v", "9999999999").Rows[0][0].ToString(), POSPopupTests.Find(pos, "lblCustomerVisit").Text);
                 pos.Biz.Action("100420", string.Empty, "30");
                 Assert.Equal("10 40 40", string.Join(" ", Query("SELECT BillType, ROUND(Total), ROUND(TenderAmount) FROM PB_POSH WHERE BillNumber = @v", bill).Rows[0].ItemArray));
@@ -216,7 +216,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>C1: a member with two bills, 340 points and 60.25 of store credit (issue 61.2) shows them in the customer search and, put on the bill, on the sale screen.</summary>
+        /// <summary>C1: a member with two bills, 340 points and 60.25 of store credit shows them in the customer search and, put on the bill, on the sale screen.</summary>
         [Fact]
         public void MemberOnTheBillShowsItsVisitsAndPoints()
         {
@@ -237,7 +237,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 35.3, 42.5, 53.5: a member's sale of 20.00 at the flat point rate (option A0147 "0") of 10 % shows 2 points on the panel, 3 with a seeded item of 12.50, and writes them to PB_POINT.</summary>
+        /// <summary>A member's sale of 20.00 at the flat point rate (option A0147 "0") of 10 % shows 2 points on the panel, 3 with a seeded item of 12.50, and writes them to PB_POINT.</summary>
         [Fact]
         public void MembersSaleEarnsPointsAtTheFlatRate()
         {
@@ -269,7 +269,7 @@ namespace Retail.Tests
                         POSPopupTests.OnDialog("frmPOSCustomerSearch", dialog => { ((frmPOSCustomerSearch)dialog).m_Customer = new POSBillStore(VarDataLayer.Default).FindCustomer(code); dialog.Close(); });
                         POSPopupTests.Click(options, "btnMember");
                     }
-                    // (issue 53.5) its point row is the bill's store's and employee's, and the bill's own CreatePoint holds them
+                    // its point row is the bill's store's and employee's, and the bill's own CreatePoint holds them
                     DataRow point = Query("SELECT P.UpPoint, H.CreatePoint, P.Store_CODE, P.Reg_Employee FROM PB_POINT P JOIN PB_POSH H ON H.BillNumber = P.BillNumber WHERE P.BillNumber = @v", walkin.BillNumber).Rows[0];
                     Assert.Equal(new object[] { 2m, 2m, walkin.Store_CODE, "0001" }, new object[] { Convert.ToDecimal(point[0]), Convert.ToDecimal(point[1]), point[2], point[3] });
                     pos.Close();
@@ -281,7 +281,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 35.3: the Point option page's earning type "per membership level" (A0147 "2") saved with Silver at 10 %; a Silver member's sale of 20.00 earns 2 points.</summary>
+        /// <summary>The Point option page's earning type "per membership level" (A0147 "2") saved with Silver at 10 %; a Silver member's sale of 20.00 earns 2 points.</summary>
         [Fact]
         public void MembersSaleEarnsPointsAtTheRateOfItsGroupSavedOnThePointPage()
         {
@@ -316,7 +316,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 35.4: a sale takes its quantities off the store's stock (On Hand); its refund puts them back.</summary>
+        /// <summary>A sale takes its quantities off the store's stock (On Hand); its refund puts them back.</summary>
         [Fact]
         public void SaleTakesItsQuantityOffTheStockAndARefundPutsItBack()
         {
@@ -336,7 +336,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 35.5: a serial item rung up asks for its serial (the serial register checks it); the sale takes it out of stock and logs its movement.</summary>
+        /// <summary>A serial item rung up asks for its serial (the serial register checks it); the sale takes it out of stock and logs its movement.</summary>
         [Fact]
         public void SerialItemSoldAsksForItsSerialAndLogsTheSale()
         {
@@ -566,7 +566,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 67.2: a click on a sale line leaves the focus in the code box (the line grid's AllowFocus is off), where the pad's keys go.</summary>
+        /// <summary>A click on a sale line leaves the focus in the code box (the line grid's AllowFocus is off), where the pad's keys go.</summary>
         [Fact]
         public void ClickOnASaleLineLeavesTheFocusInTheCodeBox()
         {
@@ -585,7 +585,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 71.2: ▲ and ▼ on the sale lines move a page and show the line they select.</summary>
+        /// <summary>▲ and ▼ on the sale lines move a page and show the line they select.</summary>
         [Fact]
         public void UpAndDownOnTheSaleLinesShowTheSelectedLine()
         {
@@ -777,7 +777,7 @@ namespace Retail.Tests
 
         /// <summary>
         /// B8: the function help's first row, current as it opens, takes Right and Enter (its group opens and
-        /// closes); Down and Enter pick the group's first function, which the button takes (issue 92).
+        /// closes); Down and Enter pick the group's first function, which the button takes.
         /// </summary>
         [Fact]
         public void FunctionHelpFirstRowTakesRightAndEnter()
@@ -834,7 +834,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>B5: a customer found from the keyed text shows on the customer panel; 100406 takes it off, leaving the general member (issue 27).</summary>
+        /// <summary>B5: a customer found from the keyed text shows on the customer panel; 100406 takes it off, leaving the general member.</summary>
         [Fact]
         public void CustomerPanelShowsTheBillsCustomer()
         {
@@ -876,7 +876,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 89.2: in the customer search, a click on the first row's last column and Enter put that row's customer on the bill (Enter with no editor open moved on to the next row, whose customer went on the bill).</summary>
+        /// <summary>In the customer search, a click on the first row's last column and Enter put that row's customer on the bill (Enter with no editor open moved on to the next row, whose customer went on the bill).</summary>
         [Fact]
         public void EnterOnALastColumnOfTheCustomerSearchPicksTheClickedRow()
         {
@@ -938,7 +938,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 54.2: with Price digits 3 the receipt of a sale shows its amounts as the sale screen
+        /// With Price digits 3 the receipt of a sale shows its amounts as the sale screen
         /// does (12.500, total 14.700); with Tax rate digits 3 tax rates show three decimals after the next login.
         /// </summary>
         [Fact]
@@ -977,7 +977,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 54.3: an employee whose POS screen is set to Left gets the sale screen's menu on the left of the sales area.</summary>
+        /// <summary>An employee whose POS screen is set to Left gets the sale screen's menu on the left of the sales area.</summary>
         [Fact]
         public void EmployeeSetToLeftGetsTheMenuOnTheLeft()
         {
@@ -992,7 +992,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 57.4: on the wide skin an employee set to Left gets the menu on the left at its designed width; the payment panel keeps its designed width.</summary>
+        /// <summary>On the wide skin an employee set to Left gets the menu on the left at its designed width; the payment panel keeps its designed width.</summary>
         [Fact]
         public void EmployeeSetToLeftOnTheWideSkinKeepsTheMenuWidth()
         {
@@ -1029,7 +1029,7 @@ namespace Retail.Tests
                     Control layout = POSPopupTests.Find(dialog, "IntelligentButtonLayout");
                     List<UButton> buttons = AllControls(layout).OfType<UButton>().ToList();
                     tenders = buttons.Select(b => b.Text).ToList();
-                    // issue 43.6: the sixth amount lies below the panel until the down arrow brings it up
+                    // the sixth amount lies below the panel until the down arrow brings it up
                     hidden = buttons.Last().Bottom > layout.ClientSize.Height;
                     POSPopupTests.Click(dialog, "btnDown");
                     POSPopupTests.Pump(100);
@@ -1223,7 +1223,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 50: the pad's "." types a dot where the caret stands (it deleted the next character), and its Clear still empties the box.</summary>
+        /// <summary>The pad's "." types a dot where the caret stands (it deleted the next character), and its Clear still empties the box.</summary>
         [Fact]
         public void NumberPadDotTypesADot()
         {
@@ -1244,7 +1244,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 27: a page tab, a function key and a menu button pressed leave the focus on the code box: the pad keeps typing there.</summary>
+        /// <summary>A page tab, a function key and a menu button pressed leave the focus on the code box: the pad keeps typing there.</summary>
         [Fact]
         public void PressedButtonsLeaveTheFocusOnTheCodeBox()
         {
@@ -1269,7 +1269,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 35: a dialog closed (the item information) gives the keys back to the code box.</summary>
+        /// <summary>A dialog closed (the item information) gives the keys back to the code box.</summary>
         [Fact]
         public void ClosedDialogGivesTheFocusBackToTheCodeBox()
         {
@@ -1290,7 +1290,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 35: the customer search opens at its place (bottom centre) each time, whole on the screen.</summary>
+        /// <summary>The customer search opens at its place (bottom centre) each time, whole on the screen.</summary>
         [Fact]
         public void CustomerSearchOpensAtTheSamePlaceWholeOnTheScreen()
         {
@@ -1308,7 +1308,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 54.6: a memo entered with the Memo key shows on the sale screen, in the memo row that was 0 high at load.</summary>
+        /// <summary>A memo entered with the Memo key shows on the sale screen, in the memo row that was 0 high at load.</summary>
         [Fact]
         public void BillMemoShowsOnTheSaleScreen()
         {
@@ -1343,8 +1343,8 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 35: the Back office key shows the main window (hidden while the sale screen runs) in front of the sale screen;
-        /// issue 43.1: the main window's POS key brings that sale screen back with its bill, opening no second one.
+        /// The Back office key shows the main window (hidden while the sale screen runs) in front of the sale screen;
+        /// the main window's POS key brings that sale screen back with its bill, opening no second one.
         /// </summary>
         [Fact]
         public void BackOfficeComesInFrontOfTheSaleScreen()
@@ -1407,7 +1407,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 50.2: at closing the currency key picks Euro; its notes count at its rate into the cash counted of the batch (Z report).</summary>
+        /// <summary>At closing the currency key picks Euro; its notes count at its rate into the cash counted of the batch (Z report).</summary>
         [Fact]
         public void ClosingCountsEuroNotesAtTheirRate()
         {
@@ -1448,7 +1448,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 86: at closing the 100 row's Count clicked and 5 Enter 3 Enter 2 Enter 1 Enter typed count the notes of 100, 50, 10 and 5:
+        /// At closing the 100 row's Count clicked and 5 Enter 3 Enter 2 Enter 1 Enter typed count the notes of 100, 50, 10 and 5:
         /// Enter skips the Total and Unit columns (AllowFocus off) to the next row's Count; the closing stores 675.
         /// </summary>
         [Fact]
@@ -1506,7 +1506,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 54.1: Euro is added in the base codes' editor (ucBasd) with its short name and rate; at closing a
+        /// Euro is added in the base codes' editor (ucBasd) with its short name and rate; at closing a
         /// Euro total typed on the Foreign Currency Total tab counts at that rate into the cash counted of the batch.
         /// </summary>
         [Fact]

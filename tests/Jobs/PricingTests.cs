@@ -53,7 +53,7 @@ namespace Retail.Tests
             return item;
         }
 
-        /// <summary>F1: a supplier's cost price entered for an item is saved and shows again, with its margin (issue 57.6), and deleted is stored hidden (issue 61.1).</summary>
+        /// <summary>F1: a supplier's cost price entered for an item is saved and shows again, with its margin, and deleted is stored hidden.</summary>
         [Fact]
         public void SupplierCostPriceIsSavedAndReloaded()
         {
@@ -76,7 +76,7 @@ namespace Retail.Tests
                 form.LoadPrices();
                 CustomerPrice row = Assert.Single(form.Editor.CustomerPriceList.Where(c => c.Item_CODE == item.Item_CODE));
                 Assert.Equal(3.25m, decimal.Parse(row.Price, System.Globalization.CultureInfo.InvariantCulture));
-                // issue 57.6: the saved row shows the item's sale price and its margin, which follows a cost keyed into the grid
+                // the saved row shows the item's sale price and its margin, which follows a cost keyed into the grid
                 Assert.Equal(63.89m, decimal.Parse(row.Profit, System.Globalization.CultureInfo.InvariantCulture));
                 Retail.Component.Base.UGridView grid = (Retail.Component.Base.UGridView)Field(form.Editor, "gvCustomerPriceList");
                 grid.FocusedRowHandle = 0;
@@ -87,7 +87,7 @@ namespace Retail.Tests
                 Assert.Equal(50m, decimal.Parse(row.Profit, System.Globalization.CultureInfo.InvariantCulture));
                 Assert.Equal(9m, decimal.Parse(row.OutPrice, System.Globalization.CultureInfo.InvariantCulture));
 
-                // issue 61.1: Delete (answered Yes) on the saved row hides it; saving stores it hidden
+                // Delete (answered Yes) on the saved row hides it; saving stores it hidden
                 UMessageBox.Answer = (text, caption, buttons, icon) => DialogResult.Yes;
                 try { typeof(ucCustomerPrice).GetMethod("CustomerPrice_Delete", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.Editor, null); }
                 finally { UMessageBox.Answer = null; }
@@ -129,7 +129,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 71.1: a cost typed into a saved row and a right press on another row's name cell keeps the typed cost, the clicked row focused.</summary>
+        /// <summary>A cost typed into a saved row and a right press on another row's name cell keeps the typed cost, the clicked row focused.</summary>
         [Fact]
         public void RightPressOnAnotherRowKeepsTheTypedCost()
         {
@@ -200,7 +200,7 @@ namespace Retail.Tests
             Assert.Equal(3m, Convert.ToDecimal(apply.Rows[0]["ApplyPrice"]));
         }
 
-        /// <summary>Issue 77.6: the coupons window opens a stored coupon as saved; a target removed and a later expiry, saved, show when it is opened again.</summary>
+        /// <summary>The coupons window opens a stored coupon as saved; a target removed and a later expiry, saved, show when it is opened again.</summary>
         [Fact]
         public void StoredCouponOpensWithItsChange()
         {
@@ -234,7 +234,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 74.8: the people help (coupon targets, frmHelpCustomer) lists each row's type name.</summary>
+        /// <summary>The people help (coupon targets, frmHelpCustomer) lists each row's type name.</summary>
         [Fact]
         public void PeopleHelpListsTheTypeName()
         {
@@ -388,7 +388,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 64.3: a barcode typed in the detail grid's new row and Enter looks the item up into the row, through the view's KeyDown; a code that matches nothing leaves no row and the new row focused.</summary>
+        /// <summary>A barcode typed in the detail grid's new row and Enter looks the item up into the row, through the view's KeyDown; a code that matches nothing leaves no row and the new row focused.</summary>
         [Fact]
         public void PromotionDetailItemIsFoundByBarcodeAndEnter()
         {
@@ -409,7 +409,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 67.1: a saved detail row's barcode left by Tab, or typed over and left by Tab, keeps its barcode (the editor's OldEditValue is the value it was opened with), and Save stores it.</summary>
+        /// <summary>A saved detail row's barcode left by Tab, or typed over and left by Tab, keeps its barcode (the editor's OldEditValue is the value it was opened with), and Save stores it.</summary>
         [Fact]
         public void SavedPromotionRowKeepsItsBarcodeThroughTab()
         {
@@ -440,7 +440,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 71.5: a key typed on a saved detail row's Price Type cell with no editor open reaches the image combo as the next keys do: "r" picks Rate, and Save stores its value.</summary>
+        /// <summary>A key typed on a saved detail row's Price Type cell with no editor open reaches the image combo as the next keys do: "r" picks Rate, and Save stores its value.</summary>
         [Fact]
         public void PriceTypeKeyTypedOnTheCellPicksItsItem()
         {
@@ -465,7 +465,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 74.6: two mix-and-match rows typed into the new row are stored with TargetCode "1" and the promotion's section (the added row is focused when the count changes).</summary>
+        /// <summary>Two mix-and-match rows typed into the new row are stored with TargetCode "1" and the promotion's section (the added row is focused when the count changes).</summary>
         [Fact]
         public void MixAndMatchRowsKeepTargetCodeAndSection()
         {
@@ -511,7 +511,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 74.5: two gift rows, one with Inventory Control ticked and one not, keep their ticks in the grid, are stored and reopen so.</summary>
+        /// <summary>Two gift rows, one with Inventory Control ticked and one not, keep their ticks in the grid, are stored and reopen so.</summary>
         [Fact]
         public void GiftRowsKeepTheirInventoryControlTicks()
         {

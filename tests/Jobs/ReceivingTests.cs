@@ -13,7 +13,7 @@ using Xunit;
 namespace Retail.Tests
 {
     /// <summary>
-    /// Issue 15, receiving at the POS (C8-C11): the receiving window keys lines through the barcode form,
+    /// Receiving at the POS (C8-C11): the receiving window keys lines through the barcode form,
     /// takes serial numbers and batches, and saves the purchase bill; a purchase order it saves is taken
     /// into a later receiving bill.
     /// </summary>
@@ -91,7 +91,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 77.5: a batch saved with empty dates leaves the line's dates empty (not 0001-01-01); typed dates show and are stored as typed.</summary>
+        /// <summary>A batch saved with empty dates leaves the line's dates empty (not 0001-01-01); typed dates show and are stored as typed.</summary>
         [Fact]
         public void ABatchWithEmptyDatesLeavesTheLineDatesEmpty()
         {
@@ -125,7 +125,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 43: the barcode window's keypad types a code and its Close key closes it; the serial register's keypad types a serial.</summary>
+        /// <summary>The barcode window's keypad types a code and its Close key closes it; the serial register's keypad types a serial.</summary>
         [Fact]
         public void DialogKeypadsTypeIntoTheirBoxes()
         {

@@ -116,7 +116,7 @@ namespace Retail.Tests
                 VarDataLayer.Default.GetProc(ref p).Tables[0].Rows.Cast<DataRow>().SelectMany(r => new[] { DateTime.Parse(Convert.ToString(r[0])), DateTime.Parse(Convert.ToString(r[1])) }));
         }
 
-        /// <summary>Issue 74.1: an end before its start left by a left press on another row shows its message once; the open editor keeps the keys, and a corrected end typed there is kept.</summary>
+        /// <summary>An end before its start left by a left press on another row shows its message once; the open editor keeps the keys, and a corrected end typed there is kept.</summary>
         [Fact]
         public void RefusedEndLeftByALeftPressShowsOnceAndKeepsTheKeys()
         {
@@ -361,7 +361,7 @@ namespace Retail.Tests
             Assert.Equal(new[] { LoginLanguage.Instance.GetValue("7903"), LoginLanguage.Instance.GetValue("7903") }, messages.ToArray());
         }
 
-        /// <summary>Issue 47.3: the bookings on the bill in progress count: a third line of a Max-2 item at one hour is refused, as is a second of an item without overlap.</summary>
+        /// <summary>The bookings on the bill in progress count: a third line of a Max-2 item at one hour is refused, as is a second of an item without overlap.</summary>
         [Fact]
         public void BookingsOnTheBillInProgressCount()
         {
@@ -446,7 +446,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 60.3: a work start and a visible end typed and applied straight from the box (the Apply key takes no focus) are the scheduler's.</summary>
+        /// <summary>A work start and a visible end typed and applied straight from the box (the Apply key takes no focus) are the scheduler's.</summary>
         [Fact]
         public void SchedulerSettingsKeepTimesTypedAndApplied()
         {
@@ -561,7 +561,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 64.5: the report's From box emptied (it reads 0001-01-01) and Refresh leave the calendar drawable; a From typed then shows its week.</summary>
+        /// <summary>The report's From box emptied (it reads 0001-01-01) and Refresh leave the calendar drawable; a From typed then shows its week.</summary>
         [Fact]
         public void EmptiedFromOnTheReportLeavesTheCalendarUsable()
         {

@@ -48,7 +48,7 @@ namespace Retail.Tests
                 Assert.Equal(posh.BillNumber, found.BillNumber);
                 Assert.Equal(12.5m, found.PaymentCash);
                 Assert.Equal(12.5m, found.NetSales);
-                // issue 35: the Name column shows the bill's customer
+                // the Name column shows the bill's customer
                 Assert.Equal("General member", Convert.ToString(form.POSHList.gvList.GetRowCellValue(0, "CustomerName")));
 
                 form.Pages.SelectedIndex = 1;
@@ -175,7 +175,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Issue 54.4: Sale Cost and Discount Amt. (outside the list's band), ticked in the column chooser, are still shown when the sales list is opened again.</summary>
+        /// <summary>Sale Cost and Discount Amt. (outside the list's band), ticked in the column chooser, are still shown when the sales list is opened again.</summary>
         [Fact]
         public void ChosenColumnsOutsideTheBandStayWhenReopened()
         {

@@ -88,7 +88,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 50.7: Price digits 3 saved in the options console, the next login formats amounts
+        /// Price digits 3 saved in the options console, the next login formats amounts
         /// (src's AmountPoint and the controls' NumericPointFormat) with three decimals.
         /// </summary>
         [Fact]
@@ -388,7 +388,7 @@ namespace Retail.Tests
     
 
         /// <summary>
-        /// K3 (issue 44.1): a format's line and logo image are printed as the preview draws them: the
+        /// K3: a format's line and logo image are printed as the preview draws them: the
         /// line as a rule across the receipt, the logo as the login store's saved logo; the program's folder is left as found.
         /// </summary>
         [Fact]

@@ -161,7 +161,7 @@ namespace Retail.Tests
 
         /// <summary>
         /// A1: a double click on a group of the main window's menu tree opens it and a second one closes it
-        /// (Customers, then Items, with one on its entry Coupons between, which hands on its screen) (issue 101).
+        /// (Customers, then Items, with one on its entry Coupons between, which hands on its screen).
         /// </summary>
         [Fact]
         public void MenuTreeDoubleClickOpensAndClosesAGroup()

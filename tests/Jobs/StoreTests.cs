@@ -139,7 +139,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// J1 (issue 47.2): the login store's logo saved in the store window (menu 190404) is the picture the receipts
+        /// J1: the login store's logo saved in the store window (menu 190404) is the picture the receipts
         /// print, Image/StoreLogo.bmp beside the program; saved without a logo, no picture is left there.
         /// </summary>
         [Fact]
@@ -263,7 +263,7 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>J6: the zip code screen (menu 190509) opens in frmUserControl and Save &amp; Close stores the zip code; issue 42.6: filled as its labels say, the zip fills a US address block's City and State.</summary>
+        /// <summary>J6: the zip code screen (menu 190509) opens in frmUserControl and Save &amp; Close stores the zip code; filled as its labels say, the zip fills a US address block's City and State.</summary>
         [Fact]
         public void ZipScreenSavesANewZipCode()
         {
@@ -329,7 +329,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 98.2: in the store window (menu 190404) the owner, phone, e-mail and a zip picked through the zip help on the
+        /// In the store window (menu 190404) the owner, phone, e-mail and a zip picked through the zip help on the
         /// information tab, and a fax on the base tab, are stored for two stores and both tabs show them on reopening.
         /// </summary>
         [Fact]
@@ -370,7 +370,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// Issue 68.1: a new store (menu 190404) and a new role (190402), each saved, renamed and saved again,
+        /// A new store (menu 190404) and a new role (190402), each saved, renamed and saved again,
         /// are one record each, holding the new name.
         /// </summary>
         [Fact]

@@ -76,7 +76,7 @@ namespace Retail.Tests
             Item blueM = Assert.Single(members.Where(i => i.StyleCode == "BLU" && i.StyleCode2 == "M"));
             Assert.Equal("Tee Blue M", blueM.ItemName);
             Assert.Equal("E6" + stamp + "022", blueM.Barcode);
-            // issue 47.5: a member earns points as its style does (Points: Use)
+            // a member earns points as its style does (Points: Use)
             Assert.Equal("1", blueM.PointUse);
             Assert.Equal(parent.PointRate, blueM.PointRate);
 
@@ -88,7 +88,7 @@ namespace Retail.Tests
 
         /// <summary>
         /// C12: the POS style picker shows the first style's values, then the values under the one
-        /// pressed, three levels down, and returns the member item of the values chosen; POS Item info (C13, issue 42.7)
+        /// pressed, three levels down, and returns the member item of the values chosen; POS Item info (C13)
         /// of the style lists the members on its Matrix tab.
         /// </summary>
         [Fact]
@@ -189,7 +189,7 @@ namespace Retail.Tests
                 });
         }
 
-        /// <summary>Issue 98.7: the members of two style items show their own stock (On Hand) on the item window's style tab and on POS Item info's Matrix tab.</summary>
+        /// <summary>The members of two style items show their own stock (On Hand) on the item window's style tab and on POS Item info's Matrix tab.</summary>
         [Fact]
         public void StyleMembersShowTheirStock()
         {
@@ -220,7 +220,7 @@ namespace Retail.Tests
         }
 
         /// <summary>
-        /// E6 (issue 98.6): two members deleted in the style tab and saved stay hidden; Restore and Save store them
+        /// E6: two members deleted in the style tab and saved stay hidden; Restore and Save store them
         /// shown in PB_SetItem and PB_Item, one in the same window, the other after the item is opened again.
         /// </summary>
         [Fact]

@@ -127,7 +127,7 @@ namespace Retail.Tests
             Assert.Equal(code, Convert.ToString(Query("SELECT Customer_CODE FROM PB_Member WHERE Member_CODE = @c", "@c", code).Rows[0][0]));
             Assert.Equal(150m, Convert.ToDecimal(added.Rows[0]["BasicPoint"]));
             Assert.Equal("1 Road " + stamp, Convert.ToString(Query("SELECT Address1 FROM PB_ShippingAddress WHERE Customer_CODE = @c", "@c", code).Rows[0][0]));
-            // a row without a group gets the general group (A3100), which reads as a word (issue 36.8)
+            // a row without a group gets the general group (A3100), which reads as a word
             Assert.Equal("General", ((System.Collections.Generic.List<Member>)new Retail.BusinessLayer.BLMember().GetData(code)).Single(m => m.Member_CODE == code).UserGroupName);
         }
         /// <summary>A style workbook row naming a parent item that does not exist is refused on save, and nothing of it is stored.</summary>
