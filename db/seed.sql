@@ -874,7 +874,7 @@ INSERT IGNORE INTO PB_LanguagePack (ID, TYPE, UserDefine) VALUES
 INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
 ('190530', '190500', 'M', 'POS layout', 'POS layout', 'Retail.Main.POS.frmPOSDesign', 30, '0', '0', '');
 
--- The POS functions of issue 14: saving a member and a new member from the customer search (the
+-- The POS functions for saving a member and a new member from the customer search (the
 -- member window checks 100390, the search 100403), the receipt options of a bill, the POS closing and
 -- the Z (100439, frmZZReport's menu) and ZZ reports; the administrator role may use them.
 INSERT IGNORE INTO PB_MenuManager (MenuID, ParentsID, MenuSection, LanguageID, TitleName, UIClass, SortOrder, UseManage, IsParent, ExpansionCode) VALUES
