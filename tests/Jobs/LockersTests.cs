@@ -144,7 +144,7 @@ namespace Retail.Tests
                 DLLockerD dllocker = new DLLockerD();
                 CommandParameter search = dllocker.Param_Select("%", "%", locker.ItemName);
                 new CDataLayerBase(VarDataLayer.Default).GetDataSetProc(ref search);
-                LockerD picked = Assert.Single((List<LockerD>)dllocker.FillData(search.DataSet.Tables[0]));
+                LockerD picked = Assert.Single(dllocker.FillData(search.DataSet.Tables[0]));
                 BLLockerH bltype = new BLLockerH();
                 LockerH type = (LockerH)bltype.NewItem();
                 type.LockerH_Name = "O2 " + stamp;
@@ -217,7 +217,7 @@ namespace Retail.Tests
                     type.LockerH_Name = "T" + i + " " + stamp;
                     type.LockerH_Price = "5";
                     type.LockerH_Period_ByDay = "30";
-                    type.LockerDs.Add(Assert.Single((List<LockerD>)dllocker.FillData(search.DataSet.Tables[0])));
+                    type.LockerDs.Add(Assert.Single(dllocker.FillData(search.DataSet.Tables[0])));
                     new BLLockerH().SaveData(type);
                     POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), locker.Item_CODE);
                 }
