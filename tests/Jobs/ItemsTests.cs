@@ -1383,7 +1383,7 @@ namespace Retail.Tests
             string stamp = Stamp();
             Item item = SaveItem("E7K " + stamp, "E7K" + stamp, "I0101", string.Empty, i => i.SerialMultiSection = "1");
             string store = LoginStore.Instance.Store_CODE;
-            Rows("INSERT INTO PB_SerialItem (Store_CODE, Item_CODE, SerialNo1, Warehouse_CODE, Quantity, HIDE) VALUES ('" + store + "', @c, 'OLD" + stamp + "', '01', 1, '0'); SELECT 1", item.Item_CODE);
+            WorkbookTests.Query("INSERT INTO PB_SerialItem (Store_CODE, Item_CODE, SerialNo1, Warehouse_CODE, Quantity, HIDE) VALUES (@s, @c, @n, '01', 1, '0'); SELECT 1", "@s", store, "@c", item.Item_CODE, "@n", "OLD" + stamp);
 
             using (frmSerialItems form = (frmSerialItems)SalesHistoryTests.OpenMenu("190103"))
             {

@@ -265,7 +265,7 @@ namespace Retail.Tests
                 type.LockerH_Name = "O4 type " + stamp;
                 type.LockerH_Price = "5";
                 type.LockerH_Period_ByDay = "30";
-                type.LockerDs.Add(Assert.Single((List<LockerD>)dllocker.FillData(search.DataSet.Tables[0])));
+                type.LockerDs.Add(Assert.Single(dllocker.FillData(search.DataSet.Tables[0])));
                 new BLLockerH().SaveData(type);
                 POSTests.Scan(POSPopupTests.Find(pos, "txtBarcode"), locker.Item_CODE);
                 POSTests.PayCash(() => pos.Biz.Action(POSFunctionCode.PayCash));

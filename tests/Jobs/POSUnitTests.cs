@@ -36,6 +36,28 @@ namespace Retail.Tests
             return form;
         }
 
+        /// <summary>
+        /// The unit's device of the setting type given, its serial settings stored straight in the table, then the unit
+        /// reopened and saved without the port dialog: the serial settings the device then holds.
+        /// </summary>
+        static string SavedAgainWithStoredPort(string code, string settingtype, PortProperty port)
+        {
+            Retail.DataAccess.CommandParameter update = new Retail.DataAccess.CommandParameter(
+                "UPDATE PB_POSDevice SET PortProperty = @p WHERE Store_CODE = @s AND POS_CODE = @c AND SettingType = @t", System.Data.CommandType.Text);
+            update.AddParameter("@p", Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), port).ToString());
+            update.AddParameter("@s", LoginStore.Instance.Store_CODE);
+            update.AddParameter("@c", code);
+            update.AddParameter("@t", settingtype);
+            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref update);
+            using (frmPOSUnit form = Reopen(code))
+            {
+                form.SaveUnit();
+                form.Close();
+            }
+            PortProperty stored = Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), SavedUnit(code).POSDeviceList.Single(d => d.SettingType == settingtype).PortProperty);
+            return string.Join(" ", stored.BaudRate, stored.Parity, stored.DataBits, stored.StopBits, stored.FlowControl);
+        }
+
         /// <summary>L1: a new unit keeps its receipt printer on a port, named in words, and shows its model when reopened.</summary>
         [Fact]
         public void NewPOSUnitKeepsItsReceiptPrinter()
@@ -109,20 +131,7 @@ namespace Retail.Tests
                 form.Close();
             }
             POSDevice cat = SavedUnit(code).POSDeviceList.Single(d => d.ModelCode == "VN001");
-            Retail.DataAccess.CommandParameter update = new Retail.DataAccess.CommandParameter(
-                "UPDATE PB_POSDevice SET PortProperty = @p WHERE Store_CODE = @s AND POS_CODE = @c AND SettingType = @t", System.Data.CommandType.Text);
-            update.AddParameter("@p", Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), new PortProperty { BaudRate = "9600", Parity = "N", DataBits = "8", StopBits = "1", FlowControl = "None" }).ToString());
-            update.AddParameter("@s", LoginStore.Instance.Store_CODE);
-            update.AddParameter("@c", code);
-            update.AddParameter("@t", cat.SettingType);
-            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref update);
-            using (frmPOSUnit form = Reopen(code))
-            {
-                form.SaveUnit();
-                form.Close();
-            }
-            PortProperty stored = Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), SavedUnit(code).POSDeviceList.Single(d => d.SettingType == cat.SettingType).PortProperty);
-            Assert.Equal("9600 N 8 1 None", string.Join(" ", stored.BaudRate, stored.Parity, stored.DataBits, stored.StopBits, stored.FlowControl));
+            Assert.Equal("9600 N 8 1 None", SavedAgainWithStoredPort(code, cat.SettingType, new PortProperty { BaudRate = "9600", Parity = "N", DataBits = "8", StopBits = "1", FlowControl = "None" }));
         }
 
         /// <summary>L1: a receipt printer on a serial port keeps its stored serial settings when its unit is reopened and saved without the port dialog.</summary>
@@ -138,21 +147,8 @@ namespace Retail.Tests
                 form.SaveUnit();
                 form.Close();
             }
-            Retail.DataAccess.CommandParameter update = new Retail.DataAccess.CommandParameter(
-                "UPDATE PB_POSDevice SET PortProperty = @p WHERE Store_CODE = @s AND POS_CODE = @c AND SettingType = 'B00'", System.Data.CommandType.Text);
-            update.AddParameter("@p", Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), new PortProperty { BaudRate = "19200", Parity = "E", DataBits = "7", StopBits = "2", FlowControl = "None" }).ToString());
-            update.AddParameter("@s", LoginStore.Instance.Store_CODE);
-            update.AddParameter("@c", code);
-            Retail.DataLayer.VarDataLayer.Default.ExecProc(ref update);
-            using (frmPOSUnit form = Reopen(code))
-            {
-                form.SaveUnit();
-                form.Close();
-            }
-            POSDevice printer = SavedUnit(code).POSDeviceList.Single(d => d.SettingType == "B00");
-            Assert.Equal("Com1", printer.Port);
-            PortProperty stored = Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(PortProperty), printer.PortProperty);
-            Assert.Equal("19200 E 7 2 None", string.Join(" ", stored.BaudRate, stored.Parity, stored.DataBits, stored.StopBits, stored.FlowControl));
+            Assert.Equal("19200 E 7 2 None", SavedAgainWithStoredPort(code, "B00", new PortProperty { BaudRate = "19200", Parity = "E", DataBits = "7", StopBits = "2", FlowControl = "None" }));
+            Assert.Equal("Com1", SavedUnit(code).POSDeviceList.Single(d => d.SettingType == "B00").Port);
         }
 
         /// <summary>L2: the Port Setting button follows the port just picked: a serial port has settings, USB none.</summary>

@@ -16,7 +16,7 @@ namespace Retail.Tests
     /// <summary>A6/E12: the member, style-item and voucher workbooks (frmMasterData) read back as they were written.</summary>
     public class WorkbookTests
     {
-        static DataTable Query(string sql, params object[] namesandvalues)
+        internal static DataTable Query(string sql, params object[] namesandvalues)
         {
             CommandParameter p = new CommandParameter(sql, CommandType.Text);
             for (int i = 0; i + 1 < namesandvalues.Length; i += 2) p.AddParameter((string)namesandvalues[i], namesandvalues[i + 1]);
