@@ -194,6 +194,8 @@ namespace Retail.Component.Extend
         {
             try
             {
+                if (this.CheckPermission() == false) return;
+
                 Retail.Component.Extend.ucZip uc = new Retail.Component.Extend.ucZip(zipcode);
                 // IsInitiate is turned off before the control is handed to the host form.
                 uc.IsInitiate = false;
@@ -317,6 +319,7 @@ namespace Retail.Component.Extend
             try
             {
                 if (this.gvSearch.FocusedRowHandle < 0) return;
+                if (this.CheckPermission() == false) return;
                 if (UMessageBox.DeleteMessage() == false) return;
 
                 this.m_ZipCode = (Retail.Object.ZipCode)this.gvSearch.GetFocusedRow();

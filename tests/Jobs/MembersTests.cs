@@ -105,7 +105,7 @@ namespace Retail.Tests
         [Fact]
         public void MemberHelpAndZipHelpNewOpenWhole()
         {
-            JobScreens.Login();
+            LoginAtHeadOffice();
             List<string> outside = new List<string>();
             foreach (Func<Form> open in new Func<Form>[] { () => JobScreens.OpenMenu("190201"), () => new frmHelpZip() })
                 using (Form help = open())
@@ -823,6 +823,13 @@ namespace Retail.Tests
             Assert.Single(((List<Member>)new BLMember().GetData()).Where(m => m.Name == "G5N " + stamp));
         }
 
+        /// <summary>Logs in as JobScreens.Login does, at the head office (store 1000): only there may the zip help change zip codes.</summary>
+        static void LoginAtHeadOffice()
+        {
+            JobScreens.Login();
+            VarObject.g_StoreInfo.m_LoginStore.Store_CODE = "1000";
+        }
+
         /// <summary>Opens the member window's zip help (the zip box's "...", with no search) and takes the steps in it.</summary>
         static void InMemberZipHelp(Action<Form> steps)
         {
@@ -840,7 +847,7 @@ namespace Retail.Tests
         [Fact]
         public void MemberZipHelpNewSavesAZipCode()
         {
-            JobScreens.Login();
+            LoginAtHeadOffice();
             string stamp = JobScreens.Stamp();
             InMemberZipHelp(help =>
             {
@@ -862,7 +869,7 @@ namespace Retail.Tests
         [Fact]
         public void MemberZipHelpModifyChangesTheZipCode()
         {
-            JobScreens.Login();
+            LoginAtHeadOffice();
             string stamp = JobScreens.Stamp();
             new BLZipCode().SaveData(new ZipCode { ZIP = "Z" + stamp, SIDO = "G1 state", HIDE = "0" });
             int listed = 0;
@@ -891,6 +898,32 @@ namespace Retail.Tests
 
             Assert.Equal(new[] { "X" + stamp }, ((List<ZipCode>)new BLZipCode().GetData(stamp)).Select(z => z.ZIP).ToArray());
             Assert.Equal(1, listed);
+        }
+
+        /// <summary>G1: at a store other than the head office the zip help's New, Modify and Delete change no zip code; each says only the head office may.</summary>
+        [Fact]
+        public void ZipHelpChangesNoZipCodeOutsideTheHeadOffice()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            new BLZipCode().SaveData(new ZipCode { ZIP = "Z" + stamp, SIDO = "G1 state", HIDE = "0" });
+            bool opened = false;
+            using (frmHelpZip help = new frmHelpZip())
+            {
+                help.Show();
+                POSPopupTests.Find(help, "txtSearch").Text = stamp;
+                POSPopupTests.Click(help, "btnSearch");
+                foreach (string handler in new[] { "ucBar1_onNewEvent", "gvSearch_mnuModify_Click", "gvSearch_mnuDelete_Click" })
+                {
+                    Timer editor = POSPopupTests.OnDialog("frmUserControl", dialog => { opened = true; dialog.Close(); });
+                    typeof(frmHelpZip).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(help, new object[] { help, EventArgs.Empty });
+                    editor.Stop();
+                    Assert.Equal(LoginLanguage.Instance.GetValue("3107"), UMessageBox.LastText);
+                }
+            }
+
+            Assert.False(opened);
+            Assert.Equal(new[] { "0" }, ((List<ZipCode>)new BLZipCode().GetData(stamp)).Select(z => z.HIDE).ToArray());
         }
 
         /// <summary>G5: the people lookup box keeps its text box in the cell beside the label, so without the label it still has the width to be typed in.</summary>
