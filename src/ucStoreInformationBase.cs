@@ -110,8 +110,8 @@ namespace Retail.Component.Extend
 
                 this.pbImage.Image = BitMapUtil.Instance.ByteArrayToImage(m_Store.m_StoreLogo.StoreImage);
                 // An empty Tag marks the logo as the stored one rather than a new pick.
-                // WriteValueObject reads a non-empty Tag as a fresh upload and an empty one as a
-                // delete.
+                // WriteValueObject reads a non-empty Tag as a fresh upload, and an empty one with
+                // the picture removed as a delete.
                 this.pbImage.Tag = "";
 
             }
@@ -149,9 +149,10 @@ namespace Retail.Component.Extend
                         }
                     }
                 }
-                else
+                else if (((DevExpress.XtraEditors.PictureEdit)this.pbImage).Image == null)
                 {   //조회된 정보 로고를 Delete만 할때
-                    // When no new file was picked, the loaded logo row is marked for deletion.
+                    // When no new file was picked and the picture was removed, the loaded logo row
+                    // is marked for deletion.
                     this.m_Store.m_StoreLogo.RowState = E_RowState.DeleteDetail;
                 }
 

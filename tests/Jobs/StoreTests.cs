@@ -138,6 +138,29 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>J1: a store with a logo, opened in the store window (menu 190404) and saved with no new picture picked, keeps its logo.</summary>
+        [Fact]
+        public void StoreLogoIsKeptByAnOrdinarySave()
+        {
+            JobScreens.Login();
+            string stamp = JobScreens.Stamp();
+            using (frmEditorHost form = (frmEditorHost)JobScreens.OpenMenu("190404"))
+            {
+                ucStoreInformationBase info = form.Editors.OfType<ucStoreInformationBase>().Single();
+                JobScreens.Field<Control>(info, "txtStoreName").Text = "J1 logo " + stamp;
+                DevExpress.XtraEditors.PictureEdit picture = JobScreens.Field<DevExpress.XtraEditors.PictureEdit>(info, "pbImage");
+                picture.Image = new System.Drawing.Bitmap(4, 4);
+                picture.Tag = "logo.png";
+                form.SaveRecord();
+
+                form.SetRecord(((List<Store>)new BLStore().GetData()).Single(s => s.Name == "J1 logo " + stamp));
+                Assert.NotEqual(E_RowState.DeleteDetail, ((Store)info.GetData()).m_StoreLogo.RowState);
+                form.SaveRecord();
+                form.Close();
+            }
+            Assert.NotEmpty(((List<Store>)new BLStore().GetData()).Single(s => s.Name == "J1 logo " + stamp).m_StoreLogo.StoreImage);
+        }
+
         /// <summary>
         /// J1: the login store's logo saved in the store window (menu 190404) is the picture the receipts
         /// print, Image/StoreLogo.bmp beside the program; saved without a logo, no picture is left there.
