@@ -153,9 +153,8 @@ namespace Retail.Component.Extend {
 					this.uLayoutTable2.SetRow(dicText[itemkind], i);
 					dicText[itemkind].TabIndex = i;
 				}
-				// If Field1 is empty, this lookup uses the empty key and throws
-				// KeyNotFoundException.
-				dicText[listZipKind[0]].Focus();
+				// With Field1 empty nothing was reordered, and no field takes the focus.
+				if(!listZipKind[0].Equals("")) dicText[listZipKind[0]].Focus();
 			} catch {
 				throw;
 			}

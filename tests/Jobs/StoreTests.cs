@@ -311,6 +311,26 @@ namespace Retail.Tests
             Assert.Equal(new[] { "J6 city", "J6 state" }, new[] { JobScreens.Field<Control>(address, "txtCity").Text, JobScreens.Field<Control>(address, "txtState").Text });
         }
 
+        /// <summary>J6: with the first field of the address order (setting A0110) empty, the zip code screen (menu 190509) still opens.</summary>
+        [Fact]
+        public void ZipScreenOpensWithAnEmptyAddressOrder()
+        {
+            JobScreens.Login();
+            VarObject.g_BasInfo.GetBASD("A0110").Field1 = "";
+            try
+            {
+                using (frmUserControl form = (frmUserControl)JobScreens.OpenMenu("190509"))
+                {
+                    Assert.NotNull(JobScreens.Field<ucZip>(form, "m_UserControl"));
+                    form.Close();
+                }
+            }
+            finally
+            {
+                JobScreens.Login();
+            }
+        }
+
         /// <summary>J5: the tax code window (menu 190113) saves a new tax code with its rate, and lists it.</summary>
         [Fact]
         public void TaxWindowSavesANewTaxCode()
