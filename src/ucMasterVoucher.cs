@@ -138,6 +138,7 @@ namespace Retail.Component.Extend
         {
             try
             {
+                m_VoucherList = new List<Voucher>();
                 gridMsterVoucher.DataClear();
                 gridMsterVoucher.Refresh();
             }

@@ -94,6 +94,35 @@ namespace Retail.Tests
                 CultureInfo.DefaultThreadCurrentCulture = null;
             }
         }
+
+        /// <summary>Vouchers imported and then cleared by Template are not saved by a later Save.</summary>
+        [Fact]
+        public void ClearedVouchersAreNotSaved()
+        {
+            Execute("UPDATE PB_BASD SET Field2 = '1|GV' WHERE BAS_CODE = 'A0196'");
+            try
+            {
+                SalesHistoryTests.Login();
+                string code = "GV" + DateTime.Now.ToString("HHmmssfff");
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vouchers-" + code + ".xls");
+                using (frmMasterData form = (frmMasterData)OpenMenu("190208"))
+                {
+                    form.MakeTemplate(file);
+                    WriteRow(file, 2, LoginLanguage.Instance.GetValue("4090"), code, LoginLanguage.Instance.GetValue("5732"), "G",
+                        LoginLanguage.Instance.GetValue("4110"), "2026-12-15", LoginLanguage.Instance.GetValue("4083"), "2027-12-15",
+                        LoginLanguage.Instance.GetValue("4091"), "25");
+                    form.Import(file);
+                    form.MakeTemplate(file + ".empty.xls");
+                    Wait(form.Save());
+                    form.Close();
+                }
+                Assert.Equal(0, Convert.ToInt32(Query("SELECT COUNT(*) FROM PB_Voucher WHERE Voucher_CODE = @c", "@c", code).Rows[0][0]));
+            }
+            finally
+            {
+                Execute("UPDATE PB_BASD SET Field2 = '0||||' WHERE BAS_CODE = 'A0196'");
+            }
+        }
             /// <summary>
         /// The member workbook exported and imported unchanged changes no member; a row added without
         /// a code gets a new code with its basic points and its address as a shipping address.
