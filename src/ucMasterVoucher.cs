@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Retail.Object;
 using Retail.DataLayer;
@@ -339,15 +340,14 @@ namespace Retail.Component.Extend
                         continue;
                     }
 
-                    // The issue and expiry dates go through the short date format of the current
-                    // culture. The "-" stripping in CheckingSave has an effect only when that
-                    // format uses dashes.
+                    // The issue and expiry dates are shown as year-month-day in any culture (and
+                    // calendar); CheckingSave strips the dashes for the stored yyyyMMdd.
                     Voucher voucher = new Voucher()
                     {
                         Voucher_CODE = GetValue(row, "4090"),
                         GiftCardType = GetValue(row, "5732"),
-                        IssueDate = DateUtil.Instance.ToDateTime(GetValue(row, "4110")).ToShortDateString(),
-                        ExpiryDate = DateUtil.Instance.ToDateTime(GetValue(row, "4083")).ToShortDateString(),
+                        IssueDate = DateUtil.Instance.ToDateTime(GetValue(row, "4110")).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
+                        ExpiryDate = DateUtil.Instance.ToDateTime(GetValue(row, "4083")).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
                         IssueAmount = GetValue(row, "4091"),
                         Memo = GetValue(row, "1719"),
                         FirstDate = null,

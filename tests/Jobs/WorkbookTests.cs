@@ -62,14 +62,17 @@ namespace Retail.Tests
             app.Quit();
         }
 
-        /// <summary>A voucher imported under the program's culture keeps its issue date as yyyyMMdd, like the others.</summary>
-        [Fact]
-        public void ImportedVoucherDateReadsLikeTheOthers()
+        /// <summary>A voucher imported under the program's culture (made from the machine's, Thai with its Buddhist calendar too) keeps its issue date as yyyyMMdd, like the others.</summary>
+        [Theory]
+        [InlineData(null)]
+        [InlineData("th-TH")]
+        public void ImportedVoucherDateReadsLikeTheOthers(string machine)
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Execute("UPDATE PB_BASD SET Field2 = '1|GV' WHERE BAS_CODE = 'A0196'");
             try
             {
+                if (machine != null) Thread.CurrentThread.CurrentCulture = new CultureInfo(machine);
                 LoginManager.SetCulture();
                 SalesHistoryTests.Login();
                 string code = "GV" + DateTime.Now.ToString("HHmmssfff");
