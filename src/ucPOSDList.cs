@@ -184,8 +184,7 @@ namespace Retail.Component.Extend
 
                 DLPOSD dlPOSD = new DLPOSD( );
 
-                // The "%" argument is a wildcard sent in the customer slot, so m_CustomerCODE and
-                // m_PaymentType never narrow the query even when SetData is given them.
+                // The lines query has no payment type slot, so m_PaymentType does not narrow it.
                 CommandParameter cmdDBParam = dlPOSD.sp_POSD_GetList(
                             this.m_StoreCODE, 
                             this.m_POSCODE,
@@ -193,7 +192,7 @@ namespace Retail.Component.Extend
                             this.m_EndDate, 
                             this.m_BillType, 
                             this.m_HNO,
-                            "%",
+                            this.m_CustomerCODE,
                             this.m_LINKID
                     );
 

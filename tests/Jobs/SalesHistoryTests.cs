@@ -87,6 +87,31 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>D1: the customer filter narrows the lines to that customer's bills.</summary>
+        [Fact]
+        public void CustomerFilterNarrowsTheLines()
+        {
+            Login();
+            string customer = "DC" + DateTime.Now.ToString("HHmmssfff");
+            foreach (string code in new[] { customer, customer + "X" })
+            {
+                POSH posh = new POSH { Store_CODE = LoginStore.Instance.Store_CODE, POS_CODE = "D1", HDATE = DateTime.Today.ToString("yyyyMMdd"), BillType = "10", Total = "5", Amount = "5", Reg_Employee = "0001", Customer_CODE = code };
+                posh.POSDList.Add(new POSD { SNO = 1, Item_CODE = code, Quantity = "1", SalesPrice = "5", Amount = "5" });
+                new POSBillStore(VarDataLayer.Default).SaveBill(posh);
+            }
+
+            using (frmSalesHistory form = (frmSalesHistory)OpenMenu("190301"))
+            {
+                form.CustomerCode = customer;
+                form.Search();
+                form.Pages.SelectedIndex = 1;
+                Pump(300);
+                POSD line = Assert.Single(form.POSDList.GetType().GetField("m_POSDList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form.POSDList) as System.Collections.Generic.IEnumerable<POSD>);
+                Assert.Equal(customer, line.Item_CODE);
+                form.Close();
+            }
+        }
+
         /// <summary>D2: the POS accounts list (menu 190304) shows the payments a POS took.</summary>
         [Fact]
         public void POSAccountsListShowsThePaymentsOfAPOS()
