@@ -148,6 +148,8 @@ namespace Retail.Component.Extend
                 // so binding before load does not write back into the item.
                 item.ConvertPrintFormat();
 
+                // The previous item is let go first, so the handlers do not write these texts into it.
+                m_TMItem = null;
                 txtItemName.Text = item.ItemName;
                 txtStandard.Text = item.Standard;
                 // A "0" from the item is shown as an empty box. CheckUsed treats "" and "0" the
@@ -158,7 +160,7 @@ namespace Retail.Component.Extend
                 txtTax.Text = item.Tax == @"0" ? "" : item.Tax;
 
                 // The item is bound after the boxes are filled. When handlers are already
-                // attached, those edits are written into the previous item or a newly created one.
+                // attached, those edits go into a newly created item that is then dropped.
                 m_TMItem = item;
                 TaxType = taxtype;
             }

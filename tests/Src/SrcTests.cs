@@ -5,8 +5,8 @@ using Xunit;
 namespace Retail.Tests
 {
     /// <summary>
-    /// Rules of the classes written into src/: the Korean keypad's syllable composition and the
-    /// item pricing tab's margin.
+    /// Rules of the classes written into src/: the Korean keypad's syllable composition, the
+    /// item pricing tab's margin and the tax invoice line's item.
     /// </summary>
     public class SrcTests
     {
@@ -50,6 +50,29 @@ namespace Retail.Tests
         {
             Assert.Equal(25m, ucItemPricing.CalculateMargin(75m, 100m));
             Assert.Equal(0m, ucItemPricing.CalculateMargin(10m, 0m));
+        }
+
+        /// <summary>A tax invoice line, loaded (its change handlers attached), showing the item.</summary>
+        private static ucTaxItemInfo LoadedTaxLine(System.Windows.Forms.Form form, Retail.Object.TMItem item, Retail.Util.TMHeader.E_TaxType taxtype)
+        {
+            ucTaxItemInfo line = new ucTaxItemInfo();
+            form.Controls.Add(line);
+            form.Show();
+            JobScreens.Pump(100);
+            line.ViewTMItem(item, taxtype);
+            return line;
+        }
+
+        [Fact]
+        public void TaxLineLeavesThePreviousItemWhenShowingTheNext()
+        {
+            Retail.Object.TMItem first = new Retail.Object.TMItem { ItemName = "First", Quantity = "1", Price = "100" };
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                ucTaxItemInfo line = LoadedTaxLine(form, first, Retail.Util.TMHeader.E_TaxType.별도);
+                line.ViewTMItem(new Retail.Object.TMItem { ItemName = "Second", Quantity = "3", Price = "200" }, Retail.Util.TMHeader.E_TaxType.별도);
+            }
+            Assert.Equal("First", first.ItemName);
         }
     }
 }
