@@ -175,11 +175,11 @@ namespace Retail.Component.Extend
         {
             try
             {
-                // Tax-free lines return before TaxType is stored, so the earlier TaxType stays in
-                // place and the amount and tax boxes are not touched.
-                if (taxtype == TMHeader.E_TaxType.면세) return;
-
+                // Tax-free lines return after TaxType is stored, so later edits compute no tax and
+                // the amount and tax boxes are not touched.
                 TaxType = taxtype;
+
+                if (taxtype == TMHeader.E_TaxType.면세) return;
 
                 // 금액 계산
                 double price = (ConvertUtil.Instance.ToDouble(txtPrice.Text)*ConvertUtil.Instance.ToDouble(txtQuantity.Text));

@@ -74,5 +74,19 @@ namespace Retail.Tests
             }
             Assert.Equal("First", first.ItemName);
         }
+
+        [Fact]
+        public void TaxFreeLineComputesNoTaxOnEdits()
+        {
+            Retail.Object.TMItem item = new Retail.Object.TMItem { ItemName = "Free", Quantity = "1", Price = "100", Amount = "100" };
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                ucTaxItemInfo line = LoadedTaxLine(form, item, Retail.Util.TMHeader.E_TaxType.포함);
+                line.SetTax(Retail.Util.TMHeader.E_TaxType.면세);
+                string tax = item.Tax;
+                JobScreens.Field<Retail.Component.Base.UTextBox>(line, "txtQuantity").Text = "2";
+                Assert.Equal(tax, item.Tax);
+            }
+        }
     }
 }
