@@ -1331,6 +1331,7 @@ namespace Retail.Component.Extend
                     case (int)E_ItemSearchType.PrimaryVendor:
                         this.uLayoutTable1.ColumnStyles[6].Width = InputBoxWidth;
                         break;
+                    case 6446:
                     case (int)E_ItemSearchType.QuickSearch:
                     case 2643:
                     case 2644:

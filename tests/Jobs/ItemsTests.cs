@@ -1509,6 +1509,24 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>The item search row with quick search keeps its first quick-search entry picked and shows the quick-search box for it.</summary>
+        [Fact]
+        public void FirstQuickSearchEntryShowsTheQuickSearchBox()
+        {
+            SalesHistoryTests.Login();
+            using (Form form = new Form())
+            using (ucItemCategorySearch search = new ucItemCategorySearch { IsUseQuickSearch = true })
+            {
+                form.Controls.Add(search);
+                form.Show();
+                Retail.Component.Base.UComboBox type = JobScreens.Field<Retail.Component.Base.UComboBox>(search, "cboSearchType");
+                type.MovebyValue(6446);
+                Assert.Equal(6446, Convert.ToInt32(type.EditValue));
+                Assert.Equal(E_ItemSearchType.QuickSearch, search.SearchType);
+                Assert.Equal(120f, JobScreens.Field<TableLayoutPanel>(search, "uLayoutTable1").ColumnStyles[7].Width);
+            }
+        }
+
         /// <summary>E5: the commission set on the item window's commission tab is stored for the login store.</summary>
         [Fact]
         public void ItemCommissionIsSavedWithTheItem()
