@@ -236,14 +236,9 @@ namespace Retail.Component.Extend
         {
             try
             {
-                // Role check runs before InitializeComponent is called a second time here, so the
-                // button state it sets is on the first set of controls; the second call replaces
-                // the control fields.
+                // The controls were built once, in the private constructor; the role check and the
+                // mode switch below set their state.
                 CheckRole();
-                // InitializeComponent already ran in the private constructor; this second call
-                // rebuilds the controls before the mode switch below sets titles, visibility and
-                // enabled state on them.
-                InitializeComponent();
                 NewCheck = selectvalue;
                 m_MemberCODE = membercode;
                 m_Member = new Member();

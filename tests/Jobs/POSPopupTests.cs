@@ -249,6 +249,24 @@ namespace Retail.Tests
             return form;
         }
 
+        /// <summary>C2: the member window is built once; a role holding the save right at "0" sees its one Save disabled.</summary>
+        [Fact]
+        public void MemberWindowWithoutTheSaveRightHasOneDisabledSave()
+        {
+            Login(LoginSystem.E_ProgramType.POS);
+            string code = "E9" + DateTime.Now.ToString("HHmmssfff");
+            JobScreens.SaveMember(code, "Role " + code);
+            LoginEmployee.Instance.RolePolicy.RoleMenuControlList.Find(p => p.MenuID == "100390").UseLevel = "0";
+            using (frmMemberInformation form = new frmMemberInformation("update", code))
+            {
+                form.Show();
+                Pump(500);
+                Control save = Assert.Single(form.Controls.Find("btnUpdateInfo", true));
+                Assert.False(save.Enabled);
+                form.Close();
+            }
+        }
+
         /// <summary>
         /// C2: a housing credit typed after Tab from the store credit (the role needs an approval for it) is
         /// saved, and shows again when the member information is opened again.
