@@ -19,8 +19,8 @@ namespace Retail.Component.Extend
             try
             {
                 base.OnKeyDown(e);
-                // F4 acts as a shortcut for saving, but only while the save button is visible.
-                if (e.KeyCode == Keys.F4 && btnUpdateInfo.Visible)
+                // F4 acts as a shortcut for saving, but only while the save button is visible and enabled.
+                if (e.KeyCode == Keys.F4 && btnUpdateInfo.Visible && btnUpdateInfo.Enabled)
                 {
                     btnUpdateInfo_Click(null, null);
                 }

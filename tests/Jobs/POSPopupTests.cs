@@ -249,13 +249,13 @@ namespace Retail.Tests
             return form;
         }
 
-        /// <summary>C2: the member window is built once; a role holding the save right at "0" sees its one Save disabled.</summary>
+        /// <summary>C2: the member window is built once; a role holding the save right at "0" sees its one Save disabled, and F4 saves nothing.</summary>
         [Fact]
         public void MemberWindowWithoutTheSaveRightHasOneDisabledSave()
         {
             Login(LoginSystem.E_ProgramType.POS);
             string code = "E9" + DateTime.Now.ToString("HHmmssfff");
-            JobScreens.SaveMember(code, "Role " + code);
+            JobScreens.SaveMember(code, "Role " + code, m => m.Note = "Kept");
             LoginEmployee.Instance.RolePolicy.RoleMenuControlList.Find(p => p.MenuID == "100390").UseLevel = "0";
             using (frmMemberInformation form = new frmMemberInformation("update", code))
             {
@@ -263,8 +263,11 @@ namespace Retail.Tests
                 Pump(500);
                 Control save = Assert.Single(form.Controls.Find("btnUpdateInfo", true));
                 Assert.False(save.Enabled);
+                Find(form, "txtNote").Text = "Changed";
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.F4) });
                 form.Close();
             }
+            Assert.Equal("Kept", new Retail.BusinessLayer.BLMember().GetByCode(code).Note);
         }
 
         /// <summary>
