@@ -258,12 +258,10 @@ namespace Retail.Component.Extend
                     // 한글 버그
                     txtSearch.Focus();
                     SelectItems();
-                    this.Close();
                 }
                 else
                 {
                     SelectItem();
-                    this.Close();
                 }
             }
             catch (Exception ex)
