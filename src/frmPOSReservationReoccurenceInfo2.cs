@@ -466,8 +466,8 @@ namespace Retail.Component.Extend
         /// <summary>
         /// Copies the pattern fields from whichever scheduler control raised the change into
         /// m_RecurrenceInfo, then recalculates the side of the range that is not being typed in.
-        /// With "End after" selected (index 1) the count is rebuilt from the dates; with "End By"
-        /// (index 0) the end date is rebuilt from the count.
+        /// With "End By" selected (index 0) the count is rebuilt from the dates; with "End after"
+        /// (index 1) the end date is rebuilt from the count.
         /// </summary>
         private void RecurrenceControlBase_RecurrenceInfoChanged(object sender, EventArgs e)
         {
@@ -484,7 +484,7 @@ namespace Retail.Component.Extend
                 m_RecurrenceInfo.Month = control.RecurrenceInfo.Month;
                 m_RecurrenceInfo.WeekOfMonth = control.RecurrenceInfo.WeekOfMonth;
 
-                if (radoRangeType.SelectedIndex == 1)
+                if (radoRangeType.SelectedIndex == 0)
                     CalcOccurancesBasedOnEndDate();
                 else
                     CalcEndDateBasedOnOccurances();

@@ -721,5 +721,27 @@ namespace Retail.Tests
             p.AddParameter("@n", "N9 " + stamp);
             Assert.Equal("T02", Convert.ToString(VarDataLayer.Default.GetProc(ref p).Tables[0].Rows[0][0]));
         }
+
+        /// <summary>N4: with "End after" chosen, the count typed in the recurrence dialog stays when the pattern is changed to weekly, and is the one returned.</summary>
+        [Fact]
+        public void OccurrenceCountStaysWhenThePatternChanges()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.POS);
+            DateTime day = DateTime.Today.AddDays(30).AddHours(10);
+            DevExpress.XtraScheduler.RecurrenceInfo rule;
+            using (frmPOSReservationReoccurenceInfo2 frm = new frmPOSReservationReoccurenceInfo2())
+            {
+                POSPopupTests.OnDialog("frmPOSReservationReoccurenceInfo2", dialog =>
+                {
+                    ((URadioButton)POSPopupTests.Find(dialog, "radoRangeType")).SelectedIndex = 1;
+                    ((UNumericUpDown)POSPopupTests.Find(dialog, "numOccurrences")).EditValue = 5;
+                    ((URadioButton)POSPopupTests.Find(dialog, "radoPattern")).SelectedIndex = 1;
+                    POSPopupTests.Click(dialog, "uposImageButton1");
+                });
+                rule = frm.GetRecurrenceInfo(day, day.AddDays(2).AddHours(1));
+            }
+            Assert.Equal(DevExpress.XtraScheduler.RecurrenceRange.OccurrenceCount, rule.Range);
+            Assert.Equal(5, rule.OccurrenceCount);
+        }
     }
 }
