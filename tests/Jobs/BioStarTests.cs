@@ -333,5 +333,21 @@ namespace Retail.Tests
                 Assert.Equal("AQID", Assert.Single(user.fingerprint_templates).template0);
             }
         }
+
+        /// <summary>The wait box of an upload asked for two progress bars shows both.</summary>
+        [Fact]
+        public void WaitBoxOfTwoBarsShowsBoth()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.BackOffice);
+            using (Retail.DataLayer.UWaitCancelMessageBox box = new Retail.DataLayer.UWaitCancelMessageBox("Loading", 2, false))
+            {
+                box.Show();
+                POSPopupTests.Pump(300);
+                // with the first bar's row hidden, the second lies over it
+                Control first = POSPopupTests.Find(box, "progressTotal"), second = POSPopupTests.Find(box, "progressTotal2");
+                Assert.True(second.Top >= first.Bottom, "bars at " + first.Bounds + " and " + second.Bounds);
+                box.Close();
+            }
+        }
     }
 }

@@ -106,7 +106,7 @@ namespace Retail.DataLayer
                 // wide, limited by MaximumSize to 800.
                 this.Width = this.lblMessage.Width + 320;
                 // The height starts at the 70-pixel top row, and each visible extra row adds its
-                // own height, so two bars with the log box give 70 + 25 + 100 = 195.
+                // own height, so two bars with the log box give 70 + 25 + 25 + 100 = 220.
                 this.Height = 70;
 
                 // Rows 1 to 3 start hidden so that only the rows requested by the constructor
@@ -115,9 +115,9 @@ namespace Retail.DataLayer
                 this.tableLayoutPanel1.RowStyles[2].Height = 0;
                 this.tableLayoutPanel1.RowStyles[3].Height = 0;
 
-                // A value of 1 shows only the first bar and 2 shows only the second; any other
-                // value shows neither.
-                if (this.m_ProgressBars == 1)
+                // A value of 1 shows the first bar and 2 shows both; any other value shows
+                // neither.
+                if (this.m_ProgressBars == 1 || this.m_ProgressBars == 2)
                 {
                     this.tableLayoutPanel1.RowStyles[1].Height = 25;
                     this.Height += 25;
