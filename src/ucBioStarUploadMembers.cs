@@ -449,8 +449,8 @@ namespace Retail.Component.Extend
                 string where = string.Empty;
 
                 // The text-box searches call MemberAllSearch first, and it throws before the
-                // filter is built; the selection-based searches other than UserGroup1 skip that
-                // check because they never read the text box.
+                // filter is built; the selection-based searches skip that check because they
+                // never read the text box.
                 switch (((E_MemberSearch)Enum.Parse(typeof(E_MemberSearch), cboSearch.EditValue.ToString())))
                 {
                     case E_MemberSearch.Member_CODE:
@@ -462,7 +462,6 @@ namespace Retail.Component.Extend
                         where = string.Format(" AND B.Name LIKE '%{0}%'", EscapeSql(this.txtSearch.Text));
                         break;
                     case E_MemberSearch.UserGroup1:
-                        this.MemberAllSearch();
                         // The "ALL" entry added in Control_Init carries the code "%", so it is
                         // matched with LIKE to take every user group; any other code is compared
                         // with equality.

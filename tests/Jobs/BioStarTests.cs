@@ -349,5 +349,36 @@ namespace Retail.Tests
                 box.Close();
             }
         }
+
+        /// <summary>With the all-search setting on, the user-group search lists the chosen group's member; the text box it hides stays empty.</summary>
+        [Fact]
+        public void UserGroupSearchFindsTheGroupsMemberWithoutText()
+        {
+            POSPopupTests.Login(LoginSystem.E_ProgramType.BackOffice);
+            string code = "UG" + JobScreens.Stamp();
+            bool allSearch = LoginSystem.Instance.IsMemberAllSearch;
+            LoginSystem.Instance.IsMemberAllSearch = true;
+            try
+            {
+                using (Form host = new Form())
+                {
+                    ucBioStarUploadMembers upload = new ucBioStarUploadMembers();
+                    host.Controls.Add(upload);
+                    host.Show();
+                    POSPopupTests.Pump(500);
+                    ((UComboBox)POSPopupTests.Find(upload, "cboSearch")).MovebyValue("UserGroup1");
+                    UComboBox group = (UComboBox)POSPopupTests.Find(upload, "cboSearchSelect");
+                    group.SelectedIndex = 1;
+                    JobScreens.SaveMember(code, "Group " + code, m => m.UserGroup = Convert.ToString(group.EditValue));
+                    ((UCheckBox)POSPopupTests.Find(upload, "chkOnlyWithFingerPrint")).Checked = false;
+                    POSPopupTests.Click(upload, "btnSearch");
+                    POSPopupTests.Pump(300);
+                    DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)((UGridControl)POSPopupTests.Find(upload, "GridMemberList")).MainView;
+                    Assert.Contains(code, Enumerable.Range(0, grid.RowCount).Select(i => Convert.ToString(grid.GetRowCellValue(i, "Member_CODE"))));
+                    host.Close();
+                }
+            }
+            finally { LoginSystem.Instance.IsMemberAllSearch = allSearch; }
+        }
     }
 }
