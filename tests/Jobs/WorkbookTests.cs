@@ -75,18 +75,7 @@ namespace Retail.Tests
                 if (machine != null) Thread.CurrentThread.CurrentCulture = new CultureInfo(machine);
                 LoginManager.SetCulture();
                 SalesHistoryTests.Login();
-                string code = "GV" + DateTime.Now.ToString("HHmmssfff");
-                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vouchers-" + code + ".xls");
-                using (frmMasterData form = (frmMasterData)OpenMenu("190208"))
-                {
-                    form.MakeTemplate(file);
-                    WriteRow(file, 2, LoginLanguage.Instance.GetValue("4090"), code, LoginLanguage.Instance.GetValue("5732"), "G",
-                        LoginLanguage.Instance.GetValue("4110"), "2026-12-15", LoginLanguage.Instance.GetValue("4083"), "2027-12-15",
-                        LoginLanguage.Instance.GetValue("4091"), "25");
-                    form.Import(file);
-                    Wait(form.Save());
-                    form.Close();
-                }
+                string code = ImportVoucher((form, file) => { });
                 DataTable saved = Query("SELECT IssueDate, ExpiryDate FROM PB_Voucher WHERE Voucher_CODE = @c", "@c", code);
                 Assert.Equal("20261215", Convert.ToString(saved.Rows[0]["IssueDate"]));
             }
@@ -98,6 +87,25 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Imports one voucher row (issued 2026-12-15) in the voucher screen (menu 190208), takes the steps, then saves; returns the voucher's code.</summary>
+        static string ImportVoucher(Action<frmMasterData, string> beforeSave)
+        {
+            string code = "GV" + DateTime.Now.ToString("HHmmssfff");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vouchers-" + code + ".xls");
+            using (frmMasterData form = (frmMasterData)OpenMenu("190208"))
+            {
+                form.MakeTemplate(file);
+                WriteRow(file, 2, LoginLanguage.Instance.GetValue("4090"), code, LoginLanguage.Instance.GetValue("5732"), "G",
+                    LoginLanguage.Instance.GetValue("4110"), "2026-12-15", LoginLanguage.Instance.GetValue("4083"), "2027-12-15",
+                    LoginLanguage.Instance.GetValue("4091"), "25");
+                form.Import(file);
+                beforeSave(form, file);
+                Wait(form.Save());
+                form.Close();
+            }
+            return code;
+        }
+
         /// <summary>Vouchers imported and then cleared by Template are not saved by a later Save.</summary>
         [Fact]
         public void ClearedVouchersAreNotSaved()
@@ -106,19 +114,7 @@ namespace Retail.Tests
             try
             {
                 SalesHistoryTests.Login();
-                string code = "GV" + DateTime.Now.ToString("HHmmssfff");
-                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vouchers-" + code + ".xls");
-                using (frmMasterData form = (frmMasterData)OpenMenu("190208"))
-                {
-                    form.MakeTemplate(file);
-                    WriteRow(file, 2, LoginLanguage.Instance.GetValue("4090"), code, LoginLanguage.Instance.GetValue("5732"), "G",
-                        LoginLanguage.Instance.GetValue("4110"), "2026-12-15", LoginLanguage.Instance.GetValue("4083"), "2027-12-15",
-                        LoginLanguage.Instance.GetValue("4091"), "25");
-                    form.Import(file);
-                    form.MakeTemplate(file + ".empty.xls");
-                    Wait(form.Save());
-                    form.Close();
-                }
+                string code = ImportVoucher((form, file) => form.MakeTemplate(file + ".empty.xls"));
                 Assert.Equal(0, Convert.ToInt32(Query("SELECT COUNT(*) FROM PB_Voucher WHERE Voucher_CODE = @c", "@c", code).Rows[0][0]));
             }
             finally
@@ -126,7 +122,8 @@ namespace Retail.Tests
                 Execute("UPDATE PB_BASD SET Field2 = '0||||' WHERE BAS_CODE = 'A0196'");
             }
         }
-            /// <summary>
+
+        /// <summary>
         /// The member workbook exported and imported unchanged changes no member; a row added without
         /// a code gets a new code with its basic points and its address as a shipping address.
         /// </summary>
